@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+
+namespace dramenix.client.cm.yhtspzgl
+{
+    /// <summary>
+    /// 轮胎审批单查询类型
+    /// </summary>
+    public enum QueryType
+    {
+        /// <summary>
+        /// Selects the plain search conditions.
+        /// </summary>
+        Normal,//普通条件查询
+        Advance//高级条件查询
+    }
+}
