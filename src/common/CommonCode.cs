@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using COSCOCFW.Windows.Subscribes;
-using Excel;
-using COSCOCFW.Utils.Exceptions;
-using COSCOCFW.Utils.Loggers;
 using System.Collections;
 using dramenix.client.clientdb;
 using COSCOCFW.Data;
@@ -1511,7 +1507,7 @@ namespace dramenix.client.cm.common
         {
             // The digit at index i of strnum maps to the character at index i of strall. Any
             // character that is not 0-9 gives IndexOf -1, so the indexer throws.
-            const string strall = "零壹贰参肆伍陆柒捌玖拾";
+            const string strall = "零壹贰叁肆伍陆柒捌玖拾";
             const string strnum = "0123456789";
             return strall[strnum.IndexOf(x)];
         }
@@ -1566,7 +1562,7 @@ namespace dramenix.client.cm.common
                 // and "3456".
                 strint = ChangeInt(x.Substring(0, len - 4)) + "万";
                 string temp = ChangeInt(x.Substring(len - 4, 4));
-                if (temp.IndexOf("千") == -1 && temp != "")
+                if (temp.IndexOf("仟") == -1 && temp != "")
                     strint += "零" + temp;
                 else
                     strint += temp;
@@ -1577,13 +1573,13 @@ namespace dramenix.client.cm.common
                 // The two four-digit groups after it follow.
                 strint = ChangeInt(x.Substring(0, len - 8)) + "亿";
                 string temp = ChangeInt(x.Substring(len - 8, 4));
-                if (temp.IndexOf("千") == -1 && temp != "")
+                if (temp.IndexOf("仟") == -1 && temp != "")
                     strint += "零" + temp;
                 else
                     strint += temp;
                 strint += "万";
                 temp = ChangeInt(x.Substring(len - 4, 4));
-                if (temp.IndexOf("千") == -1 && temp != "")
+                if (temp.IndexOf("仟") == -1 && temp != "")
                     strint += "零" + temp;
                 else
                     strint += temp;

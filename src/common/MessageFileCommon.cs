@@ -7,7 +7,6 @@ using System.Collections;
 using dramenix.client.cm.common;
 using dramenix.client.common;
 using dramenix.client.clientdb;
-using COSCOCFW.Common;
 namespace dramenix.client.cm.common
 {
     /// <summary>

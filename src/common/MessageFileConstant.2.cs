@@ -3,7 +3,7 @@ namespace dramenix.client.cm.common
     /// <summary>
     /// MessageFileConstant 的摘要说明。
     /// </summary>
-    public class MessageFileConstant
+    public partial class MessageFileConstant
     {
         /// <summary>
         /// Only constants and an enum are declared here, so no instance is needed.

@@ -1,13 +1,12 @@
 namespace dramenix.client.cm.common
 {
 	using System.Data.SqlClient;
-	using COSCOCFW.Data.SQLClient ; 
 	using dramenix.client.common;
 	/// <summary>
 	/// Summary description for MessageFileConstant.
 	/// </summary>
     /// 发送常量
-    public class MessageFileConstant  
+    public partial class MessageFileConstant  
 	{
 
         /// <summary>
@@ -18,8 +17,6 @@ namespace dramenix.client.cm.common
         /// must change with it. Otherwise the text the writer produces and the encoding its header
         /// declares would disagree.
         /// </summary>
-        public MessageFileConstant()
-        { }
 
         /// <summary>
         ///用于dataTable的XMLwriter（不显示的列）
@@ -93,7 +90,5 @@ namespace dramenix.client.cm.common
         //文件编码
         public const string MessageType = "GB2312";
 
-        //定义对应哈希值查找类型
-        public enum HashTableType { TableProperties, FiledCoulmn, MessageName, MainChild, MainChildId }
     }
 }

@@ -12,7 +12,6 @@ using COSCOCFW.Windows.Controls;
 using dramenix.client.common;
 using dramenix.client.clientdb;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.importschema;
 
 namespace dramenix.client.cm.common
 {

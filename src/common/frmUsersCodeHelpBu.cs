@@ -7,13 +7,11 @@ using System.Windows.Forms;
 
 using dramenix.client.common.dataschema;
 using dramenix.client.common.controls;
-using dramenix.client.common.interfaces;
 using dramenix.client.common.Utils;
 using dramenix.client.clientdb;
 
 using COSCOCFW;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Exceptions;
 
 #region namespace dramenix.client.cm.common
 namespace dramenix.client.cm.common

@@ -4,25 +4,12 @@ namespace dramenix.client.cm.dataschema {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsBankCertificate")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsBankCertificate : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_CM_INVOICERow : global::System.Data.DataRow {
             
-            /// <summary>
-            /// Cached owning table, used to reach the typed column objects without looking up
-            /// columns by name on every access.
-            /// </summary>
-            private T_CM_INVOICEDataTable tableT_CM_INVOICE;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDESTPLACE_CDNull() {

@@ -85,7 +85,7 @@ namespace dramenix.client.cm.dataschema {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EDI_OPERATION_LOGRow : global::System.Data.DataRow {
+        public partial class EDI_OPERATION_LOGRow : global::System.Data.DataRow {
             
             private EDI_OPERATION_LOGDataTable tableEDI_OPERATION_LOG;
             

@@ -16,7 +16,6 @@ namespace dramenix.client.cm.dataschema {
         ///</summary>
         public partial class T_CM_BANKACCTRow : global::System.Data.DataRow {
             
-            private global::dramenix.client.cm.dataschema.dsGatheringCancel.T_CM_BANKACCTDataTable tableT_CM_BANKACCT;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CANCEL_AMOUNT {

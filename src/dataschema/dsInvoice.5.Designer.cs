@@ -6,21 +6,12 @@ namespace dramenix.client.cm.dataschema {
     /// <summary>
     ///表示强类型数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsInvoice")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsInvoice : global::System.Data.DataSet {
         /// <summary>
         ///表示强类型数据行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_CM_INVOICERow : global::System.Data.DataRow {
             
-            private T_CM_INVOICEDataTable tableT_CM_INVOICE;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TRANS_NO {

@@ -4,18 +4,10 @@ namespace dramenix.client.cm.dataschema {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsInvoiceCreate")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsInvoiceCreate : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_CO_FEEDTLDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -584,17 +576,6 @@ namespace dramenix.client.cm.dataschema {
             
             private global::System.Data.DataColumn columnMAKEOUTTIME;
 
-            /// <summary>
-            /// These typed events mirror the base row events. They are raised from the OnRow
-            /// overrides of this table, with the row already cast to the typed row class.
-            /// </summary>
-            public event T_CM_INVOICERowChangeEventHandler T_CM_INVOICERowChanging;
-            
-            public event T_CM_INVOICERowChangeEventHandler T_CM_INVOICERowChanged;
-            
-            public event T_CM_INVOICERowChangeEventHandler T_CM_INVOICERowDeleting;
-            
-            public event T_CM_INVOICERowChangeEventHandler T_CM_INVOICERowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

@@ -102,7 +102,6 @@ namespace dramenix.client.cm.dataschema {
         /// <summary>
         ///表示 T_CM_INVOICE 表中的一个强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_CM_INVOICERow : global::System.Data.DataRow {
             
             private T_CM_INVOICEDataTable tableT_CM_INVOICE;

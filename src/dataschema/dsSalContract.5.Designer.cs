@@ -6,13 +6,6 @@ namespace dramenix.client.cm.dataschema {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsSalContract")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsSalContract : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -249,32 +242,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.USACANDASEARCHRowChanged != null)) {
-                    this.USACANDASEARCHRowChanged(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
+                if ((this.ew != null)) {
+                    this.ew(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.USACANDASEARCHRowChanging != null)) {
-                    this.USACANDASEARCHRowChanging(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
+                if ((this.ev != null)) {
+                    this.ev(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.USACANDASEARCHRowDeleted != null)) {
-                    this.USACANDASEARCHRowDeleted(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
+                if ((this.ey != null)) {
+                    this.ey(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.USACANDASEARCHRowDeleting != null)) {
-                    this.USACANDASEARCHRowDeleting(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
+                if ((this.ex != null)) {
+                    this.ex(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
                 }
             }
             

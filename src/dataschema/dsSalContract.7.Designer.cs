@@ -11,7 +11,6 @@ namespace dramenix.client.cm.dataschema {
 		///</summary>
 		public partial class T_SA_CONTRACTLCL_RESULTRow : global::System.Data.DataRow {
 			
-			private T_SA_CONTRACTLCL_RESULTDataTable tableT_SA_CONTRACTLCL_RESULT;
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public string INCONTRACT_NO {

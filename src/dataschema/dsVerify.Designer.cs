@@ -12,32 +12,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.azg != null)) {
-                    this.azg(this, new BANKACCTRowChangeEvent(((BANKACCTRow)(e.Row)), e.Action));
+                if ((this.BANKACCTRowChanged != null)) {
+                    this.BANKACCTRowChanged(this, new BANKACCTRowChangeEvent(((BANKACCTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.azf != null)) {
-                    this.azf(this, new BANKACCTRowChangeEvent(((BANKACCTRow)(e.Row)), e.Action));
+                if ((this.BANKACCTRowChanging != null)) {
+                    this.BANKACCTRowChanging(this, new BANKACCTRowChangeEvent(((BANKACCTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.azi != null)) {
-                    this.azi(this, new BANKACCTRowChangeEvent(((BANKACCTRow)(e.Row)), e.Action));
+                if ((this.BANKACCTRowDeleted != null)) {
+                    this.BANKACCTRowDeleted(this, new BANKACCTRowChangeEvent(((BANKACCTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.azh != null)) {
-                    this.azh(this, new BANKACCTRowChangeEvent(((BANKACCTRow)(e.Row)), e.Action));
+                if ((this.BANKACCTRowDeleting != null)) {
+                    this.BANKACCTRowDeleting(this, new BANKACCTRowChangeEvent(((BANKACCTRow)(e.Row)), e.Action));
                 }
             }
             

@@ -445,6 +445,7 @@ namespace dramenix.client.cm.dataschema {
                 this.columnINVOICE_CANCEL_AMOUNT = base.Columns["INVOICE_CANCEL_AMOUNT"];
                 this.columnIsSelected = base.Columns["IsSelected"];
                 this.columnCANCEL_STS = base.Columns["CANCEL_STS"];
+                this.columnCOLLECTER = base.Columns["COLLECTER"];
             }
         }
     }

@@ -27,7 +27,6 @@ namespace dramenix.client.cm.dataschema {
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public delegate void parameterRowChangeEventHandler(object sender, parameterRowChangeEvent e);
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ADJUSTRow : System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

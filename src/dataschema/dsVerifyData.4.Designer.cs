@@ -15,9 +15,6 @@ namespace dramenix.client.cm.dataschema {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class TEMP_BANKACCTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -567,14 +564,6 @@ namespace dramenix.client.cm.dataschema {
                     return ((TEMP_BANKACCTRow)(this.Rows[index]));
                 }
             }
-            
-            public event TEMP_BANKACCTRowChangeEventHandler TEMP_BANKACCTRowChanging;
-            
-            public event TEMP_BANKACCTRowChangeEventHandler TEMP_BANKACCTRowChanged;
-            
-            public event TEMP_BANKACCTRowChangeEventHandler TEMP_BANKACCTRowDeleting;
-            
-            public event TEMP_BANKACCTRowChangeEventHandler TEMP_BANKACCTRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTEMP_BANKACCTRow(TEMP_BANKACCTRow row) {

@@ -75,14 +75,6 @@ namespace dramenix.client.cm.dataschema {
                 }
             }
             
-            public event PREACCOUNT_COUNTERACTRowChangeEventHandler PREACCOUNT_COUNTERACTRowChanging;
-            
-            public event PREACCOUNT_COUNTERACTRowChangeEventHandler PREACCOUNT_COUNTERACTRowChanged;
-            
-            public event PREACCOUNT_COUNTERACTRowChangeEventHandler PREACCOUNT_COUNTERACTRowDeleting;
-            
-            public event PREACCOUNT_COUNTERACTRowChangeEventHandler PREACCOUNT_COUNTERACTRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPREACCOUNT_COUNTERACTRow(PREACCOUNT_COUNTERACTRow row) {
                 this.Rows.Add(row);

@@ -183,32 +183,32 @@ namespace dramenix.client.cm.dataschema {
                 // follows, and the row cast holds because NewRowFromBuilder always creates
                 // T_CM_VERIFYACCTRow.
                 base.OnRowChanged(e);
-                if ((this.T_CM_VERIFYACCTRowChanged != null)) {
-                    this.T_CM_VERIFYACCTRowChanged(this, new T_CM_VERIFYACCTRowChangeEvent(((T_CM_VERIFYACCTRow)(e.Row)), e.Action));
+                if ((this.og != null)) {
+                    this.og(this, new T_CM_VERIFYACCTRowChangeEvent(((T_CM_VERIFYACCTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_CM_VERIFYACCTRowChanging != null)) {
-                    this.T_CM_VERIFYACCTRowChanging(this, new T_CM_VERIFYACCTRowChangeEvent(((T_CM_VERIFYACCTRow)(e.Row)), e.Action));
+                if ((this.of != null)) {
+                    this.of(this, new T_CM_VERIFYACCTRowChangeEvent(((T_CM_VERIFYACCTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_CM_VERIFYACCTRowDeleted != null)) {
-                    this.T_CM_VERIFYACCTRowDeleted(this, new T_CM_VERIFYACCTRowChangeEvent(((T_CM_VERIFYACCTRow)(e.Row)), e.Action));
+                if ((this.oi != null)) {
+                    this.oi(this, new T_CM_VERIFYACCTRowChangeEvent(((T_CM_VERIFYACCTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_CM_VERIFYACCTRowDeleting != null)) {
-                    this.T_CM_VERIFYACCTRowDeleting(this, new T_CM_VERIFYACCTRowChangeEvent(((T_CM_VERIFYACCTRow)(e.Row)), e.Action));
+                if ((this.oh != null)) {
+                    this.oh(this, new T_CM_VERIFYACCTRowChangeEvent(((T_CM_VERIFYACCTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -504,6 +504,7 @@ namespace dramenix.client.cm.dataschema {
                 this.columnCANCEL_STS = base.Columns["CANCEL_STS"];
                 this.columnPREACCOUNT_TOTAL_AMOUNT = base.Columns["PREACCOUNT_TOTAL_AMOUNT"];
                 this.columnBIZ_TYPE = base.Columns["BIZ_TYPE"];
+                this.columnCOLLECTION_CD = base.Columns["COLLECTION_CD"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -537,6 +538,8 @@ namespace dramenix.client.cm.dataschema {
                 base.Columns.Add(this.columnPREACCOUNT_TOTAL_AMOUNT);
                 this.columnBIZ_TYPE = new global::System.Data.DataColumn("BIZ_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBIZ_TYPE);
+                this.columnCOLLECTION_CD = new global::System.Data.DataColumn("COLLECTION_CD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOLLECTION_CD);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

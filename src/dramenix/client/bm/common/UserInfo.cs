@@ -298,7 +298,7 @@ namespace dramenix.client.bm.common
 			{
 				userInfo.USER_NAME_CN = userRow.USER_NAME_CN;
 			}
-			if (!userRow.IsUSER_CDNull())
+			if (!userRow.IsUSER_NAME_ENNull())
 			{
 				userInfo.USER_NAME_EN = userRow.USER_NAME_EN;
 			}

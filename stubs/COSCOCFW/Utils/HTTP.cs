@@ -1,0 +1,265 @@
+// Stand-in for the COSCOCFW framework's HTTP client and, behind ServiceHandler.Request, for the application
+// server. The server's business commands are not rebuilt: a generic store of tables (one DataSet XML file,
+// path in the host setting "StoreFile") answers every request. Input with changes is a save; anything else
+// is a query filled from the store tables named like the result's tables (for an untyped result, the tables
+// that the store's ACTION_TABLES rows name for the request's ActionId and Operation).
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Linq;
+using COSCOCFW.Windows;
+
+namespace COSCOCFW.Utils.HTTP
+{
+    public class HttpRequestHeader
+    {
+        public string ActionId;
+        public string Operation;
+        public string FuncCode;
+    }
+
+    public class HTTPRequestParameter : Hashtable
+    {
+    }
+
+    public class HTTPRequestResult
+    {
+        public string Code;
+        public string Error_Code;
+        public string Error_Message;
+    }
+
+    public static class ServiceHandler
+    {
+        static DataSet store;
+        static string storePath;
+
+        /// <summary>The store's tables, loaded from the "StoreFile" setting on first use.</summary>
+        public static DataSet Store
+        {
+            get
+            {
+                string path = DramenixApplication.Settings["StoreFile"];
+                if (store == null || path != storePath)
+                {
+                    storePath = path;
+                    store = new DataSet("STORE");
+                    if (!string.IsNullOrEmpty(path) && File.Exists(path))
+                        store.ReadXml(path);
+                }
+                return store;
+            }
+        }
+
+        public static HTTPRequestResult Request(DataSet result, HttpRequestHeader header, DataSet input)
+        {
+            return Request(result, header, input, null);
+        }
+
+        public static HTTPRequestResult Request(DataSet result, HttpRequestHeader header, DataSet input, HTTPRequestParameter param)
+        {
+            try
+            {
+                if (input != null && input.HasChanges())
+                    Save(result, input);
+                else
+                    Query(result, header, input, param);
+                return new HTTPRequestResult { Code = "00" };
+            }
+            catch (Exception ex)
+            {
+                return new HTTPRequestResult { Code = "40", Error_Message = ex.Message };
+            }
+        }
+
+        static void Save(DataSet result, DataSet input)
+        {
+            DataSet data = Store;
+            foreach (DataTable table in input.Tables)
+            {
+                DataTable changes = table.GetChanges();
+                if (changes == null) continue;
+                DataTable target = data.Tables[table.TableName];
+                if (target == null)
+                {
+                    target = table.Clone();
+                    target.Constraints.Clear();
+                    data.Tables.Add(target);
+                }
+                DataColumn[] key = target.PrimaryKey.Length > 0 ? target.PrimaryKey : new[] { target.Columns[0] };
+                foreach (DataRow row in table.Rows.Cast<DataRow>().ToArray())
+                {
+                    if (row.RowState == DataRowState.Deleted)
+                    {
+                        DataRow old = Find(target, key, row, DataRowVersion.Original);
+                        if (old != null) target.Rows.Remove(old);
+                    }
+                    else if (row.RowState == DataRowState.Added)
+                    {
+                        if (key.Length == 1 && table.Columns.Contains(key[0].ColumnName) && IsNumeric(table.Columns[key[0].ColumnName].DataType))
+                        {
+                            object id = row[key[0].ColumnName];
+                            if (id == DBNull.Value || Convert.ToDecimal(id) < 0)
+                                row[key[0].ColumnName] = NextId(target, key[0]);
+                        }
+                        DataRow added = target.NewRow();
+                        Copy(row, added, DataRowVersion.Current);
+                        target.Rows.Add(added);
+                    }
+                    else if (row.RowState == DataRowState.Modified)
+                    {
+                        DataRow old = Find(target, key, row, DataRowVersion.Original);
+                        if (old == null) { old = target.NewRow(); target.Rows.Add(old); }
+                        Copy(row, old, DataRowVersion.Current);
+                    }
+                }
+            }
+            data.AcceptChanges();
+            if (!string.IsNullOrEmpty(storePath))
+                data.WriteXml(storePath, XmlWriteMode.WriteSchema);
+            if (result != null && !ReferenceEquals(result, input))
+            {
+                DataSet saved = input.GetChanges(DataRowState.Added | DataRowState.Modified);
+                if (saved != null) result.Merge(saved, false, MissingSchemaAction.Ignore);
+                result.AcceptChanges();
+            }
+            input.AcceptChanges();
+        }
+
+        static void Query(DataSet result, HttpRequestHeader header, DataSet input, HTTPRequestParameter param)
+        {
+            DataSet data = Store;
+            // an untyped result gets the store tables that ACTION_TABLES names for the action (and operation)
+            DataTable map = data.Tables["ACTION_TABLES"];
+            if (result.Tables.Count == 0 && header != null && map != null)
+                foreach (DataRow m in map.Rows)
+                    if (m["ACTION_ID"].ToString() == header.ActionId && (m["OPERATION"].ToString() == "" || m["OPERATION"].ToString() == header.Operation)
+                        && data.Tables.Contains(m["TABLE_NAME"].ToString()) && !result.Tables.Contains(m["TABLE_NAME"].ToString()))
+                        result.Tables.Add(data.Tables[m["TABLE_NAME"].ToString()].Clone());
+            int page = ToInt(param?["next_page"]), size = ToInt(param?["page_count"]);
+            int count = 0;
+            foreach (DataTable table in result.Tables)
+            {
+                DataTable source = data.Tables[table.TableName];
+                if (source == null || table.TableName == "parameter") continue;
+                DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, input)).ToArray();
+                count = Math.Max(count, rows.Length);
+                if (page > 0 && size > 0) rows = rows.Skip((page - 1) * size).Take(size).ToArray();
+                table.Clear();
+                table.BeginLoadData();
+                foreach (DataRow r in rows)
+                {
+                    DataRow n = table.NewRow();
+                    Copy(r, n, DataRowVersion.Current);
+                    table.Rows.Add(n);
+                }
+                table.EndLoadData();
+                table.AcceptChanges();
+            }
+            if (size > 0)
+            {
+                DataTable p = result.Tables["parameter"];
+                if (p == null) { p = result.Tables.Add("parameter"); }
+                if (!p.Columns.Contains("current_page")) p.Columns.Add("current_page");
+                if (!p.Columns.Contains("record_count")) p.Columns.Add("record_count");
+                p.Clear();
+                DataRow pr = p.NewRow();
+                pr["current_page"] = Convert.ChangeType(page, p.Columns["current_page"].DataType);
+                pr["record_count"] = Convert.ChangeType(count, p.Columns["record_count"].DataType);
+                p.Rows.Add(pr);
+                p.AcceptChanges();
+            }
+        }
+
+        /// <summary>A store row matches when, for every input table's first row, each non-empty value whose
+        /// column the store row has is equal (LIKE where it holds %), and X_BEGIN / X_END bound column X.</summary>
+        static bool Matches(DataRow row, DataSet input)
+        {
+            if (input == null) return true;
+            DataColumnCollection cols = row.Table.Columns;
+            foreach (DataTable cond in input.Tables)
+            {
+                if (cond.Rows.Count == 0 || cond.TableName == row.Table.TableName && cond.Rows.Count > 1) continue;
+                DataRow c = cond.Rows[0];
+                if (c.RowState == DataRowState.Deleted) continue;
+                foreach (DataColumn col in cond.Columns)
+                {
+                    object v = c[col];
+                    if (v == DBNull.Value || v.ToString().Trim() == "") continue;
+                    string name = col.ColumnName;
+                    if (name.EndsWith("_BEGIN") || name.EndsWith("_END"))
+                    {
+                        string field = name.Substring(0, name.LastIndexOf('_'));
+                        if (!cols.Contains(field) || cols.Contains(name)) goto equal;
+                        object f = row[field];
+                        if (f == DBNull.Value) return false;
+                        int cmp = Compare(f, v);
+                        if (name.EndsWith("_BEGIN") ? cmp < 0 : cmp > 0) return false;
+                        continue;
+                    }
+                equal:
+                    if (!cols.Contains(name)) continue;
+                    string have = Convert.ToString(row[name]).Trim(), want = v.ToString().Trim();
+                    if (want.Contains("%"))
+                    {
+                        string pattern = "^" + System.Text.RegularExpressions.Regex.Escape(want).Replace("%", ".*") + "$";
+                        if (!System.Text.RegularExpressions.Regex.IsMatch(have, pattern)) return false;
+                    }
+                    else if (row[name] is DateTime || v is DateTime ? Compare(row[name], v) != 0 : have != want) return false;
+                }
+            }
+            return true;
+        }
+
+        static int Compare(object have, object want)
+        {
+            if (have is DateTime || want is DateTime)
+            {
+                DateTime a = Convert.ToDateTime(have), b = Convert.ToDateTime(want);
+                // a date without time bounds the whole day
+                return a.Date.CompareTo(b.Date);
+            }
+            if (IsNumeric(have.GetType()) && decimal.TryParse(want.ToString(), out decimal d))
+                return Convert.ToDecimal(have).CompareTo(d);
+            return string.CompareOrdinal(have.ToString(), want.ToString());
+        }
+
+        static DataRow Find(DataTable target, DataColumn[] key, DataRow row, DataRowVersion version)
+        {
+            return target.Rows.Cast<DataRow>().FirstOrDefault(t => key.All(k =>
+                row.Table.Columns.Contains(k.ColumnName) &&
+                Equals(Convert.ToString(t[k]), Convert.ToString(row[k.ColumnName, version]))));
+        }
+
+        static void Copy(DataRow from, DataRow to, DataRowVersion version)
+        {
+            foreach (DataColumn col in to.Table.Columns)
+            {
+                if (!from.Table.Columns.Contains(col.ColumnName) || col.ReadOnly && col.AutoIncrement) continue;
+                object v = from[col.ColumnName, version];
+                try { to[col] = v == DBNull.Value || col.DataType == v.GetType() ? v : Convert.ChangeType(v, col.DataType); }
+                catch (Exception) { to[col] = DBNull.Value; }
+            }
+        }
+
+        static object NextId(DataTable target, DataColumn key)
+        {
+            decimal max = 0;
+            foreach (DataRow r in target.Rows)
+                if (r[key] != DBNull.Value) max = Math.Max(max, Convert.ToDecimal(r[key]));
+            return Convert.ChangeType(max + 1, key.DataType);
+        }
+
+        static bool IsNumeric(Type t)
+        {
+            return t == typeof(int) || t == typeof(long) || t == typeof(decimal) || t == typeof(short) || t == typeof(double);
+        }
+
+        static int ToInt(object v)
+        {
+            int.TryParse(Convert.ToString(v), out int i);
+            return i;
+        }
+    }
+}

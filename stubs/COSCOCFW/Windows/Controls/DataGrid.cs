@@ -1,0 +1,192 @@
+// Stand-ins for the COSCOCFW framework's grid and its column styles, on System.Windows.Forms.DataGrid.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace COSCOCFW.Windows.Controls
+{
+    public class DataGridGetBrushEventArgs : EventArgs
+    {
+        public int Row;
+        public int Column;
+        public Color ForeColor;
+        public Color BackColor;
+        public Font TextFont;
+    }
+
+    public delegate void GetBrushEventHandler(object sender, DataGridGetBrushEventArgs e);
+
+    public partial class DataGrid : System.Windows.Forms.DataGrid
+    {
+        public bool AllowContextMenu { get; set; }
+        public bool AllowExportExcel { get; set; }
+        public bool AllowHiddenColumn { get; set; }
+        public bool AllowPaste { get; set; }
+        public bool AllowSaveLayout { get; set; }
+        public bool DisplayRowNumber { get; set; }
+        public bool ShowToolTip { get; set; }
+        public bool ShowConditionRowColor { get; set; }
+        public int PageNo { get; set; }
+        public int PageSize { get; set; }
+        public string RequestURL { get; set; }
+
+        /// <summary>Asked for each cell painted: the screen may set its colours and font.</summary>
+        public event GetBrushEventHandler GetBrush;
+
+        /// <summary>Rows of the bound list.</summary>
+        public int RowCount
+        {
+            get
+            {
+                if (DataSource == null || BindingContext == null) return 0;
+                return ((CurrencyManager)BindingContext[DataSource, DataMember]).Count;
+            }
+        }
+
+        internal void PaintCell(int row, int column, ref Brush back, ref Brush fore)
+        {
+            if (GetBrush == null) return;
+            DataGridGetBrushEventArgs e = new DataGridGetBrushEventArgs { Row = row, Column = column, ForeColor = ForeColor, BackColor = Color.Empty, TextFont = Font };
+            GetBrush(this, e);
+            if (e.BackColor != Color.Empty) back = new SolidBrush(e.BackColor);
+            fore = new SolidBrush(e.ForeColor);
+        }
+
+        internal static void PaintCell(DataGridColumnStyle column, int row, ref Brush back, ref Brush fore)
+        {
+            DataGrid grid = column.DataGridTableStyle?.DataGrid as DataGrid;
+            grid?.PaintCell(row, column.DataGridTableStyle.GridColumnStyles.IndexOf(column), ref back, ref fore);
+        }
+    }
+
+    public partial class DataGridTextBoxColumn : System.Windows.Forms.DataGridTextBoxColumn
+    {
+        public DataGridTextBoxColumn() { }
+        public DataGridTextBoxColumn(IContainer container) { container?.Add(this); }
+
+        public bool AllowNull { get; set; } = true;
+        public int MaxByte { get; set; }
+        public int MaxLength { get => TextBox.MaxLength; set => TextBox.MaxLength = value; }
+        public HorizontalAlignment TextAlignment { get => TextBox.TextAlign; set => TextBox.TextAlign = value; }
+        public object Value { get; set; }
+        public string ValueColumnName { get; set; }
+
+        protected override void Paint(Graphics g, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight)
+        {
+            DataGrid.PaintCell(this, rowNum, ref backBrush, ref foreBrush);
+            base.Paint(g, bounds, source, rowNum, backBrush, foreBrush, alignToRight);
+        }
+    }
+
+    /// <summary>A column that shows, for the cell's value, the DisplayMember of the matching row of Combox's list.</summary>
+    public partial class DataGridComboBoxColumn : System.Windows.Forms.DataGridTextBoxColumn
+    {
+        public DataGridComboBoxColumn() { }
+        public DataGridComboBoxColumn(IContainer container) { container?.Add(this); }
+
+        public ComboBox Combox { get; } = new ComboBox();
+        public bool AddBlankItem { get; set; }
+        public string Display2ndColumnName { get; set; }
+        public string MnemonicColumnName { get; set; }
+        public string DisplayMember { get => Combox.DisplayMember; set => Combox.DisplayMember = value ?? ""; }
+        public string ValueMember { get => Combox.ValueMember; set => Combox.ValueMember = value ?? ""; }
+        public HorizontalAlignment TextAlignment { get; set; }
+
+        protected override object GetColumnValueAtRow(CurrencyManager source, int rowNum)
+        {
+            object value = base.GetColumnValueAtRow(source, rowNum);
+            DataTable list = Combox.DataSource as DataTable ?? (Combox.DataSource as DataView)?.Table;
+            if (list == null || value == DBNull.Value || !list.Columns.Contains(ValueMember) || !list.Columns.Contains(DisplayMember))
+                return value;
+            foreach (DataRow row in list.Rows)
+                if (Convert.ToString(row[ValueMember]) == Convert.ToString(value))
+                    return row[DisplayMember];
+            return value;
+        }
+
+        protected override void Paint(Graphics g, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight)
+        {
+            DataGrid.PaintCell(this, rowNum, ref backBrush, ref foreBrush);
+            base.Paint(g, bounds, source, rowNum, backBrush, foreBrush, alignToRight);
+        }
+    }
+
+    public partial class DataGridBoolColumn : System.Windows.Forms.DataGridBoolColumn
+    {
+        public DataGridBoolColumn() { }
+        public DataGridBoolColumn(IContainer container) { container?.Add(this); }
+
+        public bool AllowNull { get; set; } = true;
+    }
+
+    public class GridCheckBoxCheckedChangedEventArgs : EventArgs
+    {
+        public int Row;
+        public GridCheckBoxCheckedChangedEventArgs(int row) { Row = row; }
+    }
+
+    /// <summary>A check column with a header box that ticks every row (AllowCheckAll); a handler of
+    /// GridCheckBoxBeforeChange may refuse a row's change.</summary>
+    public partial class DataGridCheckAllBoolColumn : System.Windows.Forms.DataGridBoolColumn
+    {
+        public delegate bool DataGridCheckBoxBeforeChange(object sender, GridCheckBoxCheckedChangedEventArgs e);
+
+        public DataGridCheckAllBoolColumn() { ChkSelectAll.CheckedChanged += (s, e) => OnCheckAll(); }
+
+        public bool AllowNull { get; set; } = true;
+        public bool AllowCheckAll { get; set; }
+        public bool IsRadioChecked { get; set; }
+        public System.Windows.Forms.CheckBox ChkSelectAll { get; } = new System.Windows.Forms.CheckBox();
+
+        public event EventHandler ChkSelectAllCheckedChanged;
+        public event DataGridCheckBoxBeforeChange GridCheckBoxBeforeChange;
+
+        void OnCheckAll()
+        {
+            ChkSelectAllCheckedChanged?.Invoke(ChkSelectAll, EventArgs.Empty);
+            System.Windows.Forms.DataGrid grid = DataGridTableStyle?.DataGrid;
+            if (!AllowCheckAll || grid?.DataSource == null || grid.BindingContext == null) return;
+            CurrencyManager cm = (CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember];
+            for (int i = 0; i < cm.Count; i++)
+                if (GridCheckBoxBeforeChange == null || GridCheckBoxBeforeChange(this, new GridCheckBoxCheckedChangedEventArgs(i)))
+                    SetColumnValueAtRow(cm, i, ChkSelectAll.Checked ? TrueValue : FalseValue);
+        }
+
+        protected override void SetColumnValueAtRow(CurrencyManager source, int rowNum, object value)
+        {
+            if (IsRadioChecked && Equals(value, TrueValue))
+                for (int i = 0; i < source.Count; i++)
+                    if (i != rowNum) base.SetColumnValueAtRow(source, i, FalseValue);
+            base.SetColumnValueAtRow(source, rowNum, value);
+        }
+
+        protected override void Edit(CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string displayText, bool cellIsVisible)
+        {
+            if (GridCheckBoxBeforeChange == null || GridCheckBoxBeforeChange(this, new GridCheckBoxCheckedChangedEventArgs(rowNum)))
+                base.Edit(source, rowNum, bounds, readOnly, displayText, cellIsVisible);
+        }
+    }
+
+    public partial class DataGridDateTimePickerColumn : DataGridTextBoxColumn
+    {
+        public DataGridDateTimePickerColumn() { Format = "yyyy-MM-dd"; }
+        public DataGridDateTimePickerColumn(IContainer container) : this() { container?.Add(this); }
+
+        public DateTime DefaultDateTime { get; set; }
+    }
+
+    public partial class DataGridLookupColumn : DataGridTextBoxColumn
+    {
+        public DataGridLookupColumn() { }
+        public DataGridLookupColumn(IContainer container) { container?.Add(this); }
+
+        public string Action { get => LookupBox.Action; set => LookupBox.Action = value; }
+        public object Argument { get => LookupBox.Argument; set => LookupBox.Argument = value; }
+        public LookupBox LookupBox { get; } = new LookupBox();
+        public string LookupBoxName { get; set; }
+        public string LookupTextColumnName { get => LookupBox.LookupTextColumnName; set => LookupBox.LookupTextColumnName = value; }
+        public string LookupValueColumnName { get => LookupBox.LookupValueColumnName; set => LookupBox.LookupValueColumnName = value; }
+    }
+}
