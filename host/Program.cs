@@ -42,13 +42,19 @@ namespace dramenix.host
 
             if (!File.Exists(s["ClientDBFile"]))
                 using (SqliteConnection conn = new SqliteConnection("Data Source=" + s["ClientDBFile"]))
-                using (SqliteCommand cmd = new SqliteCommand(File.ReadAllText(s["ClientDBScript"]), conn))
                 {
                     conn.Open();
-                    cmd.ExecuteNonQuery();
+                    foreach (string script in Directory.GetFiles(Path.GetDirectoryName(s["ClientDBScript"]), "clientdb*.sql").OrderBy(f => f))
+                        using (SqliteCommand cmd = new SqliteCommand(File.ReadAllText(script), conn))
+                            cmd.ExecuteNonQuery();
                 }
             if (!File.Exists(s["StoreFile"]))
-                File.Copy(s["StoreSample"], s["StoreFile"]);
+            {
+                DataSet sample = new DataSet("STORE");
+                foreach (string file in Directory.GetFiles(Path.GetDirectoryName(s["StoreSample"]), "store*.xml").OrderBy(f => f))
+                    sample.ReadXml(file);
+                sample.WriteXml(s["StoreFile"], XmlWriteMode.WriteSchema);
+            }
 
             DramenixApplication app = new DramenixApplication();
             DataRow user = ClientDB.GetItems("T_SM_USERS", "USER_CD='" + s["UserCode"].Replace("'", "''") + "'").Tables[0].Rows[0];
@@ -67,7 +73,8 @@ namespace dramenix.host
 
             Actions.Clear();
             System.Reflection.Assembly module = typeof(dramenix.client.cm.common.CommonCode).Assembly;
-            using (StreamReader reader = new StreamReader(module.GetManifestResourceStream("ActionTable.txt")))
+            foreach (string resource in module.GetManifestResourceNames().Where(r => r.StartsWith("ActionTable")))
+            using (StreamReader reader = new StreamReader(module.GetManifestResourceStream(resource)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null)

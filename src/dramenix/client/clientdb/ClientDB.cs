@@ -16,12 +16,17 @@ namespace dramenix.client.clientdb
 			SqliteFunction.RegisterFunction(typeof(LenFunction));
 		}
 
-		/// <summary>Runs a select and returns its rows as the first table of a DataSet.</summary>
-		public static DataSet GetItemBySql(string strSql)
+		/// <summary>Runs a select (its values @p0, @p1 ... given as parameters) and returns its rows as the first table of a DataSet.</summary>
+		public static DataSet GetItemBySql(string strSql, params object[] values)
 		{
 			using (SqliteConnection conn = Open())
-			using (SqliteDataAdapter adapter = new SqliteDataAdapter(strSql, conn))
+			using (SqliteCommand cmd = new SqliteCommand(strSql, conn))
+			using (SqliteDataAdapter adapter = new SqliteDataAdapter(cmd))
 			{
+				for (int i = 0; i < values.Length; i++)
+				{
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				}
 				DataSet ds = new DataSet();
 				adapter.Fill(ds);
 				return ds;

@@ -6,6 +6,12 @@ namespace dramenix.client.common.Utils
 	/// <summary>Helpers that turn screen conditions into SQL for the client database.</summary>
 	public class DataHelper
 	{
+		/// <summary>The argument of a partner lookup box: the given partner kinds and flags, in order.</summary>
+		public static ArrayList SetPartnerParam(params string[] values)
+		{
+			return new ArrayList(values);
+		}
+
 		/// <summary>
 		/// Joins the non-empty entries of htPara (column name, already escaped text) into strWhere as
 		/// "column LIKE 'text%'" parts with AND; true when at least one part was made.

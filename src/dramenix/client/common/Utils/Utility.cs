@@ -7,6 +7,34 @@ namespace dramenix.client.common.Utils
 	/// <summary>Helpers for the SQL the help screens build on the client database.</summary>
 	public class Utility
 	{
+		/// <summary>The value of a system parameter for a unit, or "" when it is not set.</summary>
+		public static string GetParmValue(string strBuCode, string strParmName)
+		{
+			DataSet ds = COSCOCFW.Windows.UserPram.GetParmDataSet(COSCOCFW.Windows.UserPram.Paramscrp.SYSTEM, strBuCode, strParmName);
+			return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["PARM_VALUE"].ToString() : "";
+		}
+
+		/// <summary>One page of a query (page pageNum of pageSize rows) into dsResult, which is returned;
+		/// null after a failure has been shown.</summary>
+		public static DataSet MutiPageRequest(string actionId, string operation, string funcCode, DataSet dsResult, DataSet dsQuery, string queryFlag, int pageNum, int pageSize)
+		{
+			COSCOCFW.Utils.HTTP.HttpRequestHeader header = new COSCOCFW.Utils.HTTP.HttpRequestHeader();
+			header.ActionId = actionId;
+			header.Operation = operation;
+			header.FuncCode = funcCode;
+			COSCOCFW.Utils.HTTP.HTTPRequestParameter parameter = new COSCOCFW.Utils.HTTP.HTTPRequestParameter();
+			parameter.Add("query_flag", queryFlag);
+			parameter.Add("next_page", pageNum);
+			parameter.Add("page_count", pageSize);
+			COSCOCFW.Utils.HTTP.HTTPRequestResult result = COSCOCFW.Utils.HTTP.ServiceHandler.Request(dsResult, header, dsQuery, parameter);
+			if (result.Code != "00")
+			{
+				COSCOCFW.Windows.DramenixApplication.ShowCustError(result.Error_Message);
+				return null;
+			}
+			return dsResult;
+		}
+
 		/// <summary>Text made safe to stand inside a quoted SQL literal.</summary>
 		public static string getfiltersqlText(string text)
 		{

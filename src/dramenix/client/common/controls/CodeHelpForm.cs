@@ -66,7 +66,7 @@ namespace dramenix.client.common.controls
 		}
 
 		/// <summary>The lookup box that opened this help screen.</summary>
-		public LookupBox LookupBoxControl { get; set; }
+		public COSCOCFW.Windows.Controls.LookupBox LookupBoxControl { get; set; }
 		public string DeleteFieldName { get; set; }
 		public string DeleteFieldValue { get; set; }
 		public bool CharSensitivity { get; set; }
@@ -80,15 +80,15 @@ namespace dramenix.client.common.controls
 		/// <summary>objParam[0] is the lookup box; the list is filled at once.</summary>
 		public override object Execute(string strAction, object[] objParam)
 		{
-			if (objParam != null && objParam.Length > 0 && objParam[0] is LookupBox)
+			if (objParam != null && objParam.Length > 0 && objParam[0] is COSCOCFW.Windows.Controls.LookupBox)
 			{
-				LookupBoxControl = (LookupBox)objParam[0];
+				LookupBoxControl = (COSCOCFW.Windows.Controls.LookupBox)objParam[0];
 			}
 			if (LookupBoxControl == null)
 			{
 				// opened by itself: a box of its own takes the code and the name of the first two columns
 				GridColumnStylesCollection columns = DictDataGrid.TableStyles[0].GridColumnStyles;
-				LookupBoxControl = new LookupBox();
+				LookupBoxControl = new COSCOCFW.Windows.Controls.LookupBox();
 				LookupBoxControl.LookupValueColumnName = columns[0].MappingName;
 				LookupBoxControl.LookupTextColumnName = columns[1].MappingName;
 			}
