@@ -143,7 +143,7 @@ namespace COSCOCFW.Utils.HTTP
             {
                 DataTable source = data.Tables[table.TableName];
                 if (source == null || table.TableName == "parameter") continue;
-                DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, input)).ToArray();
+                DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
                 count = Math.Max(count, rows.Length);
                 if (page > 0 && size > 0) rows = rows.Skip((page - 1) * size).Take(size).ToArray();
                 table.Clear();
@@ -173,14 +173,15 @@ namespace COSCOCFW.Utils.HTTP
         }
 
         /// <summary>A store row matches when, for every input table's first row, each non-empty value whose
-        /// column the store row has is equal (LIKE where it holds %), and X_BEGIN / X_END bound column X.</summary>
-        static bool Matches(DataRow row, DataSet input)
+        /// column the store row has is equal (LIKE where it holds %), and X_BEGIN / X_END bound column X.
+        /// Where the input is the result itself, the tables being filled from the store are no conditions.</summary>
+        static bool Matches(DataRow row, DataSet input, DataSet result)
         {
             if (input == null) return true;
             DataColumnCollection cols = row.Table.Columns;
             foreach (DataTable cond in input.Tables)
             {
-                if (cond.Rows.Count == 0 || cond.TableName == row.Table.TableName && cond.Rows.Count > 1) continue;
+                if (cond.Rows.Count == 0 || ReferenceEquals(input, result) && Store.Tables.Contains(cond.TableName)) continue;
                 DataRow c = cond.Rows[0];
                 if (c.RowState == DataRowState.Deleted) continue;
                 foreach (DataColumn col in cond.Columns)
