@@ -3,7 +3,7 @@
 # Prints the closing line "N passed, N failed". Arguments are passed to the xunit console runner.
 set -uo pipefail
 cd "$(dirname "$0")"
-dotnet build tests/tests.csproj -nologo -v q -clp:ErrorsOnly ${MODULE_FOLDERS:+-p:ModuleFolders=$MODULE_FOLDERS} || exit 1
+dotnet build tests/tests.csproj -nologo -v q -clp:ErrorsOnly || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 export MONO_IOMAP=all
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/tests.dll -noshadow -parallel none -xml tests/bin/results.xml "$@"

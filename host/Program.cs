@@ -30,6 +30,11 @@ namespace dramenix.host
             ActionMode.NewModal, ActionMode.Modal_FormID, ActionMode.Return, ActionMode.Lookup, ActionMode.Pick, ActionMode.SELECT
         };
 
+        static readonly ActionMode[] CloseModes =
+        {
+            ActionMode.Close, ActionMode.CLOSE, ActionMode.CLOSE_BY_ID, ActionMode.CloseView_JustOnceRun, ActionMode.FormClosed
+        };
+
         /// <summary>Reads the settings (paths are relative to the program's folder), makes the client database and
         /// the store when missing, fills the session user and reads the action table.</summary>
         public static void Start(NameValueCollection settings)
@@ -42,19 +47,13 @@ namespace dramenix.host
 
             if (!File.Exists(s["ClientDBFile"]))
                 using (SqliteConnection conn = new SqliteConnection("Data Source=" + s["ClientDBFile"]))
+                using (SqliteCommand cmd = new SqliteCommand(File.ReadAllText(s["ClientDBScript"]), conn))
                 {
                     conn.Open();
-                    foreach (string script in Directory.GetFiles(Path.GetDirectoryName(s["ClientDBScript"]), "clientdb*.sql").OrderBy(f => f))
-                        using (SqliteCommand cmd = new SqliteCommand(File.ReadAllText(script), conn))
-                            cmd.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
                 }
             if (!File.Exists(s["StoreFile"]))
-            {
-                DataSet sample = new DataSet("STORE");
-                foreach (string file in Directory.GetFiles(Path.GetDirectoryName(s["StoreSample"]), "store*.xml").OrderBy(f => f))
-                    sample.ReadXml(file);
-                sample.WriteXml(s["StoreFile"], XmlWriteMode.WriteSchema);
-            }
+                File.Copy(s["StoreSample"], s["StoreFile"]);
 
             DramenixApplication app = new DramenixApplication();
             DataRow user = ClientDB.GetItems("T_SM_USERS", "USER_CD='" + s["UserCode"].Replace("'", "''") + "'").Tables[0].Rows[0];
@@ -73,8 +72,7 @@ namespace dramenix.host
 
             Actions.Clear();
             System.Reflection.Assembly module = typeof(dramenix.client.cm.common.CommonCode).Assembly;
-            foreach (string resource in module.GetManifestResourceNames().Where(r => r.StartsWith("ActionTable")))
-            using (StreamReader reader = new StreamReader(module.GetManifestResourceStream(resource)))
+            using (StreamReader reader = new StreamReader(module.GetManifestResourceStream("ActionTable.txt")))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null)
@@ -102,7 +100,8 @@ namespace dramenix.host
         }
 
         /// <summary>SendCommand: opens the screen registered for the id, shown modally where the mode or the screen
-        /// asks it; an id no screen is registered for goes to the Execute of the screen that opened the sender.</summary>
+        /// asks it; an id no screen is registered for goes to the Execute of the screen that opened the sender,
+        /// which a closing mode then closes.</summary>
         public static COSCOCFW.Windows.Controls.Form Open(COSCOCFW.Windows.Controls.Form sender, string action, object param, ActionMode mode)
         {
             object[] args = param == null ? new object[0] : param as object[] ?? new object[] { param };
@@ -110,6 +109,7 @@ namespace dramenix.host
             if (form == null)
             {
                 sender?.Opener?.Execute(action, args);
+                if (CloseModes.Contains(mode)) sender?.Close();
                 return null;
             }
             if (ModalModes.Contains(mode) || form.FormBorderStyle == FormBorderStyle.FixedDialog)

@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using COSCOCFW.Windows.Controls;
-using Excel;
 
 using dramenix.client.cm.dataschema;
 

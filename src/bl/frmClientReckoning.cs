@@ -6,20 +6,16 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using COSCOCFW.Windows.Controls;
+using Excel = Microsoft.Office.Interop.Excel;
 using COSCOCFW.Windows;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Reg;
-using COSCOCFW.Utils.BarCode;
-using COSCOCFW.Utils.VesselVelocity;
-using COSCOCFW.Utils.SystemConst;
 using DevExpress.XtraEditors;
 using dramenix.client.cm.common;
 using dramenix.client.common.Utils;
 using dramenix.client.cm.dataschema;
 using dramenix.client.clientdb;
 using System.Collections.Generic;
-using dramenix.client.sm.report;
 namespace dramenix.client.cm.bl
 {
 	/// <summary>
@@ -1055,10 +1051,9 @@ namespace dramenix.client.cm.bl
             this.dtbPrint_Dt_End.DataBindings.Add(new Binding("Value", this.dsClientReckoningQuery1, "QUERYCON.PRINT_DT_END", true));
             this.dtbPrint_Dt_Begin.DataBindings.Add(new Binding("Value", this.dsClientReckoningQuery1, "QUERYCON.PRINT_DT_BEGIN", true));
 			this.cmbInvoice_STS.DataBindings.Add(new Binding("SelectedValue", this.dsClientReckoningQuery1, "QUERYCON.INVOICE_STS", true));
-			// The sales person's name is bound to QUERYCON, but its value is bound to the
-			// QUERYRESULT table of the result dataset and not to the criteria row.
+			// The sales person's name and value are both bound to the criteria row QUERYCON.
 			this.lkbSALES.DataBindings.Add("text", dsClientReckoningQuery1.QUERYCON, dsClientReckoning1.QUERYRESULT.SALES_NMColumn.ColumnName);
-			this.lkbSALES.DataBindings.Add("Value", dsClientReckoning1.QUERYRESULT,dsClientReckoning1.QUERYRESULT.SALES_CDColumn.ColumnName);
+			this.lkbSALES.DataBindings.Add("Value", dsClientReckoningQuery1.QUERYCON,dsClientReckoning1.QUERYRESULT.SALES_CDColumn.ColumnName);
 
 		}
 		#endregion

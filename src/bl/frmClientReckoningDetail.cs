@@ -7,18 +7,15 @@ using COSCOCFW;
 using COSCOCFW.Data;
 
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.Behavior;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Utils.Print;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Controls.BindingSupport;
-using COSCOCFW.Windows.Controls.Design;
+using Excel = Microsoft.Office.Interop.Excel;
 using System.Data;
 using dramenix.client.cm.common;
 using dramenix.client.clientdb;
 using System.Collections;
-using dramenix.client.cm.common.Utils;
 using dramenix.client.common.Utils;
 using System.Diagnostics;
 using System.Reflection;
@@ -2063,7 +2060,7 @@ namespace dramenix.client.cm.bl
             dsClientReckoningFEEOutput1.Clear();
 			DataSet dsreq = new DataSet();
 			COSCOCFW.Data.dsT_SM_SYSPARM dstemp = new COSCOCFW.Data.dsT_SM_SYSPARM();
-			System.Data.DataSet tempds=COSCOCFW.Windows.UserPram.GetParmDataSet(COSCOCFW.Windows.UserPram.Paramscrp.Space,COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD,"FEECODE");
+			System.Data.DataSet tempds=COSCOCFW.Windows.UserPram.GetParmDataSet(COSCOCFW.Windows.UserPram.Paramscrp.Paramscrp_OG,COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD,"FEECODE");
 			if(tempds==null)
 			{
 				return;
@@ -2362,7 +2359,7 @@ namespace dramenix.client.cm.bl
 					// 取得要导出的文件名，并检查是否已经是要导出的
 					for (int j = 0; j < arr.Count; j++)
 					{
-						if (arr[j].Equals(row.PATN_CD))
+						if (arr[j].Equals(row.PATN_CD+row.CURRENCY_CD))
 						{
 							add = false;
 							break;

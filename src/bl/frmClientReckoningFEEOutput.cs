@@ -7,7 +7,6 @@ namespace dramenix.client.cm.bl
 	using System.Data;
 	using System.Data.SqlClient;
 	using COSCOCFW.Windows.Controls;
-	using COSCOCFW.Common;
 	using dramenix.client.cm.common;
 	using dramenix.client.cm.dataschema;
 	using dramenix.client.clientdb;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
-using COSCOCFW.NETMAI;
-using dramenix.client.cm.common.query;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.Utils;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.DB;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Utils.Print;
 using COSCOCFW.Windows;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using COSCOCFW.Windows;
-using COSCOCFW.DBMapping;
 using COSCOCFW.Windows.Controls;
 using System.Data;
 using System.Collections;

@@ -14,10 +14,8 @@ using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.clientdb;
 using System.Data;
-using dramenix.client.LoginUserControl;
 using dramenix.client.cm.common;
 using System.Collections.Generic;
-using dramenix.client.sm.report.Common;
 
 namespace dramenix.client.cm.bl
 {

@@ -3,6 +3,7 @@
 using System;
 using dramenix.client.common;
 using dramenix.client.common.Utils;
+using Utils = dramenix.client.common.Utils;
 using dramenix.client.cm.dataschema;
 using System.Data;
 using COSCOCFW.Windows;

@@ -8,10 +8,8 @@ using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using dramenix.client.cm.win;
 using dramenix.client.cm.common;
 using dramenix.client.common.Utils;
-using dramenix.client.common.winlib;
 using System.Data;
 
 namespace dramenix.client.cm.cw

@@ -4,8 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW;
-using COSCOCFW.Util;
-using COSCOCFW.Exceptions;
 using COSCOCFW.Windows;
 using System.Data.SqlClient;
 
@@ -13,13 +11,7 @@ using System.Data.SqlClient;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.Utils;
-using dramenix.client.cm.Utils.Excel;
-using CommonUtil = dramenix.client.cm.common.CommonUtil;
-using dramenix.client.cm.frmasktype;
-using dramenix.client.cm.other;
 using System.Data;
-using dramenix.client.cm.cw.dataschema;
 
 namespace dramenix.client.cm.cw
 {

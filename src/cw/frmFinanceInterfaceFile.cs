@@ -8,14 +8,10 @@ using System.IO;
 
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Controls.Events;
-using COSCOCFW.Library;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.Print;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.UserPrivilege;
 
-using dramenix.client.sm.report;
 
 using dramenix.client.cm.common;
 

@@ -7,7 +7,6 @@ using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Controls;
 using System.Data;
 
 namespace dramenix.client.cm.cw 

@@ -7,10 +7,8 @@ using System.Text.RegularExpressions;
 using COSCOCFW.Windows;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Json;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows.Controls.Interface;
-using COSCOCFW.Utils.ExceptionHandle;
 using System.Collections;
 using dramenix.client.common.Utils;
 using dramenix.client.cm.common;
@@ -255,9 +253,9 @@ namespace dramenix.client.cm.cw
         private void InitFuncCode()
         {
             //保存按钮权限
-            RightTagProperty.SetRightTag(this.bntSave, "cm.cw.mcvq.upt");
+            RightTagProperty.SetRightTag(this.bntSave, "cm.cw.ibnm.save");
             //查询/清空按钮权限
-            RightTagProperty.SetRightTag(this.bntQuery, "cm.cw.vm.slt");
+            RightTagProperty.SetRightTag(this.bntQuery, "cm.cw.ibnm.qry");
 
 
         }

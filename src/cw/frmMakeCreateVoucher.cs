@@ -7,7 +7,6 @@ using COSCOCFW.Windows;
 using dramenix.client.common.Utils;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using COSCOCFW.Xml;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.clientdb;
@@ -105,8 +104,8 @@ namespace dramenix.client.cm.cw
 			CURRENCY_CD();
 			VOUCHERMARK();
 			AMOUNTCHECK(); 
-			// The voucher source combo is disabled and starts at index 3.
-			cmbVOUCHER_MARK.SelectedIndex = 3;
+			// The voucher source combo is disabled and starts at index 4, 手工 (manual).
+			cmbVOUCHER_MARK.SelectedIndex = 4;
 			//为表格控件注册事件
 			dsMakeCreateVoucherList1.T_CM_VOUCHER.ColumnChanged += new DataColumnChangeEventHandler(T_CM_VOUCHER_ColumnChanged);
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows.Controls.Interface;
-using COSCOCFW.Windows.Controls.Lookup2;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
@@ -809,10 +808,10 @@ namespace dramenix.client.cm.cw
                         }              
                         // The argument order is the contract with the editor screen: result lines,
                         // mode flag, list dataset, debit, credit, currency, voucher number, work
-                        // month.
+                        // month, source mark, description, posting date, voucher type.
                         this.SendCommand(frmMakeCreateVoucherQuery.ActionNew,
                             new object[]{_dsResult,a,this.dsMakeCreateVoucher1,
-                                            amount,Amount,CURRENCYCD,VOUCHER_NO,WORKYYYYMM},
+                                            amount,Amount,CURRENCYCD,VOUCHER_NO,WORKYYYYMM,_dr["VOUCHER_MARK"].ToString(),_dr["VOUCHER_DESC"].ToString(),_dr.IsACTUAL_DTNull()?DateTime.Today:_dr.ACTUAL_DT,_dr["ACCOUNT_TYPE"].ToString()},
                             COSCOCFW.Windows.ActionMode.Show);
                         break;
                     case "40":

@@ -120,7 +120,7 @@ namespace dramenix.client.cm.cw
 			VOUCHERMARK();
 			AMOUNTCHECK();
 
-			this.cmbVOUCHER_MARK.SelectedIndex=3;
+			this.cmbVOUCHER_MARK.SelectedIndex=4;
 			
 			this.cmbACCOUNT_TYPE.SelectedValue="2";
 

@@ -863,7 +863,7 @@ namespace dramenix.client.cm.cw
 
 		private void EndCurrentEdit()
 		{
-			 BindingContext[this.dsPartner.T_CD_CODE_MAPPING].EndCurrentEdit();
+			 BindingContext[this.dsQuery.T_CD_CODE_MAPPING].EndCurrentEdit();
 		
 		}
 
@@ -989,6 +989,9 @@ namespace dramenix.client.cm.cw
 			// The query row at index 0 always exists once the form has loaded, because
 			// InitQueryDataSet adds it. An empty CODE_TYPE string is turned into DBNull so that
 			// the server receives no filter rather than an empty one.
+			// This commits pending edits from the bound filter controls into the query row before
+			// the row is read and sent.
+			EndCurrentEdit(); 
 			dsNcCompare.T_CD_CODE_MAPPINGRow currentRow = (dsNcCompare.T_CD_CODE_MAPPINGRow)(dsQuery.T_CD_CODE_MAPPING.Rows[0]);
 			if (currentRow["CODE_TYPE"]!= System.DBNull.Value)
 			 {
@@ -997,9 +1000,6 @@ namespace dramenix.client.cm.cw
 				 else
 				   currentRow["CODE_TYPE"] =System.DBNull.Value;
 			 }
-			// This commits pending edits from the bound filter controls into the query row before
-			// the row is sent.
-			EndCurrentEdit(); 
 			return isInput;
 		}
 

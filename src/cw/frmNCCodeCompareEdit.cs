@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.F1EXControl;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Windows.DynamicActions;
 using dramenix.client.cm.dataschema;
 
 namespace dramenix.client.cm.cw

@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using System.IO;
 using System.Reflection;
 using System.Diagnostics;
+using Excel = Microsoft.Office.Interop.Excel;
 using COSCOCFW;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
@@ -1575,6 +1576,7 @@ namespace dramenix.client.cm.cw
 
 		public override object Execute(string strAction, object[] objParam)
 		{
+			if (strAction != "cm.common.MuchSubjectCodeHelpReturn") return base.Execute(strAction, objParam);
 			dsT_CM_SUBJECT ds = new dsT_CM_SUBJECT();
 			// objParam[0] is expected to be a dsT_CM_SUBJECT.
 			ds.Merge(objParam[0] as dsT_CM_SUBJECT);

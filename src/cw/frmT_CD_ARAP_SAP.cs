@@ -13,11 +13,9 @@ using System.Data.SqlClient;
 using COSCOCFW;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using dramenix.client.sm.report;
 #endregion
 
 #region Report using...
-using Excel;
 using System.Collections.Generic;
 #endregion
 
@@ -685,6 +683,7 @@ namespace dramenix.client.cm.cw
         /// </summary>
         private void QUERYXML()
         {
+            this.BindingContext[dsT_CD_ARAP_SAPQuery1.QUERYCON].EndCurrentEdit();
             COSCOCFW.Utils.HTTP.HTTPRequestParameter httpParam = new COSCOCFW.Utils.HTTP.HTTPRequestParameter();
             COSCOCFW.Utils.HTTP.HttpRequestHeader Header = new HttpRequestHeader();
             Header.ActionId = "cm.cw.ArapSapManagementCmd";
@@ -778,10 +777,10 @@ namespace dramenix.client.cm.cw
         {
             // Each button is tied to a right tag. RightEnabled on the buttons lets the base form
             // enable them by the user's rights.
-            this.RightTagProperty.SetRightTag(this.bntDelect, "cm.cw.tcits.dlt");
-            this.RightTagProperty.SetRightTag(this.bntEdit, "cm.cw.tcits.upt");
-            this.RightTagProperty.SetRightTag(this.bntNew, "cm.cw.tcits.add");
-            this.RightTagProperty.SetRightTag(this.bntQuery, "cm.cw.tcits.slt");
+            this.RightTagProperty.SetRightTag(this.bntDelect, "cm.cw.tcas.dlt");
+            this.RightTagProperty.SetRightTag(this.bntEdit, "cm.cw.tcas.upt");
+            this.RightTagProperty.SetRightTag(this.bntNew, "cm.cw.tcas.add");
+            this.RightTagProperty.SetRightTag(this.bntQuery, "cm.cw.tcas.slt");
         }
         private COSCOCFW.Windows.Controls.PanelControl panelControl2;
         public int SGAIN;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
-using dramenix.client.sm.report;
 using dramenix.client.cm.dataschema;
 
 namespace dramenix.client.cm.cw

@@ -270,7 +270,7 @@ namespace dramenix.client.cm.cw
 			if(Sigan == 0){
 				mReqHead.FuncCode =  "cm.cw.tcfs.add";
 			}else{
-				mReqHead.FuncCode =  "cm.cw.tcas.upt";
+				mReqHead.FuncCode =  "cm.cw.tcfs.upt";
 			};
 			try
 			{

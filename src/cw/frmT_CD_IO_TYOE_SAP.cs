@@ -574,10 +574,10 @@ namespace dramenix.client.cm.cw
         {
             // These permission tags decide whether each button is enabled for the current user.
             // The clear button has no tag.
-            RightTagProperty.SetRightTag(this.bntDelect, "cm.cw.tcas.dlt");
-            RightTagProperty.SetRightTag(this.bntEdit, "cm.cw.tcas.upt");
-            RightTagProperty.SetRightTag(this.bntNew, "cm.cw.tcas.add");
-            RightTagProperty.SetRightTag(this.bntQuery, "cm.cw.tcas.slt");
+            RightTagProperty.SetRightTag(this.bntDelect, "cm.cw.tcits.dlt");
+            RightTagProperty.SetRightTag(this.bntEdit, "cm.cw.tcits.upt");
+            RightTagProperty.SetRightTag(this.bntNew, "cm.cw.tcits.add");
+            RightTagProperty.SetRightTag(this.bntQuery, "cm.cw.tcits.slt");
         }
 
         private void QUERYXML()

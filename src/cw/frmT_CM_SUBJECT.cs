@@ -6,7 +6,6 @@ using dramenix.client.cm.dataschema;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.common;
-using COSCOCFW.Windows.Data;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.common;
 using System.Data;

@@ -7,11 +7,8 @@ using COSCOCFW.Windows.Controls;
 using System.Data;
 using System.Data.OleDb;
 using COSCOCFW.Utils;
-using COSCOCFW.Configurations;
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.Interfaces;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Data;
 using dramenix.client.cm.dataschema;
 using DevExpress.XtraEditors;
 

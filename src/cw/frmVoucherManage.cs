@@ -10,18 +10,12 @@ using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows.Controls.Interface;
-using COSCOCFW.Resource.Resample;
-using COSCOCFW.Windows.FlowMessage;
-using COSCOCFW.Utils.MDI;
-using COSCOCFW.Utils.XML;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Interface;
 using COSCOCFW.Utils.Print;
 
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.Utils;
-using dramenix.client.common.SimpleQuery;
 using dramenix.client.cm.common;
 
 namespace dramenix.client.cm.cw

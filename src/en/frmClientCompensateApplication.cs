@@ -219,7 +219,6 @@ namespace dramenix.client.cm.en
             this.vesselVoyageLookUpBox1.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.vesselVoyageLookUpBox1.DataBindings.Add(new System.Windows.Forms.Binding("VESSELtext", this.dsClientCompensateApplicationQuery1, "QUERYCON.VESSEL_NM", true));
             this.vesselVoyageLookUpBox1.DataBindings.Add(new System.Windows.Forms.Binding("Voyage", this.dsClientCompensateApplicationQuery1, "QUERYCON.VOYAGE", true));
-            this.vesselVoyageLookUpBox1.DataBindings.Add(new System.Windows.Forms.Binding("VESSELtext", this.dsClientCompensateApplicationQuery1, "QUERYCON.VESSEL_NM", true));
             this.vesselVoyageLookUpBox1.Location = new System.Drawing.Point(452, 18);
             this.vesselVoyageLookUpBox1.LookupReturnDataSet = null;
             this.vesselVoyageLookUpBox1.LookupTextColumnName = "VOYAGE";

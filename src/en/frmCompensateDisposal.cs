@@ -7,7 +7,6 @@ using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows.Controls.Interface;
 using COSCOCFW.Utils.HTTP;
-using dramenix.client.Common;
 using dramenix.client.cm.common;
 
 
@@ -592,7 +591,7 @@ namespace dramenix.client.cm.en
 			HttpRequestHeader Head=new HttpRequestHeader();
 			Head.FuncCode="cm.is.dlrt.csdtl";//功能代码
 			Head.ActionId=ActionIdQuery;//调用类
-			Head.Operation="queryDetail";//方法名
+			Head.Operation="querydetail";//方法名
 			try
 			{
 				dramenix.client.cm.dataschema.dsCompensateDisposalList dsCompensateDisposalList=new dramenix.client.cm.dataschema.dsCompensateDisposalList();

@@ -9,7 +9,6 @@ namespace dramenix.client.cm.en
 	using COSCOCFW.Utils;
     using COSCOCFW.Utils.HTTP;
 	using COSCOCFW.Windows;
-    using COSCOCFW.Windows.Configurations;
     using dramenix.client.cm.dataschema;
     using dramenix.client.common.Utils;
 	using COSCOCFW.Windows.Controls;

@@ -6,10 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.Forms;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.Print;
-using COSCOCFW.Windows.Controls.DataAccess;
 using COSCOCFW.Windows.Controls.Interface;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;

@@ -6,12 +6,8 @@ using System.Data;
 using System.Globalization;
 using COSCOCFW.Utils;
 using COSCOCFW.Windows;
-using COSCOCFW.EnterpriseMessaging;
-using COSCOCFW.Security;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Components;
-using COSCOCFW.Log;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 
@@ -2955,7 +2951,7 @@ namespace dramenix.client.cm.fm
 			{
 				strAuditLimit = "Y";
 				//控制
-				strTemp = dramenix.client.common.Utils.Utility.GetParmValue(strBU, "CTNPROFIT ");
+				strTemp = dramenix.client.common.Utils.Utility.GetParmValue(strBU, "CTNPROFIT");
 				bool sign = false;
 				if (strTemp != null && strTemp != string.Empty)
 				{

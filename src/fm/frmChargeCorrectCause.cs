@@ -6,7 +6,6 @@ using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using COSCOCFW.Utils.HTTP;
-using DevExpress.XtraEditors.Repository;
 using COSCOCFW.Windows;
 
 namespace dramenix.client.cm.fm

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using dramenix.client.cm.dataschema;
-using COSCOCFW.Common;
 using System.Globalization;
 using System.Resources;
 

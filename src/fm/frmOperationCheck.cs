@@ -1749,6 +1749,7 @@ namespace dramenix.client.cm.fm
                     drtarget["UPD_OPER_NM"] = drorigin["UPD_OPER_NM"];
                     drtarget["UPD_DATE"] = drorigin["UPD_DATE"];
                     drtarget["REMARK"] = drorigin["REMARK"];
+                    drtarget["FEEDETAIL_ID"] = drorigin["FEEDETAIL_ID"];
                     this.dsExport.T_CO_FEEDTL.AddT_CO_FEEDTLRow(drtarget);
                 }
             }

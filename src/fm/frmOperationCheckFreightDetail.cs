@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
-using COSCOCFW.Windows.Forms;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common;

@@ -3,13 +3,11 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using DevExpress.XtraEditors.Repository;
 using COSCOCFW;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.XML;
 using dramenix.client.cm.dataschema;
 namespace dramenix.client.cm.st
 {

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Utils;
 using COSCOCFW.Windows;
-using COSCOCFW.Database;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
  
@@ -1154,14 +1152,11 @@ namespace dramenix.client.cm.st
 				// Without this the request could carry stale criteria.
 				EndCurrentEdit();	
 
+				Number=2;
 				//清空原先绑定的数据集
 				pdtParent.ClearData();
 				//移动到第一页
 				pdtParent.MoveToFirstPage();
-				// This is set after MoveToFirstPage. If that call raises GetData at once, the
-				// first request still carries the previous Number. Before any query that value is
-				// 0, which selects the income code.
-				Number=2;
 			}
 			else
 			{
@@ -1332,14 +1327,11 @@ namespace dramenix.client.cm.st
 																										
 				EndCurrentEdit();	
 
+				Number=1;
 				//清空原先绑定的数据集
 				pdtParent.ClearData();
 				//移动到第一页
 				pdtParent.MoveToFirstPage();
-				// This is set after MoveToFirstPage, so the fetch triggered by that call can still
-				// see the earlier Number. The first request may then go out with the income
-				// function code.
-				Number=1;
 			}
 			else
 			{
@@ -1459,10 +1451,8 @@ namespace dramenix.client.cm.st
 		private void BindCurrencyList()
 		{
 			System.Data.DataTable dt=CommonCode.CurrencyList_Used();
-			this.txtCURRENCY_CD.DisplayMember="CURRENCY_LC_NM";
-			// Display and value are the same column, so the local currency name is what binds into
-			// QUERYCON.CURRENCY_CD and is sent to the server.
-			this.txtCURRENCY_CD.ValueMember="CURRENCY_LC_NM";
+			this.txtCURRENCY_CD.DisplayMember="Name";
+			this.txtCURRENCY_CD.ValueMember="Code";
 			this.txtCURRENCY_CD.DataSource=dt;
 		}
 		#endregion

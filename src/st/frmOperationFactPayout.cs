@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using dramenix.client.common;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Collections;
-using COSCOCFW.Windows.Utilities;
 
 namespace dramenix.client.cm.st
 {

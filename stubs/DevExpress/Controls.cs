@@ -1,6 +1,8 @@
 // Stand-ins for the DevExpress WinForms controls the module lays its screens out with: each is the
-// System.Windows.Forms control it resembles, with the members the screens set.
+// System.Windows.Forms control it resembles, with the members the screens set; and the appearance settings
+// (the font the screens give their buttons).
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Controls
@@ -21,6 +23,14 @@ namespace DevExpress.XtraEditors
     {
         public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
         public int SplitterPosition { get => SplitterDistance; set => SplitterDistance = value; }
+
+        /// <summary>Like the DevExpress control (unlike a WinForms container) it keeps no binding context of its
+        /// own: the controls in it bind through the screen's, as the screens' own code expects.</summary>
+        public override BindingContext BindingContext
+        {
+            get { return Parent == null ? null : base.BindingContext; }
+            set { base.BindingContext = value; }
+        }
     }
 }
 
@@ -36,5 +46,19 @@ namespace DevExpress.XtraTab
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public void BeginInit() { }
         public void EndInit() { }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public partial class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+    }
+
+    public partial class AppearanceObject
+    {
+        public Font Font { get; set; }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
     }
 }

@@ -1,8 +1,9 @@
 // Stand-in for the COSCOCFW framework's HTTP client and, behind ServiceHandler.Request, for the application
 // server. The server's business commands are not rebuilt: a generic store of tables (one DataSet XML file,
-// path in the host setting "StoreFile") answers every request. Input with changes is a save; anything else
-// is a query filled from the store tables named like the result's tables (for an untyped result, the tables
-// that the store's ACTION_TABLES rows name for the request's ActionId and Operation).
+// path in the host setting "StoreFile") answers every request. Input with changes is a save, unless the
+// store's ACTION_TABLES rows name the request's ActionId and Operation (a read); anything else is a query
+// filled from the store tables named like the result's tables (for an untyped result, the tables that the
+// ACTION_TABLES rows name for the request's ActionId and Operation).
 using System;
 using System.Collections;
 using System.Data;
@@ -23,14 +24,15 @@ namespace COSCOCFW.Utils.HTTP
     {
     }
 
-    public class HTTPRequestResult
+    public partial class HTTPRequestResult
     {
         public string Code;
         public string Error_Code;
         public string Error_Message;
+        public string Message { get { return Error_Message; } }
     }
 
-    public static class ServiceHandler
+    public static partial class ServiceHandler
     {
         static DataSet store;
         static string storePath;
@@ -52,6 +54,31 @@ namespace COSCOCFW.Utils.HTTP
             }
         }
 
+        /// <summary>A request of parameters alone: a query whose condition row is the parameters.</summary>
+        public static HTTPRequestResult Request(DataSet result, HttpRequestHeader header, HTTPRequestParameter param)
+        {
+            DataSet input = new DataSet();
+            DataTable condition = input.Tables.Add("PARAMETER");
+            DataRow row = condition.NewRow();
+            condition.Rows.Add(row);
+            foreach (DictionaryEntry entry in param)
+            {
+                condition.Columns.Add(entry.Key.ToString());
+                row[entry.Key.ToString()] = entry.Value;
+            }
+            input.AcceptChanges();
+            return Request(result, header, input, param);
+        }
+
+        /// <summary>A data set sent with no result goes as it stands (rows still being edited are ended).</summary>
+        public static HTTPRequestResult Request(HttpRequestHeader header, DataSet input)
+        {
+            foreach (DataTable table in input.Tables)
+                foreach (DataRow row in table.Rows)
+                    if (row.HasVersion(DataRowVersion.Proposed)) row.EndEdit();
+            return Request(new DataSet(), header, input, null);
+        }
+
         public static HTTPRequestResult Request(DataSet result, HttpRequestHeader header, DataSet input)
         {
             return Request(result, header, input, null);
@@ -61,7 +88,7 @@ namespace COSCOCFW.Utils.HTTP
         {
             try
             {
-                if (input != null && input.HasChanges())
+                if (input != null && input.HasChanges() && !Reads(header))
                     Save(result, input);
                 else
                     Query(result, header, input, param);
@@ -71,6 +98,15 @@ namespace COSCOCFW.Utils.HTTP
             {
                 return new HTTPRequestResult { Code = "40", Error_Message = ex.Message };
             }
+        }
+
+        /// <summary>Whether an ACTION_TABLES row names the request's action and operation: that request reads,
+        /// even when its input rows are new (a condition row or a selection the screen has just added).</summary>
+        static bool Reads(HttpRequestHeader header)
+        {
+            DataTable map = Store.Tables["ACTION_TABLES"];
+            return header != null && map != null && map.Rows.Cast<DataRow>().Any(m =>
+                m["ACTION_ID"].ToString() == header.ActionId && m["OPERATION"].ToString() == header.Operation);
         }
 
         static void Save(DataSet result, DataSet input)
@@ -100,12 +136,13 @@ namespace COSCOCFW.Utils.HTTP
                         if (key.Length == 1 && table.Columns.Contains(key[0].ColumnName) && IsNumeric(table.Columns[key[0].ColumnName].DataType))
                         {
                             object id = row[key[0].ColumnName];
-                            if (id == DBNull.Value || Convert.ToDecimal(id) < 0)
+                            if (id == DBNull.Value || Convert.ToDecimal(id) <= 0)
                                 row[key[0].ColumnName] = NextId(target, key[0]);
                         }
-                        DataRow added = target.NewRow();
+                        // a key the store holds already is an update of that row
+                        DataRow added = Find(target, key, row, DataRowVersion.Current);
+                        if (added == null) { added = target.NewRow(); target.Rows.Add(added); }
                         Copy(row, added, DataRowVersion.Current);
-                        target.Rows.Add(added);
                     }
                     else if (row.RowState == DataRowState.Modified)
                     {
@@ -147,6 +184,9 @@ namespace COSCOCFW.Utils.HTTP
                 count = Math.Max(count, rows.Length);
                 if (page > 0 && size > 0) rows = rows.Skip((page - 1) * size).Take(size).ToArray();
                 table.Clear();
+                // columns the store holds and the result lacks come with it, as a merge of the answer would add them
+                foreach (DataColumn col in source.Columns)
+                    if (!table.Columns.Contains(col.ColumnName)) table.Columns.Add(col.ColumnName, col.DataType);
                 table.BeginLoadData();
                 foreach (DataRow r in rows)
                 {
@@ -172,43 +212,49 @@ namespace COSCOCFW.Utils.HTTP
             }
         }
 
-        /// <summary>A store row matches when, for every input table's first row, each non-empty value whose
-        /// column the store row has is equal (LIKE where it holds %), and X_BEGIN / X_END bound column X.
-        /// Where the input is the result itself, the tables being filled from the store are no conditions.</summary>
+        /// <summary>A store row matches when, for every input table, one of its rows holds only conditions the
+        /// store row meets: each non-empty value whose column the store row has is equal (LIKE where it holds %),
+        /// and X_BEGIN / X_END bound column X. Where the input is the result itself, the tables being filled from
+        /// the store are no conditions.</summary>
         static bool Matches(DataRow row, DataSet input, DataSet result)
         {
             if (input == null) return true;
-            DataColumnCollection cols = row.Table.Columns;
             foreach (DataTable cond in input.Tables)
             {
-                if (cond.Rows.Count == 0 || ReferenceEquals(input, result) && Store.Tables.Contains(cond.TableName)) continue;
-                DataRow c = cond.Rows[0];
-                if (c.RowState == DataRowState.Deleted) continue;
-                foreach (DataColumn col in cond.Columns)
+                DataRow[] rows = cond.Rows.Cast<DataRow>().Where(c => c.RowState != DataRowState.Deleted).ToArray();
+                if (rows.Length == 0 || ReferenceEquals(input, result) && Store.Tables.Contains(cond.TableName)) continue;
+                if (!rows.Any(c => Meets(row, c))) return false;
+            }
+            return true;
+        }
+
+        static bool Meets(DataRow row, DataRow c)
+        {
+            DataColumnCollection cols = row.Table.Columns;
+            foreach (DataColumn col in c.Table.Columns)
+            {
+                object v = c[col];
+                if (v == DBNull.Value || v.ToString().Trim() == "") continue;
+                string name = col.ColumnName;
+                if ((name.EndsWith("_BEGIN") || name.EndsWith("_END")) && !cols.Contains(name))
                 {
-                    object v = c[col];
-                    if (v == DBNull.Value || v.ToString().Trim() == "") continue;
-                    string name = col.ColumnName;
-                    if (name.EndsWith("_BEGIN") || name.EndsWith("_END"))
-                    {
-                        string field = name.Substring(0, name.LastIndexOf('_'));
-                        if (!cols.Contains(field) || cols.Contains(name)) goto equal;
-                        object f = row[field];
-                        if (f == DBNull.Value) return false;
-                        int cmp = Compare(f, v);
-                        if (name.EndsWith("_BEGIN") ? cmp < 0 : cmp > 0) return false;
-                        continue;
-                    }
-                equal:
-                    if (!cols.Contains(name)) continue;
-                    string have = Convert.ToString(row[name]).Trim(), want = v.ToString().Trim();
-                    if (want.Contains("%"))
-                    {
-                        string pattern = "^" + System.Text.RegularExpressions.Regex.Escape(want).Replace("%", ".*") + "$";
-                        if (!System.Text.RegularExpressions.Regex.IsMatch(have, pattern)) return false;
-                    }
-                    else if (row[name] is DateTime || v is DateTime ? Compare(row[name], v) != 0 : have != want) return false;
+                    string field = name.Substring(0, name.LastIndexOf('_'));
+                    if (!cols.Contains(field)) continue;
+                    object f = row[field];
+                    if (f == DBNull.Value) return false;
+                    int cmp = Compare(f, v);
+                    if (name.EndsWith("_BEGIN") ? cmp < 0 : cmp > 0) return false;
+                    continue;
                 }
+                // a new row's placeholder key (0 or negative) is no condition
+                if (!cols.Contains(name) || name == cols[0].ColumnName && decimal.TryParse(v.ToString(), out decimal key) && key <= 0) continue;
+                string have = Convert.ToString(row[name]).Trim(), want = v.ToString().Trim();
+                if (want.Contains("%"))
+                {
+                    string pattern = "^" + System.Text.RegularExpressions.Regex.Escape(want).Replace("%", ".*") + "$";
+                    if (!System.Text.RegularExpressions.Regex.IsMatch(have, pattern)) return false;
+                }
+                else if (row[name] is DateTime || v is DateTime ? row[name] == DBNull.Value || Compare(row[name], v) != 0 : have != want) return false;
             }
             return true;
         }
@@ -262,5 +308,12 @@ namespace COSCOCFW.Utils.HTTP
             int.TryParse(Convert.ToString(v), out int i);
             return i;
         }
+    }
+
+    /// <summary>The return codes the screens compare a result's Code with.</summary>
+    public static class Constants
+    {
+        public const string RETURN_CODE_SUCCESS = "00";
+        public const string RETURN_CODE_REJECTION = "40";
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the COSCOCFW framework's application object (the host shell's session and message service).
 // The shell's message catalogue is not part of the module: a message is shown as its code and arguments.
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Windows.Forms;
@@ -26,7 +27,7 @@ namespace COSCOCFW.Windows
         public UserInfo UserInfo = new UserInfo();
     }
 
-    public class DramenixApplication
+    public partial class DramenixApplication
     {
         public static DramenixApplication AppInstance { get; set; }
 
@@ -74,6 +75,21 @@ namespace COSCOCFW.Windows
         public static DialogResult ShowError(string code)
         {
             return MessageHandler(code, null, MessageBoxButtons.OK);
+        }
+
+        /// <summary>Message texts the screens read as values, by code (sample values; the shell's catalogue is not
+        /// part of the module): CM00017 the largest attachment of a claim record in bytes, BM00514 the largest
+        /// number of bills in one package. Any other code reads as the code itself.</summary>
+        public static readonly Dictionary<string, string> MessageTexts = new Dictionary<string, string>
+        {
+            { "CM00017", "2097152" },
+            { "BM00514", "300" },
+        };
+
+        public static string GetMessage(string code)
+        {
+            string text;
+            return MessageTexts.TryGetValue(code, out text) ? text : GetMessage(code, new object[0]);
         }
 
         public static string GetMessage(string code, params object[] args)

@@ -1,8 +1,13 @@
-// Stand-ins for the COSCOCFW framework's grid and its column styles, on System.Windows.Forms.DataGrid.
+// Stand-ins for the COSCOCFW framework's grid and its column styles, on System.Windows.Forms.DataGrid. The grid's
+// Excel export writes the columns of its table style (header texts; the table's own columns when the style has
+// none) and the rows as tab-separated text to an .xls file in the temporary folder (the file the user would get).
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace COSCOCFW.Windows.Controls
@@ -31,6 +36,27 @@ namespace COSCOCFW.Windows.Controls
         public int PageNo { get; set; }
         public int PageSize { get; set; }
         public string RequestURL { get; set; }
+
+        /// <summary>Raised with the grid and the file after each export.</summary>
+        public static event Action<DataGrid, string> Exported;
+
+        public void ExportDetails()
+        {
+            string member = string.IsNullOrEmpty(DataMember) ? TableStyles.Cast<DataGridTableStyle>().Select(t => t.MappingName).FirstOrDefault() : DataMember;
+            DataTable table = DataSource as DataTable ?? (DataSource as DataSet)?.Tables[member ?? ""];
+            DataGridTableStyle style = TableStyles.Cast<DataGridTableStyle>().FirstOrDefault(s => s.MappingName == table?.TableName) ?? TableStyles.Cast<DataGridTableStyle>().FirstOrDefault();
+            string[][] columns = style == null || style.GridColumnStyles.Count == 0
+                ? (table == null ? new string[0][] : table.Columns.Cast<DataColumn>().Select(c => new[] { c.ColumnName, c.ColumnName }).ToArray())
+                : style.GridColumnStyles.Cast<DataGridColumnStyle>().Select(c => new[] { c.HeaderText, c.MappingName }).ToArray();
+            StringBuilder text = new StringBuilder();
+            text.AppendLine(string.Join("\t", columns.Select(c => c[0])));
+            if (table != null)
+                foreach (DataRowView row in table.DefaultView)
+                    text.AppendLine(string.Join("\t", columns.Select(c => table.Columns.Contains(c[1]) ? Convert.ToString(row[c[1]]) : "")));
+            string file = Path.Combine(Path.GetTempPath(), (string.IsNullOrEmpty(CaptionText) ? Name : CaptionText) + "-" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xls");
+            File.WriteAllText(file, text.ToString(), Encoding.UTF8);
+            Exported?.Invoke(this, file);
+        }
 
         /// <summary>Asked for each cell painted: the screen may set its colours and font.</summary>
         public event GetBrushEventHandler GetBrush;
@@ -67,7 +93,7 @@ namespace COSCOCFW.Windows.Controls
         public DataGridTextBoxColumn(IContainer container) { container?.Add(this); }
 
         public bool AllowNull { get; set; } = true;
-        public int MaxByte { get; set; }
+        public long MaxByte { get; set; }
         public int MaxLength { get => TextBox.MaxLength; set => TextBox.MaxLength = value; }
         public HorizontalAlignment TextAlignment { get => TextBox.TextAlign; set => TextBox.TextAlign = value; }
         public object Value { get; set; }

@@ -3,7 +3,7 @@ namespace COSCOCFW.Windows.Controls
 {
     public enum DTFormatEnum
     {
-        ShortDate, Date, DateFormat, LongDate, DateTime, yyyyMMdd, shortDT, YMD, ShortDateFormat, DateType, DATE, 日,
+        ShortDate, Short, Date, DateFormat, LongDate, DateTime, yyyyMMdd, shortDT, YMD, ShortDateFormat, DateType, DATE, 日,
         YYYY_MM_DD, EN_DATE_TIME_ONLYDAY, ECN, DtFormatShort, DayFormat, DateOnly, DateNoSecond, NTLongYMDDateTime,
         LongDateFormat, ymd, y4_m2_d2, dtShDate, YearMonthDayPublic, YearMonthDay2, YearMonthDay, YYYYMMDD, YYMMDD,
         UserDefine, Short_Date, LongDate2, General_Date, Format_3, DtDate, Date_Time, DateNoTime, DTYMD, CustomerFormat,

@@ -10,6 +10,9 @@ namespace COSCOCFW.Windows.Controls
 {
     public partial class TextBox : System.Windows.Forms.TextBox
     {
+        public TextBox() { }
+        public TextBox(IContainer container) { container?.Add(this); }
+
         public bool AllowNull { get; set; } = true;
         public string CheckRegular { get; set; }
         public string RegErrMsg { get; set; }
@@ -17,7 +20,7 @@ namespace COSCOCFW.Windows.Controls
         public IFormatProvider FormatInfo { get; set; }
         public bool IsAllowChineseChar { get; set; } = true;
         public bool IsTextTrim { get; set; }
-        public int MaxByte { get; set; }
+        public long MaxByte { get; set; }
 
         public event EventHandler ValueChanged;
 
@@ -43,6 +46,9 @@ namespace COSCOCFW.Windows.Controls
     /// <summary>A date box: the text in the chosen format; Value is the date, or DBNull when empty.</summary>
     public partial class DateTimeBox : System.Windows.Forms.TextBox
     {
+        public DateTimeBox() { }
+        public DateTimeBox(IContainer container) { container?.Add(this); }
+
         DTFormatEnum format = DTFormatEnum.ShortDate;
 
         public bool AllowNull { get; set; } = true;
@@ -50,7 +56,7 @@ namespace COSCOCFW.Windows.Controls
         public string RegErrMsg { get; set; }
         public int CtrlWidth { get; set; }
         public string CustomerDTFormat { get; set; }
-        public int MaxByte { get; set; }
+        public long MaxByte { get; set; }
         public DTFormatEnum Format { get => format; set { object v = Value; format = value; Value = v; } }
 
         public event EventHandler ValueChanged;
@@ -80,10 +86,13 @@ namespace COSCOCFW.Windows.Controls
     /// <summary>A number box: Value is the decimal, or DBNull when empty.</summary>
     public partial class NumericBox : System.Windows.Forms.TextBox
     {
+        public NumericBox() { }
+        public NumericBox(IContainer container) { container?.Add(this); }
+
         public bool AllowNull { get; set; } = true;
         public string CheckRegular { get; set; }
         public string RegErrMsg { get; set; }
-        public int MaxByte { get; set; }
+        public long MaxByte { get; set; }
         public NumFormatEnum Format { get; set; } = NumFormatEnum.Number;
         public object Precision { get; set; }
         public object MaxValue { get; set; }
@@ -115,6 +124,14 @@ namespace COSCOCFW.Windows.Controls
 
     public partial class ComboBox : System.Windows.Forms.ComboBox
     {
+        /// <summary>Takes the list of another combo box: its data source and display and value members.</summary>
+        public void CopyDataSource(System.Windows.Forms.ComboBox source)
+        {
+            DisplayMember = source.DisplayMember;
+            ValueMember = source.ValueMember;
+            DataSource = source.DataSource;
+        }
+
         public bool AddBlankItem { get; set; }
         public bool AllowNull { get; set; } = true;
         public string Display2ndColumn { get; set; }
@@ -125,6 +142,9 @@ namespace COSCOCFW.Windows.Controls
     /// <summary>A check box whose Value is CheckedValue or UnCheckedValue.</summary>
     public partial class CheckBox : System.Windows.Forms.CheckBox
     {
+        public CheckBox() { }
+        public CheckBox(IContainer container) { container?.Add(this); }
+
         public object CheckedValue { get; set; } = "Y";
         public object UnCheckedValue { get; set; } = "N";
 
@@ -146,6 +166,7 @@ namespace COSCOCFW.Windows.Controls
 
     public partial class Button : System.Windows.Forms.Button
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         /// <summary>Whether the user's rights allow the button (the rights check is the shell's; all are allowed).</summary>
         public bool RightEnabled { get; set; } = true;
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }

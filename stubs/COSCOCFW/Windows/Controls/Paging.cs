@@ -28,7 +28,7 @@ namespace COSCOCFW.Windows.Controls
     {
         readonly Dictionary<int, DataRow[]> pages = new Dictionary<int, DataRow[]>();
 
-        public int CurrentPage { get; set; } = 1;
+        public long CurrentPage { get; set; } = 1;
         public int PageSize { get; set; } = 20;
         public int RecordCount { get; private set; }
         public int PageTotal => Math.Max(1, (RecordCount + PageSize - 1) / PageSize);
@@ -40,6 +40,20 @@ namespace COSCOCFW.Windows.Controls
 
         public event GetDataEventHandler GetData;
         public event EventHandler PageChanged;
+
+        DataTable watched;
+
+        /// <summary>With SynchronizeCache the shown page's edits (a tick, a status set after a save) reach the cache
+        /// as they are made, so CacheTable holds them at once.</summary>
+        public PagedDataTable()
+        {
+            PageChanged += (s, e) =>
+            {
+                if (DataTable == null || DataTable == watched) return;
+                watched = DataTable;
+                watched.ColumnChanged += (t, c) => { if (SynchronizeCache) SyncCache(); };
+            };
+        }
 
         public void ClearData()
         {
@@ -84,7 +98,7 @@ namespace COSCOCFW.Windows.Controls
         public void SyncCache()
         {
             DataRow[] rows;
-            if (DataTable == null || !pages.TryGetValue(CurrentPage, out rows)) return;
+            if (DataTable == null || !pages.TryGetValue((int)CurrentPage, out rows)) return;
             for (int i = 0; i < rows.Length && i < DataTable.Rows.Count; i++)
                 if (DataTable.Rows[i].RowState != DataRowState.Deleted)
                     foreach (DataColumn col in CacheTable.Columns)
@@ -108,8 +122,8 @@ namespace COSCOCFW.Windows.Controls
             bar.Controls.AddRange(new Control[] { first, previous, next, last, status });
             Controls.Add(bar);
             first.Click += (s, e) => table?.MoveToPage(1);
-            previous.Click += (s, e) => { if (table != null && table.CurrentPage > 1) table.MoveToPage(table.CurrentPage - 1); };
-            next.Click += (s, e) => { if (table != null && table.CurrentPage < table.PageTotal) table.MoveToPage(table.CurrentPage + 1); };
+            previous.Click += (s, e) => { if (table != null && table.CurrentPage > 1) table.MoveToPage((int)table.CurrentPage - 1); };
+            next.Click += (s, e) => { if (table != null && table.CurrentPage < table.PageTotal) table.MoveToPage((int)table.CurrentPage + 1); };
             last.Click += (s, e) => table?.MoveToPage(table.PageTotal);
         }
 

@@ -1,10 +1,13 @@
-// Stand-in for the COSCOCFW framework's panel (a Panel the designer code initialises like a component).
+// Stand-in for the COSCOCFW framework's panel (a Panel the designer code initialises like a component; its
+// DevExpress-style border is not drawn).
 using System.ComponentModel;
 
 namespace COSCOCFW.Windows.Controls
 {
-    public class PanelControl : System.Windows.Forms.Panel, ISupportInitialize
+    public partial class PanelControl : System.Windows.Forms.Panel, ISupportInitialize
     {
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -8,7 +8,7 @@ namespace dramenix.client.common.Utils
 	/// Printing through the print catalogue. The report renderer is not rebuilt: the preview shows the data set
 	/// the screen hands over, one grid per table, under the template's name.
 	/// </summary>
-	public class Printer
+	public partial class Printer
 	{
 		/// <summary>Raised with each preview before it is shown.</summary>
 		public static event Action<Form> Previewing;
@@ -18,7 +18,8 @@ namespace dramenix.client.common.Utils
 			DoCommonPrint(owner, item, data, title, null, null, null, null, null);
 		}
 
-		public static void DoCommonPrint(Form owner, COSCOCFW.Utils.Print.CategoryItem item, DataSet data, string title, COSCOCFW.Utils.Mail mail, string rightView, string rightPrint, string rightExport, string rightMail)
+		/// <summary>Shows the preview; the outcome is 0, as nothing is printed (2 would be a finished print).</summary>
+		public static int DoCommonPrint(Form owner, COSCOCFW.Utils.Print.CategoryItem item, DataSet data, string title, COSCOCFW.Utils.Mail mail, string rightView, string rightPrint, string rightExport, string rightMail)
 		{
 			Form preview = new Form();
 			preview.Text = title + " - " + item.Name + " (" + item.Code + ")";
@@ -43,6 +44,7 @@ namespace dramenix.client.common.Utils
 				Previewing(preview);
 			}
 			preview.Show(owner);
+			return 0;
 		}
 	}
 }

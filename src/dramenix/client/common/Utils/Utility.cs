@@ -1,11 +1,12 @@
 using System;
 using System.Data;
+using System.IO;
 using dramenix.client.clientdb;
 
 namespace dramenix.client.common.Utils
 {
 	/// <summary>Helpers for the SQL the help screens build on the client database.</summary>
-	public class Utility
+	public partial class Utility
 	{
 		/// <summary>The value of a system parameter for a unit, or "" when it is not set.</summary>
 		public static string GetParmValue(string strBuCode, string strParmName)
@@ -62,6 +63,18 @@ namespace dramenix.client.common.Utils
 			}
 			decimal number;
 			return decimal.TryParse(strText, out number) ? strField + " = " + number : "";
+		}
+
+		/// <summary>The content of the file as base64 text.</summary>
+		public static string EncodingFromFile(string strFileName)
+		{
+			return Convert.ToBase64String(File.ReadAllBytes(strFileName));
+		}
+
+		/// <summary>Writes base64 text made by EncodingFromFile back to a file.</summary>
+		public static void SaveDecodingToFile(string strContent, string strFileName)
+		{
+			File.WriteAllBytes(strFileName, Convert.FromBase64String(strContent));
 		}
 	}
 }

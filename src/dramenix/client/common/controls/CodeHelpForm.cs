@@ -25,7 +25,6 @@ namespace dramenix.client.common.controls
 		protected System.Windows.Forms.Button OKButton = new System.Windows.Forms.Button();
 		protected new System.Windows.Forms.Button CancelButton = new System.Windows.Forms.Button();
 		protected COSCOCFW.Windows.Controls.DataGrid DictDataGrid = new COSCOCFW.Windows.Controls.DataGrid();
-		protected ErrorProvider errorProvider = new ErrorProvider();
 		protected DataSet dsG;
 
 		public CodeHelpForm()

@@ -1,0 +1,524 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using COSCOCFW.Utils.HTTP;
+using COSCOCFW.Windows;
+using dramenix.host;
+using Xunit;
+using Form = COSCOCFW.Windows.Controls.Form;
+
+namespace dramenix.tests
+{
+    /// <summary>The voucher jobs of cw: voucher management, manual vouchers, the finance interface file, the
+    /// operation log, reversal and the subject balances.</summary>
+    [Collection("host")]
+    public class CwVoucherTests
+    {
+        static T F<T>(Form form, string name) { return HostFixture.Field<T>(form, name); }
+
+        static void Click(Form form, string button)
+        {
+            F<System.Windows.Forms.Button>(form, button).PerformClick();
+        }
+
+        /// <summary>Enters a value in a box, a combo (its value) or a lookup box and leaves it, as a user does: the
+        /// box hands the value to the row it is bound to.</summary>
+        static void Put(Form form, string name, object value)
+        {
+            Control box = F<Control>(form, name);
+            if (box is ComboBox) ((ComboBox)box).SelectedValue = value;
+            else if (box is COSCOCFW.Windows.Controls.LookupBox) ((COSCOCFW.Windows.Controls.LookupBox)box).Value = value;
+            else if (box is COSCOCFW.Windows.Controls.DateTimeBox) ((COSCOCFW.Windows.Controls.DateTimeBox)box).Value = value;
+            else box.Text = Convert.ToString(value);
+            foreach (Binding binding in box.DataBindings) binding.WriteValue();
+        }
+
+        /// <summary>The screen the action opens (shown without a modal loop).</summary>
+        static Form Opened(Action act)
+        {
+            Form opened = null;
+            Action<Form> handler = f => opened = f;
+            Host.Opened += handler;
+            try { act(); }
+            finally { Host.Opened -= handler; }
+            Application.DoEvents();
+            return opened;
+        }
+
+        static DataTable Table(Form form, string dataSet, string table)
+        {
+            return F<DataSet>(form, dataSet).Tables[table];
+        }
+
+        static string[] Column(DataTable table, string column)
+        {
+            return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r[column])).ToArray();
+        }
+
+        /// <summary>Runs act with every question answered by answer.</summary>
+        static void Answering(DialogResult answer, Action act)
+        {
+            HostFixture.Answer = answer;
+            try { act(); }
+            finally { HostFixture.Answer = DialogResult.OK; }
+        }
+
+        [Fact]
+        public void Voucher_management_queries_by_voucher_number_and_opens_the_voucher_lines()
+        {
+            HostFixture.Messages.Clear();
+            Form form = Host.Open(null, "cm.cw.frmVoucherManage", null, ActionMode.Normal);
+            try
+            {
+                Put(form, "txtVOUCHER_NO", "2611000001");
+                Click(form, "bntQuery");
+                DataTable vouchers = Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
+                Assert.Equal(new[] { "2611000001", "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Empty(HostFixture.Messages);
+
+                vouchers.Rows[0]["ISELECT"] = true;
+                Form lines = Opened(() => Click(form, "bntLook"));
+                try
+                {
+                    DataTable list = Table(lines, "dsFinanceInterfaceFileList1", "T_CM_VOUCHER");
+                    // the two lines and the totals row
+                    Assert.Equal(new[] { "100201", "1122", "" }, Column(list, "SUBJECT_CD"));
+                    Assert.Equal(12500m, list.Rows[2]["DEBIT_AMT"]);
+                }
+                finally { lines.Close(); }
+            }
+            finally { form.Close(); }
+        }
+
+        /// <summary>The data set of the print preview that act opens (the preview is closed).</summary>
+        static DataSet Printed(Action act)
+        {
+            DataSet printed = null;
+            Action<System.Windows.Forms.Form> handler = preview => { printed = (DataSet)preview.Tag; preview.Shown += (s, e) => preview.Close(); };
+            dramenix.client.common.Utils.Printer.Previewing += handler;
+            try { act(); }
+            finally { dramenix.client.common.Utils.Printer.Previewing -= handler; }
+            return printed;
+        }
+
+        /// <summary>Chooses an entry of the screen's output menu.</summary>
+        static void Output(Form form, string entry)
+        {
+            F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == entry).PerformClick();
+        }
+
+        static Form VoucherManage(string voucherNo)
+        {
+            Form form = Host.Open(null, "cm.cw.frmVoucherManage", null, ActionMode.Normal);
+            Put(form, "txtVOUCHER_NO", voucherNo);
+            Click(form, "bntQuery");
+            return form;
+        }
+
+        [Fact]
+        public void Voucher_management_prints_the_list_and_the_attachment_of_the_ticked_vouchers()
+        {
+            Form form = VoucherManage("2611000001");
+            try
+            {
+                DataTable vouchers = Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
+                vouchers.Rows[0]["ISELECT"] = true;
+                DataSet list = Printed(() => Output(form, "凭证清单"));
+                Assert.Equal(new[] { "2611000001" }, Column(list.Tables["T_CM_VOUCHER"], "VOUCHER_NO"));
+
+                DataSet attachment = Printed(() => Output(form, "凭证附件"));
+                Assert.Equal(new[] { "12000", "500" }, Column(attachment.Tables["T_CM_PREACCOUNT"], "amount"));
+                Assert.Equal(new[] { "12500.00" }, Column(attachment.Tables["SUM"], "AMOUNT"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Voucher_management_reverses_a_manual_voucher_but_not_a_posting_or_reversed_one()
+        {
+            Form form = VoucherManage("2612000003");
+            try
+            {
+                DataTable vouchers = Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
+                vouchers.Rows[0]["ISELECT"] = true;
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.Yes, () => Click(form, "bntPunch"));
+                Assert.Equal(new[] { "CM02806", "CM02601" }, HostFixture.Messages);
+                Assert.Equal("Y", vouchers.Rows[0]["CHECK"]);
+
+                HostFixture.Messages.Clear();
+                vouchers.Rows[0]["ISELECT"] = true;
+                Click(form, "bntPunch");
+                Assert.Equal(new[] { "CM02808" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+
+            form = VoucherManage("2611000001");
+            try
+            {
+                Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER").Rows[0]["ISELECT"] = true;
+                HostFixture.Messages.Clear();
+                Click(form, "bntPunch");
+                Assert.Equal(new[] { "CM02803" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Voucher_management_needs_a_date_within_two_months_unless_a_voucher_bl_or_payer_is_given()
+        {
+            Form form = Host.Open(null, "cm.cw.frmVoucherManage", null, ActionMode.Normal);
+            try
+            {
+                HostFixture.Messages.Clear();
+                Click(form, "bntQuery");
+                Assert.Equal(new[] { "CM02810:," }, HostFixture.Messages);
+
+                HostFixture.Messages.Clear();
+                Put(form, "DTBVOUCHER_DT_FROM", DateTime.Today.AddDays(-70));
+                Click(form, "bntQuery");
+                Assert.Equal(new[] { "CM02811:两个月" }, HostFixture.Messages);
+
+                HostFixture.Messages.Clear();
+                Put(form, "DTBVOUCHER_DT_FROM", DateTime.Today.AddDays(-30));
+                Click(form, "bntQuery");
+                Assert.DoesNotContain(HostFixture.Messages, m => m.StartsWith("CM0281"));
+            }
+            finally { form.Close(); }
+        }
+
+        static DataRow[] Stored(string table, string filter)
+        {
+            return ServiceHandler.Store.Tables[table].Select(filter);
+        }
+
+        [Fact]
+        public void Manual_vouchers_are_queried_modified_saved_and_deleted()
+        {
+            Form list = Host.Open(null, "cm.cw.frmMakeCreateVoucherQuery", null, ActionMode.Normal);
+            try
+            {
+                Put(list, "txtVOUCHER_NO", "2612000002");
+                Click(list, "bntQuery");
+                DataTable vouchers = Table(list, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
+                Assert.Equal(new[] { "2612000002", "2612000002" }, Column(vouchers, "VOUCHER_NO"));
+                Form editor = Opened(() => Click(list, "bntUpate"));
+                try
+                {
+                    DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Assert.Equal(new[] { "1001", "1122" }, Column(lines, "SUBJECT_CD"));
+                    // edited lines are loaded unchanged (the edit mode arguments all arrive)
+                    Assert.False(F<DataSet>(editor, "dsMakeCreateVoucherList1").HasChanges());
+                    foreach (DataRow line in lines.Rows) line["AMOUNT"] = 600m;
+                    HostFixture.Messages.Clear();
+                    Click(editor, "bntSave");
+                    Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                    Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2612000002'"), r => Assert.Equal("600", Convert.ToDecimal(r["AMOUNT"]).ToString("0")));
+                }
+                finally { editor.Close(); }
+
+                Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
+                Assert.Empty(Stored("T_CM_VOUCHER", "VOUCHER_ID = '7'"));
+                Assert.Single(Column(vouchers, "VOUCHER_NO"));
+            }
+            finally { list.Close(); }
+        }
+
+        /// <summary>Edits a line of a voucher editor's grid as a user does: the line is made the grid's current one
+        /// and its cells are set.</summary>
+        static void EditLine(Form editor, string grid, DataTable lines, int index, params object[] cells)
+        {
+            COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(editor, grid);
+            editor.BindingContext[g.DataSource, g.DataMember].Position = index;
+            for (int i = 0; i < cells.Length; i += 2)
+                lines.Rows[index][(string)cells[i]] = cells[i + 1];
+        }
+
+        [Fact]
+        public void A_new_manual_voucher_is_saved_once_its_lines_name_a_payer_and_balance()
+        {
+            Form list = Host.Open(null, "cm.cw.frmMakeCreateVoucherQuery", null, ActionMode.Normal);
+            Form editor = Opened(() => Click(list, "bntNew"));
+            try
+            {
+                DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                Click(editor, "bntadd");
+                Click(editor, "bntadd");
+                EditLine(editor, "dgrDEBIT_AMT", lines, 0, "SUBJECT_CD", "1001", "CHECK", "Y", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收宁波物流杂费", "AMOUNT", 900m);
+                EditLine(editor, "dgrDEBIT_AMT", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0002", "CHECK", "N", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收宁波物流杂费", "AMOUNT", 700m);
+                HostFixture.Messages.Clear();
+                Click(editor, "bntSave");
+                Assert.Equal(new[] { "CM01819" }, HostFixture.Messages);
+
+                EditLine(editor, "dgrDEBIT_AMT", lines, 0, "PAYER_CD", "C0002");
+                HostFixture.Messages.Clear();
+                Click(editor, "bntSave");
+                Assert.Equal(new[] { "CM01802" }, HostFixture.Messages);
+
+                EditLine(editor, "dgrDEBIT_AMT", lines, 1, "AMOUNT", 900m);
+                Click(editor, "bntSave");
+                Assert.Equal(new[] { "1001", "1122" }, Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收宁波物流杂费'").Select(r => r["SUBJECT_CD"].ToString()).OrderBy(c => c).ToArray());
+            }
+            finally { editor.Close(); list.Close(); }
+        }
+
+        /// <summary>Clicks a cell of a grid: the row is made current and the screen's mouse handler runs.</summary>
+        static void ClickCell(Form form, string grid, string handler, int row, int column)
+        {
+            COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
+            form.BindingContext[g.DataSource, g.DataMember].Position = row;
+            System.Drawing.Rectangle cell = g.GetCellBounds(row, column);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { g, click });
+        }
+
+        [Fact]
+        public void The_single_form_manual_voucher_browses_its_vouchers_and_takes_new_conditions()
+        {
+            Form form = Host.Open(null, "cm.cw.frmMakeHandcraftVoucher", null, ActionMode.Normal);
+            try
+            {
+                DataTable vouchers = Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
+                Assert.Contains("2612000001", Column(vouchers, "VOUCHER_NO"));
+                Assert.All(Column(vouchers, "VOUCHER_MARK"), m => Assert.Equal("9", m));
+                DataTable lines = Table(form, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+
+                Click(form, "btnLast");
+                Assert.Equal(F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text, vouchers.Rows[vouchers.Rows.Count - 1]["VOUCHER_NO"]);
+                Click(form, "btnFirst");
+                Assert.Equal(vouchers.Rows[0]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                Assert.NotEmpty(lines.Rows);
+
+                HostFixture.OnNextShown(dialog =>
+                {
+                    Put(dialog, "txtVOUCHER_NO", "2612000001");
+                    Click(dialog, "bntOK");
+                });
+                Click(form, "bntQuery");
+                Assert.Equal(new[] { "2612000001", "2612000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Manual_voucher_entry_lists_vouchers_with_their_lines_and_saves_a_new_one()
+        {
+            Form list = Host.Open(null, "cm.cw.frmCreateHandcraftVoucherQuery", null, ActionMode.Normal);
+            try
+            {
+                Put(list, "txtVoucher", "2612000001");
+                Click(list, "bntQuery");
+                Application.DoEvents();
+                DataTable heads = Table(list, "dsCreateHandcraftVoucher1", "T_CM_VOUCHER");
+                Assert.Contains("2612000001", Column(heads, "VOUCHER_NO"));
+                heads.Rows[0]["ISELECT"] = true;
+                ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
+                Assert.Equal(new[] { "122101", "1122" }, Column(Table(list, "dsCreateHandcraftVoucher1", "T_CM_VOUCHERLIST"), "SUBJECT_CD"));
+
+                heads.Rows[0]["ISELECT"] = false;
+                Form editor = Opened(() => Click(list, "bntNew"));
+                try
+                {
+                    DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Click(editor, "bntNew");
+                    Click(editor, "bntNew");
+                    EditLine(editor, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易单证费", "FAMOUNT", 350m);
+                    EditLine(editor, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易单证费", "FAMOUNT", 350m);
+                    HostFixture.Messages.Clear();
+                    Click(editor, "bntSave");
+                    Assert.Equal(2, Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收汉堡贸易单证费'").Length);
+                }
+                finally { editor.Close(); }
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void The_finance_interface_file_is_made_from_ticked_vouchers_and_shows_their_lines_and_log()
+        {
+            Form form = Host.Open(null, "cm.cw.frmFinanceInterfaceFile", null, ActionMode.Normal);
+            try
+            {
+                Put(form, "txtWORKYYYYMM", "2026-11");
+                Click(form, "bntquery");
+                DataTable vouchers = Table(form, "dsFinanceInterfaceFile1", "T_CM_VOUCHER");
+                Assert.Equal(new[] { "2611000001", "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+
+                vouchers.Rows[0]["SELECT"] = true;
+                Form lines = Opened(() => Click(form, "bntList"));
+                try
+                {
+                    DataTable list = Table(lines, "dsFinanceInterfaceFileList1", "T_CM_VOUCHER");
+                    Assert.Contains("100201", Column(list, "SUBJECT_CD"));
+                    Assert.Equal("合计", Column(list, "DESCRIPTION").Last());
+                }
+                finally { lines.Close(); }
+                Assert.False((bool)vouchers.Rows[0]["SELECT"]);
+
+                vouchers.Rows[1]["SELECT"] = true;
+                HostFixture.Messages.Clear();
+                Form log = null;
+                Answering(DialogResult.Yes, () => log = Opened(() => Click(form, "bntSave")));
+                try
+                {
+                    Assert.Equal(new[] { "CM02010", "CM02014" }, HostFixture.Messages);
+                    Assert.Equal(new[] { "1", "2" }, Column(Table(log, "dsEDI", "EDI_OPERATION_LOG"), "OPERATION_LOG_ID"));
+                }
+                finally { log.Close(); }
+
+                HostFixture.Messages.Clear();
+                Click(form, "bntSave");
+                Assert.Equal(new[] { "PB00006" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_operation_log_is_queried_by_time_and_shows_the_tabs_of_the_chosen_entry()
+        {
+            Form form = Host.Open(null, "cm.cw.frmBrowLog", null, ActionMode.Normal);
+            try
+            {
+                HostFixture.Messages.Clear();
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "BM20917", "PB00005" }, HostFixture.Messages);
+
+                HostFixture.Messages.Clear();
+                Put(form, "dtTimeBegin", new DateTime(2026, 11, 30));
+                Put(form, "dtTimeEnd", new DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "BM20100" }, HostFixture.Messages);
+
+                Put(form, "dtTimeBegin", new DateTime(2026, 11, 1));
+                Put(form, "dtTimeEnd", new DateTime(2026, 11, 30));
+                Click(form, "btnQuery");
+                DataTable log = Table(form, "dsEDI", "EDI_OPERATION_LOG");
+                Assert.Equal(new[] { "1", "2" }, Column(log, "OPERATION_LOG_ID"));
+                form.BindingContext[log].Position = 1;
+                COSCOCFW.Windows.Controls.DataGrid grd = F<COSCOCFW.Windows.Controls.DataGrid>(form, "grd");
+                form.BindingContext[grd.DataSource, grd.DataMember].Position = 1;
+                Assert.Equal(new[] { "2611000002" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1").DataSource, "VOUCHER_NO"));
+                Assert.Equal(new[] { "currency" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid2").DataSource, "MESSAGE_FIELD_NAME"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Vouchers_are_reversed_from_the_reversal_list_within_an_ordered_date_range()
+        {
+            Form form = Host.Open(null, "cm.cw.frmCancelVoucher", null, ActionMode.Normal);
+            try
+            {
+                HostFixture.Messages.Clear();
+                Put(form, "dtVoucherDate_Begin", new DateTime(2026, 12, 31));
+                Put(form, "dtVoucherDate_End", new DateTime(2026, 12, 1));
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "CM00001" }, HostFixture.Messages);
+
+                Click(form, "btnClear");
+                Put(form, "txtOrderNo", "2026-11");
+                Click(form, "btnQuery");
+                DataTable vouchers = Table(form, "dsVoucher1", "T_CM_VOUCHER");
+                Assert.Contains("2611000002", Column(vouchers, "VOUCHER_NO"));
+
+                HostFixture.Messages.Clear();
+                Click(form, "btnMake");
+                Assert.Equal(new[] { "PB00006" }, HostFixture.Messages);
+
+                DataRow voucher = vouchers.Select("VOUCHER_NO = '2611000002'")[0];
+                voucher["IsSelected"] = true;
+                HostFixture.Messages.Clear();
+                Click(form, "btnMake");
+                Assert.Equal(new[] { "CM02601" }, HostFixture.Messages);
+                Assert.False((bool)voucher["IsSelected"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_subject_balance_summary_lists_the_partners_of_a_subject_and_their_total()
+        {
+            Form form = Host.Open(null, "cm.cw.frmBalanceSheet", null, ActionMode.Normal);
+            try
+            {
+                HostFixture.Messages.Clear();
+                Click(form, "bntQuery");
+                Assert.Equal(new[] { "CM00014:科目名称" }, HostFixture.Messages);
+
+                Put(form, "lkbSUBJECT_CD", "1122");
+                Put(form, "DTBWORK", new DateTime(2026, 11, 30));
+                Put(form, "cmbCurrency", "CNY");
+                HostFixture.Messages.Clear();
+                Click(form, "bntQuery");
+                Assert.Empty(HostFixture.Messages);
+                DataTable balances = Table(form, "dsBalanceSheet1", "CUSTBALANCE_MAIN");
+                Assert.Equal(new[] { "NBWL", "SHYYHD" }, Column(balances, "PATN_ALIAS"));
+                Assert.EndsWith("15000.00", F<System.Windows.Forms.Label>(form, "lblTotal").Text);
+
+                DataSet printed = Printed(() => Click(form, "bntPrint"));
+                Assert.Equal(2, printed.Tables["CUSTBALANCE_MAIN"].Rows.Count);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_subject_balance_detail_shows_each_partners_balances_and_the_lines_of_the_ticked_ones()
+        {
+            Form form = Host.Open(null, "cm.cw.frmBalanceSheetDetail", null, ActionMode.Normal);
+            try
+            {
+                Put(form, "lkbSUBJECT_CD", "1122");
+                Put(form, "DTBWORK_FROM", new DateTime(2026, 11, 1));
+                Put(form, "DTBWORK_TO", new DateTime(2026, 12, 31));
+                Put(form, "cmbCurrency", "CNY");
+                HostFixture.Messages.Clear();
+                Click(form, "bntQuery");
+                Assert.Empty(HostFixture.Messages);
+                DataTable main = Table(form, "dsBalanceSheetDetail2", "CUSTBALANCE_MAIN");
+                Assert.Equal(new[] { "C0001", "C0002" }, Column(main, "PAYER_CD").Where(c => c != "").OrderBy(c => c).ToArray());
+                Assert.Single(main.Select("CHECK = 'Y'"));
+                DataRow shanghai = main.Select("PAYER_CD = 'C0001'")[0];
+                Assert.Equal("借方", shanghai["DC_MARK"]);
+                Assert.Equal(20000m, Convert.ToDecimal(shanghai["PRE_END_BALANCE"]));
+                DataTable lines = Table(form, "dsBalanceSheetDetail1", "CUSTBALANCE_DETAIL");
+                Assert.Contains("2611000001", Column(lines, "VOUCHER_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Subject_balances_are_compared_with_SAP_for_a_period_and_the_picked_subjects()
+        {
+            Form form = Host.Open(null, "cm.cw.frmSAPCollateTable", null, ActionMode.Normal);
+            try
+            {
+                HostFixture.Messages.Clear();
+                Click(form, "btn_Query");
+                Assert.Equal(new[] { "CM00014:帐期" }, HostFixture.Messages);
+
+                HostFixture.OnNextShown(help =>
+                {
+                    DataTable subjects = Table(help, "dsT_CM_SUBJECT1", "T_CM_SUBJECT");
+                    subjects.Select("SUBJECT_CD = '1122'")[0]["Is_Select"] = true;
+                    Click(help, "bntOK");
+                });
+                Click(form, "button");
+                Assert.Equal("1122", F<System.Windows.Forms.TextBox>(form, "txtSubject_cd").Text);
+
+                Put(form, "txt_WorkTime", "2026-11");
+                HostFixture.Messages.Clear();
+                Click(form, "btn_Query");
+                Assert.Empty(HostFixture.Messages);
+                DataTable result = Table(form, "dsSAPCollateTable1", "QUERYRESULT");
+                DataRow ningbo = result.Select("PAYER_ALIAS = 'NBWL'")[0];
+                Assert.Equal(500m, Convert.ToDecimal(ningbo["BALANCE"]));
+                Assert.Equal("Y", ningbo["CHECK"]);
+                Assert.Equal("N", result.Select("PAYER_ALIAS = 'SHYYHD'")[0]["CHECK"]);
+                Assert.Single(result.Select("COMPOSITOR = 1"));
+            }
+            finally { form.Close(); }
+        }
+    }
+}
