@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using dramenix.client.common.Utils;
 using dramenix.host;
 using Xunit;
+using static dramenix.tests.Screens;
 
 namespace dramenix.tests
 {
@@ -17,60 +17,10 @@ namespace dramenix.tests
     [Collection("host")]
     public class BlTests
     {
-        static COSCOCFW.Windows.Controls.Form Open(string action)
-        {
-            HostFixture.Messages.Clear();
-            return Host.Open(null, action, null, ActionMode.Normal);
-        }
-
-        static T F<T>(object form, string name)
-        {
-            return HostFixture.Field<T>(form, name);
-        }
-
-        /// <summary>Clicks a button; then, as between a user's actions, the screen is laid out and painted.</summary>
-        static void Click(object form, string button)
-        {
-            F<System.Windows.Forms.Button>(form, button).PerformClick();
-            Application.DoEvents();
-        }
-
-        /// <summary>Types a value into a control and leaves it, as a user does: the control's bindings take the value.</summary>
-        static void Enter(object form, string name, string text)
-        {
-            Control control = F<Control>(form, name);
-            control.Text = text;
-            Leave(control);
-        }
-
-        static void Leave(Control control)
-        {
-            foreach (Binding binding in control.DataBindings)
-                binding.WriteValue();
-        }
-
         static void Dates(object form, string begin, string end, string from, string to)
         {
             Enter(form, begin, from);
             Enter(form, end, to);
-        }
-
-        static string[] Column(DataTable table, string column)
-        {
-            return table.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[column])).OrderBy(v => v).ToArray();
-        }
-
-        /// <summary>The data set the print preview shows for what act prints (the preview is closed).</summary>
-        static DataSet Preview(Action act)
-        {
-            System.Windows.Forms.Form preview = null;
-            Action<System.Windows.Forms.Form> seen = f => preview = f;
-            Printer.Previewing += seen;
-            try { act(); }
-            finally { Printer.Previewing -= seen; }
-            Assert.NotNull(preview);
-            preview.Close();
-            return (DataSet)preview.Tag;
         }
 
         /// <summary>Exports through the screen's 导出 button onto a stand-in template (a workbook with the template's
@@ -86,7 +36,7 @@ namespace dramenix.tests
             try
             {
                 DateTime start = DateTime.Now.AddSeconds(-1);
-                Click(form, "button1");
+                ClickAndPaint(form, "button1");
                 string[] written = Directory.GetFiles(output).Where(f => File.GetLastWriteTime(f) >= start).ToArray();
                 var books = written.ToDictionary(f => Path.GetFileName(f), f => Workbook(f));
                 foreach (string f in written) File.Delete(f);
@@ -113,36 +63,11 @@ namespace dramenix.tests
             return book;
         }
 
-        /// <summary>The screen a click opens (the host's next screen).</summary>
-        static COSCOCFW.Windows.Controls.Form Opened(Action act)
-        {
-            COSCOCFW.Windows.Controls.Form screen = null;
-            Action<COSCOCFW.Windows.Controls.Form> opened = f => screen = screen ?? f;
-            Host.Opened += opened;
-            try { act(); }
-            finally { Host.Opened -= opened; }
-            return screen;
-        }
-
         /// <summary>Makes the grid row whose column holds the value the current one, as a click on it does.</summary>
         static void Select(object form, string grid, string column, string value)
         {
-            COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
-            CurrencyManager rows = (CurrencyManager)((Control)form).BindingContext[g.DataSource, g.DataMember];
+            CurrencyManager rows = GridRows(form, grid);
             rows.Position = Enumerable.Range(0, rows.Count).First(i => ((DataRowView)rows.List[i])[column].ToString() == value);
-        }
-
-        static void Voyage(object form, string vessel, string voyage)
-        {
-            dramenix.client.common.controls.VesselVoyageLookUpBox box = F<dramenix.client.common.controls.VesselVoyageLookUpBox>(form, "lkpVoyage");
-            box.VESSELtext = vessel;
-            box.Voyage = voyage;
-            Leave(box);
-        }
-
-        static DataRow Row(DataTable table, string column, string value)
-        {
-            return table.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
         }
 
         static string LastMessage(Action act)
@@ -159,16 +84,16 @@ namespace dramenix.tests
             try
             {
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-10");
-                Click(form, "bntQuery");
+                ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
                 DataSet result = F<DataSet>(form, "dsClientReckoning3");
                 Assert.Equal(3, result.Tables["TO"].Rows.Count);
                 // the detail lines end at the sailing end date: XIN HAI FENG sails on 2026-11-20
-                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004" }, Column(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
                 Assert.EndsWith("CNY(900.00),USD(1800.00)", F<Control>(form, "labTotal").Text);
 
-                DataSet printed = Preview(() => Click(form, "bntPrint"));
-                Assert.Equal(new[] { "C0001", "C0002" }, Column(printed.Tables["TO"], "PATN_CD"));
+                DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
+                Assert.Equal(new[] { "C0001", "C0002" }, SortedColumn(printed.Tables["TO"], "PATN_CD"));
                 Assert.Contains(printed.Tables["SUM"].Rows.Cast<DataRow>(), r => r["CURRENCY_CD"].ToString() == "USD" && (decimal)r["BIZ_AMT"] == 1500m && (decimal)r["OWN_TOTAL"] == 10650m);
 
                 var files = Export(form, "PrintClientReckoning.xls", "导出客户对帐单汇总");
@@ -190,15 +115,15 @@ namespace dramenix.tests
             try
             {
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-10");
-                Click(form, "bntQuery");
+                ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
                 Assert.Equal(new[] { "海运费", "码头操作费", "" }, new[] { 13, 14, 15 }.Select(i => F<DataGridColumnStyle>(form, "dataGridTextBoxColumn" + i).HeaderText));
                 DataSet shown = F<DataSet>(form, "dsClientReckoningDetail1");
-                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002" }, Column(shown.Tables["T_CO_ORDER"], "BL_NO"));
-                Assert.Equal(new[] { "C0001", "C0002" }, Column(shown.Tables["TO"], "PATN_CD"));
+                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002" }, SortedColumn(shown.Tables["T_CO_ORDER"], "BL_NO"));
+                Assert.Equal(new[] { "C0001", "C0002" }, SortedColumn(shown.Tables["TO"], "PATN_CD"));
 
-                DataSet printed = Preview(() => Click(form, "bntPrint"));
-                Assert.Equal(new[] { "OF", "THC" }, Column(printed.Tables["T_CM_FEE"], "FEE_CD"));
+                DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
+                Assert.Equal(new[] { "OF", "THC" }, SortedColumn(printed.Tables["T_CM_FEE"], "FEE_CD"));
                 Assert.Equal(2, printed.Tables["TO"].Rows.Cast<DataRow>().Single(r => r["PATN_CD"].ToString() == "C0001")["NUMBER"]);
 
                 var files = Export(form, "PrintClientReckoningDetail.xls", "导出客户对帐单明细");
@@ -206,14 +131,14 @@ namespace dramenix.tests
                 Assert.Contains(files.Single(f => f.Key.Contains("上海远洋")).Value["原始数据"], cells => cells.Contains("COSU6261100002"));
 
                 // 费用项目: the dialog adds a third fee column for USD; the next query shows it
-                COSCOCFW.Windows.Controls.Form fees = Opened(() => Click(form, "bntFee"));
+                COSCOCFW.Windows.Controls.Form fees = Opened(() => ClickAndPaint(form, "bntFee"));
                 Assert.IsType<dramenix.client.cm.bl.frmClientReckoningFEEOutput>(fees);
                 Select(fees, "dgrFeeList", "FEE_CD", "DOC");
-                Click(fees, "bntleft");
-                Click(fees, "bntSave");
+                ClickAndPaint(fees, "bntleft");
+                ClickAndPaint(fees, "bntSave");
                 Assert.True(fees.IsDisposed);
                 Assert.Equal("OF,THC,DOC", parameter["PARM_VALUE"]);
-                Click(form, "bntQuery");
+                ClickAndPaint(form, "bntQuery");
                 Assert.Equal("文件费", F<DataGridColumnStyle>(form, "dataGridTextBoxColumn15").HeaderText);
             }
             finally
@@ -229,35 +154,35 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Open("cm.bl.frmFreightDetailQuery");
             try
             {
-                Voyage(form, "COSCO PRIDE", "012E");
-                Click(form, "btnQuery");
+                Vessel(form, "lkpVoyage", "COSCO PRIDE", "012E");
+                ClickAndPaint(form, "btnQuery");
                 DataTable lines = F<DataSet>(form, "dsFreightList1").Tables["T_CO_FEEDTL"];
-                Assert.Equal(new[] { "70011", "70012", "70021", "70041", "70042" }, Column(lines, "FEEDETAIL_ID"));
+                Assert.Equal(new[] { "70011", "70012", "70021", "70041", "70042" }, SortedColumn(lines, "FEEDETAIL_ID"));
                 Assert.Equal("*2", lines.Rows.Cast<DataRow>().Single(r => r["FEEDETAIL_ID"].ToString() == "70011")["VERIFYRECORDCOUNT"]);
                 Assert.Contains("USD 收 1800.00", F<Control>(form, "lblSum").Text);
 
                 Select(form, "dgrDetail", "FEEDETAIL_ID", "70011");
-                COSCOCFW.Windows.Controls.Form writeOffs = Opened(() => Click(form, "btnCancelState"));
+                COSCOCFW.Windows.Controls.Form writeOffs = Opened(() => ClickAndPaint(form, "btnCancelState"));
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
                 Assert.Equal(2, F<DataSet>(writeOffs, "dsCancelState1").Tables["T_CM_VERIFYACCT"].Rows.Count);
                 Assert.Equal("合计： 币制 USD 金额 1000.00 核销金额 600.00", F<Control>(writeOffs, "lblSum").Text);
                 writeOffs.Close();
 
-                COSCOCFW.Windows.Controls.Form sums = Opened(() => Click(form, "btnSum"));
+                COSCOCFW.Windows.Controls.Form sums = Opened(() => ClickAndPaint(form, "btnSum"));
                 DataTable perCustomer = F<DataSet>(sums, "dsSum").Tables["FEE_TOTAL_BY_COLLECTER"];
                 // the flag names; a flag repeated within a currency is left blank
-                Assert.Equal(new[] { "", "付", "收", "收" }, Column(perCustomer, "RP_FLAG"));
+                Assert.Equal(new[] { "", "付", "收", "收" }, SortedColumn(perCustomer, "RP_FLAG"));
                 Assert.Contains(perCustomer.Rows.Cast<DataRow>(), r => r["COLLECTER_NM"].ToString() == "宁波集团物流有限公司" && (decimal)r["TOTAL"] == 300m);
                 sums.Close();
 
-                COSCOCFW.Windows.Controls.Form advanced = Opened(() => Click(form, "btnAdvanceQuery"));
+                COSCOCFW.Windows.Controls.Form advanced = Opened(() => ClickAndPaint(form, "btnAdvanceQuery"));
                 Enter(advanced, "txtBlNo", "COSU6261100004");
-                Click(advanced, "btnQuery");
+                ClickAndPaint(advanced, "btnQuery");
                 advanced.Close();
-                Assert.Equal(new[] { "70041", "70042" }, Column(lines, "FEEDETAIL_ID"));
+                Assert.Equal(new[] { "70041", "70042" }, SortedColumn(lines, "FEEDETAIL_ID"));
 
-                DataSet list = Preview(() => Click(form, "btnExport"));
-                Assert.Equal(new[] { "DOC", "THC" }, Column(list.Tables["T_C0_FEEDTL"], "FEE_CD"));
+                DataSet list = Preview(() => ClickAndPaint(form, "btnExport"));
+                Assert.Equal(new[] { "DOC", "THC" }, SortedColumn(list.Tables["T_C0_FEEDTL"], "FEE_CD"));
                 Assert.Equal(900m, list.Tables["SUM"].Rows.Cast<DataRow>().Single()["SALE_AMT"]);
                 Assert.Equal("系统管理员", list.Tables["QUERYCON"].Rows[0]["OPER_NM"]);
             }
@@ -271,26 +196,26 @@ namespace dramenix.tests
             try
             {
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-10-15", "2026-11-30");
-                Click(form, "btnQuery");
+                ClickAndPaint(form, "btnQuery");
                 DataTable orders = F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"];
-                Assert.Contains("BL26110002", Column(orders, "ORDER_NO"));
-                Assert.DoesNotContain("BL26110004", Column(orders, "ORDER_NO"));
+                Assert.Contains("BL26110002", SortedColumn(orders, "ORDER_NO"));
+                Assert.DoesNotContain("BL26110004", SortedColumn(orders, "ORDER_NO"));
 
                 Row(orders, "ORDER_NO", "BL26110002")["IsSelected"] = true;
-                COSCOCFW.Windows.Controls.Form fees = Opened(() => Click(form, "btnFeeData"));
-                Assert.Equal(new[] { "70021" }, Column(F<DataSet>(fees, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
+                COSCOCFW.Windows.Controls.Form fees = Opened(() => ClickAndPaint(form, "btnFeeData"));
+                Assert.Equal(new[] { "70021" }, SortedColumn(F<DataSet>(fees, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
                 fees.Close();
 
-                Click(form, "btnAccount");
+                ClickAndPaint(form, "btnAccount");
                 Assert.Equal("CM02501", HostFixture.Messages.Last());
 
                 F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
-                Voyage(form, "XIN HAI FENG", "105W");
-                Click(form, "btnQuery");
+                Vessel(form, "lkpVoyage", "XIN HAI FENG", "105W");
+                ClickAndPaint(form, "btnQuery");
                 DataTable voyages = F<DataSet>(form, "dsVesselVoyageList1").Tables["T_CO_ORDER"];
-                Assert.Equal(new[] { "105W" }, Column(voyages, "VOYAGE"));
+                Assert.Equal(new[] { "105W" }, SortedColumn(voyages, "VOYAGE"));
                 voyages.Rows[0]["IsSelected"] = true;
-                Click(form, "btnAccount");
+                ClickAndPaint(form, "btnAccount");
                 Assert.Equal("CM02501", HostFixture.Messages.Last());
                 Assert.Equal("Y", voyages.Rows[0]["FEE_ACCOUNT_TAG"]);
             }
@@ -303,17 +228,17 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Open("cm.bl.frmVesselAccountComp");
             try
             {
-                Voyage(form, "COSCO PRIDE", "012E");
-                Click(form, "btnQuery");
+                Vessel(form, "lkpVoyage", "COSCO PRIDE", "012E");
+                ClickAndPaint(form, "btnQuery");
                 DataTable bills = F<DataSet>(form, "dsVesselAccountComp1").Tables["T_CO_FEEDTL"];
-                Assert.Equal(new[] { "COSU6261100001", "COSU6261100001", "COSU6261100002", "COSU6261100004", "COSU6261100004" }, Column(bills, "BL_NO"));
+                Assert.Equal(new[] { "COSU6261100001", "COSU6261100001", "COSU6261100002", "COSU6261100004", "COSU6261100004" }, SortedColumn(bills, "BL_NO"));
                 string sum = F<Control>(form, "lblSum").Text;
                 Assert.Contains("收 CNY 主费用 0.00 附加费 900.00 佣金/箱扣 0.00 小计 900.00;USD 主费用 1500.00", sum);
                 Assert.Contains("付 CNY 主费用 0.00 附加费 800.00 佣金/箱扣 0.00 小计 800.00 利润 0.00;", sum);
 
                 Row(bills, "BL_NO", "COSU6261100002")["IsSelected"] = true;
-                COSCOCFW.Windows.Controls.Form detail = Opened(() => Click(form, "btnDetail"));
-                Assert.Equal(new[] { "70021" }, Column(F<DataSet>(detail, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
+                COSCOCFW.Windows.Controls.Form detail = Opened(() => ClickAndPaint(form, "btnDetail"));
+                Assert.Equal(new[] { "70021" }, SortedColumn(F<DataSet>(detail, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
                 detail.Close();
             }
             finally { form.Close(); }
@@ -332,7 +257,7 @@ namespace dramenix.tests
             try
             {
                 Assert.Equal("费用未稽核", F<DataSet>(form, "dsPreAccountErrorInfo1").Tables["ERROR_INFO"].Rows[0]["ERROR"]);
-                DataRow exported = Preview(() => Click(form, "btnExport")).Tables["ERROR_INFO"].Rows[0];
+                DataRow exported = Preview(() => ClickAndPaint(form, "btnExport")).Tables["ERROR_INFO"].Rows[0];
                 Assert.Equal(new object[] { "集装箱出口", "FREIGHT" }, new[] { exported["BIZ_TYPE"], exported["FEETYPE_CD"] });
             }
             finally { form.Close(); }
@@ -349,7 +274,7 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Host.Open(null, "cm.bl.PreAccountsView", new object[] { orders, "N" }, ActionMode.Normal);
             DataRow shown = F<DataSet>(form, "dsPreAccount1").Tables["T_CM_PREACCOUNT"].Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "DZ2611-0012", "收", 1000m }, new[] { shown["BATCH_NO"], shown["COLLECT_TAG"], shown["AMOUNT"] });
-            Click(form, "btnConfirm");
+            ClickAndPaint(form, "btnConfirm");
             Assert.True(form.IsDisposed);
             Assert.Empty(HostFixture.Messages);
         }
@@ -360,12 +285,12 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form summary = Open("cm.bl.frmClientReckoning");
             try
             {
-                Assert.Equal("CM00014:开航日范围", LastMessage(() => Click(summary, "bntQuery")));
+                Assert.Equal("CM00014:开航日范围", LastMessage(() => ClickAndPaint(summary, "bntQuery")));
                 Dates(summary, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-30", "2026-11-01");
-                Assert.Equal("CM00001", LastMessage(() => Click(summary, "bntQuery")));
+                Assert.Equal("CM00001", LastMessage(() => ClickAndPaint(summary, "bntQuery")));
                 Dates(summary, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 Dates(summary, "dtbPrint_Dt_Begin", "dtbPrint_Dt_End", "2026-12-10", "2026-12-01");
-                Assert.Equal("CM00031:打印,打印", LastMessage(() => Click(summary, "bntQuery")));
+                Assert.Equal("CM00031:打印,打印", LastMessage(() => ClickAndPaint(summary, "bntQuery")));
             }
             finally { summary.Close(); }
 
@@ -375,14 +300,14 @@ namespace dramenix.tests
             {
                 Dates(detail, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 usd["PARAM_CD"] = "NOTSET";
-                Click(detail, "bntQuery");
-                Assert.Equal("CM02904", LastMessage(() => Click(detail, "bntPrint")));
+                ClickAndPaint(detail, "bntQuery");
+                Assert.Equal("CM02904", LastMessage(() => ClickAndPaint(detail, "bntPrint")));
                 usd["PARAM_CD"] = "FEECODE";
 
-                COSCOCFW.Windows.Controls.Form fees = Opened(() => Click(detail, "bntFee"));
+                COSCOCFW.Windows.Controls.Form fees = Opened(() => ClickAndPaint(detail, "bntFee"));
                 Select(fees, "dataGrid2", "FEE_CD", "THC");
-                Click(fees, "bntRight");
-                Assert.Equal("CM02901", LastMessage(() => Click(fees, "bntSave")));
+                ClickAndPaint(fees, "bntRight");
+                Assert.Equal("CM02901", LastMessage(() => ClickAndPaint(fees, "bntSave")));
                 Assert.Equal("OF,THC", usd["PARM_VALUE"]);
                 fees.Close();
             }
@@ -399,24 +324,24 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Open("cm.bl.frmFreightDetailQuery");
             try
             {
-                Assert.Equal("CM01605", LastMessage(() => Click(form, "btnExport")));
-                Assert.Equal("CM01605", LastMessage(() => Click(form, "btnSum")));
+                Assert.Equal("CM01605", LastMessage(() => ClickAndPaint(form, "btnExport")));
+                Assert.Equal("CM01605", LastMessage(() => ClickAndPaint(form, "btnSum")));
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-11-30", "2026-11-01");
-                Assert.Equal("CM00001", LastMessage(() => Click(form, "btnQuery")));
+                Assert.Equal("CM00001", LastMessage(() => ClickAndPaint(form, "btnQuery")));
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "", "");
                 Dates(form, "dtbGATHERING_DT_BEGIN", "dtbGATHERING_DT_END", "2026-11-30", "2026-11-01");
-                Assert.Equal("CM00038", LastMessage(() => Click(form, "btnQuery")));
+                Assert.Equal("CM00038", LastMessage(() => ClickAndPaint(form, "btnQuery")));
                 Dates(form, "dtbGATHERING_DT_BEGIN", "dtbGATHERING_DT_END", "", "");
                 Dates(form, "dtbPAYMENT_DT_BEGIN", "dtbPAYMENT_DT_END", "2026-11-30", "2026-11-01");
-                Assert.Equal("CM00037", LastMessage(() => Click(form, "btnQuery")));
+                Assert.Equal("CM00037", LastMessage(() => ClickAndPaint(form, "btnQuery")));
                 Dates(form, "dtbPAYMENT_DT_BEGIN", "dtbPAYMENT_DT_END", "", "");
 
-                Voyage(form, "COSCO PRIDE", "012E");
-                Click(form, "btnQuery");
+                Vessel(form, "lkpVoyage", "COSCO PRIDE", "012E");
+                ClickAndPaint(form, "btnQuery");
                 Select(form, "dgrDetail", "FEEDETAIL_ID", "70012");
-                Assert.Equal("CM01603", LastMessage(() => Click(form, "btnCancelState")));
+                Assert.Equal("CM01603", LastMessage(() => ClickAndPaint(form, "btnCancelState")));
                 Select(form, "dgrDetail", "FEEDETAIL_ID", "70041");
-                Assert.Equal("CM01601", LastMessage(() => Click(form, "btnCancelState")));
+                Assert.Equal("CM01601", LastMessage(() => ClickAndPaint(form, "btnCancelState")));
             }
             finally { form.Close(); }
         }
@@ -428,30 +353,30 @@ namespace dramenix.tests
             try
             {
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "", "");
-                Assert.Equal("CM02810:船名航次、提单号、流水号、开航日,同时", LastMessage(() => Click(form, "btnQuery")));
+                Assert.Equal("CM02810:船名航次、提单号、流水号、开航日,同时", LastMessage(() => ClickAndPaint(form, "btnQuery")));
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-11-30", "2026-11-01");
-                Assert.Equal("CM00001", LastMessage(() => Click(form, "btnQuery")));
+                Assert.Equal("CM00001", LastMessage(() => ClickAndPaint(form, "btnQuery")));
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-06-01", "2026-11-30");
-                Assert.Equal("CM02811:三个月", LastMessage(() => Click(form, "btnQuery")));
+                Assert.Equal("CM02811:三个月", LastMessage(() => ClickAndPaint(form, "btnQuery")));
 
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-10-15", "2026-11-30");
                 System.Windows.Forms.ComboBox accountTag = F<System.Windows.Forms.ComboBox>(form, "cmbAccountTag");
                 accountTag.SelectedIndex = 0;
                 Leave(accountTag);
-                Click(form, "btnQuery");
-                Assert.Equal("PB00006", LastMessage(() => Click(form, "btnAccount")));
+                ClickAndPaint(form, "btnQuery");
+                Assert.Equal("PB00006", LastMessage(() => ClickAndPaint(form, "btnAccount")));
                 Row(F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO", "BL26110004")["IsSelected"] = true;
-                Assert.Equal("CM02502", LastMessage(() => Click(form, "btnAccount")));
+                Assert.Equal("CM02502", LastMessage(() => ClickAndPaint(form, "btnAccount")));
 
-                COSCOCFW.Windows.Controls.Form advanced = Opened(() => Click(form, "btnAdvQuery"));
+                COSCOCFW.Windows.Controls.Form advanced = Opened(() => ClickAndPaint(form, "btnAdvQuery"));
                 Enter(advanced, "txtBlNo", "COSU6261100003");
                 Dates(advanced, "dtOrderDate_Begin", "dtOrderDate_End", "2026-11-30", "2026-11-01");
-                Assert.Equal("CM00002", LastMessage(() => Click(advanced, "btnQuery")));
+                Assert.Equal("CM00002", LastMessage(() => ClickAndPaint(advanced, "btnQuery")));
                 Dates(advanced, "dtOrderDate_Begin", "dtOrderDate_End", "", "");
                 Dates(advanced, "dtSailingDate_Begin", "dtSailingDate_End", "2026-11-01", "2026-11-30");
-                Click(advanced, "btnQuery");
+                ClickAndPaint(advanced, "btnQuery");
                 Assert.True(advanced.IsDisposed);
-                Assert.Equal(new[] { "BL26110003" }, Column(F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO"));
+                Assert.Equal(new[] { "BL26110003" }, SortedColumn(F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO"));
             }
             finally { form.Close(); }
         }
@@ -462,10 +387,10 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Open("cm.bl.frmVesselAccountComp");
             try
             {
-                Assert.Equal("CM00020", LastMessage(() => Click(form, "btnQuery")));
-                Voyage(form, "COSCO PRIDE", "012E");
+                Assert.Equal("CM00020", LastMessage(() => ClickAndPaint(form, "btnQuery")));
+                Vessel(form, "lkpVoyage", "COSCO PRIDE", "012E");
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-11-30", "2026-11-01");
-                Assert.Equal("CM00001", LastMessage(() => Click(form, "btnQuery")));
+                Assert.Equal("CM00001", LastMessage(() => ClickAndPaint(form, "btnQuery")));
             }
             finally { form.Close(); }
         }

@@ -10,6 +10,7 @@ using COSCOCFW.Windows;
 using dramenix.client.cm.dataschema;
 using dramenix.host;
 using Xunit;
+using static dramenix.tests.Screens;
 
 namespace dramenix.tests
 {
@@ -17,38 +18,6 @@ namespace dramenix.tests
     [Collection("host")]
     public class ClaimTests
     {
-        /// <summary>Opens screens as the shell would, and takes the commands that no screen answers.</summary>
-        class Opener : COSCOCFW.Windows.Controls.Form
-        {
-            public string Action;
-            public object[] Args;
-            public override object Execute(string strAction, object[] objParam)
-            {
-                Action = strAction;
-                Args = objParam;
-                return null;
-            }
-        }
-
-        static COSCOCFW.Windows.Controls.Form Open(COSCOCFW.Windows.Controls.Form opener, string action)
-        {
-            HostFixture.Messages.Clear();
-            return Host.Open(opener, action, null, ActionMode.Normal);
-        }
-
-        static void Click(Form form, string button)
-        {
-            HostFixture.Field<System.Windows.Forms.Button>(form, button).PerformClick();
-        }
-
-        /// <summary>Fills a box and leaves it, so its bindings take the value (as moving to the next control does).</summary>
-        static void Fill(Form form, string box, string text)
-        {
-            Control control = HostFixture.Field<Control>(form, box);
-            control.Text = text;
-            foreach (Binding binding in control.DataBindings) binding.WriteValue();
-        }
-
         static DataTable Shown(Form form, string grid)
         {
             DataGrid g = HostFixture.Field<DataGrid>(form, grid);
@@ -98,7 +67,7 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Open(shell, "cm.en.frmClientCompensateApplication");
             try
             {
-                Fill(form, "txtBL_NO", "COSU62403000%");
+                Enter(form, "txtBL_NO", "COSU62403000%");
                 Click(form, "bntQuery");
                 Assert.Equal(new[] { "EN24030001", "EN24030002", "EN24030003" }, Shown(form, "dgrT_CO_ORDER").Rows.Cast<DataRow>().Select(r => r["ORDER_NO"].ToString()));
                 Assert.Equal(3, HostFixture.Field<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").RecordCount);
@@ -124,9 +93,9 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Open(null, "cm.en.frmClientCompensateApplication");
             try
             {
-                Fill(form, "txtORDER_NO", "NOSUCHORDER");
+                Enter(form, "txtORDER_NO", "NOSUCHORDER");
                 Click(form, "bntQuery");
-                Fill(form, "txtORDER_NO", "EN24030002");
+                Enter(form, "txtORDER_NO", "EN24030002");
                 Click(form, "bntQuery");
                 Click(form, "bntInfo");
                 Click(form, "bntInfoQuery");
@@ -148,9 +117,9 @@ namespace dramenix.tests
             {
                 Click(list, "bntSave");
                 Assert.IsType<dramenix.client.cm.en.frmCompensateDisposalCause>(claim);
-                Fill(claim, "txtORDER_NO", "EN24030002");
-                Fill(claim, "txtCOMP_INFO", "箱体破损，货物受潮");
-                Fill(claim, "txtRESULT", "由承运人赔付");
+                Enter(claim, "txtORDER_NO", "EN24030002");
+                Enter(claim, "txtCOMP_INFO", "箱体破损，货物受潮");
+                Enter(claim, "txtRESULT", "由承运人赔付");
                 Click(claim, "button1");
                 DataTable parties = Shown(claim, "dataGrid1");
                 parties.Rows[0]["DUTY"] = "承运人";
@@ -169,7 +138,7 @@ namespace dramenix.tests
                 Assert.Equal(saved["COMPENSATION_ID"].ToString(), party["COMPENSATION_ID"].ToString());
                 claim.Close();
 
-                Fill(list, "txtORDER_NO", "EN24030002");
+                Enter(list, "txtORDER_NO", "EN24030002");
                 Click(list, "bntQuery");
                 Tick(list, "dgrT_CM_COMPENSATION", "ORDER_NO", "EN24030002");
                 Click(list, "bntList");
@@ -198,7 +167,7 @@ namespace dramenix.tests
             Host.Opened += opened;
             try
             {
-                Fill(list, "txtORDER_NO", "");
+                Enter(list, "txtORDER_NO", "");
                 Click(list, "bntQuery");
                 Click(list, "bntList");
                 Tick(list, "dgrT_CM_COMPENSATION", "ORDER_NO", "EN24030001");
@@ -208,9 +177,9 @@ namespace dramenix.tests
 
                 Click(list, "bntSave");
                 Click(claim, "bntSave");
-                Fill(claim, "txtORDER_NO", "EN24030003");
+                Enter(claim, "txtORDER_NO", "EN24030003");
                 Click(claim, "bntSave");
-                Fill(claim, "txtFILE_OLD_NM", "EMPTY.TXT");
+                Enter(claim, "txtFILE_OLD_NM", "EMPTY.TXT");
                 Click(claim, "bntSave");
                 DramenixApplication.MessageTexts["CM00017"] = "4";
                 AnswerFileDialog(HostFixture.Field<FileDialog>(claim, "openFileDialog1"), TempFile("BIG.TXT", "12345"));

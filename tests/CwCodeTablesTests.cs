@@ -6,6 +6,7 @@ using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
 using dramenix.host;
 using Xunit;
+using static dramenix.tests.Screens;
 using Form = COSCOCFW.Windows.Controls.Form;
 
 namespace dramenix.tests
@@ -14,45 +15,6 @@ namespace dramenix.tests
     [Collection("host")]
     public class CwCodeTablesTests
     {
-        static T F<T>(Form form, string name) { return HostFixture.Field<T>(form, name); }
-
-        static void Click(Form form, string button)
-        {
-            F<System.Windows.Forms.Button>(form, button).PerformClick();
-        }
-
-        /// <summary>Enters a value in a box, a combo (its value) or a lookup box and leaves it, as a user does: the
-        /// box hands the value to the row it is bound to.</summary>
-        static void Put(Form form, string name, object value)
-        {
-            Control box = F<Control>(form, name);
-            if (box is ComboBox) ((ComboBox)box).SelectedValue = value;
-            else if (box is COSCOCFW.Windows.Controls.LookupBox) ((COSCOCFW.Windows.Controls.LookupBox)box).Value = value;
-            else box.Text = (string)value;
-            foreach (Binding binding in box.DataBindings) binding.WriteValue();
-        }
-
-        /// <summary>The screen the action opens (shown without a modal loop).</summary>
-        static Form Opened(Action act)
-        {
-            Form opened = null;
-            Action<Form> handler = f => opened = f;
-            Host.Opened += handler;
-            try { act(); }
-            finally { Host.Opened -= handler; }
-            return opened;
-        }
-
-        static DataRow[] Store(string table, string filter)
-        {
-            return ServiceHandler.Store.Tables[table].Select(filter);
-        }
-
-        static DataTable List(Form form, string dataSet, string table)
-        {
-            return F<DataSet>(form, dataSet).Tables[table];
-        }
-
         static void Tick(DataTable list, string filter)
         {
             list.Select(filter)[0]["Is_Select"] = true;
@@ -66,7 +28,7 @@ namespace dramenix.tests
             Put(dialog, box, text);
             Click(dialog, "bntSave");
             dialog.Close();
-            Assert.Equal(text, Store(table, filter)[0][box.Substring(3)]);
+            Assert.Equal(text, Stored(table, filter)[0][box.Substring(3)]);
             DeleteTicked(list, rows, filter, table);
         }
 
@@ -74,10 +36,8 @@ namespace dramenix.tests
         static void DeleteTicked(Form list, DataTable rows, string filter, string table)
         {
             Tick(rows, filter);
-            HostFixture.Answer = DialogResult.Yes;
-            try { Click(list, "bntDelect"); }
-            finally { HostFixture.Answer = DialogResult.OK; }
-            Assert.Empty(Store(table, filter));
+            Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
+            Assert.Empty(Stored(table, filter));
             Assert.Empty(rows.Select(filter));
         }
 
@@ -89,7 +49,7 @@ namespace dramenix.tests
             {
                 Put(list, "cmbORDER_TYPE", "1");
                 Click(list, "bntQuery");
-                DataTable rows = List(list, "dsT_CD_ARAP_SAP1", "T_CD_ARAP_SAP");
+                DataTable rows = Table(list, "dsT_CD_ARAP_SAP1", "T_CD_ARAP_SAP");
                 Assert.Equal(new object[] { "A01" }, rows.Rows.Cast<DataRow>().Select(r => r["ARAP_SAP_CD"]));
 
                 Form dialog = Opened(() => Click(list, "bntNew"));
@@ -98,7 +58,7 @@ namespace dramenix.tests
                 Put(dialog, "txtCARGOTYPE_CD", "C4");
                 Click(dialog, "bntSave");
                 dialog.Close();
-                Assert.Equal("4", Store("T_CD_ARAP_SAP", "ARAP_SAP_CD = 'A04'").Single()["ORDER_TYPE"]);
+                Assert.Equal("4", Stored("T_CD_ARAP_SAP", "ARAP_SAP_CD = 'A04'").Single()["ORDER_TYPE"]);
                 EditThenDelete(list, rows, "ARAP_SAP_CD = 'A04'", "txtARAP_SAP_NM", "客户自拼应收", "T_CD_ARAP_SAP");
             }
             finally { list.Close(); }
@@ -113,7 +73,7 @@ namespace dramenix.tests
                 Put(list, "txtFEEKIND_SAP_CD", "F0%");
                 Put(list, "txtFEE_CD", "THC");
                 Click(list, "bntQuery");
-                DataTable rows = List(list, "dsT_CD_FEEKIND_SAP1", "T_CD_FEEKIND_SAP");
+                DataTable rows = Table(list, "dsT_CD_FEEKIND_SAP1", "T_CD_FEEKIND_SAP");
                 Assert.Equal(new object[] { "F02" }, rows.Rows.Cast<DataRow>().Select(r => r["FEEKIND_SAP_CD"]));
 
                 HostFixture.OnNextShown(dialog =>
@@ -124,7 +84,7 @@ namespace dramenix.tests
                     dialog.Close();
                 });
                 Click(list, "bntNew");
-                Assert.Single(Store("T_CD_FEEKIND_SAP", "FEE_CD = 'DOC' AND FEEKIND_SAP_CD = 'F04'"));
+                Assert.Single(Stored("T_CD_FEEKIND_SAP", "FEE_CD = 'DOC' AND FEEKIND_SAP_CD = 'F04'"));
 
                 Tick(rows, "FEE_CD = 'DOC'");
                 HostFixture.OnNextShown(dialog =>
@@ -134,7 +94,7 @@ namespace dramenix.tests
                     dialog.Close();
                 });
                 Click(list, "bntEdit");
-                Assert.Equal("文件费收入", Store("T_CD_FEEKIND_SAP", "FEE_CD = 'DOC'")[0]["FEEKIND_SAP_NM"]);
+                Assert.Equal("文件费收入", Stored("T_CD_FEEKIND_SAP", "FEE_CD = 'DOC'")[0]["FEEKIND_SAP_NM"]);
 
                 DeleteTicked(list, rows, "FEE_CD = 'DOC'", "T_CD_FEEKIND_SAP");
             }
@@ -150,7 +110,7 @@ namespace dramenix.tests
                 Put(list, "txtIO_TYPE_SAP_CD", "I");
                 Put(list, "txtREVERT_TAG", "Y");
                 Click(list, "bntQuery");
-                DataTable rows = List(list, "dsT_CD_IO_TYOE_SAP1", "T_CD_IO_TYPE_SAP");
+                DataTable rows = Table(list, "dsT_CD_IO_TYOE_SAP1", "T_CD_IO_TYPE_SAP");
                 Assert.Equal(new object[] { "30" }, rows.Rows.Cast<DataRow>().Select(r => r["BIZ_TYPE"]));
 
                 Form dialog = Opened(() => Click(list, "bntNew"));
@@ -159,7 +119,7 @@ namespace dramenix.tests
                 Put(dialog, "txtREVERT_TAG", "Y");
                 Click(dialog, "bntSave");
                 dialog.Close();
-                Assert.Equal("E", Store("T_CD_IO_TYPE_SAP", "BIZ_TYPE = '40'").Single()["IO_TYPE_SAP_CD"]);
+                Assert.Equal("E", Stored("T_CD_IO_TYPE_SAP", "BIZ_TYPE = '40'").Single()["IO_TYPE_SAP_CD"]);
                 EditThenDelete(list, rows, "BIZ_TYPE = '40'", "txtIO_TYPE_SAP_NM", "散杂货出口", "T_CD_IO_TYPE_SAP");
             }
             finally { list.Close(); }
@@ -173,7 +133,7 @@ namespace dramenix.tests
             {
                 Put(list, "cmbBASUBJECT_TYPE", "2");
                 Click(list, "bntQuery");
-                DataTable rows = List(list, "dsT_CM_SUBJECT1", "T_CM_SUBJECT");
+                DataTable rows = Table(list, "dsT_CM_SUBJECT1", "T_CM_SUBJECT");
                 Assert.Equal(new object[] { "1122" }, rows.Rows.Cast<DataRow>().Select(r => r["SUBJECT_CD"]));
 
                 Form dialog = Opened(() => Click(list, "bntNew"));
@@ -182,7 +142,7 @@ namespace dramenix.tests
                 Put(dialog, "cmbIF_CARGOTYPE", "Y");
                 Click(dialog, "bntSave");
                 dialog.Close();
-                DataRow saved = Store("T_CM_SUBJECT", "SUBJECT_CD = '605101'").Single();
+                DataRow saved = Stored("T_CM_SUBJECT", "SUBJECT_CD = '605101'").Single();
                 Assert.Equal(new object[] { "5", "Y" }, new[] { saved["BASUBJECT_TYPE"], saved["IF_CARGOTYPE"] });
                 EditThenDelete(list, rows, "SUBJECT_CD = '605101'", "txtBASUBJET_NM", "代理业务收入-运费", "T_CM_SUBJECT");
             }
@@ -197,7 +157,7 @@ namespace dramenix.tests
             {
                 Put(list, "cmbBIZ_TYPE", "20");
                 Click(list, "bntQuery");
-                DataTable rows = List(list, "dsT_CM_SUBJECTRULE1", "T_CM_SUBJECTRULE");
+                DataTable rows = Table(list, "dsT_CM_SUBJECTRULE1", "T_CM_SUBJECTRULE");
                 Assert.Equal(new object[] { "1122" }, rows.Rows.Cast<DataRow>().Select(r => r["SUBJECT_CD"]));
 
                 HostFixture.OnNextShown(dialog =>
@@ -207,7 +167,7 @@ namespace dramenix.tests
                     dialog.Close();
                 });
                 Click(list, "bntNew");
-                DataRow saved = Store("T_CM_SUBJECTRULE", "BIZ_TYPE = '30' AND FEE_CD = 'DOC'").Single();
+                DataRow saved = Stored("T_CM_SUBJECTRULE", "BIZ_TYPE = '30' AND FEE_CD = 'DOC'").Single();
                 Assert.Equal("代理业务收入", saved["BASUBJET_NM"]);
 
                 Tick(rows, "FEE_CD = 'DOC'");
@@ -218,7 +178,7 @@ namespace dramenix.tests
                     dialog.Close();
                 });
                 Click(list, "bntEdit");
-                Assert.Equal("1", Store("T_CM_SUBJECTRULE", "FEE_CD = 'DOC'")[0]["IS_GROUP_INNER"]);
+                Assert.Equal("1", Stored("T_CM_SUBJECTRULE", "FEE_CD = 'DOC'")[0]["IS_GROUP_INNER"]);
 
                 DeleteTicked(list, rows, "FEE_CD = 'DOC'", "T_CM_SUBJECTRULE");
             }
@@ -245,7 +205,7 @@ namespace dramenix.tests
             {
                 Put(list, "cmbType", "N2");
                 Click(list, "btnQuery");
-                DataTable rows = List(list, "dsPartner", "T_CD_CODE_MAPPING");
+                DataTable rows = Table(list, "dsPartner", "T_CD_CODE_MAPPING");
                 Assert.Equal(new object[] { "BT10" }, rows.Rows.Cast<DataRow>().Select(r => r["OUTER_FEE_CD"]));
 
                 Form dialog = Opened(() => Click(list, "btnNew"));
@@ -255,7 +215,7 @@ namespace dramenix.tests
                 Put(dialog, "txtOutPatNm", "空箱委托");
                 Click(dialog, "btnSave");
                 dialog.Close();
-                DataRow saved = Store("T_CD_CODE_MAPPING", "OUTER_FEE_CD = 'WT05'").Single();
+                DataRow saved = Stored("T_CD_CODE_MAPPING", "OUTER_FEE_CD = 'WT05'").Single();
                 Assert.Equal(new object[] { "N3", "5", "空箱", "BU01" }, new[] { saved["CODE_TYPE"], saved["INNER_FEE_CD"], saved["INNER_FEE_NM"], saved["OPER_BU_CD"] });
 
                 int index = rows.Rows.IndexOf(rows.Select("OUTER_FEE_CD = 'WT05'")[0]);
@@ -265,7 +225,7 @@ namespace dramenix.tests
                 Put(dialog, "txtOutPatNm", "空箱委托业务");
                 Click(dialog, "btnSave");
                 dialog.Close();
-                Assert.Equal("空箱委托业务", Store("T_CD_CODE_MAPPING", "OUTER_FEE_CD = 'WT05'")[0]["OUTER_FEE_NM"]);
+                Assert.Equal("空箱委托业务", Stored("T_CD_CODE_MAPPING", "OUTER_FEE_CD = 'WT05'")[0]["OUTER_FEE_NM"]);
                 Assert.Equal("空箱委托业务", rows.Select("OUTER_FEE_CD = 'WT05'")[0]["OUTER_FEE_NM"]);
 
                 list.BindingContext[rows.DataSet, "T_CD_CODE_MAPPING"].Position = index;
@@ -284,13 +244,13 @@ namespace dramenix.tests
             {
                 Put(form, "txtVOUCHER_NO", "2611-0001");
                 Click(form, "bntQuery");
-                DataTable rows = List(form, "dsInsideBusinessNumberManage1", "DT_VOUCHER_OCEANORDER");
+                DataTable rows = Table(form, "dsInsideBusinessNumberManage1", "DT_VOUCHER_OCEANORDER");
                 Assert.Equal(new object[] { "900001" }, rows.Rows.Cast<DataRow>().Select(r => r["ORDER_ID"]));
 
                 F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1")[0, 0] = "SH26B";
                 Click(form, "bntSave");
                 Assert.Contains("PB00001", HostFixture.Messages);
-                Assert.Equal("SH26B000000000000000000", Store("DT_VOUCHER_OCEANORDER", "ORDER_ID = '900001'")[0]["INNERDELNO"]);
+                Assert.Equal("SH26B000000000000000000", Stored("DT_VOUCHER_OCEANORDER", "ORDER_ID = '900001'")[0]["INNERDELNO"]);
             }
             finally { form.Close(); }
         }
@@ -324,7 +284,7 @@ namespace dramenix.tests
             try
             {
                 Click(list, "bntQuery");
-                DataTable rows = List(list, "dsT_CD_ARAP_SAP1", "T_CD_ARAP_SAP");
+                DataTable rows = Table(list, "dsT_CD_ARAP_SAP1", "T_CD_ARAP_SAP");
                 HostFixture.Messages.Clear();
                 Click(list, "bntEdit");
                 Click(list, "bntDelect");
@@ -375,9 +335,7 @@ namespace dramenix.tests
                 Click(dialog, "btnSave");
                 Put(dialog, "txtOutPatNm", "结算员二");
                 Click(dialog, "btnSave");
-                HostFixture.Answer = DialogResult.No;
-                try { dialog.Close(); }
-                finally { HostFixture.Answer = DialogResult.OK; }
+                Answering(DialogResult.No, () => dialog.Close());
                 Assert.Equal(new[] { "PB00005", "CM03502", "CM03505", "CM03503", "PB00002" }, HostFixture.Messages);
                 Assert.Equal(stored, ServiceHandler.Store.Tables["T_CD_CODE_MAPPING"].Rows.Count);
             }
@@ -403,7 +361,7 @@ namespace dramenix.tests
                 closer.Start();
                 Click(form, "bntSave");
                 Assert.Equal("提示", shown);
-                Assert.Equal("SH2611A0000000000000000", Store("DT_VOUCHER_OCEANORDER", "ORDER_ID = '900002'")[0]["INNERDELNO"]);
+                Assert.Equal("SH2611A0000000000000000", Stored("DT_VOUCHER_OCEANORDER", "ORDER_ID = '900002'")[0]["INNERDELNO"]);
             }
             finally { closer.Dispose(); form.Close(); }
         }

@@ -6,6 +6,7 @@ using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
 using dramenix.host;
 using Xunit;
+using static dramenix.tests.Screens;
 using Form = COSCOCFW.Windows.Controls.Form;
 
 namespace dramenix.tests
@@ -15,60 +16,10 @@ namespace dramenix.tests
     [Collection("host")]
     public class CwVoucherTests
     {
-        static T F<T>(Form form, string name) { return HostFixture.Field<T>(form, name); }
-
-        static void Click(Form form, string button)
-        {
-            F<System.Windows.Forms.Button>(form, button).PerformClick();
-        }
-
-        /// <summary>Enters a value in a box, a combo (its value) or a lookup box and leaves it, as a user does: the
-        /// box hands the value to the row it is bound to.</summary>
-        static void Put(Form form, string name, object value)
-        {
-            Control box = F<Control>(form, name);
-            if (box is ComboBox) ((ComboBox)box).SelectedValue = value;
-            else if (box is COSCOCFW.Windows.Controls.LookupBox) ((COSCOCFW.Windows.Controls.LookupBox)box).Value = value;
-            else if (box is COSCOCFW.Windows.Controls.DateTimeBox) ((COSCOCFW.Windows.Controls.DateTimeBox)box).Value = value;
-            else box.Text = Convert.ToString(value);
-            foreach (Binding binding in box.DataBindings) binding.WriteValue();
-        }
-
-        /// <summary>The screen the action opens (shown without a modal loop).</summary>
-        static Form Opened(Action act)
-        {
-            Form opened = null;
-            Action<Form> handler = f => opened = f;
-            Host.Opened += handler;
-            try { act(); }
-            finally { Host.Opened -= handler; }
-            Application.DoEvents();
-            return opened;
-        }
-
-        static DataTable Table(Form form, string dataSet, string table)
-        {
-            return F<DataSet>(form, dataSet).Tables[table];
-        }
-
-        static string[] Column(DataTable table, string column)
-        {
-            return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r[column])).ToArray();
-        }
-
-        /// <summary>Runs act with every question answered by answer.</summary>
-        static void Answering(DialogResult answer, Action act)
-        {
-            HostFixture.Answer = answer;
-            try { act(); }
-            finally { HostFixture.Answer = DialogResult.OK; }
-        }
-
         [Fact]
         public void Voucher_management_queries_by_voucher_number_and_opens_the_voucher_lines()
         {
-            HostFixture.Messages.Clear();
-            Form form = Host.Open(null, "cm.cw.frmVoucherManage", null, ActionMode.Normal);
+            Form form = Open("cm.cw.frmVoucherManage");
             try
             {
                 Put(form, "txtVOUCHER_NO", "2611000001");
@@ -78,7 +29,7 @@ namespace dramenix.tests
                 Assert.Empty(HostFixture.Messages);
 
                 vouchers.Rows[0]["ISELECT"] = true;
-                Form lines = Opened(() => Click(form, "bntLook"));
+                Form lines = OpenedAndPainted(() => Click(form, "bntLook"));
                 try
                 {
                     DataTable list = Table(lines, "dsFinanceInterfaceFileList1", "T_CM_VOUCHER");
@@ -89,17 +40,6 @@ namespace dramenix.tests
                 finally { lines.Close(); }
             }
             finally { form.Close(); }
-        }
-
-        /// <summary>The data set of the print preview that act opens (the preview is closed).</summary>
-        static DataSet Printed(Action act)
-        {
-            DataSet printed = null;
-            Action<System.Windows.Forms.Form> handler = preview => { printed = (DataSet)preview.Tag; preview.Shown += (s, e) => preview.Close(); };
-            dramenix.client.common.Utils.Printer.Previewing += handler;
-            try { act(); }
-            finally { dramenix.client.common.Utils.Printer.Previewing -= handler; }
-            return printed;
         }
 
         /// <summary>Chooses an entry of the screen's output menu.</summary>
@@ -124,10 +64,10 @@ namespace dramenix.tests
             {
                 DataTable vouchers = Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
                 vouchers.Rows[0]["ISELECT"] = true;
-                DataSet list = Printed(() => Output(form, "凭证清单"));
+                DataSet list = Preview(() => Output(form, "凭证清单"));
                 Assert.Equal(new[] { "2611000001" }, Column(list.Tables["T_CM_VOUCHER"], "VOUCHER_NO"));
 
-                DataSet attachment = Printed(() => Output(form, "凭证附件"));
+                DataSet attachment = Preview(() => Output(form, "凭证附件"));
                 Assert.Equal(new[] { "12000", "500" }, Column(attachment.Tables["T_CM_PREACCOUNT"], "amount"));
                 Assert.Equal(new[] { "12500.00" }, Column(attachment.Tables["SUM"], "AMOUNT"));
             }
@@ -188,11 +128,6 @@ namespace dramenix.tests
             finally { form.Close(); }
         }
 
-        static DataRow[] Stored(string table, string filter)
-        {
-            return ServiceHandler.Store.Tables[table].Select(filter);
-        }
-
         [Fact]
         public void Manual_vouchers_are_queried_modified_saved_and_deleted()
         {
@@ -203,7 +138,7 @@ namespace dramenix.tests
                 Click(list, "bntQuery");
                 DataTable vouchers = Table(list, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
                 Assert.Equal(new[] { "2612000002", "2612000002" }, Column(vouchers, "VOUCHER_NO"));
-                Form editor = Opened(() => Click(list, "bntUpate"));
+                Form editor = OpenedAndPainted(() => Click(list, "bntUpate"));
                 try
                 {
                     DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
@@ -229,8 +164,7 @@ namespace dramenix.tests
         /// and its cells are set.</summary>
         static void EditLine(Form editor, string grid, DataTable lines, int index, params object[] cells)
         {
-            COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(editor, grid);
-            editor.BindingContext[g.DataSource, g.DataMember].Position = index;
+            GridRows(editor, grid).Position = index;
             for (int i = 0; i < cells.Length; i += 2)
                 lines.Rows[index][(string)cells[i]] = cells[i + 1];
         }
@@ -239,7 +173,7 @@ namespace dramenix.tests
         public void A_new_manual_voucher_is_saved_once_its_lines_name_a_payer_and_balance()
         {
             Form list = Host.Open(null, "cm.cw.frmMakeCreateVoucherQuery", null, ActionMode.Normal);
-            Form editor = Opened(() => Click(list, "bntNew"));
+            Form editor = OpenedAndPainted(() => Click(list, "bntNew"));
             try
             {
                 DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
@@ -267,7 +201,7 @@ namespace dramenix.tests
         static void ClickCell(Form form, string grid, string handler, int row, int column)
         {
             COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
-            form.BindingContext[g.DataSource, g.DataMember].Position = row;
+            GridRows(form, grid).Position = row;
             System.Drawing.Rectangle cell = g.GetCellBounds(row, column);
             MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
             form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { g, click });
@@ -318,7 +252,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "122101", "1122" }, Column(Table(list, "dsCreateHandcraftVoucher1", "T_CM_VOUCHERLIST"), "SUBJECT_CD"));
 
                 heads.Rows[0]["ISELECT"] = false;
-                Form editor = Opened(() => Click(list, "bntNew"));
+                Form editor = OpenedAndPainted(() => Click(list, "bntNew"));
                 try
                 {
                     DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
@@ -347,7 +281,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "2611000001", "2611000001" }, Column(vouchers, "VOUCHER_NO"));
 
                 vouchers.Rows[0]["SELECT"] = true;
-                Form lines = Opened(() => Click(form, "bntList"));
+                Form lines = OpenedAndPainted(() => Click(form, "bntList"));
                 try
                 {
                     DataTable list = Table(lines, "dsFinanceInterfaceFileList1", "T_CM_VOUCHER");
@@ -360,7 +294,7 @@ namespace dramenix.tests
                 vouchers.Rows[1]["SELECT"] = true;
                 HostFixture.Messages.Clear();
                 Form log = null;
-                Answering(DialogResult.Yes, () => log = Opened(() => Click(form, "bntSave")));
+                Answering(DialogResult.Yes, () => log = OpenedAndPainted(() => Click(form, "bntSave")));
                 try
                 {
                     Assert.Equal(new[] { "CM02010", "CM02014" }, HostFixture.Messages);
@@ -397,8 +331,7 @@ namespace dramenix.tests
                 DataTable log = Table(form, "dsEDI", "EDI_OPERATION_LOG");
                 Assert.Equal(new[] { "1", "2" }, Column(log, "OPERATION_LOG_ID"));
                 form.BindingContext[log].Position = 1;
-                COSCOCFW.Windows.Controls.DataGrid grd = F<COSCOCFW.Windows.Controls.DataGrid>(form, "grd");
-                form.BindingContext[grd.DataSource, grd.DataMember].Position = 1;
+                GridRows(form, "grd").Position = 1;
                 Assert.Equal(new[] { "2611000002" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1").DataSource, "VOUCHER_NO"));
                 Assert.Equal(new[] { "currency" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid2").DataSource, "MESSAGE_FIELD_NAME"));
             }
@@ -457,7 +390,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "NBWL", "SHYYHD" }, Column(balances, "PATN_ALIAS"));
                 Assert.EndsWith("15000.00", F<System.Windows.Forms.Label>(form, "lblTotal").Text);
 
-                DataSet printed = Printed(() => Click(form, "bntPrint"));
+                DataSet printed = Preview(() => Click(form, "bntPrint"));
                 Assert.Equal(2, printed.Tables["CUSTBALANCE_MAIN"].Rows.Count);
             }
             finally { form.Close(); }

@@ -1,15 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Windows;
 using dramenix.client.cm.dataschema;
-using dramenix.client.common.controls;
-using dramenix.host;
 using Xunit;
+using static dramenix.tests.Screens;
 using Form = COSCOCFW.Windows.Controls.Form;
 
 namespace dramenix.tests
@@ -18,36 +15,6 @@ namespace dramenix.tests
     [Collection("host")]
     public class FeeAuditTests
     {
-        static T F<T>(object form, string name) { return HostFixture.Field<T>(form, name); }
-
-        static void Click(object form, string button) { F<Button>(form, button).PerformClick(); }
-
-        /// <summary>Sets a condition box as a user would, leaving it so its bindings take the value.</summary>
-        static void Put<T>(object form, string name, Action<T> set) where T : Control
-        {
-            T box = F<T>(form, name);
-            set(box);
-            foreach (Binding b in box.DataBindings) b.WriteValue();
-        }
-
-        static void Text(object form, string name, string text) { Put<Control>(form, name, c => c.Text = text); }
-
-        static void Date(object form, string name, object value) { Put<COSCOCFW.Windows.Controls.DateTimeBox>(form, name, d => d.Value = value); }
-
-        static void Vessel(object form, string name, string vessel) { Put<VesselVoyageLookUpBox>(form, name, v => v.VESSELtext = vessel); }
-
-        static IEnumerable<DataRow> Rows(DataTable table, string column, string value)
-        {
-            return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[column].ToString() == value);
-        }
-
-        static Form Open(string action)
-        {
-            HostFixture.Messages.Clear();
-            HostFixture.Answer = DialogResult.OK;
-            return Host.Open(null, action, null, ActionMode.Normal);
-        }
-
         static void Tick(DataTable orders)
         {
             foreach (DataRow r in orders.Rows) r["IsSelected"] = true;
@@ -56,10 +23,10 @@ namespace dramenix.tests
         [Fact]
         public void Business_audit_lists_closed_orders_opens_their_fees_and_passes_them_with_automatic_posting()
         {
-            Form form = Open("cm.fm.BusinessCheck");
+            Form form = OpenAnsweringOk("cm.fm.BusinessCheck");
             try
             {
-                Date(form, "dtSailingDate_Begin", DBNull.Value);
+                Put(form, "dtSailingDate_Begin", DBNull.Value);
                 Vessel(form, "lkpVoyage", "COSCO ASIA");
                 Click(form, "btnQuery");
                 DataTable orders = F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER;
@@ -87,11 +54,11 @@ namespace dramenix.tests
         [Fact]
         public void Business_audit_rejects_the_ticked_orders_with_the_reason_given()
         {
-            Form form = Open("cm.fm.BusinessCheck");
+            Form form = OpenAnsweringOk("cm.fm.BusinessCheck");
             try
             {
-                Date(form, "dtSailingDate_Begin", DBNull.Value);
-                Text(form, "txtBlNo", "FMBL0002");
+                Put(form, "dtSailingDate_Begin", DBNull.Value);
+                Enter(form, "txtBlNo", "FMBL0002");
                 Click(form, "btnQuery");
                 DataTable orders = F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER;
                 Assert.Single(orders.Rows);
@@ -102,7 +69,7 @@ namespace dramenix.tests
                     shown = F<dsFreightList>(detail, "dsFreightList1").Copy() as dsFreightList;
                     HostFixture.OnNextShown(cause =>
                     {
-                        Text(cause, "txtCause", "运费单价有误");
+                        Enter(cause, "txtCause", "运费单价有误");
                         Click(cause, "btnOk");
                     });
                     Click(detail, "btnBack");
@@ -118,17 +85,17 @@ namespace dramenix.tests
         [Fact]
         public void Business_audit_needs_a_key_condition_and_a_sailing_range_of_at_most_93_days()
         {
-            Form form = Open("cm.fm.BusinessCheck");
+            Form form = OpenAnsweringOk("cm.fm.BusinessCheck");
             try
             {
-                Date(form, "dtSailingDate_Begin", DBNull.Value);
+                Put(form, "dtSailingDate_Begin", DBNull.Value);
                 Click(form, "btnQuery");
                 Assert.Equal("CM02810:船名航次、提单号、流水号、开航日、关门日期,同时", HostFixture.Messages.Last());
-                Date(form, "dtSailingDate_Begin", new DateTime(2026, 1, 1));
-                Date(form, "dtSailingDate_End", new DateTime(2026, 4, 5));
+                Put(form, "dtSailingDate_Begin", new DateTime(2026, 1, 1));
+                Put(form, "dtSailingDate_End", new DateTime(2026, 4, 5));
                 Click(form, "btnQuery");
                 Assert.Equal("CM02811:三个月", HostFixture.Messages.Last());
-                Date(form, "dtSailingDate_End", new DateTime(2025, 12, 31));
+                Put(form, "dtSailingDate_End", new DateTime(2025, 12, 31));
                 Click(form, "btnQuery");
                 Assert.Equal("CM00001", HostFixture.Messages.Last());
                 Assert.Empty(F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER.Rows);
@@ -139,7 +106,7 @@ namespace dramenix.tests
         [Fact]
         public void Operation_audit_shows_fees_exports_and_passes_or_rejects_the_ticked_orders()
         {
-            Form form = Open("cm.fm.OperationCheck");
+            Form form = OpenAnsweringOk("cm.fm.OperationCheck");
             try
             {
                 Vessel(form, "lkpVoyage", "COSCO EUROPE");
@@ -168,7 +135,7 @@ namespace dramenix.tests
                 Rows(list.T_CO_ORDER, "ORDER_NO", "FM0005").Single()["IsSelected"] = true;
                 HostFixture.OnNextShown(cause =>
                 {
-                    Text(cause, "txtCause", "费用未确认");
+                    Enter(cause, "txtCause", "费用未确认");
                     Click(cause, "btnOk");
                 });
                 Click(form, "btnBack");
@@ -181,13 +148,13 @@ namespace dramenix.tests
         [Fact]
         public void Operation_audit_refuses_a_pass_without_ticks_and_a_reversed_sailing_range()
         {
-            Form form = Open("cm.fm.OperationCheck");
+            Form form = OpenAnsweringOk("cm.fm.OperationCheck");
             try
             {
                 Click(form, "btnPass");
                 Assert.Equal("PB00006", HostFixture.Messages.Last());
-                Date(form, "dtSailingDate_Begin", new DateTime(2026, 12, 2));
-                Date(form, "dtSailingDate_End", new DateTime(2026, 12, 1));
+                Put(form, "dtSailingDate_Begin", new DateTime(2026, 12, 2));
+                Put(form, "dtSailingDate_End", new DateTime(2026, 12, 1));
                 Click(form, "btnQuery");
                 Assert.Equal("CM00001", HostFixture.Messages.Last());
             }
@@ -197,7 +164,7 @@ namespace dramenix.tests
         [Fact]
         public void Fee_correction_request_queries_narrows_by_advanced_query_and_submits_the_ticked_orders_with_a_reason()
         {
-            Form form = Open("cm.fm.FeeCorrectApplication");
+            Form form = OpenAnsweringOk("cm.fm.FeeCorrectApplication");
             try
             {
                 Vessel(form, "lkpVoyage", "COSCO AFRICA");
@@ -205,12 +172,8 @@ namespace dramenix.tests
                 dsFreightList list = F<dsFreightList>(form, "dsFreightList1");
                 Assert.Equal(2, list.T_CO_ORDER.Rows.Count);
 
-                Form advanced = null;
-                Action<Form> opened = f => advanced = f;
-                Host.Opened += opened;
-                try { Click(form, "btnAdvanceQuery"); }
-                finally { Host.Opened -= opened; }
-                Text(advanced, "txtBlNo", "FMBL0007");
+                Form advanced = Opened(() => Click(form, "btnAdvanceQuery"));
+                Enter(advanced, "txtBlNo", "FMBL0007");
                 Click(advanced, "btnQuery");
                 advanced.Close();
                 Assert.Equal("FM0007", list.T_CO_ORDER.Rows.Cast<DataRow>().Single()["ORDER_NO"]);
@@ -218,7 +181,7 @@ namespace dramenix.tests
                 Tick(list.T_CO_ORDER);
                 HostFixture.OnNextShown(cause =>
                 {
-                    Text(cause, "txtCause", "数量录入错误");
+                    Enter(cause, "txtCause", "数量录入错误");
                     Click(cause, "btnOk");
                 });
                 Click(form, "btnSubmit");
@@ -232,10 +195,10 @@ namespace dramenix.tests
         [Fact]
         public void Fee_correction_request_needs_a_tick_and_a_reason()
         {
-            Form form = Open("cm.fm.FeeCorrectApplication");
+            Form form = OpenAnsweringOk("cm.fm.FeeCorrectApplication");
             try
             {
-                Text(form, "txtBlNo", "FMBL0006");
+                Enter(form, "txtBlNo", "FMBL0006");
                 Click(form, "btnQuery");
                 Click(form, "btnSubmit");
                 Assert.Equal("PB00006", HostFixture.Messages.Last());
@@ -255,11 +218,11 @@ namespace dramenix.tests
         [Fact]
         public void Fee_correction_approval_opens_the_requests_approves_them_and_marks_them_in_the_list_on_close()
         {
-            Form form = Open("cm.fm.ChargeCorrect");
+            Form form = OpenAnsweringOk("cm.fm.ChargeCorrect");
             try
             {
-                Date(form, "dtbSAILING_DT_BEGIN", DBNull.Value);
-                Text(form, "txtBL_NO", "FMBL0008");
+                Put(form, "dtbSAILING_DT_BEGIN", DBNull.Value);
+                Enter(form, "txtBL_NO", "FMBL0008");
                 Click(form, "bntQuery");
                 DataTable orders = F<dsChargeCorrect>(form, "dsChargeCorrect1").T_CO_ORDER;
                 Assert.Equal("FM0008", orders.Rows.Cast<DataRow>().Single()["ORDER_NO"]);
@@ -286,18 +249,18 @@ namespace dramenix.tests
         [Fact]
         public void Fee_correction_approval_needs_a_key_condition_and_ordered_date_ranges()
         {
-            Form form = Open("cm.fm.ChargeCorrect");
+            Form form = OpenAnsweringOk("cm.fm.ChargeCorrect");
             try
             {
-                Date(form, "dtbSAILING_DT_BEGIN", DBNull.Value);
+                Put(form, "dtbSAILING_DT_BEGIN", DBNull.Value);
                 Click(form, "bntQuery");
                 Assert.Equal("CM02810:船名航次、提单号、流水号、开航日、提交日期,同时", HostFixture.Messages.Last());
-                Date(form, "dtbSAILING_DT_BEGIN", DateTime.Today.AddDays(-94));
+                Put(form, "dtbSAILING_DT_BEGIN", DateTime.Today.AddDays(-94));
                 Click(form, "bntQuery");
                 Assert.Equal("CM02811:三个月", HostFixture.Messages.Last());
-                Date(form, "dtbSAILING_DT_BEGIN", DBNull.Value);
-                Date(form, "dtSUBMIT_TIME_START", new DateTime(2026, 12, 2));
-                Date(form, "dtSUBMIT_TIME_END", new DateTime(2026, 12, 1));
+                Put(form, "dtbSAILING_DT_BEGIN", DBNull.Value);
+                Put(form, "dtSUBMIT_TIME_START", new DateTime(2026, 12, 2));
+                Put(form, "dtSUBMIT_TIME_END", new DateTime(2026, 12, 1));
                 Click(form, "bntQuery");
                 Assert.Equal("CM00011", HostFixture.Messages.Last());
             }
@@ -307,7 +270,7 @@ namespace dramenix.tests
         [Fact]
         public void Carrier_fee_check_queries_the_system_fees_validates_the_sheet_and_exports_the_result()
         {
-            Form form = Open("cm.fm.ImportCarrierFeeList");
+            Form form = OpenAnsweringOk("cm.fm.ImportCarrierFeeList");
             try
             {
                 Click(form, "btnCompare");
@@ -315,7 +278,7 @@ namespace dramenix.tests
                 Click(form, "btnExport");
                 Assert.Equal("CM00039", HostFixture.Messages.Last());
 
-                Text(form, "txtBlNo", "FMBL0001");
+                Enter(form, "txtBlNo", "FMBL0001");
                 Put<ComboBox>(form, "cmbCurrency", c => c.SelectedValue = "CNY");
                 Click(form, "btnQuery");
                 DataTable system = F<dsImportCarrierFeeList>(form, "dsImportFee").T_CO_IMPORTFEE;
@@ -326,13 +289,8 @@ namespace dramenix.tests
                 F<dsImportCarrierFeeList>(form, "dsFeeList").T_CO_IMPORTFEE.Rows.Add(null, null, null, "FMBL0001", "CNY", null, 800m);
                 Click(form, "btnCompare");
                 Assert.Equal("CM00040", HostFixture.Messages.Last());
-                System.Windows.Forms.Form preview = null;
-                Action<System.Windows.Forms.Form> previewing = p => preview = p;
-                dramenix.client.common.Utils.Printer.Previewing += previewing;
-                try { Click(form, "btnExport"); }
-                finally { dramenix.client.common.Utils.Printer.Previewing -= previewing; }
-                preview.Close();
-                Assert.Equal("FMBL0001", ((DataSet)preview.Tag).Tables["VALIDATE_RESULT"].Rows[0]["BL_NO"]);
+                DataSet preview = Preview(() => Click(form, "btnExport"));
+                Assert.Equal("FMBL0001", preview.Tables["VALIDATE_RESULT"].Rows[0]["BL_NO"]);
             }
             finally { form.Close(); }
         }

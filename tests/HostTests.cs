@@ -9,24 +9,13 @@ using dramenix.client.clientdb;
 using dramenix.client.cm.common;
 using dramenix.host;
 using Xunit;
+using static dramenix.tests.Screens;
 
 namespace dramenix.tests
 {
     [Collection("host")]
     public class HostTests
     {
-        class Opener : COSCOCFW.Windows.Controls.Form
-        {
-            public string Action;
-            public object[] Args;
-            public override object Execute(string strAction, object[] objParam)
-            {
-                Action = strAction;
-                Args = objParam;
-                return null;
-            }
-        }
-
         static DataTable Grid(COSCOCFW.Windows.Controls.Form form, string table)
         {
             COSCOCFW.Windows.Controls.DataGrid grid = AllControls(form).OfType<COSCOCFW.Windows.Controls.DataGrid>().First();

@@ -1,9 +1,8 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using COSCOCFW.Windows;
-using dramenix.host;
 using Xunit;
+using static dramenix.tests.Screens;
 
 namespace dramenix.tests
 {
@@ -11,26 +10,6 @@ namespace dramenix.tests
     [Collection("host")]
     public class StatisticsTests
     {
-        static COSCOCFW.Windows.Controls.Form Open(string action)
-        {
-            HostFixture.Messages.Clear();
-            return Host.Open(null, action, null, ActionMode.Normal);
-        }
-
-        static void Click(Form form, string button)
-        {
-            HostFixture.Field<System.Windows.Forms.Button>(form, button).PerformClick();
-        }
-
-        /// <summary>Fills a box and leaves it, so its bindings take the value (as moving to the next control does).</summary>
-        static void Fill(Form form, string box, object value)
-        {
-            Control control = HostFixture.Field<Control>(form, box);
-            if (control is ComboBox) ((ComboBox)control).SelectedValue = value;
-            else control.Text = (string)value;
-            foreach (Binding binding in control.DataBindings) binding.WriteValue();
-        }
-
         [Fact]
         public void Credit_lookup_shows_the_partner_its_credit_and_its_accounts()
         {
@@ -60,8 +39,8 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Open("cm.st.frmOperationFactEarning");
             try
             {
-                Fill(form, "txtCURRENCY_CD", "CNY");
-                Fill(form, "dtbSTAT_DAY_DATE", "2024-03");
+                Put(form, "txtCURRENCY_CD", "CNY");
+                Enter(form, "dtbSTAT_DAY_DATE", "2024-03");
                 DataGrid grid = HostFixture.Field<DataGrid>(form, "dgrListRecord");
 
                 Click(form, "bntQuery");
@@ -88,11 +67,11 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Open("cm.st.frmOperationFactEarning");
             try
             {
-                Fill(form, "dtbSTAT_DAY_DATE", "2024-03");
+                Enter(form, "dtbSTAT_DAY_DATE", "2024-03");
                 HostFixture.Field<ComboBox>(form, "txtCURRENCY_CD").SelectedIndex = -1;
                 Click(form, "bntQuery");
-                Fill(form, "txtCURRENCY_CD", "CNY");
-                Fill(form, "dtbSTAT_DAY_DATE", "");
+                Put(form, "txtCURRENCY_CD", "CNY");
+                Enter(form, "dtbSTAT_DAY_DATE", "");
                 Click(form, "bntStat");
                 Assert.Equal(new[] { "CM01501", "CM01501" }, HostFixture.Messages);
             }
