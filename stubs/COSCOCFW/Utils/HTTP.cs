@@ -88,7 +88,7 @@ namespace COSCOCFW.Utils.HTTP
         {
             try
             {
-                if (input != null && input.HasChanges() && !Reads(header))
+                if (input != null && input.HasChanges() && ActionTables(header).Length == 0)
                     Save(result, input);
                 else
                     Query(result, header, input, param);
@@ -100,13 +100,15 @@ namespace COSCOCFW.Utils.HTTP
             }
         }
 
-        /// <summary>Whether an ACTION_TABLES row names the request's action and operation: that request reads,
-        /// even when its input rows are new (a condition row or a selection the screen has just added).</summary>
-        static bool Reads(HttpRequestHeader header)
+        /// <summary>The tables the store's ACTION_TABLES rows name for the request's action and operation. Such a
+        /// request reads, even when its input rows are new (a condition row or a selection the screen has just
+        /// added), and an untyped result gets these tables.</summary>
+        static string[] ActionTables(HttpRequestHeader header)
         {
             DataTable map = Store.Tables["ACTION_TABLES"];
-            return header != null && map != null && map.Rows.Cast<DataRow>().Any(m =>
-                m["ACTION_ID"].ToString() == header.ActionId && m["OPERATION"].ToString() == header.Operation);
+            if (header == null || map == null) return new string[0];
+            return map.Rows.Cast<DataRow>().Where(m => m["ACTION_ID"].ToString() == header.ActionId && m["OPERATION"].ToString() == header.Operation)
+                .Select(m => m["TABLE_NAME"].ToString()).ToArray();
         }
 
         static void Save(DataSet result, DataSet input)
@@ -167,13 +169,10 @@ namespace COSCOCFW.Utils.HTTP
         static void Query(DataSet result, HttpRequestHeader header, DataSet input, HTTPRequestParameter param)
         {
             DataSet data = Store;
-            // an untyped result gets the store tables that ACTION_TABLES names for the action (and operation)
-            DataTable map = data.Tables["ACTION_TABLES"];
-            if (result.Tables.Count == 0 && header != null && map != null)
-                foreach (DataRow m in map.Rows)
-                    if (m["ACTION_ID"].ToString() == header.ActionId && (m["OPERATION"].ToString() == "" || m["OPERATION"].ToString() == header.Operation)
-                        && data.Tables.Contains(m["TABLE_NAME"].ToString()) && !result.Tables.Contains(m["TABLE_NAME"].ToString()))
-                        result.Tables.Add(data.Tables[m["TABLE_NAME"].ToString()].Clone());
+            if (result.Tables.Count == 0)
+                foreach (string name in ActionTables(header))
+                    if (data.Tables.Contains(name) && !result.Tables.Contains(name))
+                        result.Tables.Add(data.Tables[name].Clone());
             int page = ToInt(param?["next_page"]), size = ToInt(param?["page_count"]);
             int count = 0;
             foreach (DataTable table in result.Tables)
