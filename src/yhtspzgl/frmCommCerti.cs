@@ -9,7 +9,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.ExControls;
 using COSCOCFW.Utils.Print;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.cm.dataschema;

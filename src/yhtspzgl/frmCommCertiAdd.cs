@@ -4,10 +4,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using COSCOCFW.DramenixException;
-using COSCOCFW.Configuration.Config;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.DataType;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.common;
@@ -15,7 +12,6 @@ using dramenix.client.common.Utils;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
 using COSCOCFW.Utils;
-using dramenix.client.common.Utils.DataType;
 using DevExpress.XtraEditors;
 using Application = COSCOCFW.Windows.DramenixApplication;
 
@@ -44,7 +40,7 @@ namespace dramenix.client.cm.yhtspzgl {
 		private int ISelected;
 		public string NOstrOperation;
 		public string strOperation;
-		public dramenix.client.cm.QueryType queryType;
+		public dramenix.client.cm.yhtspzgl.QueryType queryType;
 
 		private COSCOCFW.Windows.Controls.PagedDataTable pdtParent;
         public int CHECK = 0;

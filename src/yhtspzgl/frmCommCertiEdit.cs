@@ -6,18 +6,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using COSCOCFW.Windows;
-using COSCOCFW.Data.Interface;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.XmlHelp;
 using COSCOCFW.Utils.Print;
-using Excel;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
-using dramenix.client.sm.report;
-using dramenix.client.clientdb.datasource2;
-using dramenix.client.clientdb.base2;
-using dramenix.client.common.photo;
 using COSCOCFW.Utils;
 using COSCOCFW.Data;
 
