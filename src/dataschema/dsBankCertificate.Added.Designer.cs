@@ -1324,6 +1324,7 @@ namespace dramenix.client.cm.dataschema {
                 base.Columns.Add(this.columnT_CM_INVOICE_NO);
                 this.columnINVOICE_ID.AllowDBNull = false;
                 this.columnISSELECT.AllowDBNull = false;
+                this.columnISSELECT.DefaultValue = ((object)(false));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
