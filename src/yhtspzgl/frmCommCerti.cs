@@ -1845,9 +1845,8 @@ namespace dramenix.client.cm.yhtspzgl
                 string strCOLLECTION_ID = htReturn["COLLECTION_ID"].ToString();
                 foreach (dsBankCertificate.T_CM_BANKCOLLECTIONRow drSelected in dsBankCertificate1.T_CM_BANKCOLLECTION.Rows)
                 {
-                    // Matching is by substring of the returned ID text. Any row whose trimmed ID
-                    // appears anywhere inside that string is updated.
-                    if (strCOLLECTION_ID.Contains(drSelected.COLLECTION_ID.ToString().Trim()))
+                    // Matching is by whole IDs of the returned comma-separated ID list.
+                    if (("," + strCOLLECTION_ID + ",").Contains("," + drSelected.COLLECTION_ID.ToString().Trim() + ","))
                     {
                         foreach (System.Collections.DictionaryEntry dr in htReturn)
                         {

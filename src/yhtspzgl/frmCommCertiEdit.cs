@@ -1217,7 +1217,7 @@ namespace dramenix.client.cm.yhtspzgl
 		{
 			bool returnValue = true;
 			this.EndCurrentEdit();
-			if ( dsInvoiceCreateData.HasChanges( ) )
+			if ( dsBankCertificateData.HasChanges( ) )
 			{
 				// Yes saves and keeps the form open only if the save succeeds. No discards the
 				// pending changes. Cancel keeps the form open.
@@ -1228,7 +1228,7 @@ namespace dramenix.client.cm.yhtspzgl
 						returnValue = Save();
 						break;
 					case DialogResult.No:
-						dsInvoiceCreateData.AcceptChanges();
+						dsBankCertificateData.AcceptChanges();
 						break;
 					case DialogResult.Cancel:
 						returnValue = false;
