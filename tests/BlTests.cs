@@ -87,9 +87,15 @@ namespace dramenix.tests
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
                 DataSet result = F<DataSet>(form, "dsClientReckoning3");
-                Assert.Equal(3, result.Tables["TO"].Rows.Count);
-                // the detail lines end at the sailing end date: XIN HAI FENG sails on 2026-11-20
+                // the detail lines end at the sailing end date: XIN HAI FENG sails on 2026-11-20; the totals are theirs
                 Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.Equal(2, result.Tables["TO"].Rows.Count);
+                Assert.EndsWith("CNY(900.00),USD(1500.00)", F<Control>(form, "labTotal").Text);
+
+                Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
+                ClickAndPaint(form, "bntQuery");
+                Assert.Equal(4, result.Tables["QUERYRESULT"].Rows.Count);
+                Assert.Equal(3, result.Tables["TO"].Rows.Count);
                 Assert.EndsWith("CNY(900.00),USD(1800.00)", F<Control>(form, "labTotal").Text);
 
                 DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
@@ -120,14 +126,16 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "海运费", "码头操作费", "" }, new[] { 13, 14, 15 }.Select(i => F<DataGridColumnStyle>(form, "dataGridTextBoxColumn" + i).HeaderText));
                 DataSet shown = F<DataSet>(form, "dsClientReckoningDetail1");
                 Assert.Equal(new[] { "COSU6261100001", "COSU6261100002" }, SortedColumn(shown.Tables["T_CO_ORDER"], "BL_NO"));
-                Assert.Equal(new[] { "C0001", "C0002" }, SortedColumn(shown.Tables["TO"], "PATN_CD"));
+                // the totals of the orders shown, all of 上海远洋
+                Assert.Equal(new[] { "C0001" }, SortedColumn(shown.Tables["TO"], "PATN_CD"));
+                Assert.Equal(1500m, shown.Tables["TO"].Rows.Cast<DataRow>().Where(r => r["CURRENCY_CD"].ToString() == "USD").Sum(r => (decimal)r["AMOUNT"]));
 
                 DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
                 Assert.Equal(new[] { "OF", "THC" }, SortedColumn(printed.Tables["T_CM_FEE"], "FEE_CD"));
                 Assert.Equal(2, printed.Tables["TO"].Rows.Cast<DataRow>().Single(r => r["PATN_CD"].ToString() == "C0001")["NUMBER"]);
 
                 var files = Export(form, "PrintClientReckoningDetail.xls", "导出客户对帐单明细");
-                Assert.Equal(2, files.Count);
+                Assert.Single(files);
                 Assert.Contains(files.Single(f => f.Key.Contains("上海远洋")).Value["原始数据"], cells => cells.Contains("COSU6261100002"));
 
                 // 费用项目: the dialog adds a third fee column for USD; the next query shows it
@@ -159,7 +167,7 @@ namespace dramenix.tests
                 DataTable lines = F<DataSet>(form, "dsFreightList1").Tables["T_CO_FEEDTL"];
                 Assert.Equal(new[] { "70011", "70012", "70021", "70041", "70042" }, SortedColumn(lines, "FEEDETAIL_ID"));
                 Assert.Equal("*2", lines.Rows.Cast<DataRow>().Single(r => r["FEEDETAIL_ID"].ToString() == "70011")["VERIFYRECORDCOUNT"]);
-                Assert.Contains("USD 收 1800.00", F<Control>(form, "lblSum").Text);
+                Assert.Contains("USD 收 1500.00", F<Control>(form, "lblSum").Text);
 
                 Select(form, "dgrDetail", "FEEDETAIL_ID", "70011");
                 COSCOCFW.Windows.Controls.Form writeOffs = Opened(() => ClickAndPaint(form, "btnCancelState"));
@@ -171,8 +179,10 @@ namespace dramenix.tests
                 COSCOCFW.Windows.Controls.Form sums = Opened(() => ClickAndPaint(form, "btnSum"));
                 DataTable perCustomer = F<DataSet>(sums, "dsSum").Tables["FEE_TOTAL_BY_COLLECTER"];
                 // the flag names; a flag repeated within a currency is left blank
-                Assert.Equal(new[] { "", "付", "收", "收" }, SortedColumn(perCustomer, "RP_FLAG"));
-                Assert.Contains(perCustomer.Rows.Cast<DataRow>(), r => r["COLLECTER_NM"].ToString() == "宁波集团物流有限公司" && (decimal)r["TOTAL"] == 300m);
+                // the sums of the lines of COSCO PRIDE 012E, with the write-offs of their pre-accounts
+                Assert.Equal(new[] { "付", "收", "收" }, SortedColumn(perCustomer, "RP_FLAG"));
+                Assert.Contains(perCustomer.Rows.Cast<DataRow>(), r => r["COLLECTER_NM"].ToString() == "上海远洋船务代理有限公司" && r["CURRENCY_CD"].ToString() == "USD"
+                    && (decimal)r["TOTAL"] == 1500m && (decimal)r["TOTAL_CANCEL"] == 600m && (decimal)r["TOTAL_BALANCE"] == 900m);
                 sums.Close();
 
                 COSCOCFW.Windows.Controls.Form advanced = Opened(() => ClickAndPaint(form, "btnAdvanceQuery"));

@@ -387,11 +387,12 @@ namespace dramenix.tests
                 Click(form, "bntQuery");
                 Assert.Empty(HostFixture.Messages);
                 DataTable balances = Table(form, "dsBalanceSheet1", "CUSTBALANCE_MAIN");
-                Assert.Equal(new[] { "NBWL", "SHYYHD" }, Column(balances, "PATN_ALIAS"));
-                Assert.EndsWith("15000.00", F<System.Windows.Forms.Label>(form, "lblTotal").Text);
+                // the balances at the end of November of the vouchers of 1122 in CNY, opening balances included
+                Assert.Equal(8000m, Convert.ToDecimal(balances.Select("PATN_ALIAS = 'NBWL'")[0]["AMOUNT"]));
+                Assert.EndsWith(balances.Rows.Cast<DataRow>().Sum(r => (decimal)r["AMOUNT"]).ToString("0.00"), F<System.Windows.Forms.Label>(form, "lblTotal").Text);
 
                 DataSet printed = Preview(() => Click(form, "bntPrint"));
-                Assert.Equal(2, printed.Tables["CUSTBALANCE_MAIN"].Rows.Count);
+                Assert.Equal(balances.Rows.Count, printed.Tables["CUSTBALANCE_MAIN"].Rows.Count);
             }
             finally { form.Close(); }
         }
@@ -417,6 +418,9 @@ namespace dramenix.tests
                 Assert.Equal(20000m, Convert.ToDecimal(shanghai["PRE_END_BALANCE"]));
                 DataTable lines = Table(form, "dsBalanceSheetDetail1", "CUSTBALANCE_DETAIL");
                 Assert.Contains("2611000001", Column(lines, "VOUCHER_NO"));
+                // each voucher line of the period comes once (the master and the detail are asked apart)
+                Assert.Equal(Stored("T_CM_VOUCHER", "SUBJECT_CD = '1122' AND CURRENCY_CD = 'CNY' AND PAYER_CD IS NOT NULL AND VOUCHER_DT >= '2026-11-01' AND DELETE_STS <> 'Y'").Length,
+                    lines.Select("CHECK IS NULL").Length);
             }
             finally { form.Close(); }
         }

@@ -3,7 +3,8 @@
 // path in the host setting "StoreFile") answers every request. Input with changes is a save, unless the
 // store's ACTION_TABLES rows name the request's ActionId and Operation (a read); anything else is a query
 // filled from the store tables named like the result's tables (for an untyped result, the tables that the
-// ACTION_TABLES rows name for the request's ActionId and Operation).
+// ACTION_TABLES rows name for the request's ActionId and Operation); a table that the server makes from other
+// rows is computed by the rule on its ACTION_TABLES row (HTTP.Computed.cs).
 using System;
 using System.Collections;
 using System.Data;
@@ -171,12 +172,15 @@ namespace COSCOCFW.Utils.HTTP
             DataSet data = Store;
             if (result.Tables.Count == 0)
                 foreach (string name in ActionTables(header))
-                    if (data.Tables.Contains(name) && !result.Tables.Contains(name))
-                        result.Tables.Add(data.Tables[name].Clone());
+                    if (!result.Tables.Contains(name))
+                        if (data.Tables.Contains(name)) result.Tables.Add(data.Tables[name].Clone());
+                        else if (Computed(header, name) != null) result.Tables.Add(name);
             int page = ToInt(param?["next_page"]), size = ToInt(param?["page_count"]);
             int count = 0;
             foreach (DataTable table in result.Tables)
             {
+                DataRow rule = Computed(header, table.TableName);
+                if (rule != null) { Compute(rule, table, input, result, param); continue; }
                 DataTable source = data.Tables[table.TableName];
                 if (source == null || table.TableName == "parameter") continue;
                 DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
