@@ -50,7 +50,7 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Query_refuses_a_creation_date_range_that_ends_before_it_begins()
+        public void Date_ranges_that_end_before_they_begin_are_refused()
         {
             Form form = OpenAnsweringOk("cm.yhtspzgl.frmCommCerti");
             try
@@ -58,8 +58,21 @@ namespace dramenix.tests
                 Put(form, "dtCreateData_Begion", new DateTime(2026, 11, 30));
                 Put(form, "dtCreateData_End", new DateTime(2026, 11, 1));
                 Click(form, "btnQuery");
-                Assert.Equal(new[] { "CM00002" }, HostFixture.Messages);
                 Assert.Empty(List(form).Rows);
+                Form add = Opened(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "自动托收单").PerformClick());
+                try
+                {
+                    Put(add, "dtbSAILING_DT_BEGIN", new DateTime(2026, 12, 1));
+                    Put(add, "dtbSAILING_DT_END", new DateTime(2026, 11, 1));
+                    Click(add, "btnQuery");
+                    Put(add, "dtbSAILING_DT_BEGIN", DBNull.Value);
+                    Put(add, "dtbINVOICE_DT_BEGIN", new DateTime(2026, 12, 3));
+                    Put(add, "dtbINVOICE_DT_END", new DateTime(2026, 12, 1));
+                    Click(add, "btnQuery");
+                    Assert.Empty(Table(add, "dsInvoice1", "T_CM_INVOICE").Rows);
+                }
+                finally { add.Close(); }
+                Assert.Equal(new[] { "CM00002", "CM00001", "CM00707" }, HostFixture.Messages);
             }
             finally { form.Close(); }
         }
@@ -102,12 +115,12 @@ namespace dramenix.tests
                     Assert.Equal("1", voucher.Rows[0]["COLLECTION_STS"]);
                     Assert.Equal("N", voucher.Rows[0]["CHECKED_TAG"]);
                     Assert.Equal("CNY", voucher.Rows[0]["CURRENCY_CD"]);
-                    Put<COSCOCFW.Windows.Controls.LookupBox>(hand, "lkpPayerNm", b => { b.Value = "C0002"; b.Text = "宁波集团物流有限公司"; });
-                    Put(hand, "numAmount", "2600");
                     HostFixture.Messages.Clear();
                     Click(hand, "btnSave");
-                    Console.WriteLine(string.Join(";", HostFixture.Messages));
-                    Console.WriteLine(string.Join(",", Column(List(form), "COLLECTION_CD")));
+                    Put<COSCOCFW.Windows.Controls.LookupBox>(hand, "lkpPayerNm", b => { b.Value = "C0002"; b.Text = "宁波集团物流有限公司"; });
+                    Put(hand, "numAmount", "2600");
+                    Click(hand, "btnSave");
+                    Assert.Equal(new[] { "SA00089", "SM99018" }, HostFixture.Messages);
                 }
                 finally { hand.Close(); }
             }

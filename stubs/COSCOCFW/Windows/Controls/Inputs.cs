@@ -72,7 +72,7 @@ namespace COSCOCFW.Windows.Controls
             set
             {
                 Text = value == null || value == DBNull.Value || Convert.ToString(value) == "" ? ""
-                    : Convert.ToDateTime(value).ToString(string.IsNullOrEmpty(CustomerDTFormat) ? Formats.Of(format) : CustomerDTFormat, CultureInfo.InvariantCulture);
+                    : Convert.ToDateTime(value).ToString(string.IsNullOrEmpty(CustomerDTFormat) || format != DTFormatEnum.CustomerFormat ? Formats.Of(format) : CustomerDTFormat, CultureInfo.InvariantCulture);
             }
         }
 
