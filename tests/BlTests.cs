@@ -218,6 +218,10 @@ namespace dramenix.tests
 
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("CM02501", HostFixture.Messages.Last());
+                // posted with its fee lines: a new query of unposted orders no longer lists it
+                Assert.Equal("Y", Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '70021'")[0]["FEE_ACCOUNT_TAG"]);
+                ClickAndPaint(form, "btnQuery");
+                Assert.DoesNotContain("BL26110002", SortedColumn(orders, "ORDER_NO"));
 
                 F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
                 Vessel(form, "lkpVoyage", "XIN HAI FENG", "105W");
@@ -379,14 +383,14 @@ namespace dramenix.tests
                 Assert.Equal("CM02502", LastMessage(() => ClickAndPaint(form, "btnAccount")));
 
                 COSCOCFW.Windows.Controls.Form advanced = Opened(() => ClickAndPaint(form, "btnAdvQuery"));
-                Enter(advanced, "txtBlNo", "COSU6261100003");
+                Enter(advanced, "txtBlNo", "COSU6261100001");
                 Dates(advanced, "dtOrderDate_Begin", "dtOrderDate_End", "2026-11-30", "2026-11-01");
                 Assert.Equal("CM00002", LastMessage(() => ClickAndPaint(advanced, "btnQuery")));
                 Dates(advanced, "dtOrderDate_Begin", "dtOrderDate_End", "", "");
                 Dates(advanced, "dtSailingDate_Begin", "dtSailingDate_End", "2026-11-01", "2026-11-30");
                 ClickAndPaint(advanced, "btnQuery");
                 Assert.True(advanced.IsDisposed);
-                Assert.Equal(new[] { "BL26110003" }, SortedColumn(F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO"));
+                Assert.Equal(new[] { "BL26110001" }, SortedColumn(F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO"));
             }
             finally { form.Close(); }
         }

@@ -192,7 +192,28 @@ namespace dramenix.tests
 
                 EditLine(editor, "dgrDEBIT_AMT", lines, 1, "AMOUNT", 900m);
                 Click(editor, "bntSave");
-                Assert.Equal(new[] { "1001", "1122" }, Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收宁波物流杂费'").Select(r => r["SUBJECT_CD"].ToString()).OrderBy(c => c).ToArray());
+                DataRow[] saved = Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收宁波物流杂费'");
+                Assert.Equal(new[] { "1001", "1122" }, saved.Select(r => r["SUBJECT_CD"].ToString()).OrderBy(c => c).ToArray());
+                // the server numbers the new voucher in the month of its date and makes the user its maker
+                string number = saved[0]["VOUCHER_NO"].ToString();
+                Assert.Matches("^" + Convert.ToDateTime(saved[0]["VOUCHER_DT"]).ToString("yyMM") + "[0-9]{6}$", number);
+                Assert.All(saved, r => Assert.Equal(new object[] { number, "系统管理员", "0" }, new[] { r["VOUCHER_NO"], r["MAKER"], r["OPR_TIMES"].ToString() }));
+                editor.Close();
+
+                // the same user then modifies it (its version count rises) and deletes a line
+                Put(list, "txtVOUCHER_NO", number);
+                Click(list, "bntQuery");
+                editor = OpenedAndPainted(() => Click(list, "bntUpate"));
+                foreach (DataRow line in Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER").Rows) line["AMOUNT"] = 950m;
+                HostFixture.Messages.Clear();
+                Click(editor, "bntSave");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal("1", r["OPR_TIMES"].ToString()));
+                editor.Close();
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
+                Assert.DoesNotContain("CM01924", HostFixture.Messages);
+                Assert.Single(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"));
             }
             finally { editor.Close(); list.Close(); }
         }
@@ -265,6 +286,22 @@ namespace dramenix.tests
                     Assert.Equal(2, Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收汉堡贸易单证费'").Length);
                 }
                 finally { editor.Close(); }
+
+                // its maker may update it while no one else has changed it since it was read
+                string number = Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收汉堡贸易单证费'")[0]["VOUCHER_NO"].ToString();
+                Put(list, "txtVoucher", number);
+                Click(list, "bntQuery");
+                Application.DoEvents();
+                heads.Rows[0]["ISELECT"] = true;
+                ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
+                HostFixture.Messages.Clear();
+                editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
+                Assert.IsType<dramenix.client.cm.cw.frmCreateHandcraftVoucher>(editor);
+                editor.Close();
+                foreach (DataRow line in Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")) line["OPR_TIMES"] = "3";
+                HostFixture.Messages.Clear();
+                Click(list, "bntUpdate");
+                Assert.Equal(new[] { "CM01826" }, HostFixture.Messages);
             }
             finally { list.Close(); }
         }
@@ -366,6 +403,12 @@ namespace dramenix.tests
                 Click(form, "btnMake");
                 Assert.Equal(new[] { "CM02601" }, HostFixture.Messages);
                 Assert.False((bool)voucher["IsSelected"]);
+                // the reversing voucher swaps the original's debit and credit; a new query shows the pair
+                string back = voucher["BACK_VOUCHER_NO"].ToString();
+                Assert.Equal(new[] { "0/3000", "3000/0" }, Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + back + "'")
+                    .Select(r => Convert.ToDecimal(r["DEBIT_AMT"]).ToString("0") + "/" + Convert.ToDecimal(r["CREDIT_AMT"]).ToString("0")).OrderBy(a => a).ToArray());
+                Click(form, "btnQuery");
+                Assert.Equal(back, vouchers.Select("VOUCHER_NO = '2611000002'")[0]["BACK_VOUCHER_NO"]);
             }
             finally { form.Close(); }
         }

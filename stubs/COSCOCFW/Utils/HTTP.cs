@@ -4,7 +4,8 @@
 // store's ACTION_TABLES rows name the request's ActionId and Operation (a read); anything else is a query
 // filled from the store tables named like the result's tables (for an untyped result, the tables that the
 // ACTION_TABLES rows name for the request's ActionId and Operation); a table that the server makes from other
-// rows is computed by the rule on its ACTION_TABLES row (HTTP.Computed.cs).
+// rows is computed by the rule on its ACTION_TABLES row (HTTP.Computed.cs), and the server's part of a few saves
+// is done as the row's WORK names (HTTP.SaveWork.cs).
 using System;
 using System.Collections;
 using System.Data;
@@ -89,7 +90,10 @@ namespace COSCOCFW.Utils.HTTP
         {
             try
             {
-                if (input != null && input.HasChanges() && ActionTables(header).Length == 0)
+                DataRow work = SaveWork(header);
+                if (work != null && input != null)
+                    DoWork(work, result, header, input, param);
+                else if (input != null && input.HasChanges() && ActionTables(header).Length == 0)
                     Save(result, input);
                 else
                     Query(result, header, input, param);
@@ -288,6 +292,8 @@ namespace COSCOCFW.Utils.HTTP
             {
                 if (!from.Table.Columns.Contains(col.ColumnName) || col.ReadOnly && col.AutoIncrement) continue;
                 object v = from[col.ColumnName, version];
+                // a date kept as text is written as the store's XML holds dates
+                if (v is DateTime d && col.DataType == typeof(string)) v = d.ToString("yyyy-MM-dd'T'HH:mm:ss");
                 try { to[col] = v == DBNull.Value || col.DataType == v.GetType() ? v : Convert.ChangeType(v, col.DataType); }
                 catch (Exception) { to[col] = DBNull.Value; }
             }

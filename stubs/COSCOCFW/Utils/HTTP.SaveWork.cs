@@ -1,0 +1,145 @@
+// Stand-in for the application server's own part of the saves whose results later steps read back (part of
+// COSCOCFW's ServiceHandler stand-in). The ACTION_TABLES row of such a request names its table and, in WORK, the
+// work done:
+//   voucher  a manual voucher save: each line's amount is booked on its side (CHECK); lines without a number get one new VOUCHER_NO (yyMM of VOUCHER_DT and the first
+//            sequence of that month the store does not hold), MAKER the session user's Chinese name, OPR_TIMES 0;
+//            lines of a stored voucher get its OPR_TIMES raised by one; then the lines are saved and answered
+//   times    whether a voucher may be changed: a "parameter" table with times "Y" when the OPR_TIMES sent equals
+//            the stored one, else "N", and the stored OPR_TIMES
+//   reverse  for each voucher sent, a reversing voucher (its lines with debit and credit swapped) under a new
+//            number; the original's lines hold that number in BACK_VOUCHER_NO and are the answer
+//   post     the orders the input picks, and their fee lines, are marked posted (FEE_ACCOUNT_TAG "Y"); the answer
+//            is the request's read of the orders
+using System;
+using System.Data;
+using System.Linq;
+using COSCOCFW.Windows;
+
+namespace COSCOCFW.Utils.HTTP
+{
+    public static partial class ServiceHandler
+    {
+        /// <summary>The ACTION_TABLES row that names the save work of the request, if any.</summary>
+        static DataRow SaveWork(HttpRequestHeader header)
+        {
+            DataTable map = Store.Tables["ACTION_TABLES"];
+            if (header == null || map == null || !map.Columns.Contains("WORK")) return null;
+            return map.Rows.Cast<DataRow>().FirstOrDefault(m => m["ACTION_ID"].ToString() == header.ActionId && m["OPERATION"].ToString() == header.Operation
+                && Text(m, "WORK") != "");
+        }
+
+        static void DoWork(DataRow work, DataSet result, HttpRequestHeader header, DataSet input, HTTPRequestParameter param)
+        {
+            string table = Text(work, "TABLE_NAME");
+            switch (Text(work, "WORK"))
+            {
+                case "voucher":
+                    NumberVoucher(input.Tables[table]);
+                    Save(result, input);
+                    break;
+                case "times":
+                    DataTable p = result.Tables["parameter"] ?? result.Tables.Add("parameter");
+                    foreach (string c in new[] { "times", "OPR_TIMES" }) if (!p.Columns.Contains(c)) p.Columns.Add(c);
+                    DataRow sent = input.Tables[table].Rows[0];
+                    string stored = Times(table, sent["VOUCHER_NO"].ToString()).ToString();
+                    p.Rows.Add(Convert.ToString(sent["OPR_TIMES"]) == stored ? "Y" : "N", stored);
+                    break;
+                case "reverse":
+                    Reverse(table, input.Tables[table], result.Tables[table] ?? result.Tables.Add(table));
+                    break;
+                case "post":
+                    DataRow[] orders = Store.Tables[table].Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
+                    string[] ids = orders.Select(o => o["ORDER_ID"].ToString()).ToArray();
+                    foreach (DataRow r in orders.Concat(Store.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().Where(f => ids.Contains(f["ORDER_ID"].ToString())) ?? new DataRow[0]))
+                        r["FEE_ACCOUNT_TAG"] = "Y";
+                    Persist();
+                    Query(result, header, input, param);
+                    break;
+            }
+        }
+
+        static void NumberVoucher(DataTable lines)
+        {
+            string number = null;
+            foreach (DataRow row in lines.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
+            {
+                // a line entered as an amount with its side (CHECK "Y"/"D" debit, "N"/"C" credit) is booked on that side
+                string side = lines.Columns.Contains("CHECK") ? Convert.ToString(row["CHECK"]) : "";
+                foreach (string[] amounts in new[] { new[] { "AMOUNT", "DEBIT_AMT", "CREDIT_AMT" }, new[] { "FAMOUNT", "FDEBIT_AMT", "FCREDIT_AMT" } })
+                    if ("YDNC".Contains(side) && side != "" && amounts.All(lines.Columns.Contains) && row[amounts[0]] != DBNull.Value)
+                    {
+                        row[amounts[1]] = "YD".Contains(side) ? row[amounts[0]] : 0m;
+                        row[amounts[2]] = "YD".Contains(side) ? 0m : row[amounts[0]];
+                    }
+                if (Convert.ToString(row["VOUCHER_NO"]).Trim() == "")
+                {
+                    row["VOUCHER_NO"] = number = number ?? NewVoucherNo(lines.TableName, Convert.ToDateTime(row["VOUCHER_DT"]));
+                    row["MAKER"] = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;
+                    row["OPR_TIMES"] = 0;
+                }
+                else if (row["VOUCHER_NO"].ToString() != number)
+                    row["OPR_TIMES"] = Times(lines.TableName, row["VOUCHER_NO"].ToString()) + 1;
+            }
+        }
+
+        /// <summary>The stored OPR_TIMES of a voucher (the highest of its lines).</summary>
+        static int Times(string table, string voucherNo)
+        {
+            return Store.Tables[table]?.Rows.Cast<DataRow>().Where(r => r["VOUCHER_NO"].ToString() == voucherNo)
+                .Select(r => ToInt(r["OPR_TIMES"])).DefaultIfEmpty(0).Max() ?? 0;
+        }
+
+        static string NewVoucherNo(string table, DateTime date)
+        {
+            DataTable stored = Store.Tables[table];
+            for (int i = 1; ; i++)
+            {
+                string number = date.ToString("yyMM") + i.ToString("000000");
+                if (stored == null || !stored.Rows.Cast<DataRow>().Any(r => r["VOUCHER_NO"].ToString() == number)) return number;
+            }
+        }
+
+        static void Reverse(string table, DataTable sent, DataTable answer)
+        {
+            DataTable stored = Store.Tables[table];
+            foreach (string original in sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r["VOUCHER_NO"].ToString()).Distinct().ToArray())
+            {
+                string number = NewVoucherNo(table, DateTime.Today);
+                foreach (DataRow line in stored.Rows.Cast<DataRow>().Where(r => r["VOUCHER_NO"].ToString() == original).ToArray())
+                {
+                    DataRow back = stored.NewRow();
+                    back.ItemArray = line.ItemArray;
+                    back["VOUCHER_ID"] = NextId(stored, stored.Columns["VOUCHER_ID"]);
+                    back["VOUCHER_NO"] = number;
+                    back["BACK_VOUCHER_NO"] = original;
+                    foreach (string[] pair in new[] { new[] { "DEBIT_AMT", "CREDIT_AMT" }, new[] { "FDEBIT_AMT", "FCREDIT_AMT" } })
+                        if (stored.Columns.Contains(pair[0]) && stored.Columns.Contains(pair[1]))
+                        {
+                            back[pair[0]] = line[pair[1]];
+                            back[pair[1]] = line[pair[0]];
+                        }
+                    foreach (string date in new[] { "VOUCHER_DT", "ACTUAL_DT" })
+                        if (stored.Columns.Contains(date))
+                            back[date] = stored.Columns[date].DataType == typeof(DateTime) ? (object)DateTime.Today : DateTime.Today.ToString("yyyy-MM-dd'T'HH:mm:ss");
+                    if (stored.Columns.Contains("WORKYYYYMM")) back["WORKYYYYMM"] = DateTime.Today.ToString("yyyy-MM");
+                    back["MAKER"] = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;
+                    back["OPR_TIMES"] = 0;
+                    stored.Rows.Add(back);
+                    line["BACK_VOUCHER_NO"] = number;
+                    DataRow shown = answer.NewRow();
+                    Copy(line, shown, DataRowVersion.Current);
+                    answer.Rows.Add(shown);
+                }
+            }
+            answer.AcceptChanges();
+            Persist();
+        }
+
+        static void Persist()
+        {
+            Store.AcceptChanges();
+            if (!string.IsNullOrEmpty(storePath))
+                Store.WriteXml(storePath, XmlWriteMode.WriteSchema);
+        }
+    }
+}
