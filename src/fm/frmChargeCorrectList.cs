@@ -18,7 +18,7 @@ namespace dramenix.client.cm.fm
 
 		/// <summary>
 		/// This is the action id for modifying. Execute answers only to
-		/// "cm.fm.frmChargeCorrectList" and ignores every other action.
+		/// "cm.fm.frmChargeCorrectList" and "cm.fm.frmChargeCorrectCause" and ignores every other action.
 		/// </summary>
 		public const string ActionIdModify="cm.fm.FeeCorrAuditCmd";
 		private COSCOCFW.Windows.Controls.PanelControl panelControl1;
@@ -415,6 +415,7 @@ namespace dramenix.client.cm.fm
 			switch (action)
 			{
 
+				case "cm.fm.frmChargeCorrectCause":
 				case "cm.fm.frmChargeCorrectList":
 				{
 					// Only the first parameter is read. A missing or non-dsChargeCorrectList
