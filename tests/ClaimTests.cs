@@ -73,15 +73,15 @@ namespace dramenix.tests
                 Assert.Equal(3, HostFixture.Field<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").RecordCount);
 
                 Tick(form, "dgrT_CO_ORDER", "ORDER_NO", "EN24030003");
+                string[] entry = null;
+                HostFixture.OnNextShown(cause => { entry = Column(Table(cause, "dsClientCompensateApplication1", "T_CO_ORDER"), "ORDER_NO"); cause.Close(); });
                 Click(form, "bntInfo");
-                Assert.Equal("cm.en.frmClientCompensateApplicationCause", shell.Action);
-                Assert.Same(HostFixture.Field<object>(form, "pdtParent"), shell.Args[0]);
-                Assert.Same(HostFixture.Field<object>(form, "dsClientCompensateApplication1"), shell.Args[1]);
+                Assert.Equal(new[] { "EN24030003" }, entry);
 
+                string[] info = null;
+                HostFixture.OnNextShown(view => { info = Column(Table(view, "dsClientCompensateApplication1", "QUERYRESULT"), "COMP_INFO"); view.Close(); });
                 Click(form, "bntInfoQuery");
-                Assert.Equal("cm.en.frmClientCompensateApplicationQuery", shell.Action);
-                dsClientCompensateApplication info = (dsClientCompensateApplication)shell.Args[0];
-                Assert.StartsWith("装卸过程中货物破损", info.QUERYRESULT[0].COMP_INFO);
+                Assert.StartsWith("装卸过程中货物破损", info.Single());
                 Assert.Empty(HostFixture.Messages);
             }
             finally { form.Close(); }

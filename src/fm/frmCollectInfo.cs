@@ -262,8 +262,8 @@ namespace dramenix.client.cm.fm
 		#region Interface Implementation
 		/// <summary>
 		/// parameters[0]: the dsFreightList to sum up. Its fee lines (T_CO_FEEDTL) are added up by
-		/// currency: SALE_AMT of a line to receive (COLLECT_TAG "0") under 收, of a line to pay
-		/// (COLLECT_TAG "1") under 付.
+		/// currency: SALE_AMT of a line to receive (COLLECT_TAG "0" or 收) under 收, of a line to pay
+		/// (COLLECT_TAG "1" or 付) under 付.
 		/// </summary>
 		public override object Execute(string action, object[] parameters)
 		{
@@ -288,8 +288,9 @@ namespace dramenix.client.cm.fm
 				if (fee.RowState == DataRowState.Deleted || fee["SALE_AMT"] == DBNull.Value) continue;
 				string tag = fee["COLLECT_TAG"].ToString();
 				string column;
-				if (tag == CommonCode.CollectTag.Gathering) column = "GATHERING_AMT";
-				else if (tag == CommonCode.CollectTag.Payment) column = "PAYMENT_AMT";
+				// The operation audit hands its lines over with the tag already turned into its text.
+				if (tag == CommonCode.CollectTag.Gathering || tag == "收") column = "GATHERING_AMT";
+				else if (tag == CommonCode.CollectTag.Payment || tag == "付") column = "PAYMENT_AMT";
 				else continue;
 
 				string currency = fee["CURRENCY_CD"].ToString();
