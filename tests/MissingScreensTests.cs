@@ -18,7 +18,7 @@ namespace dramenix.tests
     public class MissingScreensTests
     {
         [Fact]
-        public void Reversal_voucher_detail_shows_the_lines_the_server_answers_for_the_current_voucher()
+        public void Reversal_voucher_detail_shows_the_lines_of_the_current_voucher()
         {
             Form form = Open("cm.cw.frmCancelVoucher");
             try
@@ -32,10 +32,11 @@ namespace dramenix.tests
                 {
                     Assert.IsType<dramenix.client.cm.cw.frmVoucherView>(detail);
                     DataTable lines = Table(detail, "dsVoucher1", "T_CM_VOUCHER");
-                    Assert.Equal(new[] { "2611000002" }, Column(lines, "VOUCHER_NO"));
-                    Assert.Equal(new[] { "6051" }, Column(lines, "SUBJECT_CD"));
-                    Assert.Equal(3000m, lines.Rows[0]["CREDIT_AMT"]);
-                    Assert.Equal(1, GridRows(detail, "dgrVoucher").Count);
+                    // all lines of the current line's voucher
+                    Assert.Equal(new[] { "2611000002", "2611000002" }, Column(lines, "VOUCHER_NO"));
+                    Assert.Equal(new[] { "1122", "6051" }, SortedColumn(lines, "SUBJECT_CD"));
+                    Assert.Equal(3000m, lines.Select("SUBJECT_CD = '6051'")[0]["CREDIT_AMT"]);
+                    Assert.Equal(2, GridRows(detail, "dgrVoucher").Count);
                 }
                 finally { detail.Close(); }
             }

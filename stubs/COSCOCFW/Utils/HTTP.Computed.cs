@@ -9,6 +9,7 @@
 //   RELATIONS "NAME<TABLE.COL+COL=SRCCOL+SRCCOL;NAME>TABLE.COL=SRCCOL"  other store tables the expressions read,
 //             as Parent(NAME).X (<, the table's row the source row points at) or Child(NAME).X (>, its rows);
 //             TABLE? takes only the rows of that table that the request's conditions pick
+//   KEYS      "COL;..."           the only columns of the request's condition rows that pick source rows
 //   FILTER    an expression the source rows must also meet
 //   PART      the request's query_flag this table answers (a request naming another part leaves it empty)
 // In COLUMNS, SUMS and FILTER, {NAME} is the value of the request's condition NAME (or parameter NAME) as a
@@ -58,6 +59,15 @@ namespace COSCOCFW.Utils.HTTP
             DataSet work = new DataSet();
             DataTable source = Store.Tables[Text(rule, "SOURCE_TABLE")];
             if (source == null) return;
+            string[] keys = Items(rule, "KEYS").Select(i => i.Key).ToArray();
+            if (keys.Length > 0 && input != null)
+            {
+                input = input.Copy();
+                foreach (DataTable t in input.Tables)
+                    foreach (DataColumn c in t.Columns.Cast<DataColumn>().Where(c => !keys.Contains(c.ColumnName)).ToArray())
+                        if (t.Constraints.Cast<Constraint>().All(k => !(k is UniqueConstraint u) || !u.Columns.Contains(c)) && c.Expression == "") t.Columns.Remove(c);
+                        else c.ColumnName = "#" + c.ColumnName;
+            }
             DataTable src = Working(work, source, source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)), numbers);
             foreach (string relation in Text(rule, "RELATIONS").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
