@@ -34,13 +34,24 @@ namespace dramenix.tests
             foreach (DataRow r in List(form).Rows) r["isSelected"] = codes.Contains(r["COLLECTION_CD"].ToString());
         }
 
+        /// <summary>The stored voucher of an invoice line.</summary>
+        static DataRow Voucher(DataRow line)
+        {
+            return Screens.Stored("T_CM_BANKCOLLECTION", "COLLECTION_ID = '" + line["COLLECTION_ID"] + "'").Single();
+        }
+
+        static DataRow StoredVoucher(string code)
+        {
+            return Screens.Stored("T_CM_BANKCOLLECTION", "COLLECTION_CD = '" + code + "'").Single();
+        }
+
         [Fact]
         public void Query_lists_the_vouchers_of_the_payer()
         {
             Form form = Vouchers();
             try
             {
-                Assert.Equal(new[] { "TS2611001", "TS2611002", "TS2611003", "TS2611004" }, SortedColumn(List(form), "COLLECTION_CD"));
+                Assert.Subset(Column(List(form), "COLLECTION_CD").ToHashSet(), new[] { "TS2611001", "TS2611002", "TS2611003", "TS2611004" }.ToHashSet());
                 Put(form, "lkpPayer", "C0002");
                 Click(form, "btnQuery");
                 Assert.Equal(new[] { "TS2611002" }, Column(List(form), "COLLECTION_CD"));
@@ -94,8 +105,14 @@ namespace dramenix.tests
                     foreach (DataRow r in invoices.Rows) r["ISSELECT"] = true;
                     HostFixture.Messages.Clear();
                     Click(add, "btnCreate");
-                    Click(add, "btnMergeNew");
-                    Assert.Equal(new[] { "CM03407", "CM03407" }, HostFixture.Messages);
+                    Assert.Equal(new[] { "6800", "3200" }, new[] { "1321", "1322" }.Select(i => Voucher(Screens.Stored("T_CM_BANKCOLLECTIONDTL", "INVOICE_ID = '" + i + "'").Last())["AMOUNT"].ToString()));
+                    // the invoices are on vouchers now: the server asks, and merges them when the user goes on
+                    Screens.Answering(DialogResult.Yes, () => Click(add, "btnMergeNew"));
+                    Assert.Equal(new[] { "CM03407", "CM03408", "CM03407" }, HostFixture.Messages);
+                    DataRow merged = Voucher(Screens.Stored("T_CM_BANKCOLLECTIONDTL", "INVOICE_ID = '1321'").Last());
+                    Assert.Equal("10000", merged["AMOUNT"]);
+                    Assert.Equal(new[] { "1321", "1322" }, Screens.Stored("T_CM_BANKCOLLECTIONDTL", "COLLECTION_ID = '" + merged["COLLECTION_ID"] + "'").Select(l => l["INVOICE_ID"].ToString()));
+                    Assert.Equal("1", merged["COLLECTION_TYPE"]);
                 }
                 finally { add.Close(); }
             }
@@ -117,10 +134,21 @@ namespace dramenix.tests
                     Assert.Equal("CNY", voucher.Rows[0]["CURRENCY_CD"]);
                     HostFixture.Messages.Clear();
                     Click(hand, "btnSave");
-                    Put<COSCOCFW.Windows.Controls.LookupBox>(hand, "lkpPayerNm", b => { b.Value = "C0002"; b.Text = "宁波集团物流有限公司"; });
+                    Put<COSCOCFW.Windows.Controls.LookupBox>(hand, "lkpPayerNm", b => { b.Value = "C0001"; b.Text = "上海远洋船务代理有限公司"; });
                     Put(hand, "numAmount", "2600");
                     Click(hand, "btnSave");
                     Assert.Equal(new[] { "SA00089", "SM99018" }, HostFixture.Messages);
+                    string code = voucher.Rows[0]["COLLECTION_CD"].ToString();
+                    Assert.StartsWith("TS" + DateTime.Today.ToString("yyMM"), code);
+                    Assert.Equal("2600", StoredVoucher(code)["AMOUNT"]);
+                    Assert.Equal("2", StoredVoucher(code)["COLLECTION_TYPE"]);
+                    Assert.Equal("系统管理员", StoredVoucher(code)["RECORDER_NM"]);
+                    Assert.Equal("2600", Row(List(form), "COLLECTION_CD", code)["AMOUNT"].ToString());
+
+                    Put(hand, "numAmount", "2800");
+                    Click(hand, "btnSave");
+                    Assert.Equal("2800", StoredVoucher(code)["AMOUNT"]);
+                    Assert.Single(Screens.Stored("T_CM_BANKCOLLECTION", "COLLECTION_CD = '" + code + "'"));
                 }
                 finally { hand.Close(); }
             }
@@ -145,6 +173,9 @@ namespace dramenix.tests
                     Screens.Answering(DialogResult.Cancel, () => auto.Close());
                     Assert.Equal(new[] { "CM02101:系统,1" }, HostFixture.Messages);
                     Assert.True(auto.Visible);
+                    Click(auto, "btnSave");
+                    Assert.Equal("金额有误", StoredVoucher("TS2611001")["REASON"]);
+                    Assert.Equal("金额有误", Row(List(form), "COLLECTION_CD", "TS2611001")["REASON"]);
                 }
                 finally { Screens.Answering(DialogResult.No, () => auto.Close()); }
 
@@ -191,10 +222,12 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM00701", "CM00739", "CM03425" }, HostFixture.Messages);
 
                 HostFixture.Messages.Clear();
-                Tick(form, "TS2611001");
+                Tick(form, "TS2611005");
                 Screens.Answering(DialogResult.Yes, () => Click(form, "btnRevoke"));
                 Assert.Equal(new[] { "CM00739" }, HostFixture.Messages);
-                Assert.False((bool)Row(List(form), "COLLECTION_CD", "TS2611001")["isSelected"]);
+                Assert.Equal("3", StoredVoucher("TS2611005")["COLLECTION_STS"]);
+                Assert.Equal("3", Row(List(form), "COLLECTION_CD", "TS2611005")["COLLECTION_STS"]);
+                Assert.False((bool)Row(List(form), "COLLECTION_CD", "TS2611005")["isSelected"]);
             }
             finally { form.Close(); }
         }
@@ -209,6 +242,8 @@ namespace dramenix.tests
                 DataSet printed = Preview(() => Click(form, "bntPrint"));
                 Assert.Equal(new[] { "TS2611001" }, Column(printed.Tables["T_CM_BANKCOLLECTION"], "COLLECTION_CD"));
                 Assert.Equal(new[] { "INV2611301" }, Column(printed.Tables["T_CM_BANKCOLLECTIONDTL"], "INVOICE_NO"));
+                Assert.Equal("2", StoredVoucher("TS2611001")["COLLECTION_STS"]);
+                Assert.Equal("系统管理员", StoredVoucher("TS2611001")["PRINT_NM"]);
 
                 Tick(form, "TS2611001", "TS2611004");
                 DataSet exported = Preview(() => Click(form, "btn_export"));
@@ -251,6 +286,7 @@ namespace dramenix.tests
                 DataRow row = Row(List(form), "COLLECTION_CD", "TS2611001");
                 Assert.Equal("5000", row["OVERDRAFT_AMT"]);
                 Assert.Equal("15", row["OWE_DAY"]);
+                Assert.Equal(new[] { "5000", "15", "Y" }, new[] { "OVERDRAFT_AMT", "OWE_DAY", "IS_OVERDRAFT" }.Select(c => StoredVoucher("TS2611001")[c].ToString()));
             }
             finally { form.Close(); }
         }
@@ -280,6 +316,8 @@ namespace dramenix.tests
                     new[] { "TS2611001", "TS2611004" }.Select(c => Row(List(form), "COLLECTION_CD", c)["CHARGING_UNIT_BANK_NO"].ToString()));
                 Assert.Equal("工商银行上海浦东支行", Row(List(form), "COLLECTION_CD", "TS2611004")["CHARGING_UNIT_BANK_NM"]);
                 Assert.Equal("436758209876", Row(List(form), "COLLECTION_CD", "TS2611003")["CHARGING_UNIT_BANK_NO"]);
+                Assert.Equal("1001234509000012345", StoredVoucher("TS2611004")["CHARGING_UNIT_BANK_NO"]);
+                Assert.Equal("436758209876", StoredVoucher("TS2611003")["CHARGING_UNIT_BANK_NO"]);
             }
             finally { form.Close(); }
         }

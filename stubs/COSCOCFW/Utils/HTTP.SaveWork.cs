@@ -55,6 +55,9 @@ namespace COSCOCFW.Utils.HTTP
                     Persist();
                     Query(result, header, input, param);
                     break;
+                default:
+                    CollectionWork(work, result, input, param);
+                    break;
             }
         }
 

@@ -99,6 +99,10 @@ namespace COSCOCFW.Utils.HTTP
                     Query(result, header, input, param);
                 return new HTTPRequestResult { Code = "00" };
             }
+            catch (ConfirmAnswer ask)
+            {
+                return new HTTPRequestResult { Code = "50", Error_Code = ask.Code };
+            }
             catch (Exception ex)
             {
                 return new HTTPRequestResult { Code = "40", Error_Message = ex.Message };
