@@ -225,7 +225,7 @@ namespace COSCOCFW.Utils.HTTP
 
         /// <summary>A store row matches when, for every input table, one of its rows holds only conditions the
         /// store row meets: each non-empty value whose column the store row has is equal (LIKE where it holds %),
-        /// and X_BEGIN / X_END bound column X. Where the input is the result itself, the tables being filled from
+        /// and X_BEGIN (or X_START) / X_END bound column X. Where the input is the result itself, the tables being filled from
         /// the store are no conditions.</summary>
         static bool Matches(DataRow row, DataSet input, DataSet result)
         {
@@ -247,14 +247,14 @@ namespace COSCOCFW.Utils.HTTP
                 object v = c[col];
                 if (v == DBNull.Value || v.ToString().Trim() == "") continue;
                 string name = col.ColumnName;
-                if ((name.EndsWith("_BEGIN") || name.EndsWith("_END")) && !cols.Contains(name))
+                if ((name.EndsWith("_BEGIN") || name.EndsWith("_START") || name.EndsWith("_END")) && !cols.Contains(name))
                 {
                     string field = name.Substring(0, name.LastIndexOf('_'));
                     if (!cols.Contains(field)) continue;
                     object f = row[field];
                     if (f == DBNull.Value) return false;
                     int cmp = Compare(f, v);
-                    if (name.EndsWith("_BEGIN") ? cmp < 0 : cmp > 0) return false;
+                    if (name.EndsWith("_END") ? cmp > 0 : cmp < 0) return false;
                     continue;
                 }
                 // a new row's placeholder key (0 or negative) is no condition
