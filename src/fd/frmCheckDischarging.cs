@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Data;
 
 using COSCOCFW;
-using COSCOCFW.Win32;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Data;

@@ -6,7 +6,6 @@ using System.Data;
 
 using COSCOCFW;
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.Data;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.common.controls;
 using dramenix.client.cm.common;

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Resources;
 
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Data.DBHelper;
 using COSCOCFW.Data;
 using dramenix.client.clientdb;
 using dramenix.client.cm.dataschema;

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Models;
-using COSCOCFW.Windows.Configuration;
 using dramenix.client.cm.dataschema;
 using System.Data;
 using dramenix.client.common.Utils;
@@ -500,8 +498,8 @@ namespace dramenix.client.cm.fd
             strSource = action;
 			// Any nonzero first argument opens the screen read-only for entries. The edit buttons
 			// are hidden and a query with Parameter "Y" runs at once. A value outside the Int16
-			// range throws here.
-			SIANG = Convert.ToInt16(objParam[0]);
+			// range throws here. Opened from the menu (no argument) the screen is editable.
+			SIANG = objParam.Length == 0 ? 0 : Convert.ToInt16(objParam[0]);
 			if (SIANG != 0)
 			{
 				bntDelect.Visible = false;

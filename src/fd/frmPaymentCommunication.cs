@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.DataHelper;
 using dramenix.client.cm.dataschema;
 
 

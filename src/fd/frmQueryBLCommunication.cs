@@ -3,17 +3,13 @@ using COSCOCFW;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using System.Windows.Forms;
-using COSCOCFW.Exceptions;
 using COSCOCFW.Windows;
 using System.Data;
 using System.Resources;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Controls.Data_Tools;
 using COSCOCFW.Windows.Controls.Interface;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common;
-using BV;
-using BV.Common.Excel;
 
 namespace dramenix.client.cm.fd
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.dataschema;
-using DRAMENIX.Client.Common;
 
 namespace dramenix.client.cm.fd
 {

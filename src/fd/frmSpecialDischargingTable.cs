@@ -9,11 +9,7 @@ using COSCOCFW.Utils;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
-using COSCOCFW.Entity;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Exceptions;
-using COSCOCFW.Collections;
-using COSCOCFW.Security;
 
 using dramenix.client.clientdb;
 using dramenix.client.cm.dataschema;
