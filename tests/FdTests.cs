@@ -80,5 +80,66 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void Bill_release_saves_the_release_mode_of_the_changed_order_and_signs_out_the_ticked_bill()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmDischarging");
+            try
+            {
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
+                Click(form, "bntquery");
+                DataTable orders = F<dsDischarging>(form, "dsDischarging1").QUERYRESULT;
+                Assert.Equal(new[] { "FD0005", "FD0006" }, Column(orders, "ORDER_NO"));
+                Row(orders, "ORDER_NO", "FD0005")["PUTBILL_MODE"] = "1";
+                Click(form, "bntSave");
+                Assert.Equal("PB00001", HostFixture.Messages.Last());
+                DataRow note = Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8005'").Single();
+                Assert.Equal("1", note["PUTBILL_MODE"]);
+                Assert.Equal(new[] { "Y", "Y" }, Column(orders, "PUTBILL_TAG"));
+
+                Row(orders, "ORDER_NO", "FD0006")["COLOR"] = true;
+                Click(form, "bnt_CheckOut");
+                Assert.Equal("BM21216", HostFixture.Messages.Last());
+                Assert.Equal(new[] { "N", "Y" }, Column(orders, "BL_SINGLE_OUT"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Client_lock_list_locks_a_new_client_releases_it_and_deletes_an_old_lock()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmClientLockedTable");
+            try
+            {
+                Click(form, "bntQuery");
+                Assert.Empty(HostFixture.Messages);
+                DataTable locks = F<dsClientLockedTable>(form, "dsClientLockedTable1").T_CM_PUTBILLLOCKED;
+                Assert.Equal(new[] { "C0002", "C0003" }, Column(locks, "PATN_CD"));
+                Click(form, "bntNew");
+                DataRow added = Row(locks, "PUTBILLLOCKED_ID", "-1");
+                DataSet chosen = new DataSet();
+                chosen.Tables.Add().Columns.AddRange(new[] { new DataColumn("PATN_CD"), new DataColumn("PATN_NMF"), new DataColumn("PATNLC_NMF") });
+                chosen.Tables[0].Rows.Add("C0001", "上海远洋船务代理有限公司", "SHYYHD");
+                F<COSCOCFW.Windows.Controls.DataGridLookupColumn>(form, "dataGridTextBoxColumn1").LookupBox.Select(chosen);
+                added["PATN_CD"] = "C0001";
+                Click(form, "bntSave");
+                Assert.Equal("PB00001", HostFixture.Messages.Last());
+                DataRow stored = Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0001'").Single();
+                Assert.Equal(new[] { "3", "Y", "上海远洋船务代理有限公司" }, new[] { stored["PUTBILLLOCKED_ID"], stored["LOCKED_TAG"], stored["PATN_NMF"] });
+
+                DataRow saved = Row(locks, "PATN_CD", "C0001");
+                Assert.Equal("3", saved["PUTBILLLOCKED_ID"]);
+                GridRows(form, "dataGrid1").Position = locks.Rows.IndexOf(saved);
+                Click(form, "bntEdit");
+                Assert.Equal("N", Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0001'").Single()["LOCKED_TAG"]);
+
+                saved["IS_SELECT"] = false;
+                Row(locks, "PATN_CD", "C0003")["IS_SELECT"] = true;
+                Answering(DialogResult.Yes, () => Click(form, "bntDelect"));
+                Assert.Empty(Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0003'"));
+            }
+            finally { form.Close(); }
+        }
     }
 }

@@ -135,7 +135,7 @@ namespace COSCOCFW.Utils.HTTP
                     }
                     else if (row.RowState == DataRowState.Added)
                     {
-                        if (key.Length == 1 && table.Columns.Contains(key[0].ColumnName) && IsNumeric(table.Columns[key[0].ColumnName].DataType))
+                        if (key.Length == 1 && table.Columns.Contains(key[0].ColumnName) && (IsNumeric(table.Columns[key[0].ColumnName].DataType) || IsPlaceholderText(row[key[0].ColumnName])))
                         {
                             object id = row[key[0].ColumnName];
                             if (id == DBNull.Value || Convert.ToDecimal(id) <= 0)
@@ -186,13 +186,17 @@ namespace COSCOCFW.Utils.HTTP
                 // columns the store holds and the result lacks come with it, as a merge of the answer would add them
                 foreach (DataColumn col in source.Columns)
                     if (!table.Columns.Contains(col.ColumnName)) table.Columns.Add(col.ColumnName, col.DataType);
-                table.BeginLoadData();
+                // the answer is loaded as a merge of it would be: the result's column-change handlers see no change
+                DataTable answer = table.Clone();
                 foreach (DataRow r in rows)
                 {
-                    DataRow n = table.NewRow();
+                    DataRow n = answer.NewRow();
                     Copy(r, n, DataRowVersion.Current);
-                    table.Rows.Add(n);
+                    answer.Rows.Add(n);
                 }
+                table.BeginLoadData();
+                foreach (DataRow n in answer.Rows)
+                    table.LoadDataRow(n.ItemArray, true);
                 table.EndLoadData();
                 table.AcceptChanges();
             }
