@@ -141,5 +141,41 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void Bill_information_query_lists_the_bills_of_the_voyage_with_their_print_state()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmQueryBLCommunication");
+            try
+            {
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
+                Click(form, "bntQuery");
+                DataTable bills = F<dsQueryBLCommunication>(form, "dsQueryBLCommunication1").QUERYRESULT;
+                Assert.Equal(new[] { "FDBL0005", "FDBL0006" }, Column(bills, "BL_NO"));
+                Assert.Equal(new[] { "HX0005", "HX0006" }, Column(bills, "CANCELBILL_NO"));
+                Enter(form, "txtBL_NO", "NOSUCHBL");
+                Click(form, "bntQuery");
+                Assert.Equal("PB00008", HostFixture.Messages.Last());
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Payment_information_query_answers_for_the_bill_asked()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmPaymentCommunication");
+            try
+            {
+                Enter(form, "txtBL_NO", "FDBL0001");
+                Click(form, "bntQuery");
+                DataTable payments = F<dsPaymentCommunication>(form, "dsPaymentCommunication1").QUERYRESULT;
+                Assert.NotEmpty(payments.Rows);
+                Assert.All(Column(payments, "BL_NO"), bl => Assert.Equal("FDBL0001", bl));
+                Enter(form, "txtBL_NO", "NOSUCHBL");
+                Click(form, "bntQuery");
+                Assert.Equal("PB00008", HostFixture.Messages.Last());
+            }
+            finally { form.Close(); }
+        }
     }
 }
