@@ -23,5 +23,13 @@ namespace dramenix.tests
             foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
                 typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { click });
         }
+
+        /// <summary>Clicks a check box as a user does: it toggles, then its mouse-up handlers run.</summary>
+        public static void ClickCheckBox(object form, string name)
+        {
+            CheckBox box = F<CheckBox>(form, name);
+            box.Checked = !box.Checked;
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0) });
+        }
     }
 }

@@ -37,6 +37,37 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Release_audit_narrows_by_advanced_query_ticks_in_bulk_and_saves_a_special_release()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmCheckDischarging");
+            try
+            {
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
+                Click(form, "bntquery");
+                HostFixture.OnNextShown(advanced =>
+                {
+                    Enter(advanced, "lbxBL_NO", "FDBL0002");
+                    Click(advanced, "btnQuery");
+                });
+                Click(form, "btnAdvance");
+                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                Assert.Equal(new[] { "FD0002" }, Column(orders, "ORDER_NO"));
+                HostFixture.OnNextShown(all =>
+                {
+                    ClickCheckBox(all, "checkBox2");
+                    Click(all, "bntConfirm");
+                });
+                Click(form, "btnAll");
+                Assert.Equal(new[] { "Y" }, Column(orders, "PUTBILL_CHECK_TAG"));
+                Click(form, "bntAuditing");
+                Assert.Equal("PB00001", HostFixture.Messages.Last());
+                Assert.Equal("S", Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8002'").Single()["PUTBILL_CHECK_TAG"]);
+                Assert.Equal(new[] { "Y" }, Column(orders, "COLOR"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Release_audit_with_fee_check_shows_the_fees_of_the_ticked_orders_passes_them_and_marks_them_on_return()
         {
             Form form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");
