@@ -93,6 +93,26 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Release_audit_with_fee_check_prints_the_fee_list_and_approves_in_batch()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");
+            try
+            {
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
+                Click(form, "btnQuery");
+                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                Row(orders, "ORDER_NO", "FD0001")["ISSELECT"] = true;
+                DataSet list = Preview(() => Click(form, "btnOutPut"));
+                Assert.Equal(new[] { "OF", "THC" }, SortedColumn(list.Tables["T_CM_FEELIST"], "FEE_CD"));
+                Assert.Equal("Y", Row(orders, "ORDER_NO", "FD0001")["LIAISON_PRINT_STATE"]);
+
+                Click(form, "btnAutoCheck");
+                Assert.Equal("审核完成！", HostFixture.Messages.Last());
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Release_audit_with_fee_check_takes_only_unlocked_orders_of_one_consignor()
         {
             Form form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");

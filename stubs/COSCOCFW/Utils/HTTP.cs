@@ -184,8 +184,9 @@ namespace COSCOCFW.Utils.HTTP
                 if (page > 0 && size > 0) rows = rows.Skip((page - 1) * size).Take(size).ToArray();
                 table.Clear();
                 // columns the store holds and the result lacks come with it, as a merge of the answer would add them
+                // (the columns of the rows answered: a table several requests share holds the columns of them all)
                 foreach (DataColumn col in source.Columns)
-                    if (!table.Columns.Contains(col.ColumnName)) table.Columns.Add(col.ColumnName, col.DataType);
+                    if (!table.Columns.Contains(col.ColumnName) && rows.Any(r => r[col] != DBNull.Value)) table.Columns.Add(col.ColumnName, col.DataType);
                 // the answer is loaded as a merge of it would be: the result's column-change handlers see no change
                 DataTable answer = table.Clone();
                 foreach (DataRow r in rows)
