@@ -113,6 +113,26 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Release_audit_with_fee_check_offers_no_tick_for_any_order_already_passed()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");
+            try
+            {
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
+                Put(form, "cmbPUTBILL", DBNull.Value);
+                Click(form, "btnQuery");
+                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                Assert.Equal(new[] { "FD0005", "FD0006" }, Column(orders, "ORDER_NO"));
+                foreach (DataRow order in orders.Rows) order["ISSELECT"] = true;
+                Form table = Opened(() => Click(form, "btnCheck"));
+                DataTable shown = F<dsCheckDischargingOutcome>(table, "dsCheckDischargingOutcome1").T_CO_ORDER;
+                Assert.Equal(new[] { "False", "False" }, Column(shown, "ISELECT"));
+                table.Close();
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Release_audit_with_fee_check_takes_only_unlocked_orders_of_one_consignor()
         {
             Form form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");

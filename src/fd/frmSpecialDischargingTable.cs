@@ -930,11 +930,10 @@ namespace dramenix.client.cm.fd
                             CHECK = parameters[1].ToString();
                             AuditingTypeTAG = parameters[2] as ArrayList;
 
-                            // Rebuilds ISELECT and COLOR for each order from AuditingTypeTAG. Each
-                            // pass of the inner loop overwrites the previous one, so only the last
-                            // entry in the list decides the result. If that entry equals the
-                            // order's ORDER_ID, the order starts unticked; otherwise it starts
-                            // ticked with COLOR "N". An empty list ticks every order.
+                            // Rebuilds ISELECT and COLOR for each order from AuditingTypeTAG. An
+                            // order whose ORDER_ID is in the list starts unticked (a match stops
+                            // the scan); otherwise it starts ticked with COLOR "N". An empty list
+                            // ticks every order.
                             foreach (dsCheckDischargingOutcome.T_CO_ORDERRow dr in this.dsCheckDischargingOutcome1.T_CO_ORDER)
                             {
                                 for (int i = 0; i < this.AuditingTypeTAG.Count; i++)
@@ -942,6 +941,7 @@ namespace dramenix.client.cm.fd
                                     if (this.AuditingTypeTAG[i].Equals(dr["ORDER_ID"].ToString()))
                                     {
                                         dr.ISELECT = false;
+                                        break;
                                     }
                                     else
                                     {
