@@ -178,6 +178,30 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Bill_release_narrows_by_cancel_slip_releases_in_batch_and_shows_the_locked_clients()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmDischarging");
+            try
+            {
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
+                Form advanced = Opened(() => Click(form, "btnAdvance"));
+                Enter(advanced, "txtCUSTOM_CANCELNO", "HX0006");
+                Click(advanced, "btnQuery");
+                DataTable orders = F<dsDischarging>(form, "dsDischarging1").QUERYRESULT;
+                Assert.Equal(new[] { "FD0006" }, Column(orders, "ORDER_NO"));
+
+                Click(form, "btnAotoDischarging");
+                Assert.Equal("审核完成！", HostFixture.Messages.Last());
+
+                Form locks = Opened(() => Click(form, "bntClient"));
+                Assert.False(F<Button>(locks, "bntSave").Visible);
+                Assert.Contains("C0002", Column(F<dsClientLockedTable>(locks, "dsClientLockedTable1").T_CM_PUTBILLLOCKED, "PATN_CD"));
+                locks.Close();
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Client_lock_list_locks_a_new_client_releases_it_and_deletes_an_old_lock()
         {
             Form form = OpenAnsweringOk("cm.fd.frmClientLockedTable");

@@ -756,7 +756,7 @@ namespace dramenix.client.cm.fd
 			this.lubSALES.DataBindings.Add(new System.Windows.Forms.Binding("Value", dsDischargingQuery1, "QUERYCON.SALES", true));
 			this.cmbPUTBILL_CHECK_TAG.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", dsDischargingQuery1, "QUERYCON.PUTBILL_CHECK_TAG", true));
 			this.cbmIS_PRINT_BL.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", dsDischargingQuery1, "QUERYCON.IS_PRINT_BL", true));
-			this.txtCUSTOM_CANCELNO.DataBindings.Add(new System.Windows.Forms.Binding("Text", dsDischargingQuery1, "QUERYCON.CUSTOM_CANCELNO", true));
+			this.txtCUSTOM_CANCELNO.DataBindings.Add(new System.Windows.Forms.Binding("Text", dsDischargingQuery1, "QUERYCON.CANCELBILL_NO", true));
 			this.txtBL_NO.DataBindings.Add(new System.Windows.Forms.Binding("Text", dsDischargingQuery1, "QUERYCON.BL_NO", true));
 			this.dtbSAILING_DT.DataBindings.Add(new System.Windows.Forms.Binding("Value", dsDischargingQuery1, "QUERYCON.SAILING_DT", true));
 			this.txtORDER_NO.DataBindings.Add(new System.Windows.Forms.Binding("Text", dsDischargingQuery1, "QUERYCON.ORDER_NO", true));
