@@ -210,7 +210,7 @@ namespace dramenix.tests
                 Click(form, "bntQuery");
                 Assert.Empty(HostFixture.Messages);
                 DataTable locks = F<dsClientLockedTable>(form, "dsClientLockedTable1").T_CM_PUTBILLLOCKED;
-                Assert.Equal(new[] { "C0002", "C0003" }, Column(locks, "PATN_CD"));
+                Assert.Equal(new[] { "C0002", "C0003", "C0004" }, Column(locks, "PATN_CD"));
                 Click(form, "bntNew");
                 DataRow added = Row(locks, "PUTBILLLOCKED_ID", "-1");
                 DataSet chosen = new DataSet();
@@ -221,10 +221,10 @@ namespace dramenix.tests
                 Click(form, "bntSave");
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
                 DataRow stored = Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0001'").Single();
-                Assert.Equal(new[] { "3", "Y", "上海远洋船务代理有限公司" }, new[] { stored["PUTBILLLOCKED_ID"], stored["LOCKED_TAG"], stored["PATN_NMF"] });
+                Assert.Equal(new[] { "4", "Y", "上海远洋船务代理有限公司" }, new[] { stored["PUTBILLLOCKED_ID"], stored["LOCKED_TAG"], stored["PATN_NMF"] });
 
                 DataRow saved = Row(locks, "PATN_CD", "C0001");
-                Assert.Equal("3", saved["PUTBILLLOCKED_ID"]);
+                Assert.Equal("4", saved["PUTBILLLOCKED_ID"]);
                 GridRows(form, "dataGrid1").Position = locks.Rows.IndexOf(saved);
                 Click(form, "bntEdit");
                 Assert.Equal("N", Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0001'").Single()["LOCKED_TAG"]);
@@ -269,6 +269,62 @@ namespace dramenix.tests
                 Enter(form, "txtBL_NO", "NOSUCHBL");
                 Click(form, "bntQuery");
                 Assert.Equal("PB00008", HostFixture.Messages.Last());
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Release_audit_refuses_a_reversed_sailing_range()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmCheckDischarging");
+            try
+            {
+                Put(form, "dtOrderDate_Begin", new DateTime(2026, 12, 2));
+                Put(form, "dtOrderDate_End", new DateTime(2026, 12, 1));
+                Click(form, "bntquery");
+                Assert.Equal(new[] { "CM00001" }, HostFixture.Messages);
+                Assert.Empty(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT.Rows);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Bill_release_needs_an_ordered_sailing_range_a_changed_order_and_its_release_mode()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmDischarging");
+            try
+            {
+                Put(form, "dateTimeBox1", new DateTime(2026, 12, 2));
+                Put(form, "dateTimeBox2", new DateTime(2026, 12, 1));
+                Click(form, "bntquery");
+                Put(form, "dateTimeBox1", DBNull.Value);
+                Put(form, "dateTimeBox2", DBNull.Value);
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
+                Click(form, "bntquery");
+                Click(form, "bntSave");
+                Row(F<dsDischarging>(form, "dsDischarging1").QUERYRESULT, "ORDER_NO", "FD0005")["COLOR"] = true;
+                Click(form, "bntSave");
+                Assert.Equal(new[] { "CM00001", "PB00006", "CM01008" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Client_lock_list_needs_a_client_and_releases_only_saved_locks_still_in_force()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmClientLockedTable");
+            try
+            {
+                Click(form, "bntQuery");
+                DataTable locks = F<dsClientLockedTable>(form, "dsClientLockedTable1").T_CM_PUTBILLLOCKED;
+                foreach (DataRow old in locks.Rows) old["IS_SELECT"] = false;
+                Click(form, "bntNew");
+                Click(form, "bntSave");
+                Click(form, "bntEdit");
+                Row(locks, "PUTBILLLOCKED_ID", "-1")["IS_SELECT"] = false;
+                Row(locks, "PATN_CD", "C0004")["IS_SELECT"] = true;
+                Click(form, "bntEdit");
+                Assert.Equal(new[] { "CM01016", "CM01015", "CM01014" }, HostFixture.Messages);
             }
             finally { form.Close(); }
         }
