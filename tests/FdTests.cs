@@ -93,14 +93,16 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Release_audit_with_fee_check_prints_the_fee_list_and_approves_in_batch()
+        public void Release_audit_with_fee_check_narrows_by_advanced_query_prints_the_fee_list_approves_in_batch_and_locks_clients()
         {
             Form form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");
             try
             {
-                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
-                Click(form, "btnQuery");
+                Form advanced = Opened(() => Click(form, "btnAdvance"));
+                Enter(advanced, "lbxBL_NO", "FDBL0001");
+                Click(advanced, "btnQuery");
                 DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                Assert.Equal(new[] { "FD0001" }, Column(orders, "ORDER_NO"));
                 Row(orders, "ORDER_NO", "FD0001")["ISSELECT"] = true;
                 DataSet list = Preview(() => Click(form, "btnOutPut"));
                 Assert.Equal(new[] { "OF", "THC" }, SortedColumn(list.Tables["T_CM_FEELIST"], "FEE_CD"));
@@ -108,6 +110,10 @@ namespace dramenix.tests
 
                 Click(form, "btnAutoCheck");
                 Assert.Equal("审核完成！", HostFixture.Messages.Last());
+
+                Form locks = Opened(() => Click(form, "bntClient"));
+                Assert.True(F<Button>(locks, "bntSave").Visible);
+                locks.Close();
             }
             finally { form.Close(); }
         }
