@@ -21,17 +21,19 @@ namespace dramenix.tests
             Form form = OpenAnsweringOk("cm.fd.frmCheckDischarging");
             try
             {
-                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "003E");
                 Click(form, "bntquery");
                 Assert.Empty(HostFixture.Messages);
                 DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
-                Assert.Equal(new[] { "FD0001", "FD0002", "FD0003", "FD0004" }, Column(orders, "ORDER_NO"));
-                ClickCell(form, "dgrQUERYRESULT", "ORDER_NO", "FD0001", 6);
+                Assert.Equal(new[] { "FD0007", "FD0008" }, Column(orders, "ORDER_NO"));
+                ClickCell(form, "dgrQUERYRESULT", "ORDER_NO", "FD0007", 6);
                 Click(form, "bntSave");
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
-                DataRow note = Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8001'").Single();
-                Assert.Equal("Y", note["PUTBILL_CHECK_TAG"]);
-                Assert.Equal("N", note["OPUTBILL_CHECK_TAG"]);
+                DataRow note = Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8007'").Single();
+                Assert.Equal(new[] { "Y", "N", "系统管理员" }, new[] { note["PUTBILL_CHECK_TAG"], note["OPUTBILL_CHECK_TAG"], note["PUTBILL_CHECK_NM"] });
+                Click(form, "bntquery");
+                DataRow shown = Row(orders, "ORDER_NO", "FD0007");
+                Assert.Equal(new[] { "Y", note["PUTBILLNOTE_ID"] }, new[] { shown["PUTBILL_CHECK_TAG"], shown["PUTBILLNOTE_ID"] });
             }
             finally { form.Close(); }
         }
@@ -42,16 +44,16 @@ namespace dramenix.tests
             Form form = OpenAnsweringOk("cm.fd.frmCheckDischarging");
             try
             {
-                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "003E");
                 Click(form, "bntquery");
                 HostFixture.OnNextShown(advanced =>
                 {
-                    Enter(advanced, "lbxBL_NO", "FDBL0002");
+                    Enter(advanced, "lbxBL_NO", "FDBL0008");
                     Click(advanced, "btnQuery");
                 });
                 Click(form, "btnAdvance");
                 DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
-                Assert.Equal(new[] { "FD0002" }, Column(orders, "ORDER_NO"));
+                Assert.Equal(new[] { "FD0008" }, Column(orders, "ORDER_NO"));
                 HostFixture.OnNextShown(all =>
                 {
                     ClickCheckBox(all, "checkBox2");
@@ -61,8 +63,10 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "Y" }, Column(orders, "PUTBILL_CHECK_TAG"));
                 Click(form, "bntAuditing");
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
-                Assert.Equal("S", Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8002'").Single()["PUTBILL_CHECK_TAG"]);
+                Assert.Equal("S", Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8008'").Single()["PUTBILL_CHECK_TAG"]);
                 Assert.Equal(new[] { "Y" }, Column(orders, "COLOR"));
+                Click(form, "bntquery");
+                Assert.Equal(new[] { "Y", "S" }, new[] { Row(orders, "ORDER_NO", "FD0008")["COLOR"], Row(orders, "ORDER_NO", "FD0008")["PUTBILL_CHECK_TAG_REMARK"] });
             }
             finally { form.Close(); }
         }
@@ -76,7 +80,6 @@ namespace dramenix.tests
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
                 Click(form, "btnQuery");
                 DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
-                Assert.Equal(new[] { "FD0001", "FD0002", "FD0003", "FD0004" }, Column(orders, "ORDER_NO"));
                 Row(orders, "ORDER_NO", "FD0001")["ISSELECT"] = true;
                 Row(orders, "ORDER_NO", "FD0002")["ISSELECT"] = true;
                 Form table = Opened(() => Click(form, "btnCheck"));
@@ -87,7 +90,13 @@ namespace dramenix.tests
                 Click(table, "bntSave");
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
                 table.Close();
-                Assert.Equal(new[] { "Y", "Y", "", "" }, Column(orders, "COLOR"));
+                Assert.Equal(new[] { "Y", "Y", "" }, new[] { "FD0001", "FD0002", "FD0003" }.Select(o => Convert.ToString(Row(orders, "ORDER_NO", o)["COLOR"])));
+                Click(form, "btnQuery");
+                Assert.DoesNotContain("FD0001", Column(orders, "ORDER_NO"));
+                Put(form, "cmbPUTBILL", "Y");
+                Click(form, "btnQuery");
+                Assert.Equal("Y", Row(orders, "ORDER_NO", "FD0002")["PUTBILL_CHECK_TAG"]);
+                Assert.Equal("系统管理员", Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8002'").Single()["PUTBILL_CHECK_NM"]);
             }
             finally { form.Close(); }
         }
@@ -99,17 +108,20 @@ namespace dramenix.tests
             try
             {
                 Form advanced = Opened(() => Click(form, "btnAdvance"));
-                Enter(advanced, "lbxBL_NO", "FDBL0001");
+                Enter(advanced, "lbxBL_NO", "FDBL0004");
                 Click(advanced, "btnQuery");
                 DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
-                Assert.Equal(new[] { "FD0001" }, Column(orders, "ORDER_NO"));
-                Row(orders, "ORDER_NO", "FD0001")["ISSELECT"] = true;
+                Assert.Equal(new[] { "FD0004" }, Column(orders, "ORDER_NO"));
+                Row(orders, "ORDER_NO", "FD0004")["ISSELECT"] = true;
                 DataSet list = Preview(() => Click(form, "btnOutPut"));
-                Assert.Equal(new[] { "OF", "THC" }, SortedColumn(list.Tables["T_CM_FEELIST"], "FEE_CD"));
-                Assert.Equal("Y", Row(orders, "ORDER_NO", "FD0001")["LIAISON_PRINT_STATE"]);
+                Assert.Equal(new[] { "DOC" }, SortedColumn(list.Tables["T_CM_FEELIST"], "FEE_CD"));
+                Assert.Equal("Y", Row(orders, "ORDER_NO", "FD0004")["LIAISON_PRINT_STATE"]);
 
                 Click(form, "btnAutoCheck");
                 Assert.Equal("审核完成！", HostFixture.Messages.Last());
+                DataRow note = Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8004'").Single();
+                Assert.Equal(new[] { "Y", "系统管理员" }, new[] { note["PUTBILL_CHECK_TAG"], note["PUTBILL_CHECK_NM"] });
+                Assert.Equal("N", Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8003'").Select(n => n["PUTBILL_CHECK_TAG"]).DefaultIfEmpty("N").Single());
 
                 Form locks = Opened(() => Click(form, "bntClient"));
                 Assert.True(F<Button>(locks, "bntSave").Visible);
@@ -145,13 +157,14 @@ namespace dramenix.tests
             try
             {
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
+                Put(form, "cmbPUTBILL", DBNull.Value);
                 Click(form, "btnQuery");
                 DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
                 Row(orders, "ORDER_NO", "FD0001")["ISSELECT"] = true;
-                Row(orders, "ORDER_NO", "FD0003")["ISSELECT"] = true;
-                Click(form, "btnCheck");
-                Row(orders, "ORDER_NO", "FD0003")["ISSELECT"] = false;
                 Row(orders, "ORDER_NO", "FD0004")["ISSELECT"] = true;
+                Click(form, "btnCheck");
+                Row(orders, "ORDER_NO", "FD0001")["ISSELECT"] = false;
+                Row(orders, "ORDER_NO", "FD0003")["ISSELECT"] = true;
                 Click(form, "btnCheck");
                 Assert.Equal(new[] { "CM01017", "CM01012" }, HostFixture.Messages);
             }
@@ -172,13 +185,16 @@ namespace dramenix.tests
                 Click(form, "bntSave");
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
                 DataRow note = Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8005'").Single();
-                Assert.Equal("1", note["PUTBILL_MODE"]);
-                Assert.Equal(new[] { "Y", "Y" }, Column(orders, "PUTBILL_TAG"));
+                Assert.Equal(new[] { "1", "Y", "系统管理员" }, new[] { note["PUTBILL_MODE"], note["PUTBILL_TAG"], note["PUTBILL_NM"] });
+                Assert.Equal("N", Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8006'").Single()["PUTBILL_TAG"]);
 
                 Row(orders, "ORDER_NO", "FD0006")["COLOR"] = true;
                 Click(form, "bnt_CheckOut");
                 Assert.Equal("BM21216", HostFixture.Messages.Last());
                 Assert.Equal(new[] { "N", "Y" }, Column(orders, "BL_SINGLE_OUT"));
+                Click(form, "bntquery");
+                Assert.Equal(new[] { "FD0006" }, Column(orders, "ORDER_NO"));
+                Assert.Equal(new[] { "Y" }, Column(orders, "BL_SINGLE_OUT"));
             }
             finally { form.Close(); }
         }
@@ -189,15 +205,19 @@ namespace dramenix.tests
             Form form = OpenAnsweringOk("cm.fd.frmDischarging");
             try
             {
-                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "004W");
                 Form advanced = Opened(() => Click(form, "btnAdvance"));
-                Enter(advanced, "txtCUSTOM_CANCELNO", "HX0006");
+                Enter(advanced, "txtCUSTOM_CANCELNO", "HX0009");
                 Click(advanced, "btnQuery");
                 DataTable orders = F<dsDischarging>(form, "dsDischarging1").QUERYRESULT;
-                Assert.Equal(new[] { "FD0006" }, Column(orders, "ORDER_NO"));
+                Assert.Equal(new[] { "FD0009" }, Column(orders, "ORDER_NO"));
 
+                Row(orders, "ORDER_NO", "FD0009")["COLOR"] = true;
                 Click(form, "btnAotoDischarging");
                 Assert.Equal("审核完成！", HostFixture.Messages.Last());
+                Assert.Equal(new[] { "Y", "系统管理员" }, new[] { Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8009'").Single()["PUTBILL_TAG"], Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8009'").Single()["PUTBILL_NM"] });
+                Click(form, "bntquery");
+                Assert.Empty(orders.Rows);
 
                 Form locks = Opened(() => Click(form, "bntClient"));
                 Assert.False(F<Button>(locks, "bntSave").Visible);
@@ -270,8 +290,10 @@ namespace dramenix.tests
                 Enter(form, "txtBL_NO", "FDBL0001");
                 Click(form, "bntQuery");
                 DataTable payments = F<dsPaymentCommunication>(form, "dsPaymentCommunication1").QUERYRESULT;
-                Assert.NotEmpty(payments.Rows);
-                Assert.All(Column(payments, "BL_NO"), bl => Assert.Equal("FDBL0001", bl));
+                Assert.Equal(new[] { "CNY:800:0", "USD:1000:0" }, payments.Rows.Cast<DataRow>().Select(r => r["CURRENCY_CD"] + ":" + r["AMOUNT"] + ":" + r["GATHERING_AMOUNT"]).OrderBy(r => r));
+                Enter(form, "txtBL_NO", "FDBL0002");
+                Click(form, "bntQuery");
+                Assert.Equal(new[] { "FDBL0002:C0001:CNY:500:300" }, payments.Rows.Cast<DataRow>().Select(r => r["BL_NO"] + ":" + r["CONSIGNER_CD"] + ":" + r["CURRENCY_CD"] + ":" + r["AMOUNT"] + ":" + r["GATHERING_AMOUNT"]));
                 Enter(form, "txtBL_NO", "NOSUCHBL");
                 Click(form, "bntQuery");
                 Assert.Equal("PB00008", HostFixture.Messages.Last());
@@ -308,7 +330,7 @@ namespace dramenix.tests
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
                 Click(form, "bntquery");
                 Click(form, "bntSave");
-                Row(F<dsDischarging>(form, "dsDischarging1").QUERYRESULT, "ORDER_NO", "FD0005")["COLOR"] = true;
+                Row(F<dsDischarging>(form, "dsDischarging1").QUERYRESULT, "ORDER_NO", "FD0006")["COLOR"] = true;
                 Click(form, "bntSave");
                 Assert.Equal(new[] { "CM00001", "PB00006", "CM01008" }, HostFixture.Messages);
             }

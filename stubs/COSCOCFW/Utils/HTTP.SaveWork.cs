@@ -10,6 +10,8 @@
 //            number; the original's lines hold that number in BACK_VOUCHER_NO and are the answer
 //   post     the orders the input picks, and their fee lines, are marked posted (FEE_ACCOUNT_TAG "Y"); the answer
 //            is the request's read of the orders
+//   putbill, putbillout, auditbatch, releasebatch  the bill-release notes: audit and release tags with checker,
+//            releaser and time, sign-out, and the batch audit / release of what the list picks (HTTP.SaveWork.fd.cs)
 using System;
 using System.Data;
 using System.Linq;
@@ -54,6 +56,16 @@ namespace COSCOCFW.Utils.HTTP
                         r["FEE_ACCOUNT_TAG"] = "Y";
                     Persist();
                     Query(result, header, input, param);
+                    break;
+                case "putbill":
+                    PutBill(input.Tables[table]?.Rows.Count > 0 ? input.Tables[table] : input.Tables["T_CO_ORDER"], param);
+                    break;
+                case "putbillout":
+                    PutBillOut(param);
+                    break;
+                case "auditbatch":
+                case "releasebatch":
+                    PutBillBatch(header, input, param, Text(work, "WORK") == "releasebatch");
                     break;
                 default:
                     CollectionWork(work, result, input, param);

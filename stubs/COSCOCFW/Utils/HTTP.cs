@@ -188,7 +188,15 @@ namespace COSCOCFW.Utils.HTTP
             foreach (DataTable table in result.Tables)
             {
                 DataRow rule = Computed(header, table.TableName);
-                if (rule != null) { Compute(rule, table, input, result, param); continue; }
+                if (rule != null)
+                {
+                    Compute(rule, table, input, result, param);
+                    // a computed list is counted and paged as a stored table is
+                    count = Math.Max(count, table.Rows.Count);
+                    if (page > 0 && size > 0)
+                        foreach (DataRow r in table.Rows.Cast<DataRow>().Where((r, i) => i < (page - 1) * size || i >= page * size).ToArray()) table.Rows.Remove(r);
+                    continue;
+                }
                 DataTable source = data.Tables[table.TableName];
                 if (source == null || table.TableName == "parameter") continue;
                 DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
