@@ -248,6 +248,11 @@ namespace dramenix.tests
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
                 DataRow stored = Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0001'").Single();
                 Assert.Equal(new[] { "4", "Y", "上海远洋船务代理有限公司" }, new[] { stored["PUTBILLLOCKED_ID"], stored["LOCKED_TAG"], stored["PATN_NMF"] });
+                Form release = OpenAnsweringOk("cm.fd.frmDischarging");
+                Vessel(release, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
+                Click(release, "bntquery");
+                Assert.Equal("Y", Row(F<dsDischarging>(release, "dsDischarging1").QUERYRESULT, "ORDER_NO", "FD0006")["LOCKED_TAG"]);
+                release.Close();
 
                 DataRow saved = Row(locks, "PATN_CD", "C0001");
                 Assert.Equal("4", saved["PUTBILLLOCKED_ID"]);

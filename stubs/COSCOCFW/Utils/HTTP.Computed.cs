@@ -14,6 +14,7 @@
 //   PART      the request's query_flag this table answers (a request naming another part leaves it empty)
 // In COLUMNS, SUMS and FILTER, {NAME} is the value of the request's condition NAME (or parameter NAME) as a
 // literal, NULL when absent; ROW_NUMBER is the answer row's number from 0.
+// A computed table is counted and paged (next_page / page_count) as a stored table is.
 using System;
 using System.Collections.Generic;
 using System.Data;
