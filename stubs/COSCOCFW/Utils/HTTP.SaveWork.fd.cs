@@ -1,7 +1,8 @@
 // Stand-in for the application server's own part of the bill-release saves (fd; part of COSCOCFW's ServiceHandler
 // stand-in), named by the WORK of the request's ACTION_TABLES row (TABLE_NAME T_CM_PUTBILLNOTE, the release notes,
 // one per order, found by ORDER_ID; an order without one gets a new note with the next PUTBILLNOTE_ID):
-//   putbill       the notes sent (T_CM_PUTBILLNOTE) keep the tags and modes sent; an order sent (T_CO_ORDER, the audit
+//   putbill       the notes sent (T_CM_PUTBILLNOTE) keep the tags, modes and remarks sent (the names, times and
+//                 codes are the server's); an order sent (T_CO_ORDER, the audit
 //                 dialog's pass) gets its audit tag "Y" ("S" with the parameter PUTBILL_SPECIAL_TAG "Y") of the
 //                 document the parameter PUTBILL_TYPE names (1 bill of lading PUTBILL_*, 2 write-off slip CPUTBILL_*),
 //                 with PUTBILL_DESC; with the parameter PUTBILL_TAG the document's release tag is set to it. An audit
@@ -31,7 +32,7 @@ namespace COSCOCFW.Utils.HTTP
                 if (sent.TableName == "T_CM_PUTBILLNOTE")
                 {
                     foreach (DataColumn c in sent.Columns)
-                        if (row[c] != DBNull.Value && c.ColumnName != "ORDER_ID" && c.ColumnName != "PUTBILLNOTE_ID" && !c.ColumnName.EndsWith("_NM")
+                        if (row[c] != DBNull.Value && c.ColumnName != "ORDER_ID" && c.ColumnName != "PUTBILLNOTE_ID" && (!c.ColumnName.EndsWith("_NM") || c.ColumnName == "FETCHBILL_NM")
                             && !c.ColumnName.EndsWith("_DT") && !c.ColumnName.EndsWith("_DATE") && !c.ColumnName.EndsWith("_CD"))
                             Put(note, c.ColumnName, row[c]);
                 }
