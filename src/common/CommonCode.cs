@@ -15,7 +15,7 @@ namespace dramenix.client.cm.common
     /// in code are new DataTables on every call, so a caller may add or remove rows without
     /// affecting other screens.
     /// </summary>
-    public class CommonCode
+    public partial class CommonCode
     {
         /// <summary>
         /// 导出报表凭证编号

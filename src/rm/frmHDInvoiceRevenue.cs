@@ -10,7 +10,6 @@ namespace dramenix.client.cm.rm
 	using COSCOCFW.Utils;
 	using COSCOCFW.Windows;
 	using COSCOCFW.Windows.Controls;
-	using COSCOCFW.Windows.Data;
 	using COSCOCFW.Utils.HTTP;
 	using dramenix.client.cm.dataschema;
 

@@ -8,8 +8,6 @@ using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
 using dramenix.client.common.Utils;
 using dramenix.client.cm.common;
-using NoteInfo=dramenix.client.sm.report.NoteInfo;
-using frmPreview=dramenix.client.sm.report.frmPreview;
 
 namespace dramenix.client.cm.rm
 {

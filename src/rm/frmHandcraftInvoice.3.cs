@@ -7,9 +7,7 @@ using System.Collections;
 
 using COSCOCFW;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.Export;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Operations;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 
@@ -20,6 +18,8 @@ using dramenix.client.cm.dataschema;
 using dramenix.client.cm.rm;
 using COSCOCFW.Utils.Print;
 using Excel = Microsoft.Office.Interop.Excel;
+using ComboBox = COSCOCFW.Windows.Controls.ComboBox;
+using DataGrid = COSCOCFW.Windows.Controls.DataGrid;
 namespace dramenix.client.cm.rm
 {
 	public partial class frmHandcraftInvoice : COSCOCFW.Windows.Controls.Form

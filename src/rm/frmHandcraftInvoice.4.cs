@@ -5,20 +5,14 @@ using System.Data;
 using COSCOCFW;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Web;
 using COSCOCFW.Data;
-using COSCOCFW.Base;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Utils.Print;
-using COSCOCFW.Plugins.Excel;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
 using dramenix.client.clientdb;
-using DevExpress.Data;
-using DevExpress.XtraEditors.Repository;
 using dramenix.client.common;
-using dramenix.client.common.Controls;
 
 namespace dramenix.client.cm.rm
 {

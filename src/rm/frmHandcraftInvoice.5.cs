@@ -4,13 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.QueryBuilder;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using dramenix.client.sm.report.control;
-using COSCOCFW.Windows.Base.Controls;
 using dramenix.client.cm.Properties;
-using dramenix.client.cm.bl.im;
 
 namespace dramenix.client.cm.rm
 {

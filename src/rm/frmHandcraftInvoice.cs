@@ -2,8 +2,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
-using dramenix.client.cm.bll;
-using dramenix.client.cm.dal;
 using System.Data.SqlClient;
 using System.Data.SqlTypes; 
 using System.Data;
@@ -11,15 +9,9 @@ using COSCOCFW.Windows;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using System.Collections.Generic;
-using dramenix.client.common.utilities;
-using dramenix.client.common.UIBase;
 using dramenix.client.common;
 using dramenix.client.common.Utils;
-using dramenix.client.cm.bll.common; 
-using dramenix.client.cm.dataschema.common;
-using dramenix.client.sm.report;
-using dramenix.client.cm.common.exControls;
-using Excel;   
+using Excel = Microsoft.Office.Interop.Excel;   
 
 
 namespace dramenix.client.cm.rm

@@ -5,8 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Net;
-using dramenix.client.clientbase;
 using dramenix.client.common.Utils;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;

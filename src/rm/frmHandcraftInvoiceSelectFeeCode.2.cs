@@ -4,13 +4,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
-using dramenix.client.Tools;
-using dramenix.client.sm.report;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.rm.reports;
-using COSCOCFW.ClsAction;
-using COSCOCFW.ClsFont;
-using COSCOCFW.ClsConst;
 using dramenix.client.common;
 using dramenix.client.common.LookupBox;
 

@@ -610,12 +610,12 @@ namespace dramenix.client.cm.rm
                         dsFeeDetailTemp = new dsInvoiceFeeDetail();
                         foreach (DataRow row in dv_temp.Table.Rows)
                         {
-                            drInvoiceDetail = dsFeeDetailTemp.T_CM_INVOICEDTL.NewT_CM_INVOICEDTLRow();
-                            drInvoiceDetail.INVOICE_ID = (decimal)drInvoice.INVOICE_ID;
-                            drInvoiceDetail["FEE_CD"] = row["FEE_CD"];
-                            drInvoiceDetail["FEE_NM"] = row["FEE_NM"];
-                            drInvoiceDetail["AMOUNT"] = row["BIZ_AMT"];
-                            dsFeeDetailTemp.T_CM_INVOICEDTL.AddT_CM_INVOICEDTLRow(drInvoiceDetail);
+                            dsInvoiceFeeDetail.T_CM_INVOICEDTLRow drFeeDetail = dsFeeDetailTemp.T_CM_INVOICEDTL.NewT_CM_INVOICEDTLRow();
+                            drFeeDetail.INVOICE_ID = (decimal)drInvoice.INVOICE_ID;
+                            drFeeDetail["FEE_CD"] = row["FEE_CD"];
+                            drFeeDetail["FEE_NM"] = row["FEE_NM"];
+                            drFeeDetail["AMOUNT"] = row["BIZ_AMT"];
+                            dsFeeDetailTemp.T_CM_INVOICEDTL.AddT_CM_INVOICEDTLRow(drFeeDetail);
                         }
                         dsInvoiceFeeDetail dsInvoiceFeeDetail_Combine = this.CombineFeeDetail(dsFeeDetailTemp);
                         foreach (dsInvoiceFeeDetail.T_CM_INVOICEDTLRow dr in dsInvoiceFeeDetail_Combine.T_CM_INVOICEDTL.Rows)

@@ -3,10 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW;
-using COSCOCFW.Windows.Authority;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Data.DataAccess;
-using COSCOCFW.Windows.DataValidator;
 
 namespace dramenix.client.cm.rm
 {

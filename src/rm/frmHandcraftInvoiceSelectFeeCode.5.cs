@@ -8,17 +8,9 @@ using COSCOCFW.Utils;
 
 using ClientDB = dramenix.client.clientdb.ClientDB;
 using WindowsApplication = COSCOCFW.Windows.DramenixApplication;
-using Excel;
-using dramenix.client.sm.dsReport;
-using COSCOCFW.Report.DSReport;
+using Excel = Microsoft.Office.Interop.Excel;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.report;
 using dramenix.client.cm.common;
-using dramenix.client.cm.ExcelPrint;
-using dramenix.baseitem.ReportPath;
-using dramenix.client.cm.reportSchema;
-using dramenix.client.cm.reportSchema.dsBilling;
-using dramenix.client.cm.dataschema.dsFreightMaintainTableAdapters;
 using dramenix.client.common.Utils;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Utils.Print;

@@ -5,19 +5,15 @@ using System.Data;
 
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Splash;
-using COSCOCFW.Windows.UI;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.Exceptions;
 using COSCOCFW.Utils.HTTP;
 using DevExpress.XtraEditors;
 
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 
 using dramenix.client.common;
 using dramenix.client.common.controls;
 using dramenix.client.cm.dataschema;
-using dramenix.client.sm.report;
 using dramenix.client.clientdb;
 
 namespace dramenix.client.cm.rm

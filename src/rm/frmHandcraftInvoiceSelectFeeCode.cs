@@ -1,16 +1,12 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using COSCOCFW.DataBinding;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Core.Common;
-using COSCOCFW.Core;
 using dramenix.client.common.Utils;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
 using dramenix.client.cm.Properties;
-using Dramenix.Client.Rule;
 using System.Collections;
 
 namespace dramenix.client.cm.rm

@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls; 
-using COSCOCFW.Common.Interface;
-using COSCOCFW.Consts;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Resources;
 using COSCOCFW.Data;
 using dramenix.client.common.Utils;
 using dramenix.client.common.LookupBox;
@@ -16,7 +13,6 @@ using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using COSCOCFW.Utils.Print;
 using dramenix.client.clientdb;
-using COSCOCFW.Controls;
 
 namespace dramenix.client.cm.rm
 {

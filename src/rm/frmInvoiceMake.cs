@@ -7,11 +7,8 @@ namespace dramenix.client.cm.rm
 	using System.Globalization;
 
 	using COSCOCFW.Utils;
-	using COSCOCFW.Common;
-	using COSCOCFW.Interface;
 	using COSCOCFW.Utils.Print;
 	using COSCOCFW.Utils.HTTP;
-	using COSCOCFW.Utils.AppSecurity;
 	using COSCOCFW.Windows;
 	using COSCOCFW.Windows.Controls;
 

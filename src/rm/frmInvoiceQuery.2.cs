@@ -2,7 +2,6 @@ namespace dramenix.client.cm.rm
 {
     using COSCOCFW.Windows;
     using COSCOCFW.Windows.Controls;
-    using COSCOCFW.Windows.Controls.EventArgs;
     using dramenix.client.cm;
     using dramenix.client.cm.dataschema;
     using dramenix.client.common;

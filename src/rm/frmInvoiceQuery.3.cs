@@ -6,7 +6,6 @@ using System.Data;
 
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows;
-using COSCOCFW.DataTable.DataSchema;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 

@@ -6,25 +6,16 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using dramenix.client.cm.dataschema;
-using dramenix.client.sm.report;
 using dramenix.client.cm.common;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.Data;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
-using COSCOCFW.Utils.XML;
 using COSCOCFW.Windows.Controls;
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors; 
-using dramenix.client.common.Pass.Pass;
 
-using Toos.FileEx;
-using COSCOCFW.COSCOCLS;
 using dramenix.client.common.Utils;
-using dramenix.client.cm.rm.ViewHelper;
-using dramenix.client.common.Configure;
-using dramenix.client.common.VersionManagement.VersionManagement;
 
 namespace dramenix.client.cm.rm
 {

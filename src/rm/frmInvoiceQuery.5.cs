@@ -7,19 +7,13 @@ using COSCOCFW;
 using COSCOCFW.Data;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Collections;
-using COSCOCFW.Core.App.ConcurrentControl;
 using COSCOCFW.Utils;
-using COSCOCFW.Data.Filter;
-using COSCOCFW.Utils.Http;
 
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.Utils;
 using COSCOCFW.Utils.Print;
 using COSCOCFW.Utils.HTTP;
-using COSCOSYS.ClientUICommon;
-using dramenix.client.sm.bm.so;
 namespace dramenix.client.cm.rm
 {
     /// <summary>

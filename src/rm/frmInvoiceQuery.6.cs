@@ -3,21 +3,14 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using COSCOCFW;
-using COSCOCFW.Controls;
-using COSCOCFW.Functions;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.report;
-using dramenix.client.cm.report.frmInvoice.barcode;
 using dramenix.client.common.Utils;
 using dramenix.client.cm.common;
 using COSCOCFW.Utils;
 using System.Collections.Generic;
-using COSCOCFW.Utils.DataTable;
-using DramenixClaims.Common.Invoice;
-using COSCOCFW.Printing;
 namespace dramenix.client.cm.rm
 {
     public partial class frmInvoiceQuery : COSCOCFW.Windows.Controls.Form
@@ -414,7 +407,7 @@ namespace dramenix.client.cm.rm
                             }
                             // The report receives data regrouped and sorted by tax invoice number,
                             // not dst as it came back.
-                            Printer.DoCommonPrint(this, this.GetShipDatePrintType(), Check_Tax_Invoice_No(dst), "打印模板", null, "cm.rm.im.ivlstpv", "cm.rm.im.ivlst", "cm.rm.im.ivlstexport", "cm.rm.im.ivlstmail");
+                            Printer.DoCommonPrint(this, GetShipDatePrintType(), Check_Tax_Invoice_No(dst), "打印模板", null, "cm.rm.im.ivlstpv", "cm.rm.im.ivlst", "cm.rm.im.ivlstexport", "cm.rm.im.ivlstmail");
                         }
                         break;
                     case "40":

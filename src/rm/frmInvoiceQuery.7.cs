@@ -2,14 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.Excel;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Queue;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows;
-using dramenix.client.report;
 using dramenix.client.cm.dataschema;
-using dramenix.client.sm.report;
 
 namespace dramenix.client.cm.rm
 {

@@ -14,7 +14,6 @@ using dramenix.client.cm.dataschema;
 using dramenix.client.cm.rm;
 using dramenix.client.common;
 using dramenix.client.common.Utils;
-using dramenix.client.common.ReportQuery;
 
 namespace dramenix.client.cm.rm
 {

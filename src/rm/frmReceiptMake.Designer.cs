@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using OBVILOR.Windows;
-using OBVILOR.Windows.Controls;
-using OBVILOR.Utils.HTTP;
+using COSCOCFW.Windows;
+using COSCOCFW.Windows.Controls;
+using COSCOCFW.Utils.HTTP;
 using dramenix.client.cm.dataschema;
 
 namespace dramenix.client.cm.rm
@@ -12,7 +12,7 @@ namespace dramenix.client.cm.rm
 	/// <summary>
 	/// frmReceiptMake 的摘要说明。
 	/// </summary>
-	public class frmReceiptMake : OBVILOR.Windows.Controls.Form
+	public class frmReceiptMake : COSCOCFW.Windows.Controls.Form
 	{
         private const string CREATED = "1";
         private const string ACTION = "cm.rm.CreateReceiptCmd"; 
@@ -23,29 +23,29 @@ namespace dramenix.client.cm.rm
         private const string ACTION_OPTION_RETURN = "cm.rm.ReceiptMakeOptionReturn";
         private const string ACTION_NEW = "cm.rm.frmRMNEW";
         private const string ACTION_NEWRETURN = "cm.rm.frmRMNEWReturn";
-		private OBVILOR.Windows.Controls.PanelControl panelControl1;
-		private OBVILOR.Windows.Controls.Button btnAllCancel;
-		private OBVILOR.Windows.Controls.Button btnAllSelect;
-		private OBVILOR.Windows.Controls.Button btnClear;
-		private OBVILOR.Windows.Controls.Button btnQuery;
-		private OBVILOR.Windows.Controls.PanelControl panelControl25;
-		private OBVILOR.Windows.Controls.Label label4;
-		private OBVILOR.Windows.Controls.Label label16;
-		private OBVILOR.Windows.Controls.DateTimeBox dtOrderDate_End;
-		private OBVILOR.Windows.Controls.Label label7;
-        private OBVILOR.Windows.Controls.TextBox txtOrderNo;
-		private OBVILOR.Windows.Controls.Label label20;
-		private OBVILOR.Windows.Controls.PanelControl panelControl22;
-		private OBVILOR.Windows.Controls.Label label2;
-		private OBVILOR.Windows.Controls.Label label1;
-		private OBVILOR.Windows.Controls.Label label10;
-		private OBVILOR.Windows.Controls.Label label3;
-		private OBVILOR.Windows.Controls.TextBox txtBlNo;
-		private OBVILOR.Windows.Controls.Label label21;
-		private OBVILOR.Windows.Controls.DataGrid dgrDetail;
-		private OBVILOR.Windows.Controls.ComboBox cmbCurrency;
-		private OBVILOR.Windows.Controls.Button btnClose;
-		private OBVILOR.Windows.Controls.Button btnMake;
+		private COSCOCFW.Windows.Controls.PanelControl panelControl1;
+		private COSCOCFW.Windows.Controls.Button btnAllCancel;
+		private COSCOCFW.Windows.Controls.Button btnAllSelect;
+		private COSCOCFW.Windows.Controls.Button btnClear;
+		private COSCOCFW.Windows.Controls.Button btnQuery;
+		private COSCOCFW.Windows.Controls.PanelControl panelControl25;
+		private COSCOCFW.Windows.Controls.Label label4;
+		private COSCOCFW.Windows.Controls.Label label16;
+		private COSCOCFW.Windows.Controls.DateTimeBox dtOrderDate_End;
+		private COSCOCFW.Windows.Controls.Label label7;
+        private COSCOCFW.Windows.Controls.TextBox txtOrderNo;
+		private COSCOCFW.Windows.Controls.Label label20;
+		private COSCOCFW.Windows.Controls.PanelControl panelControl22;
+		private COSCOCFW.Windows.Controls.Label label2;
+		private COSCOCFW.Windows.Controls.Label label1;
+		private COSCOCFW.Windows.Controls.Label label10;
+		private COSCOCFW.Windows.Controls.Label label3;
+		private COSCOCFW.Windows.Controls.TextBox txtBlNo;
+		private COSCOCFW.Windows.Controls.Label label21;
+		private COSCOCFW.Windows.Controls.DataGrid dgrDetail;
+		private COSCOCFW.Windows.Controls.ComboBox cmbCurrency;
+		private COSCOCFW.Windows.Controls.Button btnClose;
+		private COSCOCFW.Windows.Controls.Button btnMake;
 		private dramenix.client.common.LookupBox.UcPartnerLookupBox lkpPayer;
 		private dramenix.client.cm.dataschema.dsFreightQuery dsFreightQuery1;
 		private dramenix.client.cm.dataschema.dsOrderFeeList dsFreightList1;
@@ -54,31 +54,31 @@ namespace dramenix.client.cm.rm
 		/// </summary>
         private System.Windows.Forms.DataGridTableStyle dataGridTableStyle1;
         private System.ComponentModel.IContainer components;
-		private OBVILOR.Windows.Controls.DateTimeBox dtSailingDate_Begin;
-		private OBVILOR.Windows.Controls.DateTimeBox dtOrderDate_Begin;
-		private OBVILOR.Windows.Controls.DateTimeBox dtSailingDate_End;
-        private OBVILOR.Windows.Controls.PagedDataTable pdtPage;
-		private OBVILOR.Windows.Controls.PanelControl panelControl4;
+		private COSCOCFW.Windows.Controls.DateTimeBox dtSailingDate_Begin;
+		private COSCOCFW.Windows.Controls.DateTimeBox dtOrderDate_Begin;
+		private COSCOCFW.Windows.Controls.DateTimeBox dtSailingDate_End;
+        private COSCOCFW.Windows.Controls.PagedDataTable pdtPage;
+		private COSCOCFW.Windows.Controls.PanelControl panelControl4;
         private dramenix.client.cm.dataschema.dsFreightQuery dsQuery;
-		private OBVILOR.Windows.Controls.DataGridBoolColumn dgcSelect;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcVessel;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcVoyage;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcOrderNo;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcCollecterCode;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcCollecter;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcCurrency;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcBlNo;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcAmount;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcFeeCode;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcAccountMade;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcCloseBatchno;
-		private OBVILOR.Windows.Controls.DataGridTextBoxColumn dgcInvoiceNo;
-		private OBVILOR.Windows.Controls.PanelControl pnlQueryCon;
-		private OBVILOR.Windows.Controls.PanelControl pnlResult;
-		private OBVILOR.Windows.Controls.DataPilot dataPilot1;
+		private COSCOCFW.Windows.Controls.DataGridBoolColumn dgcSelect;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcVessel;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcVoyage;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcOrderNo;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcCollecterCode;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcCollecter;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcCurrency;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcBlNo;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcAmount;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcFeeCode;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcAccountMade;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcCloseBatchno;
+		private COSCOCFW.Windows.Controls.DataGridTextBoxColumn dgcInvoiceNo;
+		private COSCOCFW.Windows.Controls.PanelControl pnlQueryCon;
+		private COSCOCFW.Windows.Controls.PanelControl pnlResult;
+		private COSCOCFW.Windows.Controls.DataPilot dataPilot1;
         private dramenix.client.cm.dataschema.dsInvoiceCreate dsInvoiceCreate1;
         private dramenix.client.cm.dataschema.dsReceiptManage dsRm = new dsReceiptManage();
-        private OBVILOR.Windows.Controls.Button btnOption;  
+        private COSCOCFW.Windows.Controls.Button btnOption;  
         private dramenix.client.common.controls.VesselVoyageLookUpBox lkpVoyage;
 
 		public frmReceiptMake()
@@ -119,44 +119,44 @@ namespace dramenix.client.cm.rm
 		{
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReceiptMake));
-            this.panelControl1 = new OBVILOR.Windows.Controls.PanelControl();
-            this.btnOption = new OBVILOR.Windows.Controls.Button();
-            this.btnClose = new OBVILOR.Windows.Controls.Button();
-            this.btnAllCancel = new OBVILOR.Windows.Controls.Button();
-            this.btnAllSelect = new OBVILOR.Windows.Controls.Button();
-            this.btnMake = new OBVILOR.Windows.Controls.Button();
-            this.btnClear = new OBVILOR.Windows.Controls.Button();
-            this.btnQuery = new OBVILOR.Windows.Controls.Button();
-            this.pnlQueryCon = new OBVILOR.Windows.Controls.PanelControl();
-            this.panelControl25 = new OBVILOR.Windows.Controls.PanelControl();
-            this.dtOrderDate_Begin = new OBVILOR.Windows.Controls.DateTimeBox(this.components);
+            this.panelControl1 = new COSCOCFW.Windows.Controls.PanelControl();
+            this.btnOption = new COSCOCFW.Windows.Controls.Button();
+            this.btnClose = new COSCOCFW.Windows.Controls.Button();
+            this.btnAllCancel = new COSCOCFW.Windows.Controls.Button();
+            this.btnAllSelect = new COSCOCFW.Windows.Controls.Button();
+            this.btnMake = new COSCOCFW.Windows.Controls.Button();
+            this.btnClear = new COSCOCFW.Windows.Controls.Button();
+            this.btnQuery = new COSCOCFW.Windows.Controls.Button();
+            this.pnlQueryCon = new COSCOCFW.Windows.Controls.PanelControl();
+            this.panelControl25 = new COSCOCFW.Windows.Controls.PanelControl();
+            this.dtOrderDate_Begin = new COSCOCFW.Windows.Controls.DateTimeBox(this.components);
             this.dsFreightQuery1 = new dramenix.client.cm.dataschema.dsFreightQuery();
             this.lkpPayer = new dramenix.client.common.LookupBox.UcPartnerLookupBox();
-            this.cmbCurrency = new OBVILOR.Windows.Controls.ComboBox();
-            this.label4 = new OBVILOR.Windows.Controls.Label();
-            this.label16 = new OBVILOR.Windows.Controls.Label();
-            this.label7 = new OBVILOR.Windows.Controls.Label();
-            this.label1 = new OBVILOR.Windows.Controls.Label();
-            this.dtOrderDate_End = new OBVILOR.Windows.Controls.DateTimeBox(this.components);
-            this.panelControl22 = new OBVILOR.Windows.Controls.PanelControl();
+            this.cmbCurrency = new COSCOCFW.Windows.Controls.ComboBox();
+            this.label4 = new COSCOCFW.Windows.Controls.Label();
+            this.label16 = new COSCOCFW.Windows.Controls.Label();
+            this.label7 = new COSCOCFW.Windows.Controls.Label();
+            this.label1 = new COSCOCFW.Windows.Controls.Label();
+            this.dtOrderDate_End = new COSCOCFW.Windows.Controls.DateTimeBox(this.components);
+            this.panelControl22 = new COSCOCFW.Windows.Controls.PanelControl();
             this.lkpVoyage = new dramenix.client.common.controls.VesselVoyageLookUpBox();
-            this.label2 = new OBVILOR.Windows.Controls.Label();
-            this.label10 = new OBVILOR.Windows.Controls.Label();
-            this.label3 = new OBVILOR.Windows.Controls.Label();
-            this.txtOrderNo = new OBVILOR.Windows.Controls.TextBox(this.components);
-            this.label20 = new OBVILOR.Windows.Controls.Label();
-            this.dtSailingDate_Begin = new OBVILOR.Windows.Controls.DateTimeBox(this.components);
-            this.txtBlNo = new OBVILOR.Windows.Controls.TextBox(this.components);
-            this.dtSailingDate_End = new OBVILOR.Windows.Controls.DateTimeBox(this.components);
-            this.label21 = new OBVILOR.Windows.Controls.Label();
-            this.dgrDetail = new OBVILOR.Windows.Controls.DataGrid();
+            this.label2 = new COSCOCFW.Windows.Controls.Label();
+            this.label10 = new COSCOCFW.Windows.Controls.Label();
+            this.label3 = new COSCOCFW.Windows.Controls.Label();
+            this.txtOrderNo = new COSCOCFW.Windows.Controls.TextBox(this.components);
+            this.label20 = new COSCOCFW.Windows.Controls.Label();
+            this.dtSailingDate_Begin = new COSCOCFW.Windows.Controls.DateTimeBox(this.components);
+            this.txtBlNo = new COSCOCFW.Windows.Controls.TextBox(this.components);
+            this.dtSailingDate_End = new COSCOCFW.Windows.Controls.DateTimeBox(this.components);
+            this.label21 = new COSCOCFW.Windows.Controls.Label();
+            this.dgrDetail = new COSCOCFW.Windows.Controls.DataGrid();
             this.dsFreightList1 = new dramenix.client.cm.dataschema.dsOrderFeeList();
             this.dataGridTableStyle1 = new System.Windows.Forms.DataGridTableStyle();
-            this.panelControl4 = new OBVILOR.Windows.Controls.PanelControl();
-            this.dataPilot1 = new OBVILOR.Windows.Controls.DataPilot();
-            this.pdtPage = new OBVILOR.Windows.Controls.PagedDataTable();
+            this.panelControl4 = new COSCOCFW.Windows.Controls.PanelControl();
+            this.dataPilot1 = new COSCOCFW.Windows.Controls.DataPilot();
+            this.pdtPage = new COSCOCFW.Windows.Controls.PagedDataTable();
             this.dsQuery = new dramenix.client.cm.dataschema.dsFreightQuery();
-            this.pnlResult = new OBVILOR.Windows.Controls.PanelControl();
+            this.pnlResult = new COSCOCFW.Windows.Controls.PanelControl();
             this.dsInvoiceCreate1 = new dramenix.client.cm.dataschema.dsInvoiceCreate();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
@@ -307,7 +307,7 @@ namespace dramenix.client.cm.rm
             this.dtOrderDate_Begin.CtrlWidth = 120;
             this.dtOrderDate_Begin.CustomerDTFormat = null;
             this.dtOrderDate_Begin.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dsFreightQuery1, "QUERYCON.ORDER_DT_BEGIN", true));
-            this.dtOrderDate_Begin.Format = OBVILOR.Windows.Controls.DTFormatEnum.DateTime;
+            this.dtOrderDate_Begin.Format = COSCOCFW.Windows.Controls.DTFormatEnum.DateTime;
             this.dtOrderDate_Begin.Location = new System.Drawing.Point(510, 5);
             this.dtOrderDate_Begin.MaxByte = 65534;
             this.dtOrderDate_Begin.Name = "dtOrderDate_Begin";
@@ -399,7 +399,7 @@ namespace dramenix.client.cm.rm
             this.dtOrderDate_End.CtrlWidth = 120;
             this.dtOrderDate_End.CustomerDTFormat = null;
             this.dtOrderDate_End.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dsFreightQuery1, "QUERYCON.ORDER_DT_END", true));
-            this.dtOrderDate_End.Format = OBVILOR.Windows.Controls.DTFormatEnum.DateTime;
+            this.dtOrderDate_End.Format = COSCOCFW.Windows.Controls.DTFormatEnum.DateTime;
             this.dtOrderDate_End.Location = new System.Drawing.Point(701, 3);
             this.dtOrderDate_End.MaxByte = 65534;
             this.dtOrderDate_End.Name = "dtOrderDate_End";
@@ -515,7 +515,7 @@ namespace dramenix.client.cm.rm
             this.dtSailingDate_Begin.CtrlWidth = 120;
             this.dtSailingDate_Begin.CustomerDTFormat = null;
             this.dtSailingDate_Begin.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dsFreightQuery1, "QUERYCON.SAILING_DT_BEGIN", true));
-            this.dtSailingDate_Begin.Format = OBVILOR.Windows.Controls.DTFormatEnum.DateTime;
+            this.dtSailingDate_Begin.Format = COSCOCFW.Windows.Controls.DTFormatEnum.DateTime;
             this.dtSailingDate_Begin.Location = new System.Drawing.Point(701, 5);
             this.dtSailingDate_Begin.MaxByte = 65534;
             this.dtSailingDate_Begin.Name = "dtSailingDate_Begin";
@@ -549,7 +549,7 @@ namespace dramenix.client.cm.rm
             this.dtSailingDate_End.CtrlWidth = 120;
             this.dtSailingDate_End.CustomerDTFormat = null;
             this.dtSailingDate_End.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dsFreightQuery1, "QUERYCON.SAILING_DT_END", true));
-            this.dtSailingDate_End.Format = OBVILOR.Windows.Controls.DTFormatEnum.DateTime;
+            this.dtSailingDate_End.Format = COSCOCFW.Windows.Controls.DTFormatEnum.DateTime;
             this.dtSailingDate_End.Location = new System.Drawing.Point(859, 5);
             this.dtSailingDate_End.MaxByte = 65534;
             this.dtSailingDate_End.Name = "dtSailingDate_End";
@@ -594,7 +594,7 @@ namespace dramenix.client.cm.rm
             this.dgrDetail.TabIndex = 2;
             this.dgrDetail.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
             this.dataGridTableStyle1});
-            this.dgrDetail.GetBrush += new OBVILOR.Windows.Controls.GetBrushEventHandler(this.dgrDetail_GetBrush);
+            this.dgrDetail.GetBrush += new COSCOCFW.Windows.Controls.GetBrushEventHandler(this.dgrDetail_GetBrush);
             this.dgrDetail.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dgrDetail_MouseUp);
             // 
             // dsFreightList1
@@ -634,7 +634,7 @@ namespace dramenix.client.cm.rm
             this.pdtPage.DataTable = this.dsFreightList1.T_CO_FEEDTL;
             this.pdtPage.PageSize = 20;
             this.pdtPage.SynchronizeCache = true;
-            this.pdtPage.GetData += new OBVILOR.Windows.Controls.Interface.GetDataEventHandler(this.pdtPage_GetData);
+            this.pdtPage.GetData += new COSCOCFW.Windows.Controls.Interface.GetDataEventHandler(this.pdtPage_GetData);
             // 
             // dsQuery
             // 
@@ -721,17 +721,17 @@ namespace dramenix.client.cm.rm
             DataRow[] drs = this.pdtPage.CacheTable.Select("IsSelected=true");
             if (drs.Length > 0)
             {
-                SendCommand(ACTION_OPTION, "", OBVILOR.Windows.ActionMode.Return);
+                SendCommand(ACTION_OPTION, "", COSCOCFW.Windows.ActionMode.Return);
             }
             else
             {
-                OBVILOR.Windows.DramenixApplication.ShowMessage("PB00006");
+                COSCOCFW.Windows.DramenixApplication.ShowMessage("PB00006");
             }
         }
 
         private void btnOption_Click(object sender, System.EventArgs e)
         {
-            SendCommand(ACTION_OPTION, "", OBVILOR.Windows.ActionMode.Return);
+            SendCommand(ACTION_OPTION, "", COSCOCFW.Windows.ActionMode.Return);
         }
 
         private void btnClose_Click(object sender, System.EventArgs e)
@@ -774,7 +774,7 @@ namespace dramenix.client.cm.rm
             }
         }
 
-        private void dgrDetail_GetBrush(object sender, OBVILOR.Windows.Controls.DataGridGetBrushEventArgs e)
+        private void dgrDetail_GetBrush(object sender, COSCOCFW.Windows.Controls.DataGridGetBrushEventArgs e)
         {
             string accountedflag = this.dgrDetail[e.Row, 1].ToString();
             switch (accountedflag)
@@ -785,7 +785,7 @@ namespace dramenix.client.cm.rm
             }
         }
 
-        private void pdtPage_GetData(OBVILOR.Windows.Controls.Interface.GetDataEventArgs e)
+        private void pdtPage_GetData(COSCOCFW.Windows.Controls.Interface.GetDataEventArgs e)
         {
             this.GetData(e);
         }
@@ -802,7 +802,7 @@ namespace dramenix.client.cm.rm
                 {
                     dsFeeList.T_CO_FEEDTL.ImportRow(dr);
                 }
-                string bu = OBVILOR.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD;
+                string bu = COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD;
                 string parm_flag = dramenix.client.common.Utils.Utility.GetParmValue(bu, "UNITE_VSLVOY");
                 string strMakeRule2 = "";
                 if (strMakeRule1 == "Y")
@@ -818,7 +818,7 @@ namespace dramenix.client.cm.rm
                     strMakeRule2 = "COLLECTER";
                     strRemark = "开航日期范围运费详见清单";
                 }
-                string template = OBVILOR.Utils.DBAccess.getPersonalConfig("Receipt_Print_Template");
+                string template = COSCOCFW.Utils.DBAccess.getPersonalConfig("Receipt_Print_Template");
                 if (template == null)
                 {
                     template = "2";//默认传参数
@@ -856,32 +856,32 @@ namespace dramenix.client.cm.rm
                                 }
                                 dr.AMOUNT = amount;
                                 dr.AMOUNT_CPTL = dramenix.client.cm.common.CommonCode.NumToCapital(amount);
-                                dr.INVOICE_OPER_CD = OBVILOR.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD;
-                                dr.INVOICE_OPER = OBVILOR.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_EN;
+                                dr.INVOICE_OPER_CD = COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD;
+                                dr.INVOICE_OPER = COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_EN;
                             }
                             this.dsInvoiceCreate1.AcceptChanges();
-                            this.SendCommand(ACTION_VIEW, new object[] { this.dsInvoiceCreate1, strRemark }, OBVILOR.Windows.ActionMode.Return);
+                            this.SendCommand(ACTION_VIEW, new object[] { this.dsInvoiceCreate1, strRemark }, COSCOCFW.Windows.ActionMode.Return);
                             break;
                         case "40":
-                            OBVILOR.Windows.DramenixApplication.ShowCustError(res.Error_Message);
+                            COSCOCFW.Windows.DramenixApplication.ShowCustError(res.Error_Message);
                             break;
                         case "30":
-                            OBVILOR.Windows.DramenixApplication.ShowMessage(res.Error_Code);
+                            COSCOCFW.Windows.DramenixApplication.ShowMessage(res.Error_Code);
                             break;
                         default:
-                            OBVILOR.Windows.DramenixApplication.ShowCustError(res.Error_Message);
+                            COSCOCFW.Windows.DramenixApplication.ShowCustError(res.Error_Message);
                             break;
                     }
                 }
                 catch (Exception ex)
                 {
-                    OBVILOR.Windows.DramenixApplication.ShowCustError(ex.Message);
-                    OBVILOR.Utils.LogUtil.Log("制作收据预览收据出错：" + ex.Message);
+                    COSCOCFW.Windows.DramenixApplication.ShowCustError(ex.Message);
+                    COSCOCFW.Utils.LogUtil.Log("制作收据预览收据出错：" + ex.Message);
                 }
             }
             else
             {
-                OBVILOR.Windows.DramenixApplication.ShowMessage("PB00006");
+                COSCOCFW.Windows.DramenixApplication.ShowMessage("PB00006");
             }
         }
 
@@ -906,13 +906,13 @@ namespace dramenix.client.cm.rm
             if (this.dtSailingDate_Begin.Text != "" && this.dtSailingDate_End.Text != ""
                 && (DateTime)this.dtSailingDate_Begin.Value > (DateTime)this.dtSailingDate_End.Value)
             {
-                OBVILOR.Windows.DramenixApplication.ShowError("CM00001");
+                COSCOCFW.Windows.DramenixApplication.ShowError("CM00001");
                 return false;
             }
             if (this.dtOrderDate_Begin.Text != "" && this.dtOrderDate_End.Text != ""
                 && (DateTime)this.dtOrderDate_Begin.Value > (DateTime)this.dtOrderDate_End.Value)
             {
-                OBVILOR.Windows.DramenixApplication.ShowError("CM00002");
+                COSCOCFW.Windows.DramenixApplication.ShowError("CM00002");
                 return false;
             }
             return fGood;
@@ -923,20 +923,20 @@ namespace dramenix.client.cm.rm
 
         private void InitDataGridColumns()
         {
-            this.dgcSelect = new OBVILOR.Windows.Controls.DataGridBoolColumn(this.components);
-            this.dgcAccountMade=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcVessel=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcVoyage=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcOrderNo=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcCollecterCode=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcCollecter =new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcCurrency =new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcBlNo=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcAmount=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcFeeCode=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcSelect = new COSCOCFW.Windows.Controls.DataGridBoolColumn(this.components);
+            this.dgcAccountMade=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcVessel=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcVoyage=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcOrderNo=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcCollecterCode=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcCollecter =new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcCurrency =new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcBlNo=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcAmount=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcFeeCode=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
 
-            this.dgcCloseBatchno=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-            this.dgcInvoiceNo=new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcCloseBatchno=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+            this.dgcInvoiceNo=new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
     
             // 
             // dataGridTableStyle1
@@ -1173,7 +1173,7 @@ namespace dramenix.client.cm.rm
             RightTagProperty.SetRightTag(this.btnMake, "cm.rm.mkrv.ct");
         }
 
-        private void GetData(OBVILOR.Windows.Controls.Interface.GetDataEventArgs e)
+        private void GetData(COSCOCFW.Windows.Controls.Interface.GetDataEventArgs e)
         {
             HttpRequestHeader header = new HttpRequestHeader();
             header.ActionId = ACTION;
@@ -1226,24 +1226,24 @@ namespace dramenix.client.cm.rm
                         }
                         if (dsResult.T_CO_FEEDTL.Rows.Count == 0)
                         {
-                            OBVILOR.Windows.DramenixApplication.ShowMessage("PB00008");
+                            COSCOCFW.Windows.DramenixApplication.ShowMessage("PB00008");
                         }
 
                         break;
                     case "40":
-                        OBVILOR.Windows.DramenixApplication.ShowCustError(res.Error_Message);
+                        COSCOCFW.Windows.DramenixApplication.ShowCustError(res.Error_Message);
                        
                         break;
                    
                     default:
-                         OBVILOR.Windows.DramenixApplication.ShowCustError(res.Error_Message);
+                         COSCOCFW.Windows.DramenixApplication.ShowCustError(res.Error_Message);
                         break;
                 }
             }
             catch (Exception ex)
             {
-                OBVILOR.Windows.DramenixApplication.ShowCustError(ex.Message);
-                OBVILOR.Utils.LogUtil.Log("制作收据查询错误：" + ex.Message);
+                COSCOCFW.Windows.DramenixApplication.ShowCustError(ex.Message);
+                COSCOCFW.Utils.LogUtil.Log("制作收据查询错误：" + ex.Message);
             }
             
         }

@@ -13,7 +13,7 @@ using dramenix.client.clientdb;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.controls;
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 using valueObjects = dramenix.client.cm.dataschema;
 
 #endregion

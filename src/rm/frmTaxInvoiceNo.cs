@@ -4,7 +4,6 @@ using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.PrintManager;
 using System.Windows.Forms;
 using dramenix.client.cm.dataschema;
 using Form = COSCOCFW.Windows.Controls.Form;
