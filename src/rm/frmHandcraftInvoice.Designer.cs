@@ -127,7 +127,7 @@ namespace dramenix.client.cm.rm
             this.label11 = new COSCOCFW.Windows.Controls.Label();
             this.listBox1 = new System.Windows.Forms.ListBox();
             this.cMenu = new System.Windows.Forms.ContextMenu();
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(frmInvoiceQuery));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(frmHandcraftInvoice));
             ((ISupportInitialize)this.errorProvider).BeginInit();
             ((ISupportInitialize)this.panelControl4).BeginInit();
             this.panelControl4.SuspendLayout();
