@@ -1,0 +1,107 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static dramenix.tests.Screens;
+
+namespace dramenix.tests
+{
+    /// <summary>The receivables jobs (rm): bank deposit slips, handcraft and business invoices, customised
+    /// invoices, receipts, tax-number ranges, combined fee print names and invoice exchange rates.</summary>
+    [Collection("host")]
+    public class RmTests
+    {
+        [Fact]
+        public void Bank_deposit_slips_are_found_by_bill_of_lading()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9102");
+                Click(form, "btnQuery");
+                DataTable bills = Table(form, "dsInvoice1", "T_CM_INVOICE_BILL");
+                Assert.Equal(new[] { "JZ2611002" }, Column(bills, "INVOICE_NO"));
+                Assert.Equal(5600m, (decimal)bills.Rows[0]["AMOUNT"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Handcraft_invoice_query_lists_only_handcraft_invoices_of_the_currency()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9101");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "HI2611001" }, Column(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"));
+                Enter(form, "txtBL_NO", "BL9201");
+                Click(form, "btnQuery");
+                Assert.Empty(Table(form, "dsInvoice1", "T_CM_INVOICE").Rows);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Business_invoice_query_lists_only_business_invoices()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9201");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "BI2611001" }, Column(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Receipt_query_lists_only_receipts()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmReceiptManage");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9301");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "RC2611001" }, Column(Table(form, "dsReceiptManage1", "T_CM_INVOICE"), "INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Tax_number_ranges_in_use_are_listed()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmTaxInvoiceNo");
+            try
+            {
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "18001001" }, Column(Table(form, "dsInvoiceManage1", "T_CM_INVOICEMANAGEMENT"), "START_INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Combined_fee_print_names_are_listed()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceDetailNameManage");
+            try
+            {
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "港杂费" }, Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Invoice_exchange_rates_are_listed()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceExchangeRate");
+            try
+            {
+                Click(form, "btnQuery");
+                Assert.Equal("7.08", Row(Table(form, "dsInvoiceExchangeRate1", "T_CM_INVOICERATE"), "INVOICERATE_ID", "2")["INVOICE_RATE"].ToString());
+            }
+            finally { form.Close(); }
+        }
+    }
+}
