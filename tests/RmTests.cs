@@ -56,6 +56,19 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Customised_invoices_start_from_the_fees_of_a_bill_of_lading()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261100001");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "OF", "THC" }, SortedColumn(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "FEE_CD"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Receipt_query_lists_only_receipts()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmReceiptManage");
@@ -64,6 +77,19 @@ namespace dramenix.tests
                 Enter(form, "txtBL_NO", "BL9301");
                 Click(form, "btnQuery");
                 Assert.Equal(new[] { "RC2611001" }, Column(Table(form, "dsReceiptManage1", "T_CM_INVOICE"), "INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Receipts_are_made_from_the_fees_of_a_bill_of_lading()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmRMNEW");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261100001");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "OF", "THC" }, SortedColumn(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "FEE_CD"));
             }
             finally { form.Close(); }
         }
