@@ -56,6 +56,39 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Business_invoices_a_range_of_rows_is_ticked_and_a_remark_is_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                Assert.Equal(new[] { "BI2611001", "BI2611002" }, SortedColumn(list, "INVOICE_NO"));
+
+                HostFixture.OnNextShown(range =>
+                {
+                    Enter(range, "nbxStart", "2");
+                    Enter(range, "nbxEnd", "2");
+                    Click(range, "btnOk");
+                });
+                ClickAndPaint(form, "btnSelect");
+                string ticked = Column(list, "INVOICE_NO")[1];
+                Assert.Equal(new[] { ticked }, list.Select("ISSELECT = true").Select(r => r["INVOICE_NO"].ToString()));
+
+                HostFixture.OnNextShown(remark =>
+                {
+                    Enter(remark, "txtRemark", "请于月底前付款");
+                    Click(remark, "btnOk");
+                });
+                F<ContextMenu>(form, "cMenu_Update").MenuItems[2].PerformClick();
+                Assert.Equal("请于月底前付款", Row(list, "INVOICE_NO", ticked)["REMARK"]);
+                Assert.Equal("请于月底前付款", Stored("T_CM_INVOICE", "INVOICE_NO = '" + ticked + "'").Single()["REMARK"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Customised_invoices_start_from_the_fees_of_a_bill_of_lading()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
