@@ -43,6 +43,47 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Handcraft_invoice_collection_date_and_voucher_are_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9102");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                list.Rows[0]["ISSELECT"] = true;
+                HostFixture.OnNextShown(date =>
+                {
+                    Enter(date, "dtbDate", "2026-11-20");
+                    Enter(date, "txtVoucher", "2611000009");
+                    Click(date, "btnOk");
+                });
+                Click(form, "bntDate");
+                DataRow stored = Stored("T_CM_INVOICE", "INVOICE_NO = 'HI2611002'").Single();
+                Assert.Equal(new System.DateTime(2026, 11, 20), System.Convert.ToDateTime(stored["COLLECTION_DT"]));
+                Assert.Equal("Y", stored["COLLECTION_TAG"]);
+                Assert.Equal("2611000009", stored["VOUCHER_NO"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Handcraft_invoice_query_needs_an_ordered_amount_range()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9101");
+                Enter(form, "txtBEGIN", "500");
+                Enter(form, "txtEND", "100");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "CM01403" }, HostFixture.Messages);
+                Assert.Empty(Table(form, "dsInvoice1", "T_CM_INVOICE").Rows);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Business_invoice_query_lists_only_business_invoices()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");

@@ -8,7 +8,7 @@ namespace dramenix.client.cm.rm
 	/// 日期: asks for a date and hands it back under the id plus "Return": the collection date of the ticked
 	/// business invoices (cm.rm.frmInvoiceCollectionDate: {date}), of the ticked handcraft invoices with their
 	/// voucher number (cm.rm.frmInvoiceCollectionDateHD: {date, voucher}), or the bank date of the ticked deposit
-	/// slips (cm.rm.frmBatchUpdateDate, sent {slip ids, list}: {slip ids, date}).
+	/// slips (cm.rm.frmBatchUpdateDate, sent {slip ids, list}: {slip ids, date}, the only one that needs a date).
 	/// </summary>
 	public class frmInvoiceCollectionDate : COSCOCFW.Windows.Controls.Form
 	{
@@ -38,7 +38,6 @@ namespace dramenix.client.cm.rm
 			this.lblDate.Size = new System.Drawing.Size(60, 18);
 			this.lblDate.Name = "lblDate";
 			this.lblDate.Text = "收款日期";
-			this.dtbDate.AllowNull = false;
 			this.dtbDate.Location = new System.Drawing.Point(76, 12);
 			this.dtbDate.Size = new System.Drawing.Size(120, 21);
 			this.dtbDate.Name = "dtbDate";
@@ -85,6 +84,7 @@ namespace dramenix.client.cm.rm
 			this.lblVoucher.Visible = this.txtVoucher.Visible = strAction == "cm.rm.frmInvoiceCollectionDateHD";
 			if (strAction == "cm.rm.frmBatchUpdateDate")
 			{
+				this.dtbDate.AllowNull = false;
 				this.objIds = objParam[0];
 				this.Text = this.lblDate.Text = "进帐日期";
 			}
@@ -98,7 +98,8 @@ namespace dramenix.client.cm.rm
 				DramenixApplication.ShowMessage("PB00007");
 				return;
 			}
-			string strDate = Convert.ToDateTime(this.dtbDate.Value).ToString("yyyy-MM-dd");
+			// an empty collection date clears the invoices' collection mark
+			string strDate = this.dtbDate.Value == DBNull.Value ? "" : Convert.ToDateTime(this.dtbDate.Value).ToString("yyyy-MM-dd");
 			object[] reply = this.strAction == "cm.rm.frmBatchUpdateDate" ? new object[] { this.objIds, strDate }
 				: this.strAction == "cm.rm.frmInvoiceCollectionDateHD" ? new object[] { strDate, this.txtVoucher.Text.Trim() }
 				: new object[] { strDate };
