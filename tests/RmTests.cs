@@ -193,13 +193,43 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Invoice_exchange_rates_are_listed()
+        public void Invoice_exchange_rates_are_listed_and_a_new_rate_is_saved()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceExchangeRate");
             try
             {
                 Click(form, "btnQuery");
-                Assert.Equal("7.08", Row(Table(form, "dsInvoiceExchangeRate1", "T_CM_INVOICERATE"), "INVOICERATE_ID", "2")["INVOICE_RATE"].ToString());
+                DataTable rates = Table(form, "dsInvoiceExchangeRate1", "T_CM_INVOICERATE");
+                Assert.Equal("7.08", Row(rates, "INVOICERATE_ID", "2")["INVOICE_RATE"].ToString());
+                Click(form, "btnNew");
+                DataRow added = rates.Rows[rates.Rows.Count - 1];
+                added["CURRENCY_CD"] = "JPY";
+                added["CURRENCY_CD_END"] = "CNY";
+                added["INVOICE_RATE"] = 0.048m;
+                added["START_DT"] = new System.DateTime(2026, 12, 1);
+                added["END_DT"] = new System.DateTime(2026, 12, 31);
+                Click(form, "btnSave");
+                Assert.Equal(0.048m, System.Convert.ToDecimal(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'JPY'").Single()["INVOICE_RATE"]));
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Invoice_exchange_rates_need_a_rate_and_ordered_dates()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceExchangeRate");
+            try
+            {
+                Enter(form, "dtbSTART_DT", "2026-12-01");
+                Enter(form, "dtbEND_DT", "2026-11-01");
+                Click(form, "btnQuery");
+                Click(form, "btnNew");
+                DataTable rates = Table(form, "dsInvoiceExchangeRate1", "T_CM_INVOICERATE");
+                rates.Rows[rates.Rows.Count - 1]["CURRENCY_CD"] = "GBP";
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "CM00031", "CM03102" }, HostFixture.Messages.Select(m => m.Split(':')[0]));
+                Assert.Empty(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'GBP'"));
             }
             finally { form.Close(); }
         }
