@@ -27,6 +27,26 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void A_new_bank_deposit_slip_is_saved_and_listed()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            COSCOCFW.Windows.Controls.Form edit = OpenedAndPainted(() => Click(form, "bntNew"));
+            try
+            {
+                Enter(edit, "cmbCurrency", "CNY");
+                Enter(edit, "txtPayer", "上海远洋船务代理有限公司");
+                Enter(edit, "txtPayerBank", "中国银行上海分行");
+                Enter(edit, "txtPayerAcctNo", "4563 0001 2345");
+                Enter(edit, "numAmount", "800");
+                Click(edit, "btnSave");
+                DataRow saved = Stored("T_CM_INVOICE_BILL", "PAYER_ACCTNO = '4563 0001 2345' AND AMOUNT = '800'").Single();
+                Assert.Equal("CNY", saved["CURRENCY_CD"]);
+                Assert.Contains(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows.Cast<DataRow>(), r => r["INVOICE_BILL_ID"].ToString() == saved["INVOICE_BILL_ID"].ToString());
+            }
+            finally { edit.Close(); form.Close(); }
+        }
+
+        [Fact]
         public void Handcraft_invoice_query_lists_only_handcraft_invoices_of_the_currency()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");

@@ -30,7 +30,7 @@ namespace dramenix.client.cm.rm
 				&& this.txtOrderNo.Text.Trim() == string.Empty
 				&& this.lkpVoyage.Voyage.ToString().Trim() == string.Empty
 				&& this.dtSailingDate_Begin.Text.Trim() == string.Empty
-				&& this.dtSailingDate_Begin.Text.Trim() == string.Empty
+				&& this.dtSailingDate_End.Text.Trim() == string.Empty
 				&& this.txtInformNo.Text.Trim() == string.Empty
 				)
 			{

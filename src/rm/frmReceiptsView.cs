@@ -1649,7 +1649,7 @@ namespace dramenix.client.cm.rm
 					// A submitted receipt ("1") can no longer be saved or updated.
 					case "1":	//生成了已提交的发票，-->
 						bResult=false;
-						DramenixApplication.GetMessage("CM02202");
+						DramenixApplication.ShowMessage("CM02202");
 						break;
 				}
 			}

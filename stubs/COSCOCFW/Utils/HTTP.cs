@@ -160,7 +160,8 @@ namespace COSCOCFW.Utils.HTTP
             if (result != null && !ReferenceEquals(result, input))
             {
                 DataSet saved = input.GetChanges(DataRowState.Added | DataRowState.Modified);
-                if (saved != null) result.Merge(saved, false, MissingSchemaAction.Ignore);
+                // an untyped result (no tables of its own) takes the saved tables as they are
+                if (saved != null) result.Merge(saved, false, result.Tables.Count == 0 ? MissingSchemaAction.Add : MissingSchemaAction.Ignore);
                 result.AcceptChanges();
             }
             input.AcceptChanges();
