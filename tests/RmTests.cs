@@ -163,14 +163,26 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Receipt_query_lists_only_receipts()
+        public void Receipts_are_listed_and_one_is_modified_and_saved()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmReceiptManage");
             try
             {
-                Enter(form, "txtBL_NO", "BL9301");
-                Click(form, "btnQuery");
-                Assert.Equal(new[] { "RC2611001" }, Column(Table(form, "dsReceiptManage1", "T_CM_INVOICE"), "INVOICE_NO"));
+                Enter(form, "txtBL_NO", "BL9302");
+                ClickAndPaint(form, "btnQuery");
+                DataTable list = Table(form, "dsReceiptManage1", "T_CM_INVOICE");
+                Assert.Equal(new[] { "RC2611002" }, Column(list, "INVOICE_NO"));
+                list.Rows[0]["ISSELECT"] = true;
+                GridRows(form, "dgrT_CM_INVOICE").EndCurrentEdit();
+                HostFixture.OnNextShown(view =>
+                {
+                    Enter(view, "txtRemark", "拼箱运费");
+                    Click(view, "btnSave");
+                    view.Close();
+                });
+                Click(form, "bntUpdate");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                Assert.Equal("拼箱运费", Stored("T_CM_INVOICE", "INVOICE_NO = 'RC2611002'").Single()["REMARK"]);
             }
             finally { form.Close(); }
         }
