@@ -177,6 +177,8 @@ namespace dramenix.tests
                 HostFixture.OnNextShown(view =>
                 {
                     Enter(view, "txtRemark", "拼箱运费");
+                    // the screen ends no edit before saving: moving off the receipt does
+                    ((CurrencyManager)view.BindingContext[F<DataSet>(view, "dsInvoiceCreate1"), "T_CM_INVOICE"]).EndCurrentEdit();
                     Click(view, "btnSave");
                     view.Close();
                 });
