@@ -203,13 +203,37 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Tax_number_ranges_in_use_are_listed()
+        public void Tax_number_ranges_in_use_are_listed_and_a_new_range_is_saved()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmTaxInvoiceNo");
             try
             {
                 Click(form, "btnQuery");
-                Assert.Equal(new[] { "18001001" }, Column(Table(form, "dsInvoiceManage1", "T_CM_INVOICEMANAGEMENT"), "START_INVOICE_NO"));
+                DataTable ranges = Table(form, "dsInvoiceManage1", "T_CM_INVOICEMANAGEMENT");
+                Assert.Equal(new[] { "18001001" }, Column(ranges, "START_INVOICE_NO"));
+                Click(form, "btnNew");
+                DataRow added = ranges.Rows[ranges.Rows.Count - 1];
+                added["START_INVOICE_NO"] = 18002001m;
+                added["END_INVOICE_NO"] = 18002100m;
+                Click(form, "btnSave");
+                Assert.Equal("Y", Stored("T_CM_INVOICEMANAGEMENT", "START_INVOICE_NO = '18002001'").Single()["IS_USED"]);
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_tax_number_range_must_start_below_its_end()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmTaxInvoiceNo");
+            try
+            {
+                Click(form, "btnNew");
+                DataTable ranges = Table(form, "dsInvoiceManage1", "T_CM_INVOICEMANAGEMENT");
+                DataRow added = ranges.Rows[ranges.Rows.Count - 1];
+                added["END_INVOICE_NO"] = 18003100m;
+                added["START_INVOICE_NO"] = 18003200m;
+                Assert.Equal("CM03001", added.GetColumnError("START_INVOICE_NO"));
             }
             finally { form.Close(); }
         }
