@@ -239,15 +239,28 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Combined_fee_print_names_are_listed()
+        public void A_combined_fee_print_name_is_made_from_fees_and_listed()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceDetailNameManage");
+            COSCOCFW.Windows.Controls.Form detail = null;
             try
             {
                 Click(form, "btnQuery");
                 Assert.Equal(new[] { "港杂费" }, Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
+                detail = OpenedAndPainted(() => Click(form, "btnNew"));
+                Enter(detail, "txtFeeCD", "HF02");
+                Enter(detail, "textBox2", "单证费");
+                Enter(detail, "textBox1", "DOCUMENT FEES");
+                DataTable fees = F<DataSet>(detail, "dsFeeList").Tables[0];
+                Row(fees, "FEE_CD", "DOC")["IsSelected"] = true;
+                Click(detail, "btnSelect");
+                Click(detail, "btnSave");
+                DataRow saved = Stored("T_CM_INVOICE_FEE", "INVOICE_FEE_CD = 'HF02'").Single();
+                Assert.Equal("单证费", saved["INVOICE_FEE_LC_NM"]);
+                Assert.Equal(new[] { "DOC" }, Stored("T_CM_INVOICE_FEEDTL", "INVOICE_FEE_ID = '" + saved["INVOICE_FEE_ID"] + "'").Select(r => r["FEE_CD"].ToString()));
+                Assert.Equal(new[] { "单证费", "港杂费" }, SortedColumn(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
             }
-            finally { form.Close(); }
+            finally { if (detail != null) detail.Close(); form.Close(); }
         }
 
         [Fact]
