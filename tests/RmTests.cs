@@ -163,6 +163,22 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Customised_invoice_fee_query_needs_ordered_sailing_dates()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261100001");
+                Put(form, "dtSailingDate_Begin", new System.DateTime(2026, 11, 5));
+                Put(form, "dtSailingDate_End", new System.DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "CM00001" }, HostFixture.Messages);
+                Assert.Empty(Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Receipts_are_listed_and_one_is_modified_and_saved()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmReceiptManage");
