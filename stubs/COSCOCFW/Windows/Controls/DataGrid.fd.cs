@@ -11,6 +11,8 @@ namespace COSCOCFW.Windows.Controls
     {
         protected override void OnLeave(EventArgs e)
         {
+            // a grid whose list holds no rows has no cell edit to end (Mono's grid ends the edit of the row it was on)
+            if (RowCount == 0) return;
             System.Type grid = typeof(System.Windows.Forms.DataGrid);
             System.Array built = grid.GetField("rows", Inside)?.GetValue(this) as System.Array;
             DataGridTableStyle style = grid.GetProperty("CurrentTableStyle", Inside)?.GetValue(this) as DataGridTableStyle;

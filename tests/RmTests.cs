@@ -1,0 +1,324 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static dramenix.tests.Screens;
+
+namespace dramenix.tests
+{
+    /// <summary>The receivables jobs (rm): bank deposit slips, handcraft and business invoices, customised
+    /// invoices, receipts, tax-number ranges, combined fee print names and invoice exchange rates.</summary>
+    [Collection("host")]
+    public class RmTests
+    {
+        [Fact]
+        public void Bank_deposit_slips_are_found_by_bill_of_lading()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9102");
+                Click(form, "btnQuery");
+                DataTable bills = Table(form, "dsInvoice1", "T_CM_INVOICE_BILL");
+                Assert.Equal(new[] { "JZ2611002" }, Column(bills, "INVOICE_NO"));
+                Assert.Equal(5600m, (decimal)bills.Rows[0]["AMOUNT"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_new_bank_deposit_slip_is_saved_and_listed()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            COSCOCFW.Windows.Controls.Form edit = OpenedAndPainted(() => Click(form, "bntNew"));
+            try
+            {
+                Enter(edit, "cmbCurrency", "CNY");
+                Enter(edit, "txtPayer", "上海远洋船务代理有限公司");
+                Enter(edit, "txtPayerBank", "中国银行上海分行");
+                Enter(edit, "txtPayerAcctNo", "4563 0001 2345");
+                Enter(edit, "numAmount", "800");
+                Click(edit, "btnSave");
+                DataRow saved = Stored("T_CM_INVOICE_BILL", "PAYER_ACCTNO = '4563 0001 2345' AND AMOUNT = '800'").Single();
+                Assert.Equal("CNY", saved["CURRENCY_CD"]);
+                Assert.Contains(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows.Cast<DataRow>(), r => r["INVOICE_BILL_ID"].ToString() == saved["INVOICE_BILL_ID"].ToString());
+            }
+            finally { edit.Close(); form.Close(); }
+        }
+
+        [Fact]
+        public void Handcraft_invoice_query_lists_only_handcraft_invoices_of_the_currency()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9101");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "HI2611001" }, Column(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"));
+                Enter(form, "txtBL_NO", "BL9201");
+                Click(form, "btnQuery");
+                Assert.Empty(Table(form, "dsInvoice1", "T_CM_INVOICE").Rows);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Handcraft_invoice_collection_date_and_voucher_are_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9102");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                list.Rows[0]["ISSELECT"] = true;
+                HostFixture.OnNextShown(date =>
+                {
+                    Enter(date, "dtbDate", "2026-11-20");
+                    Enter(date, "txtVoucher", "2611000009");
+                    Click(date, "btnOk");
+                });
+                Click(form, "bntDate");
+                DataRow stored = Stored("T_CM_INVOICE", "INVOICE_NO = 'HI2611002'").Single();
+                Assert.Equal(new System.DateTime(2026, 11, 20), System.Convert.ToDateTime(stored["COLLECTION_DT"]));
+                Assert.Equal("Y", stored["COLLECTION_TAG"]);
+                Assert.Equal("2611000009", stored["VOUCHER_NO"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Handcraft_invoice_query_needs_an_ordered_amount_range()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9101");
+                Enter(form, "txtBEGIN", "500");
+                Enter(form, "txtEND", "100");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "CM01403" }, HostFixture.Messages);
+                Assert.Empty(Table(form, "dsInvoice1", "T_CM_INVOICE").Rows);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Business_invoice_query_lists_only_business_invoices()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9201");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "BI2611001" }, Column(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Business_invoices_a_range_of_rows_is_ticked_and_a_remark_is_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                Assert.Subset(new System.Collections.Generic.HashSet<string>(SortedColumn(list, "INVOICE_NO")), new System.Collections.Generic.HashSet<string> { "BI2611001", "BI2611002" });
+
+                HostFixture.OnNextShown(range =>
+                {
+                    Enter(range, "nbxStart", "2");
+                    Enter(range, "nbxEnd", "2");
+                    Click(range, "btnOk");
+                });
+                ClickAndPaint(form, "btnSelect");
+                string ticked = Column(list, "INVOICE_NO")[1];
+                Assert.Equal(new[] { ticked }, list.Select("ISSELECT = true").Select(r => r["INVOICE_NO"].ToString()));
+
+                HostFixture.OnNextShown(remark =>
+                {
+                    Enter(remark, "txtRemark", "请于月底前付款");
+                    Click(remark, "btnOk");
+                });
+                F<ContextMenu>(form, "cMenu_Update").MenuItems[2].PerformClick();
+                Assert.Equal("请于月底前付款", Row(list, "INVOICE_NO", ticked)["REMARK"]);
+                Assert.Equal("请于月底前付款", Stored("T_CM_INVOICE", "INVOICE_NO = '" + ticked + "'").Single()["REMARK"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Customised_invoices_start_from_the_fees_of_a_bill_of_lading()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261100001");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "OF", "THC" }, SortedColumn(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "FEE_CD"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Customised_invoice_fee_query_needs_ordered_sailing_dates()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261100001");
+                Put(form, "dtSailingDate_Begin", new System.DateTime(2026, 11, 5));
+                Put(form, "dtSailingDate_End", new System.DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "CM00001" }, HostFixture.Messages);
+                Assert.Empty(Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Receipts_are_listed_and_one_is_modified_and_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmReceiptManage");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9302");
+                ClickAndPaint(form, "btnQuery");
+                DataTable list = Table(form, "dsReceiptManage1", "T_CM_INVOICE");
+                Assert.Equal(new[] { "RC2611002" }, Column(list, "INVOICE_NO"));
+                list.Rows[0]["ISSELECT"] = true;
+                GridRows(form, "dgrT_CM_INVOICE").EndCurrentEdit();
+                HostFixture.OnNextShown(view =>
+                {
+                    Enter(view, "txtRemark", "拼箱运费");
+                    // the screen ends no edit before saving: moving off the receipt does
+                    ((CurrencyManager)view.BindingContext[F<DataSet>(view, "dsInvoiceCreate1"), "T_CM_INVOICE"]).EndCurrentEdit();
+                    Click(view, "btnSave");
+                    view.Close();
+                });
+                Click(form, "bntUpdate");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                Assert.Equal("拼箱运费", Stored("T_CM_INVOICE", "INVOICE_NO = 'RC2611002'").Single()["REMARK"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Receipts_are_made_from_the_fees_of_a_bill_of_lading()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmRMNEW");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261100001");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "OF", "THC" }, SortedColumn(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "FEE_CD"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Tax_number_ranges_in_use_are_listed_and_a_new_range_is_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmTaxInvoiceNo");
+            try
+            {
+                Click(form, "btnQuery");
+                DataTable ranges = Table(form, "dsInvoiceManage1", "T_CM_INVOICEMANAGEMENT");
+                Assert.Equal(new[] { "18001001" }, Column(ranges, "START_INVOICE_NO"));
+                Click(form, "btnNew");
+                DataRow added = ranges.Rows[ranges.Rows.Count - 1];
+                added["START_INVOICE_NO"] = 18002001m;
+                added["END_INVOICE_NO"] = 18002100m;
+                Click(form, "btnSave");
+                Assert.Equal("Y", Stored("T_CM_INVOICEMANAGEMENT", "START_INVOICE_NO = '18002001'").Single()["IS_USED"]);
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_tax_number_range_must_start_below_its_end()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmTaxInvoiceNo");
+            try
+            {
+                Click(form, "btnNew");
+                DataTable ranges = Table(form, "dsInvoiceManage1", "T_CM_INVOICEMANAGEMENT");
+                DataRow added = ranges.Rows[ranges.Rows.Count - 1];
+                added["END_INVOICE_NO"] = 18003100m;
+                added["START_INVOICE_NO"] = 18003200m;
+                Assert.Equal("CM03001", added.GetColumnError("START_INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_combined_fee_print_name_is_made_from_fees_and_listed()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceDetailNameManage");
+            COSCOCFW.Windows.Controls.Form detail = null;
+            try
+            {
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "港杂费" }, Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
+                detail = OpenedAndPainted(() => Click(form, "btnNew"));
+                Enter(detail, "txtFeeCD", "HF02");
+                Enter(detail, "textBox2", "单证费");
+                Enter(detail, "textBox1", "DOCUMENT FEES");
+                DataTable fees = F<DataSet>(detail, "dsFeeList").Tables[0];
+                Row(fees, "FEE_CD", "DOC")["IsSelected"] = true;
+                Click(detail, "btnSelect");
+                Click(detail, "btnSave");
+                DataRow saved = Stored("T_CM_INVOICE_FEE", "INVOICE_FEE_CD = 'HF02'").Single();
+                Assert.Equal("单证费", saved["INVOICE_FEE_LC_NM"]);
+                Assert.Equal(new[] { "DOC" }, Stored("T_CM_INVOICE_FEEDTL", "INVOICE_FEE_ID = '" + saved["INVOICE_FEE_ID"] + "'").Select(r => r["FEE_CD"].ToString()));
+                Assert.Equal(new[] { "单证费", "港杂费" }, SortedColumn(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
+            }
+            finally { if (detail != null) detail.Close(); form.Close(); }
+        }
+
+        [Fact]
+        public void Invoice_exchange_rates_are_listed_and_a_new_rate_is_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceExchangeRate");
+            try
+            {
+                Click(form, "btnQuery");
+                DataTable rates = Table(form, "dsInvoiceExchangeRate1", "T_CM_INVOICERATE");
+                Assert.Equal("7.08", Row(rates, "INVOICERATE_ID", "2")["INVOICE_RATE"].ToString());
+                Click(form, "btnNew");
+                DataRow added = rates.Rows[rates.Rows.Count - 1];
+                added["CURRENCY_CD"] = "JPY";
+                added["CURRENCY_CD_END"] = "CNY";
+                added["INVOICE_RATE"] = 0.048m;
+                added["START_DT"] = new System.DateTime(2026, 12, 1);
+                added["END_DT"] = new System.DateTime(2026, 12, 31);
+                Click(form, "btnSave");
+                Assert.Equal(0.048m, System.Convert.ToDecimal(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'JPY'").Single()["INVOICE_RATE"]));
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Invoice_exchange_rates_need_a_rate_and_ordered_dates()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceExchangeRate");
+            try
+            {
+                Enter(form, "dtbSTART_DT", "2026-12-01");
+                Enter(form, "dtbEND_DT", "2026-11-01");
+                Click(form, "btnQuery");
+                Click(form, "btnNew");
+                DataTable rates = Table(form, "dsInvoiceExchangeRate1", "T_CM_INVOICERATE");
+                rates.Rows[rates.Rows.Count - 1]["CURRENCY_CD"] = "GBP";
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "CM00031", "CM03102" }, HostFixture.Messages.Select(m => m.Split(':')[0]));
+                Assert.Empty(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'GBP'"));
+            }
+            finally { form.Close(); }
+        }
+    }
+}
