@@ -58,7 +58,7 @@ namespace dramenix.host
             DramenixApplication app = new DramenixApplication();
             DataRow user = ClientDB.GetItems("T_SM_USERS", "USER_CD='" + s["UserCode"].Replace("'", "''") + "'").Tables[0].Rows[0];
             UserInfo info = app.SessionContext.UserInfo;
-            info.USER_ID = Convert.ToInt64(user["USER_ID"]);
+            info.USER_ID = Convert.ToInt32(user["USER_ID"]);
             info.USER_CD = user["USER_CD"].ToString();
             info.USER_NAME_CN = user["USER_NAME_CN"].ToString();
             info.USER_NAME_EN = user["USER_NAME_EN"].ToString();

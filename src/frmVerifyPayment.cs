@@ -6,12 +6,8 @@ using System  .  Data  ;
 using System  .  Windows  .  Forms  ;
 using System  .  Windows  ;
 using COSCOCFW  .  Windows  .  Controls  ;
-using COSCOCFW  .  Windows  .  Controls  .  Communication  ;
-using COSCOCFW  .  Windows  .  Controls  .  Command  ;
 using COSCOCFW.  Windows;
 using dramenix  .  client  .  cm  .  dataschema  ;
-using dramenix  .  client  .  cm  .  query  ;
-using dramenix  .  client  .  base_function  ;
 
 namespace dramenix .  client  .  cm  .  hx 
 {

@@ -3,10 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
-using dramenix.client.cm.services;
-using dramenix.client.cm.busschema;
 using dramenix.client.common;
-using dramenix.client.cm.bi;
 
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;

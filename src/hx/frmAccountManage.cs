@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Schema;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.cm.dataschema;

@@ -5,13 +5,10 @@ using COSCOCFW;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.MSXML;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Enumerators;
 
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.Utils;
-using client.common;
 using dramenix.client.common;
 using dramenix.client.common.controls;
 using dramenix.client.common.LookupBox;

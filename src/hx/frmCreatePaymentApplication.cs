@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data;
 
 using COSCOCFW.Windows;
-using COSCOCFW.Utils.XML;
 using COSCOCFW.Windows.Controls;
 
 namespace dramenix.client.cm.hx

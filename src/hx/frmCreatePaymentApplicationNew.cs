@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Windows.Vouchers;
 
 using dramenix.client.common.Utils;
 using dramenix.client.cm.dataschema;

@@ -8,7 +8,6 @@ namespace dramenix.client.cm.hx
 	using System.Globalization;
 
 	using COSCOCFW.Windows;
-	using COSCOCFW.Core;
 	using COSCOCFW.Utils;
 	using COSCOCFW.Utils.HTTP;
 	using COSCOCFW.Utils.Print;

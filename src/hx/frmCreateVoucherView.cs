@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using COSCOCFW.Utils;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Grids;
-using COSCOCFW.Resources;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Security.Permission;
 using DataGridTextBoxColumn = COSCOCFW.Windows.Controls.DataGridTextBoxColumn;
 
 

@@ -5,15 +5,11 @@ using System.Windows.Forms;
 
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Utils;
 
 using dramenix.client.cm.hx;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 
-using COSCOCFW.Interface;
-using COSCOCFW.Module.UISAF;
-using ERPException = COSCOCFW.Exception.UIException;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using System.Collections.Generic;

@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using System.Data;
 
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.Interface;
 using COSCOCFW.Utils.Print;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows.Controls.Interface;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.DBHelper;
 
 using dramenix.client.cm.dataschema;
 using DevExpress.XtraEditors.Controls;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Interfaces;
 using COSCOCFW.Utils;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Cache;
 using dramenix.client.clientdb;
 using dramenix.client.cm.dataschema;
 using System.Data;

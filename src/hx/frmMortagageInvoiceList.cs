@@ -9,18 +9,15 @@ using COSCOCFW;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.EXCEL;
 using COSCOCFW.Utils.HTTP;
 using ws_client = COSCOCFW.Utils.HTTP;
 using dramenix.client.clientdb;
 
 using System.Collections.Generic;
 
-using dramenix.client.sm.report;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.Utils;
-using Excel;
 using DevExpress.XtraEditors;
 using dramenix.client.common;
 

@@ -9,7 +9,6 @@ using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.cm.dataschema;
-using dramenix.client.common.Utils.STD;
 namespace dramenix.client.cm.hx
 {
 	public class frmMortagagePayment : COSCOCFW.Windows.Controls.Form

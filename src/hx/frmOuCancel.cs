@@ -8,7 +8,6 @@ using COSCOCFW;
 using COSCOCFW.Data;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Security;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Utils.Print;

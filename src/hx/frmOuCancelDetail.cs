@@ -40,7 +40,7 @@ namespace dramenix.client.cm.hx
 			// earlier, it would throw a NullReferenceException.
 			InitDataGrdiColumns();	
 			
-			(this.dgcCollectTag.Combox as ComboBox ).DataSource = dramenix.client.cm.common.CommonCode.CollectTagList();
+			(this.dgcCollectTag.Combox as COSCOCFW.Windows.Controls.ComboBox ).DataSource = dramenix.client.cm.common.CommonCode.CollectTagList();
 			// "Code" and "Name" must match the member names of the items CollectTagList returns.
 			// Otherwise the combo column cannot resolve values for display.
 			this.dgcCollectTag.ValueMember = "Code";	

@@ -6,13 +6,9 @@ using COSCOCFW.Windows;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.DynamicQuery;
-using COSCOCFW.Windows.DynamicQuery.Info;
 using DevExpress.XtraEditors;
-using dramenix.client.cm.info;
 using System.Data;
 using dramenix.client.cm.dataschema;
-using dramenix.client.sm.report;
 
 namespace dramenix.client.cm.hx
 {

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using dramenix.client.sm.report;
 using COSCOCFW.Utils;
 using Form = COSCOCFW.Windows.Controls.Form;
 using Button = COSCOCFW.Windows.Controls.Button;

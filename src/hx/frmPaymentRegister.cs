@@ -4,12 +4,10 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.Utils;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows.Controls.Interface;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Export;
 using COSCOCFW.Utils.Print;
 
 using DevExpress.XtraEditors;

@@ -5,13 +5,11 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Globalization;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.DbHelper;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Windows.Print;
 using dramenix.client.common.Utils;
 namespace dramenix.client.cm.hx {
 	/// <summary>

@@ -425,7 +425,7 @@ namespace dramenix.client.cm.hx
 			{
 				dsTemp.T_CM_PREACCOUNT.Rows[i]["SELECT_ID"]=false;
 			}
-			dsPrePayAccountList.T_CM_PREBANKACCTRow newbankacctRow = dsTemp.T_CM_PREBANKACCT.NewT_CM_PREBANKACCTRow();
+			dsPrePayCancel.T_CM_PREBANKACCTRow newbankacctRow = dsTemp.T_CM_PREBANKACCT.NewT_CM_PREBANKACCTRow();
 			newbankacctRow.ItemArray = this.drPreBankacct.ItemArray;
 			dsTemp.T_CM_PREBANKACCT.AddT_CM_PREBANKACCTRow(newbankacctRow);
 			dsTemp.T_CM_PREBANKACCT.AcceptChanges();

@@ -9,7 +9,6 @@ using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Controls.GridControl;
 using DevExpress.XtraEditors;
 
 using dramenix.client.common;

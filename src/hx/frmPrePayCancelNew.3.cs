@@ -20,7 +20,6 @@ using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using COSCOCFW.Windows.Util;
 #endregion
 
 namespace dramenix.client.cm.hx

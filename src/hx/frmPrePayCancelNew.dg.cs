@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using COSCOCFW.Windows.Controls;
-using dramenix.client.sm.report.rpt;
-using dramenix.client.sm.report.meta;
 using dramenix.client.cm.hx;
 
 namespace dramenix.client.cm.hx

@@ -7,12 +7,8 @@ using System.Windows.Forms;
 using COSCOCFW;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.Attributes;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Forms;
-using COSCOCFW.Utils.Xml;
 
-using dramenix.framework.ClientContext;
 using dramenix.client.cm.dataschema;
 
 

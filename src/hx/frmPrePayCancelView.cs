@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using COSCOCFW.Windows ;
 using COSCOCFW.Utils ;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Common.DataAccess;
 using System.Globalization ;
-using COSCOCFW.Common;
 using dramenix.client.cm.dataschema ;
 
 using dramenix.client.cm.common;

@@ -7,12 +7,10 @@ using System.Windows.Forms;
 
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.UserOption;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.dataschema.userstation;
 using dramenix.client.common;
 using dramenix.client.common.Utils;
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Controls.Command;
-using COSCOCFW.Windows.Controls.Communication;
 using dramenix.client.cm.dataschema;
 
 namespace dramenix.client.cm.hx

@@ -13,7 +13,6 @@ namespace dramenix.client.cm.hx
 	using dramenix.client.common.Utils;
 	using COSCOCFW.Windows;
 	using COSCOCFW.Windows.Controls;
-	using COSCOCFW.Windows.Helper;
 	using COSCOCFW;
 
 	public class frmVerifyAdjust : COSCOCFW.Windows.Controls.Form
@@ -583,8 +582,8 @@ namespace dramenix.client.cm.hx
 			dgcDCMark = new DataGridComboBoxColumn();
 			dgcSubjectCode = new DataGridLookupColumn();
 			dgcCurrency = new DataGridComboBoxColumn();
-			dgcAmount = new DataGridTextBoxColumn();
-			dgcRemark = new DataGridTextBoxColumn();
+			dgcAmount = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn();
+			dgcRemark = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn();
 			dgcBizType = new DataGridComboBoxColumn();
 			dgcOrderType = new DataGridComboBoxColumn();
 			// The column is given its own position, Collecter_ColumnNo (2), which matches its

@@ -2,17 +2,12 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Resources;
-using Excel;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.shares;
 using dramenix.client.common.Utils;
-using dramenix.client.cm.frm;
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.Run;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
-using DataGridViewCheckBoxCell=COSCOCFW.Windows.Controls.DataGridViewCheckBoxCell;
 namespace dramenix.client.cm.hx
 {
 	/**

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows;
-using COSCOCFW.Function;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
 using dramenix.client.clientdb;

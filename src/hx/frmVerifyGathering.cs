@@ -6,10 +6,8 @@ using System.Data;
 using System.Data.OleDb;
 using System.Xml.XPath;
  
-using COSCOCFW.Config;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Management;
 
 using dramenix.client.cm.Properties;
 using dramenix.client.cm.dataschema;

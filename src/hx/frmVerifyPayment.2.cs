@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using System.Data; 
 using System.Drawing;
 using System.Windows.Forms;
-using COSCOCFW.DataAccess.Client;
-using COSCOCFW.DataAccess.Event;
-using COSCOCFW.UIManagement;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Controls.Base;
 using dramenix.client.clientdb;
-using dramenix.client.cm.report;
 using dramenix.client.common;
-using Excel;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.Data.OleDb;
 using dramenix.client.cm.dataschema;
-using COSCOCFW.DataAccess;
 namespace dramenix.client.cm.hx
 {
     public partial class frmVerifyPayment : COSCOCFW.Windows.Controls.Form

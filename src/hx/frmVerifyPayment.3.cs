@@ -9,12 +9,10 @@ using Microsoft.Win32;
 
 using COSCOCFW.Windows;
 using COSCOCFW;
-using dramenix.client.cm.controls;
 using dramenix.client.common;
 using dramenix.client.common.controls;
 using dramenix.client.cm;
 using dramenix.client.cm.common;
-using dramenix.client.cm.common.utils;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.LookupBox;
 using DevExpress.XtraEditors;

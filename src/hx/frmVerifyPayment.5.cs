@@ -8,7 +8,6 @@ using COSCOCFW.Windows.Controls;
 using dramenix.client.common;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using Excel;
 
 namespace dramenix.client.cm.hx
 {

@@ -263,13 +263,12 @@ namespace dramenix.client.cm.hx
 			DataRow[] row;
 			bool blnExist=false;
 			dramenix.client.cm.dataschema.dsVerifyData.EXCHANGERATERow newRow = null;
-			dramenix.client.cm.dataschema.dsVerifyData.PREACCOUNTRow tmpRow;
 			if(row1.Length>0)
 			{
 				blnExist = false;
 				foreach(DataRow tmpDataRow in row1)
 				{
-                    tmpRow=(dramenix.client.cm.dataschema.dsVerifyData.PREACCOUNTRow)tmpDataRow;
+                    dramenix.client.cm.dataschema.dsVerifyData.PREACCOUNTRow tmpRow=(dramenix.client.cm.dataschema.dsVerifyData.PREACCOUNTRow)tmpDataRow;
 
 					{
 						blnExist = false;

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using System.Xml;//引入XmlDocument
 using System.Data.OleDb;
 using COSCOCFW;
-using COSCOCFW.AppManager;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Win32;
-using dramenix.Client.SM.Report;
 using dramenix.client.common;
 
 namespace dramenix.client.cm.hx

@@ -1,11 +1,7 @@
 namespace dramenix.client.cm.hx {
 	using System.Drawing;
 	using System.Windows.Forms;
-	using COSCOCFW.Framework;
-	using COSCOCFW.Plugin;
-	using COSCOCFW.Windows.Common;
 	using COSCOCFW.Windows.Controls;
-	using COSCOCFW.Windows.Info;
 	using COSCOCFW;
 	using dramenix.client.cm.common;
 

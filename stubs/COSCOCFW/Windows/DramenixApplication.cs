@@ -11,7 +11,7 @@ namespace COSCOCFW.Windows
     /// <summary>The signed-in user, filled by the host from T_SM_USERS (sign-in itself is not rebuilt).</summary>
     public class UserInfo
     {
-        public long USER_ID;
+        public int USER_ID;
         public string USER_CD;
         public string USER_NAME_CN;
         public string USER_NAME_EN;

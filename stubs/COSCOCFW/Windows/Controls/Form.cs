@@ -71,6 +71,7 @@ namespace COSCOCFW.Windows.Controls
 
         public void SetRightTag(Control control, string funcCode)
         {
+            tags[control] = funcCode;
         }
     }
 }

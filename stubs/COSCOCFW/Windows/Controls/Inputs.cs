@@ -164,7 +164,7 @@ namespace COSCOCFW.Windows.Controls
         }
     }
 
-    public partial class Button : System.Windows.Forms.Button
+    public partial class Button : DevExpress.XtraEditors.SimpleButton
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         /// <summary>Whether the user's rights allow the button (the rights check is the shell's; all are allowed).</summary>

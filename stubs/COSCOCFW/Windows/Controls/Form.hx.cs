@@ -1,0 +1,46 @@
+// Stand-in for the COSCOCFW framework's screen base (members the hx screens call): the check of the required
+// inputs of a screen or panel, and the function code a right tag holds.
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace COSCOCFW.Windows.Controls
+{
+    public partial class Form
+    {
+        /// <summary>Checks the screen's inputs that allow no empty value; false (each marked) when one is empty.</summary>
+        public bool ValidateData()
+        {
+            return ValidateData(this);
+        }
+
+        /// <summary>Checks the inputs inside container that allow no empty value; false (each marked) when one is empty.</summary>
+        public bool ValidateData(Control container)
+        {
+            bool ok = true;
+            foreach (Control control in container.Controls)
+            {
+                bool empty = false;
+                if (control is TextBox text) empty = !text.AllowNull && text.Text.Trim() == "";
+                else if (control is DateTimeBox date) empty = !date.AllowNull && date.Value == null;
+                else if (control is NumericBox number) empty = !number.AllowNull && number.Value == null;
+                else if (control is ComboBox combo) empty = !combo.AllowNull && (combo.SelectedIndex < 0 || combo.Text == "");
+                else if (control is LookupBox lookup) empty = !lookup.AllowNull && (lookup.Value == null || lookup.Value.ToString() == "");
+                else if (!ValidateData(control)) ok = false;
+                errorProvider.SetError(control, empty ? "CM00001" : "");
+                if (empty && control.Enabled) ok = false;
+            }
+            return ok;
+        }
+    }
+
+    public partial class RightTagProvider
+    {
+        readonly Dictionary<Control, string> tags = new Dictionary<Control, string>();
+
+        /// <summary>The function code SetRightTag gave the control.</summary>
+        public string GetRightTag(Control control)
+        {
+            return tags.TryGetValue(control, out string funcCode) ? funcCode : null;
+        }
+    }
+}
