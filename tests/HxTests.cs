@@ -31,5 +31,33 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void A_receipt_is_found_and_written_off_against_the_receivable_lines_of_its_payer()
+        {
+            Form form = Open("cm.hx.frmGatheringRegister");
+            try
+            {
+                Click(form, "btnQuery");
+                DataTable receipts = Table(form, "dsBankAcct1", "T_CM_BANKACCT");
+                Assert.Contains("SK2611-0001", Column(receipts, "BATCH_NO"));
+                Row(receipts, "BATCH_NO", "SK2611-0001")["IsSelected"] = true;
+                Form verify = OpenedAndPainted(() => Click(form, "btnVerify"));
+                try
+                {
+                    Assert.Equal("SK2611-0001", Table(verify, "dsVerifyData1", "T_CM_BANKACCT").Rows[0]["BATCH_NO"]);
+                    Put(verify, "txtBlNo", "COSU6001");
+                    Click(verify, "btnQuery");
+                    DataTable lines = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                    Assert.Equal(new[] { "OF", "THC" }, SortedColumn(lines, "FEE_CD"));
+                    HostFixture.Messages.Clear();
+                    foreach (DataRow line in lines.Rows) line["IsSelected"] = true;
+                    Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                    Assert.Contains("PB00001", HostFixture.Messages);
+                    Assert.Equal(5000m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BANKACCTDTL_ID = 201")[0]["CANCEL_AMOUNT"]));
+                }
+                finally { verify.Close(); }
+            }
+            finally { form.Close(); }
+        }
     }
 }
