@@ -59,5 +59,36 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void A_payment_is_written_off_against_the_payable_lines_of_its_payee()
+        {
+            Form form = Open("cm.hx.frmPaymentRegister");
+            try
+            {
+                Click(form, "btnQuery");
+                DataTable payments = Table(form, "dsBankAcct1", "T_CM_BANKACCT");
+                Row(payments, "BATCH_NO", "FK2611-0001")["IsSelected"] = true;
+                bool saved = false;
+                HostFixture.OnNextShown(verify =>
+                {
+                    try
+                    {
+                        Put(verify, "txtBlNo", "COSU6101");
+                        Click(verify, "btnQuery");
+                        DataTable lines = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                        Assert.Equal(new[] { "311" }, Column(lines, "PREACCOUNT_ID"));
+                        lines.Rows[0]["IsSelected"] = true;
+                        HostFixture.Messages.Clear();
+                        Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                        saved = HostFixture.Messages.Contains("PB00001");
+                    }
+                    finally { verify.Close(); }
+                });
+                Click(form, "btnVerify");
+                Assert.True(saved, string.Join("|", HostFixture.Messages));
+                Assert.Equal(1500m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BANKACCTDTL_ID = 211")[0]["CANCEL_AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
     }
 }
