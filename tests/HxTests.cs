@@ -90,5 +90,34 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void A_payment_batch_is_pre_verified_against_payable_lines_and_its_checked_amount_rises()
+        {
+            Form form = Open("cm.hx.frmPrePayAccount");
+            try
+            {
+                Click(form, "button_query");
+                DataTable batches = Table(form, "dsPrePayAccount", "T_CM_PREBANKACCT");
+                Row(batches, "BATCH_NO", "YHF2611-0001")["SELECT_TAG"] = true;
+                Form prepay = OpenedAndPainted(() => Click(form, "button_prepay"));
+                try
+                {
+                    Put(prepay, "textBox_BL_NO", "COSU6101");
+                    Click(prepay, "button_Query");
+                    DataTable lines = Table(prepay, "dsCancel", "T_CM_PREACCOUNT");
+                    // the container total is computed from the lines
+                    Assert.Equal("2", F<System.Windows.Forms.Label>(prepay, "lblbox").Text);
+                    DataRow line = Row(lines, "PREACCOUNT_ID", "321");
+                    line["SELECT_ID"] = true;
+                    line["AMOUNT2"] = 1500m;
+                    HostFixture.Messages.Clear();
+                    Click(prepay, "button_Save");
+                    Assert.Contains("PB00001", HostFixture.Messages);
+                    Assert.Equal(1500m, Convert.ToDecimal(Stored("T_CM_PREBANKACCT", "PREBANKACCT_ID = 401")[0]["CHECK_AMOUNT"]));
+                }
+                finally { prepay.Close(); }
+            }
+            finally { form.Close(); }
+        }
     }
 }

@@ -210,11 +210,11 @@ namespace COSCOCFW.Utils.HTTP
                 if (p == null) { p = result.Tables.Add("parameter"); }
                 if (!p.Columns.Contains("current_page")) p.Columns.Add("current_page");
                 if (!p.Columns.Contains("record_count")) p.Columns.Add("record_count");
-                p.Clear();
-                DataRow pr = p.NewRow();
+                // a parameter row the store computes (a total) carries the paging too
+                DataRow pr = Computed(header, "parameter") != null && p.Rows.Count > 0 ? p.Rows[0] : null;
+                if (pr == null) { p.Clear(); pr = p.NewRow(); p.Rows.Add(pr); }
                 pr["current_page"] = Convert.ChangeType(page, p.Columns["current_page"].DataType);
                 pr["record_count"] = Convert.ChangeType(count, p.Columns["record_count"].DataType);
-                p.Rows.Add(pr);
                 p.AcceptChanges();
             }
         }
