@@ -119,5 +119,26 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void A_payment_notice_is_found_and_its_description_modified()
+        {
+            Form form = Open("cm.hx.frmCreatePaymentApplication");
+            try
+            {
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "FT2611-0001" }, Column(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO"));
+                DataRow notice = Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "PAY_NOTIFY_NO", "FT2611-0001");
+                notice["SELECT"] = true;
+                HostFixture.OnNextShown(editor =>
+                {
+                    Table(editor, "dsPayN1", "T_CM_PAYNOTIFY").Rows[0]["PAY_DESC"] = "付码头操作费(十一月)";
+                    Click(editor, "bntSave");
+                    editor.Close();
+                });
+                Click(form, "bntEdit");
+                Assert.Equal("付码头操作费(十一月)", Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 501")[0]["PAY_DESC"]);
+            }
+            finally { form.Close(); }
+        }
     }
 }
