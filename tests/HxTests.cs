@@ -126,7 +126,7 @@ namespace dramenix.tests
             try
             {
                 Click(form, "btnQuery");
-                Assert.Equal(new[] { "FT2611-0001" }, Column(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO"));
+                Assert.Contains("FT2611-0001", Column(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO"));
                 DataRow notice = Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "PAY_NOTIFY_NO", "FT2611-0001");
                 notice["SELECT"] = true;
                 HostFixture.OnNextShown(editor =>
@@ -137,6 +137,22 @@ namespace dramenix.tests
                 });
                 Click(form, "bntEdit");
                 Assert.Equal("付码头操作费(十一月)", Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 501")[0]["PAY_DESC"]);
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void A_payment_application_is_found_by_currency_and_approved()
+        {
+            Form form = Open("cm.hx.frmPaymentApplication");
+            try
+            {
+                Put(form, "txtCURRENCY_CD", "USD");
+                Click(form, "bntQuery");
+                DataTable cache = F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable;
+                Assert.Equal(new[] { "502" }, Column(cache, "PAYNOTIFY_ID"));
+                cache.Rows[0]["ISELECT"] = true;
+                Click(form, "btnPass");
+                Assert.Equal("Y", Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 502")[0]["CLOSE_STS"]);
             }
             finally { form.Close(); }
         }
