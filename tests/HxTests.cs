@@ -156,5 +156,23 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void Vouchers_are_generated_for_a_closed_batch_from_cw_voucher_management()
+        {
+            Form manage = Open("cm.cw.frmVoucherManage");
+            Form create = OpenedAndPainted(() => Click(manage, "bntCreate"));
+            try
+            {
+                Assert.IsType<dramenix.client.cm.hx.frmCreateVoucher>(create);
+                DataTable batches = Table(create, "dsCreateVoucher1", "T_CM_BANKACCT");
+                DataRow batch = Row(batches, "BATCH_NO", "SK2610-0009");
+                batch["IsSelected"] = true;
+                HostFixture.Messages.Clear();
+                Click(create, "btnView");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                Assert.Equal("Y", batch["IF_VOUCHER"]);
+            }
+            finally { create.Close(); manage.Close(); }
+        }
     }
 }

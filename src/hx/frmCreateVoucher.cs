@@ -481,7 +481,7 @@ namespace dramenix.client.cm.hx
 					HTTPRequestResult result =
 						ServiceHandler.Request(dsCreateVoucherView1,
 						header,
-						CreateVoucher);
+						CreateVoucher, requestParameter);
 					switch(result.Code)
 					{
 						// On success, every ticked row is unticked and marked IF_VOUCHER "Y"
