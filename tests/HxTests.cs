@@ -174,5 +174,29 @@ namespace dramenix.tests
             }
             finally { create.Close(); manage.Close(); }
         }
+            [Fact]
+        public void Manual_vouchers_are_found_by_number_and_opened_with_their_lines_for_modifying()
+        {
+            Form list = Open("cm.hx.frmMakeCreateVoucherQuery");
+            try
+            {
+                Put(list, "txtVOUCHER_NO", "2611000001");
+                Click(list, "bntQuery");
+                DataTable vouchers = Table(list, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
+                Assert.Equal(new[] { "2611000001", "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+                Application.DoEvents();
+                GridRows(list, "dataGrid1").Position = 0;
+                Form editor = OpenedAndPainted(() => Click(list, "bntUpate"));
+                try
+                {
+                    Assert.IsType<dramenix.client.cm.hx.frmMakeCreateVoucher>(editor);
+                    DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Assert.Contains("100201", Column(lines, "SUBJECT_CD"));
+                    Assert.All(Column(lines, "VOUCHER_NO"), no => Assert.Equal("2611000001", no));
+                }
+                finally { editor.Close(); }
+            }
+            finally { list.Close(); }
+        }
     }
 }

@@ -804,7 +804,7 @@ namespace dramenix.client.cm.hx
                             {
                                 // The server's current_page and record_count drive the pager. The
                                 // pager uses a page size of 18.
-                                dataschema.dsClientCompensateApplication.parameterRow parRow = parDt.Rows[0] as dataschema.dsClientCompensateApplication.parameterRow;
+                                dataschema.dsMakeCreateVoucher.parameterRow parRow = parDt.Rows[0] as dataschema.dsMakeCreateVoucher.parameterRow;
                                 if (parRow != null)
                                 {
                                     e.CurrentPage = parRow.current_page;
