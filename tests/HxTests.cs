@@ -198,5 +198,32 @@ namespace dramenix.tests
             }
             finally { list.Close(); }
         }
+            [Fact]
+        public void A_payable_line_is_turned_into_income_and_its_balance_cleared()
+        {
+            Form form = Open("cm.hx.frmPaymentPreaccountToIncome");
+            try
+            {
+                Put(form, "txtBlNo", "COSU6201");
+                Click(form, "btnQuery");
+                DataTable lines = Table(form, "dsPaymentPreaccountToIncome1", "T_CM_PREACCOUNT");
+                DataRow line = Row(lines, "PREACCOUNT_ID", "331");
+                line["IsSelected"] = true;
+                line["CANCEL_AMOUNT"] = 600m;
+                // the income header is required
+                HostFixture.Messages.Clear();
+                Click(form, "btnSave");
+                Assert.Equal(600m, line["BALANCE"]);
+                Enter(form, "textBox1", "代理费转收入");
+                Enter(form, "txtSubjectCode", "6051");
+                Put<ComboBox>(form, "cmbBizType", c => c.SelectedIndex = c.Items.Count - 1);
+                Put<ComboBox>(form, "cmbOrderType", c => c.SelectedIndex = c.Items.Count - 1);
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
+                Assert.Equal(0m, line["BALANCE"]);
+                Assert.Equal("Y", line["CANCEL_STS"]);
+            }
+            finally { form.Close(); }
+        }
     }
 }

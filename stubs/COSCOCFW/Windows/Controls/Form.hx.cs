@@ -1,12 +1,15 @@
 // Stand-in for the COSCOCFW framework's screen base (members the hx screens call): the check of the required
 // inputs of a screen or panel, and the function code a right tag holds.
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace COSCOCFW.Windows.Controls
 {
     public partial class Form
     {
+        readonly HashSet<Control> marked = new HashSet<Control>();
+
         /// <summary>Checks the screen's inputs that allow no empty value; false (each marked) when one is empty.</summary>
         public bool ValidateData()
         {
@@ -17,7 +20,8 @@ namespace COSCOCFW.Windows.Controls
         public bool ValidateData(Control container)
         {
             bool ok = true;
-            foreach (Control control in container.Controls)
+            // the error marks are controls added beside the marked ones: the children are read first
+            foreach (Control control in container.Controls.Cast<Control>().ToArray())
             {
                 bool empty = false;
                 if (control is TextBox text) empty = !text.AllowNull && text.Text.Trim() == "";
@@ -26,7 +30,9 @@ namespace COSCOCFW.Windows.Controls
                 else if (control is ComboBox combo) empty = !combo.AllowNull && (combo.SelectedIndex < 0 || combo.Text == "");
                 else if (control is LookupBox lookup) empty = !lookup.AllowNull && (lookup.Value == null || lookup.Value.ToString() == "");
                 else if (!ValidateData(control)) ok = false;
-                errorProvider.SetError(control, empty ? "CM00001" : "");
+                if (empty) errorProvider.SetError(control, "CM00001");
+                else if (marked.Remove(control)) errorProvider.SetError(control, "");
+                if (empty) marked.Add(control);
                 if (empty && control.Enabled) ok = false;
             }
             return ok;
