@@ -225,5 +225,29 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void The_OU_fee_write_off_needs_both_units_and_a_sailing_date_range_in_order()
+        {
+            Form form = Open("cm.hx.frmOuCancel");
+            try
+            {
+                Click(form, "bnt_Find");
+                Put(form, "OU1", "OU01");
+                Click(form, "bnt_Find");
+                Put(form, "OU2", "OU02");
+                Click(form, "bnt_Find");
+                Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 30));
+                Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 1));
+                Click(form, "bnt_Find");
+                Assert.Equal(new[] { "CM00014:" + F<Label>(form, "label3").Text, "CM00014:" + F<Label>(form, "label5").Text, "BMCE020", "CM00001" }, HostFixture.Messages);
+
+                HostFixture.Messages.Clear();
+                Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
+                Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                Click(form, "bnt_Find");
+                Assert.DoesNotContain(HostFixture.Messages, m => m.StartsWith("CM0001") || m.StartsWith("BMCE") || m == "CM00001");
+            }
+            finally { form.Close(); }
+        }
     }
 }
