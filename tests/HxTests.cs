@@ -249,5 +249,28 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void The_carrier_statement_needs_carrier_voyage_and_date_and_lists_commission_as_positive()
+        {
+            Form form = Open("cm.hx.frmCarrierPayOf");
+            try
+            {
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "CM00636" }, HostFixture.Messages);
+
+                Put(form, "lkpCarrier_cd", "CSCL");
+                var voyage = F<dramenix.client.common.controls.VesselVoyageLookUpBox>(form, "vesselVoyageLookUpBox1");
+                voyage.VesselCd = "CSPR";
+                voyage.VESSELtext = "COSCO PRIDE";
+                voyage.Voyage = "012E";
+                Put(form, "dtVoyageDate_Begin", new DateTime(2026, 11, 1));
+                HostFixture.Messages.Clear();
+                Click(form, "btnQuery");
+                DataTable fees = F<DataSet>(form, "dsFeeList").Tables["QueryResult"];
+                Assert.Equal(new[] { "CMM", "OF" }, SortedColumn(fees, "FEE_CD"));
+                Assert.Equal(60m, Convert.ToDecimal(Row(fees, "FEE_CD", "CMM")["COMMISION"]));
+            }
+            finally { form.Close(); }
+        }
     }
 }
