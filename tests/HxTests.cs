@@ -272,5 +272,22 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void A_temporary_receipt_picked_from_cw_manual_voucher_becomes_a_voucher_line()
+        {
+            Form list = Open("cm.cw.frmCreateHandcraftVoucherQuery");
+            Form voucher = OpenedAndPainted(() => Click(list, "bntNew"));
+            try
+            {
+                Form picker = OpenedAndPainted(() => Click(voucher, "bntControlPay"));
+                Assert.IsType<dramenix.client.cm.hx.frmTempCollectNew>(picker);
+                Click(picker, "btnQuery");
+                DataTable receipts = Table(picker, "dsVerifyData1", "TEMP_BANKACCT");
+                Row(receipts, "BATCH_NO", "ZS2611-0001")["IsSelected"] = true;
+                Click(picker, "btnConfirm");
+                Assert.Contains("221", Column(Table(voucher, "dsMakeCreateVoucherList1", "T_CM_VOUCHER"), "BANKACCTDTL_ID"));
+            }
+            finally { voucher.Close(); list.Close(); }
+        }
     }
 }
