@@ -289,5 +289,30 @@ namespace dramenix.tests
             }
             finally { voucher.Close(); list.Close(); }
         }
+            [Fact]
+        public void Queries_refuse_a_month_without_its_year_and_a_voucher_date_range_ending_before_it_starts()
+        {
+            Form periods = Open("cm.hx.frmAccountManage");
+            try
+            {
+                Enter(periods, "NBWORKMM", "3");
+                Click(periods, "bntQuery");
+                Enter(periods, "NBWORKYYYY", "2026");
+                Enter(periods, "NBWORKMM", "13");
+                Click(periods, "bntQuery");
+                Assert.Equal(new[] { "CM01106", "CM01106" }, HostFixture.Messages);
+            }
+            finally { periods.Close(); }
+
+            Form receipts = Open("cm.hx.frmGatheringRegister");
+            try
+            {
+                Put(receipts, "dtVoucherDate_Begin", new DateTime(2026, 11, 30));
+                Put(receipts, "dtVoucherDate_End", new DateTime(2026, 11, 1));
+                Click(receipts, "btnQuery");
+                Assert.Equal(new[] { "CM00007" }, HostFixture.Messages);
+            }
+            finally { receipts.Close(); }
+        }
     }
 }
