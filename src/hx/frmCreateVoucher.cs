@@ -8,7 +8,6 @@ namespace dramenix.client.cm.hx
 	using System.Globalization;
 
 	using COSCOCFW.Windows;
-	using COSCOCFW.Core;
 	using COSCOCFW.Utils;
 	using COSCOCFW.Utils.HTTP;
 	using COSCOCFW.Utils.Print;
@@ -482,7 +481,7 @@ namespace dramenix.client.cm.hx
 					HTTPRequestResult result =
 						ServiceHandler.Request(dsCreateVoucherView1,
 						header,
-						CreateVoucher);
+						CreateVoucher, requestParameter);
 					switch(result.Code)
 					{
 						// On success, every ticked row is unticked and marked IF_VOUCHER "Y"

@@ -1,0 +1,318 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using COSCOCFW.Utils.HTTP;
+using COSCOCFW.Windows;
+using dramenix.host;
+using Xunit;
+using static dramenix.tests.Screens;
+using Form = COSCOCFW.Windows.Controls.Form;
+
+namespace dramenix.tests
+{
+    /// <summary>The write-off jobs of hx: accounting periods, receipt and payment registration and write-off,
+    /// payment pre-verification, payment notices and their approval, vouchers, income transfer, OU and BU fees and
+    /// the carrier statement.</summary>
+    [Collection("host")]
+    public class HxTests
+    {
+        [Fact]
+        public void Accounting_periods_are_listed_newest_first_and_closing_opens_the_next_month()
+        {
+            Form form = Open("cm.hx.frmAccountManage");
+            try
+            {
+                DataTable periods = Table(form, "dsAccountManage3", "T_CM_ACCOUNTPERIOD");
+                Assert.Equal(new[] { "11", "10" }, Column(periods, "WORKMM"));
+                Click(form, "bntAccount");
+                Assert.Equal("0", Stored("T_CM_ACCOUNTPERIOD", "ACCNPERIOD_ID = 102")[0]["IF_VALID"]);
+                Assert.Equal("1", Stored("T_CM_ACCOUNTPERIOD", "WORKYYYY = '2026' AND WORKMM = '12' AND IF_VALID = '1'").Single()["IF_VALID"]);
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void A_receipt_is_found_and_written_off_against_the_receivable_lines_of_its_payer()
+        {
+            Form form = Open("cm.hx.frmGatheringRegister");
+            try
+            {
+                Click(form, "btnQuery");
+                DataTable receipts = Table(form, "dsBankAcct1", "T_CM_BANKACCT");
+                Assert.Contains("SK2611-0001", Column(receipts, "BATCH_NO"));
+                Row(receipts, "BATCH_NO", "SK2611-0001")["IsSelected"] = true;
+                Form verify = OpenedAndPainted(() => Click(form, "btnVerify"));
+                try
+                {
+                    Assert.Equal("SK2611-0001", Table(verify, "dsVerifyData1", "T_CM_BANKACCT").Rows[0]["BATCH_NO"]);
+                    Put(verify, "txtBlNo", "COSU6001");
+                    Click(verify, "btnQuery");
+                    DataTable lines = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                    Assert.Equal(new[] { "OF", "THC" }, SortedColumn(lines, "FEE_CD"));
+                    HostFixture.Messages.Clear();
+                    foreach (DataRow line in lines.Rows) line["IsSelected"] = true;
+                    Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                    Assert.Contains("PB00001", HostFixture.Messages);
+                    Assert.Equal(5000m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BANKACCTDTL_ID = 201")[0]["CANCEL_AMOUNT"]));
+                }
+                finally { verify.Close(); }
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void A_payment_is_written_off_against_the_payable_lines_of_its_payee()
+        {
+            Form form = Open("cm.hx.frmPaymentRegister");
+            try
+            {
+                Click(form, "btnQuery");
+                DataTable payments = Table(form, "dsBankAcct1", "T_CM_BANKACCT");
+                Row(payments, "BATCH_NO", "FK2611-0001")["IsSelected"] = true;
+                bool saved = false;
+                HostFixture.OnNextShown(verify =>
+                {
+                    try
+                    {
+                        Put(verify, "txtBlNo", "COSU6101");
+                        Click(verify, "btnQuery");
+                        DataTable lines = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                        Assert.Equal(new[] { "311" }, Column(lines, "PREACCOUNT_ID"));
+                        lines.Rows[0]["IsSelected"] = true;
+                        HostFixture.Messages.Clear();
+                        Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                        saved = HostFixture.Messages.Contains("PB00001");
+                    }
+                    finally { verify.Close(); }
+                });
+                Click(form, "btnVerify");
+                Assert.True(saved, string.Join("|", HostFixture.Messages));
+                Assert.Equal(1500m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BANKACCTDTL_ID = 211")[0]["CANCEL_AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void A_payment_batch_is_pre_verified_against_payable_lines_and_its_checked_amount_rises()
+        {
+            Form form = Open("cm.hx.frmPrePayAccount");
+            try
+            {
+                Click(form, "button_query");
+                DataTable batches = Table(form, "dsPrePayAccount", "T_CM_PREBANKACCT");
+                Row(batches, "BATCH_NO", "YHF2611-0001")["SELECT_TAG"] = true;
+                Form prepay = OpenedAndPainted(() => Click(form, "button_prepay"));
+                try
+                {
+                    Put(prepay, "textBox_BL_NO", "COSU6101");
+                    Click(prepay, "button_Query");
+                    DataTable lines = Table(prepay, "dsCancel", "T_CM_PREACCOUNT");
+                    // the container total is computed from the lines
+                    Assert.Equal("2", F<System.Windows.Forms.Label>(prepay, "lblbox").Text);
+                    DataRow line = Row(lines, "PREACCOUNT_ID", "321");
+                    line["SELECT_ID"] = true;
+                    line["AMOUNT2"] = 1500m;
+                    HostFixture.Messages.Clear();
+                    Click(prepay, "button_Save");
+                    Assert.Contains("PB00001", HostFixture.Messages);
+                    Assert.Equal(1500m, Convert.ToDecimal(Stored("T_CM_PREBANKACCT", "PREBANKACCT_ID = 401")[0]["CHECK_AMOUNT"]));
+                }
+                finally { prepay.Close(); }
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void A_payment_notice_is_found_and_its_description_modified()
+        {
+            Form form = Open("cm.hx.frmCreatePaymentApplication");
+            try
+            {
+                Click(form, "btnQuery");
+                Assert.Contains("FT2611-0001", Column(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO"));
+                DataRow notice = Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "PAY_NOTIFY_NO", "FT2611-0001");
+                notice["SELECT"] = true;
+                HostFixture.OnNextShown(editor =>
+                {
+                    Table(editor, "dsPayN1", "T_CM_PAYNOTIFY").Rows[0]["PAY_DESC"] = "付码头操作费(十一月)";
+                    Click(editor, "bntSave");
+                    editor.Close();
+                });
+                Click(form, "bntEdit");
+                Assert.Equal("付码头操作费(十一月)", Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 501")[0]["PAY_DESC"]);
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void A_payment_application_is_found_by_currency_and_approved()
+        {
+            Form form = Open("cm.hx.frmPaymentApplication");
+            try
+            {
+                Put(form, "txtCURRENCY_CD", "USD");
+                Click(form, "bntQuery");
+                DataTable cache = F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable;
+                Assert.Equal(new[] { "502" }, Column(cache, "PAYNOTIFY_ID"));
+                cache.Rows[0]["ISELECT"] = true;
+                Click(form, "btnPass");
+                Assert.Equal("Y", Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 502")[0]["CLOSE_STS"]);
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void Vouchers_are_generated_for_a_closed_batch_from_cw_voucher_management()
+        {
+            Form manage = Open("cm.cw.frmVoucherManage");
+            Form create = OpenedAndPainted(() => Click(manage, "bntCreate"));
+            try
+            {
+                Assert.IsType<dramenix.client.cm.hx.frmCreateVoucher>(create);
+                DataTable batches = Table(create, "dsCreateVoucher1", "T_CM_BANKACCT");
+                DataRow batch = Row(batches, "BATCH_NO", "SK2610-0009");
+                batch["IsSelected"] = true;
+                HostFixture.Messages.Clear();
+                Click(create, "btnView");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                Assert.Equal("Y", batch["IF_VOUCHER"]);
+            }
+            finally { create.Close(); manage.Close(); }
+        }
+            [Fact]
+        public void Manual_vouchers_are_found_by_number_and_opened_with_their_lines_for_modifying()
+        {
+            Form list = Open("cm.hx.frmMakeCreateVoucherQuery");
+            try
+            {
+                Put(list, "txtVOUCHER_NO", "2611000001");
+                Click(list, "bntQuery");
+                DataTable vouchers = Table(list, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
+                Assert.Equal(new[] { "2611000001", "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+                Application.DoEvents();
+                GridRows(list, "dataGrid1").Position = 0;
+                Form editor = OpenedAndPainted(() => Click(list, "bntUpate"));
+                try
+                {
+                    Assert.IsType<dramenix.client.cm.hx.frmMakeCreateVoucher>(editor);
+                    DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Assert.Contains("100201", Column(lines, "SUBJECT_CD"));
+                    Assert.All(Column(lines, "VOUCHER_NO"), no => Assert.Equal("2611000001", no));
+                }
+                finally { editor.Close(); }
+            }
+            finally { list.Close(); }
+        }
+            [Fact]
+        public void A_payable_line_is_turned_into_income_and_its_balance_cleared()
+        {
+            Form form = Open("cm.hx.frmPaymentPreaccountToIncome");
+            try
+            {
+                Put(form, "txtBlNo", "COSU6201");
+                Click(form, "btnQuery");
+                DataTable lines = Table(form, "dsPaymentPreaccountToIncome1", "T_CM_PREACCOUNT");
+                DataRow line = Row(lines, "PREACCOUNT_ID", "331");
+                line["IsSelected"] = true;
+                line["CANCEL_AMOUNT"] = 600m;
+                // the income header is required
+                HostFixture.Messages.Clear();
+                Click(form, "btnSave");
+                Assert.Equal(600m, line["BALANCE"]);
+                Enter(form, "textBox1", "代理费转收入");
+                Enter(form, "txtSubjectCode", "6051");
+                Put<ComboBox>(form, "cmbBizType", c => c.SelectedIndex = c.Items.Count - 1);
+                Put<ComboBox>(form, "cmbOrderType", c => c.SelectedIndex = c.Items.Count - 1);
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
+                Assert.Equal(0m, line["BALANCE"]);
+                Assert.Equal("Y", line["CANCEL_STS"]);
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void The_OU_fee_write_off_needs_both_units_and_a_sailing_date_range_in_order()
+        {
+            Form form = Open("cm.hx.frmOuCancel");
+            try
+            {
+                Click(form, "bnt_Find");
+                Put(form, "OU1", "OU01");
+                Click(form, "bnt_Find");
+                Put(form, "OU2", "OU02");
+                Click(form, "bnt_Find");
+                Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 30));
+                Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 1));
+                Click(form, "bnt_Find");
+                Assert.Equal(new[] { "CM00014:" + F<Label>(form, "label3").Text, "CM00014:" + F<Label>(form, "label5").Text, "BMCE020", "CM00001" }, HostFixture.Messages);
+
+                HostFixture.Messages.Clear();
+                Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
+                Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                Click(form, "bnt_Find");
+                Assert.DoesNotContain(HostFixture.Messages, m => m.StartsWith("CM0001") || m.StartsWith("BMCE") || m == "CM00001");
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void The_carrier_statement_needs_carrier_voyage_and_date_and_lists_commission_as_positive()
+        {
+            Form form = Open("cm.hx.frmCarrierPayOf");
+            try
+            {
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "CM00636" }, HostFixture.Messages);
+
+                Put(form, "lkpCarrier_cd", "CSCL");
+                var voyage = F<dramenix.client.common.controls.VesselVoyageLookUpBox>(form, "vesselVoyageLookUpBox1");
+                voyage.VesselCd = "CSPR";
+                voyage.VESSELtext = "COSCO PRIDE";
+                voyage.Voyage = "012E";
+                Put(form, "dtVoyageDate_Begin", new DateTime(2026, 11, 1));
+                HostFixture.Messages.Clear();
+                Click(form, "btnQuery");
+                DataTable fees = F<DataSet>(form, "dsFeeList").Tables["QueryResult"];
+                Assert.Equal(new[] { "CMM", "OF" }, SortedColumn(fees, "FEE_CD"));
+                Assert.Equal(60m, Convert.ToDecimal(Row(fees, "FEE_CD", "CMM")["COMMISION"]));
+            }
+            finally { form.Close(); }
+        }
+            [Fact]
+        public void A_temporary_receipt_picked_from_cw_manual_voucher_becomes_a_voucher_line()
+        {
+            Form list = Open("cm.cw.frmCreateHandcraftVoucherQuery");
+            Form voucher = OpenedAndPainted(() => Click(list, "bntNew"));
+            try
+            {
+                Form picker = OpenedAndPainted(() => Click(voucher, "bntControlPay"));
+                Assert.IsType<dramenix.client.cm.hx.frmTempCollectNew>(picker);
+                Click(picker, "btnQuery");
+                DataTable receipts = Table(picker, "dsVerifyData1", "TEMP_BANKACCT");
+                Row(receipts, "BATCH_NO", "ZS2611-0001")["IsSelected"] = true;
+                Click(picker, "btnConfirm");
+                Assert.Contains("221", Column(Table(voucher, "dsMakeCreateVoucherList1", "T_CM_VOUCHER"), "BANKACCTDTL_ID"));
+            }
+            finally { voucher.Close(); list.Close(); }
+        }
+            [Fact]
+        public void Queries_refuse_a_month_without_its_year_and_a_voucher_date_range_ending_before_it_starts()
+        {
+            Form periods = Open("cm.hx.frmAccountManage");
+            try
+            {
+                Enter(periods, "NBWORKMM", "3");
+                Click(periods, "bntQuery");
+                Enter(periods, "NBWORKYYYY", "2026");
+                Enter(periods, "NBWORKMM", "13");
+                Click(periods, "bntQuery");
+                Assert.Equal(new[] { "CM01106", "CM01106" }, HostFixture.Messages);
+            }
+            finally { periods.Close(); }
+
+            Form receipts = Open("cm.hx.frmGatheringRegister");
+            try
+            {
+                Put(receipts, "dtVoucherDate_Begin", new DateTime(2026, 11, 30));
+                Put(receipts, "dtVoucherDate_End", new DateTime(2026, 11, 1));
+                Click(receipts, "btnQuery");
+                Assert.Equal(new[] { "CM00007" }, HostFixture.Messages);
+            }
+            finally { receipts.Close(); }
+        }
+    }
+}
