@@ -8,8 +8,6 @@ using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Interfaces;
-using COSCOCFW.AppCtrl;
 using dramenix.client.cm;
 using dramenix.client.cm.common;
 
@@ -721,7 +719,7 @@ namespace dramenix.client.cm.u8
                     case "00":
                         string strLocal_Currency = "";
                         // The local currency is looked up per business unit of the signed-in user.
-                        DataSet ds_Content = UserPram.GetParmDataSet(UserPram.Paramscrp.SYS_CONFIG, COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD, "LOCAL_CURRENCY");
+                        DataSet ds_Content = UserPram.GetParmDataSet(UserPram.Paramscrp.SYSTEM, COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD, "LOCAL_CURRENCY");
                         if (ds_Content != null)
                         {
                             // Only the first row of the first table is read. A returned DataSet

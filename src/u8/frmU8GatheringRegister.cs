@@ -3,22 +3,15 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.Interface;
-using COSCOCFW.Logging;
-using COSCOCFW.I18N;
-using COSCOCFW.Windows.Actions;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows.Controls.Interface;
-using COSCOCFW.Windows.Enums;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.LookupBox;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Utils.Print;
 
 
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using dramenix.client.common.Action;
 using dramenix.client.common.Utils;
 
 namespace dramenix.client.cm.u8

@@ -6,18 +6,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Print;
 using System.Data.SqlClient;
 
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Properties;
 using COSCOCFW.Utils;
 using COSCOCFW.Data;
-using COSCOCFW.FolderControl;
 
-using dramenix.client.sm.report;
 using dramenix.client.cm.common;
-using dramenix.client.cm.excel; 
 using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraEditors;
 namespace dramenix.client.cm.u8

@@ -7,7 +7,6 @@ using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.u8.widget;
 using COSCOCFW.Utils.Print;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.common.Utils;
@@ -237,7 +236,7 @@ namespace dramenix.client.cm.u8
             DataTable dt_Print = dv.ToTable();
             ds_New.T_CM_INVOICE.Clear();
             ds_New.T_CM_INVOICE.Merge(dt_Print);
-            i = Utils.Printer.DoCommonPrint(this, DataPrintTyoe(), ds_New, "打印模板", null, "cm.u8.im.pv", "cm.u8.im.print", "cm.u8.im.pvexport", "cm.u8.im.pvmail");
+            i = dramenix.client.common.Utils.Printer.DoCommonPrint(this, DataPrintTyoe(), ds_New, "打印模板", null, "cm.u8.im.pv", "cm.u8.im.print", "cm.u8.im.pvexport", "cm.u8.im.pvmail");
 
             // Only a print result of 2 tells the server the invoice was printed; preview, export
             // or mail do not.

@@ -1,22 +1,15 @@
 using System;
 using System.Data;
 using COSCOCFW;
-using COSCOCFW.Requests;
-using COSCOCFW.Responses;
-using COSCOCFW.Windows.Messages;
-using COSCOCFW.KernelException;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.CommonServices;
 using dramenix.client.common.Utils;
 using dramenix.client.common;
 using dramenix.client.common.controls;
-using Behavior;
 //添加引用
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
 using dramenix.client.common.LookupBox;
 
-using DevExpress.XtraPrinting;
 using dramenix.client.clientdb;
 using Excel = Microsoft.Office.Interop.Excel;
 

@@ -8,12 +8,10 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.ADOHelper;
 using dramenix.client.cm.dataschema;
 using COSCOCFW.Windows.Controls;
 
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.BizEngine;
 #endregion
 
 

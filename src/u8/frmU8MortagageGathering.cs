@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Constant;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
-using dramenix.client.cm.common.sdlist;
 using dramenix.client.common.Utils;
 using System.Globalization;
 namespace dramenix.client.cm.u8

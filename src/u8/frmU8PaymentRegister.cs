@@ -13,8 +13,6 @@ using COSCOCFW.Windows.Controls.Interface;
 using COSCOCFW.Windows;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.common;
-using COSCOCFW.Security;
-using dramenix.client.common.Utils.Exceptions;
 using COSCOCFW.Utils;
 
 namespace dramenix.client.cm.u8

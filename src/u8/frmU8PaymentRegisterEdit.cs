@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Windows.Security;
 using COSCOCFW.Utils;
 using COSCOCFW.Windows;
 using dramenix.client.common;

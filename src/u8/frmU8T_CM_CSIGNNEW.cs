@@ -9,8 +9,6 @@ using System.Data;
 
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows;
-using COSCOCFW.Enums;
-using COSCOCFW.Entity;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW;
 using COSCOCFW.Utils;

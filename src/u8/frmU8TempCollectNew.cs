@@ -13,7 +13,6 @@ using COSCOCFW.Utils.Print;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.Utils;
-using dramenix.client.sm.report;
 using dramenix.client.common.LookupBox;
 namespace dramenix.client.cm.u8
 {

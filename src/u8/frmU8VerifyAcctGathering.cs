@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.dataschema;
-using COSCOCFW.Utility;
 
 
 namespace dramenix.client.cm.u8

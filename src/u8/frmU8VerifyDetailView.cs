@@ -1,4 +1,3 @@
-using COSCOCFW.Service;
 using System.ComponentModel;
 
 namespace dramenix.client.cm.u8

@@ -11,10 +11,8 @@ namespace dramenix.client.cm.u8
 	using COSCOCFW;
 	using COSCOCFW.Utils;
 	using COSCOCFW.Windows;
-	using COSCOCFW.Windows.Menu;
 	using COSCOCFW.Windows.Controls;
 	using COSCOCFW.Utils.HTTP;
-	using COSCOCFW.Base.Application.Constraint;
 
 	public class frmU8VerifyGathering : COSCOCFW.Windows.Controls.Form
 	{

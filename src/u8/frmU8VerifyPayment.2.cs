@@ -5,7 +5,6 @@ using COSCOCFW.Windows;
 
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
-using dramenix.client.cm.deffunc;
 using dramenix.client.common.Utils;
 
 using COSCOCFW.Windows.Controls;

@@ -5,7 +5,6 @@ using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using dramenix.client.cm.dao;
 
 namespace dramenix.client.cm.u8
 {

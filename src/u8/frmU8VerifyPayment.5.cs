@@ -2,16 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using CM = dramenix.client.clientdb.CMDB;
-using CD = dramenix.client.clientdb.CDDB;
-using TDM = dramenix.client.u8.tdmbizcomp;
 
 using Excel = Microsoft.Office.Interop.Excel;
-using Nullables;
-using COSCOCFW.Exceptions;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.ExceptionLogicHandlers;
-using COSCOCFW.Logging;
 using dramenix.client.common;
 using dramenix.client.clientdb;
 

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
 using System.Data.SqlClient;
 using dramenix.client.clientdb ;
-using Excel ;
 using dramenix.client.common ;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.report;
 using dramenix.client.cm.u8;
 
 

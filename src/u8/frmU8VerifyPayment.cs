@@ -3,7 +3,6 @@ using dramenix.client.common;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.dataschema;
 using dramenix.client.common.dataschema;
-using dramenix.client.utility;
 
 namespace dramenix.client.cm.u8
 {

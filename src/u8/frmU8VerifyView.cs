@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
-using COSCOCFW.Result;
-using dramenix.client.cm.ws;
-using COSCOCFW.Common;
 
 namespace dramenix.client.cm.u8
 {

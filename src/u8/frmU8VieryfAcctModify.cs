@@ -12,7 +12,6 @@ using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Utils;
 using dramenix.client.cm.dataschema;
-using dramenix.client.common.Controls;
 using dramenix.client.common.LookupBox;
 using dramenix.client.cm.common;
 using dramenix.client.common.Utils;
