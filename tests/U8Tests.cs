@@ -1,0 +1,85 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using COSCOCFW.Utils.HTTP;
+using COSCOCFW.Windows;
+using dramenix.host;
+using Xunit;
+using static dramenix.tests.Screens;
+using Form = COSCOCFW.Windows.Controls.Form;
+
+namespace dramenix.tests
+{
+    /// <summary>The U8-interface jobs of u8: receipt and payment verification, payables to income, custom
+    /// invoices, the subject and class-word tables, the voucher detail and the manual voucher.</summary>
+    [Collection("host")]
+    public class U8Tests
+    {
+        [Fact]
+        public void Subject_code_table_is_queried_added_edited_and_deleted()
+        {
+            Form list = Open("cm.u8.frmU8T_CM_SUBJECT");
+            try
+            {
+                Put(list, "txtSUBJECT_CD", "1122");
+                Click(list, "bntQuery");
+                DataTable rows = Table(list, "dsU8T_CM_SUBJECT1", "T_CM_SUBJECT");
+                Assert.Equal(new[] { "应收账款" }, Column(rows, "BASUBJET_NM"));
+
+                Form dialog = Opened(() => Click(list, "bntNew"));
+                Put(dialog, "txtSUBJECT_CD", "2202");
+                Put(dialog, "txtBASUBJET_NM", "应付账款");
+                Click(dialog, "bntSave");
+                dialog.Close();
+                Assert.Equal("应付账款", Stored("T_CM_SUBJECT", "SUBJECT_CD = '2202'").Single()["BASUBJET_NM"]);
+                Assert.Equal(new[] { "应收账款", "应付账款" }, Column(rows, "BASUBJET_NM"));
+
+                rows.Select("SUBJECT_CD = '2202'")[0]["Is_Select"] = true;
+                dialog = Opened(() => Click(list, "bntEdit"));
+                Put(dialog, "txtBASUBJET_NM", "应付账款-外币");
+                Click(dialog, "bntSave");
+                dialog.Close();
+                Assert.Equal("应付账款-外币", Stored("T_CM_SUBJECT", "SUBJECT_CD = '2202'").Single()["BASUBJET_NM"]);
+
+                rows.Select("SUBJECT_CD = '2202'")[0]["Is_Select"] = true;
+                Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
+                Assert.Empty(Stored("T_CM_SUBJECT", "SUBJECT_CD = '2202'"));
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void Voucher_class_word_mapping_is_queried_added_edited_and_deleted()
+        {
+            Form list = Open("cm.u8.frmU8T_CM_CSIGN");
+            try
+            {
+                Put(list, "cboVOUCHER_TYPE", "1");
+                Click(list, "bntQuery");
+                DataTable rows = Table(list, "dsU8T_CM_CSIGN1", "T_CM_CSIGN");
+                Assert.Equal(new[] { "付" }, Column(rows, "CSIGN_DESC"));
+
+                Form dialog = Opened(() => Click(list, "bntNew"));
+                Put(dialog, "cboVOUCHER_TYPE", "2");
+                Put(dialog, "cboACCOUNT_TYPE", "0");
+                Put(dialog, "txtCSIGN_DESC", "转");
+                Click(dialog, "bntSave");
+                dialog.Close();
+                Assert.Equal("2", Stored("T_CM_CSIGN", "CSIGN_DESC = '转'").Single()["VOUCHER_TYPE"]);
+
+                rows.Select("CSIGN_DESC = '转'")[0]["Is_Select"] = true;
+                dialog = Opened(() => Click(list, "bntEdit"));
+                Put(dialog, "txtCSIGN_DESC", "转账");
+                Click(dialog, "bntSave");
+                dialog.Close();
+                Assert.Single(Stored("T_CM_CSIGN", "CSIGN_DESC = '转账'"));
+
+                rows.Select("CSIGN_DESC = '转账'")[0]["Is_Select"] = true;
+                Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
+                Assert.Empty(Stored("T_CM_CSIGN", "CSIGN_DESC = '转账'"));
+            }
+            finally { list.Close(); }
+        }
+    }
+}
