@@ -81,5 +81,39 @@ namespace dramenix.tests
             }
             finally { list.Close(); }
         }
+            /// <summary>Runs act with the unit's finance system set to U8 (the FINANCE parameter), as a U8 site has it.</summary>
+        static void AtU8Site(Action act)
+        {
+            DataRow finance = ServiceHandler.Store.Tables["T_SM_SYSPARM"].Select("PARM_NM = 'FINANCE'")[0];
+            object was = finance["PARM_VALUE"];
+            finance["PARM_VALUE"] = "U8";
+            try { act(); }
+            finally { finance["PARM_VALUE"] = was; }
+        }
+
+        [Fact]
+        public void Voucher_detail_U8_opens_from_cw_voucher_management_with_the_lines_and_their_totals()
+        {
+            AtU8Site(() =>
+            {
+                Form form = Open("cm.cw.frmVoucherManage");
+                try
+                {
+                    Put(form, "txtVOUCHER_NO", "2611000001");
+                    Click(form, "bntQuery");
+                    Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER").Rows[0]["ISELECT"] = true;
+                    Form lines = OpenedAndPainted(() => Click(form, "bntLook"));
+                    try
+                    {
+                        Assert.IsType<dramenix.client.cm.u8.frmU8FinanceInterfaceFileList>(lines);
+                        DataTable list = Table(lines, "dsU8FinanceInterfaceFileList1", "T_CM_VOUCHER");
+                        Assert.Equal(new[] { "100201", "1122", "" }, Column(list, "SUBJECT_CD"));
+                        Assert.Equal(12500m, list.Rows[2]["DEBIT_AMT"]);
+                    }
+                    finally { lines.Close(); }
+                }
+                finally { form.Close(); }
+            });
+        }
     }
 }
