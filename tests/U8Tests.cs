@@ -115,5 +115,67 @@ namespace dramenix.tests
                 finally { form.Close(); }
             });
         }
+            /// <summary>Queries a register (receipts or payments) by batch number and ticks the one row found.</summary>
+        static DataTable QueryRegister(Form register, string batch)
+        {
+            Put(register, "txtBatchNo", batch);
+            Click(register, "btnQuery");
+            DataTable rows = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+            Assert.Equal(new[] { batch }, Column(rows, "BATCH_NO"));
+            rows.Rows[0]["IsSelected"] = true;
+            return rows;
+        }
+
+        [Fact]
+        public void Receipt_verification_U8_queries_a_receipt_and_verifies_it_against_the_postings_of_a_bl()
+        {
+            Form register = Open("cm.u8.frmU8GatheringRegister");
+            try
+            {
+                QueryRegister(register, "R2611001");
+                HostFixture.Messages.Clear();
+                Form verify = OpenedAndPainted(() => Click(register, "btnVerify"));
+                Assert.Empty(HostFixture.Messages);
+                try
+                {
+                    Assert.Equal(new[] { "R2611001" }, Column(Table(verify, "dsVerifyData1", "T_CM_BANKACCT"), "BATCH_NO"));
+                    Put(verify, "txtBlNo", "COSU7001");
+                    Click(verify, "btnQuery");
+                    Assert.Equal(new[] { "OF", "THC" }, Column(Table(verify, "dsVerifyData1", "PREACCOUNT"), "FEE_CD"));
+                }
+                finally { verify.Close(); }
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void Payment_verification_U8_queries_the_payments_of_a_batch_and_has_no_verification_to_modify_before_one()
+        {
+            Form register = Open("cm.u8.frmU8PaymentRegister");
+            try
+            {
+                DataTable rows = QueryRegister(register, "P2611001");
+                Assert.Equal(800m, rows.Rows[0]["AMOUNT"]);
+
+                HostFixture.Messages.Clear();
+                Click(register, "btnVerifyDetail");
+                Assert.Equal(new[] { "CM00503" }, HostFixture.Messages);
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void Receipt_register_U8_refuses_a_voucher_date_range_that_ends_before_it_begins()
+        {
+            Form register = Open("cm.u8.frmU8GatheringRegister");
+            try
+            {
+                Put(register, "dtVoucherDate_Begin", new DateTime(2026, 11, 30));
+                Put(register, "dtVoucherDate_End", new DateTime(2026, 11, 1));
+                Click(register, "btnQuery");
+                Assert.Equal(new[] { "CM00007" }, HostFixture.Messages);
+            }
+            finally { register.Close(); }
+        }
     }
 }

@@ -110,7 +110,7 @@ namespace COSCOCFW.Windows.Controls
             }
             set
             {
-                string pattern = Precision == null ? Formats.Of(Format) : "0." + new string('0', Convert.ToInt32(Precision));
+                string pattern = Precision == null ? Formats.Of(Format) : "0." + new string('0', Convert.ToInt32(Convert.ToString(Precision).TrimStart('.')));
                 Text = value == null || value == DBNull.Value || Convert.ToString(value) == "" ? "" : Convert.ToDecimal(value).ToString(pattern.TrimEnd('.'), CultureInfo.InvariantCulture);
             }
         }
