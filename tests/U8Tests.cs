@@ -149,13 +149,41 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Payment_verification_U8_queries_the_payments_of_a_batch_and_has_no_verification_to_modify_before_one()
+        public void Payment_verification_U8_writes_off_a_payable_of_a_bl_against_a_payment()
         {
             Form register = Open("cm.u8.frmU8PaymentRegister");
             try
             {
-                DataTable rows = QueryRegister(register, "P2611001");
-                Assert.Equal(800m, rows.Rows[0]["AMOUNT"]);
+                QueryRegister(register, "P2611001");
+                string[] found = null;
+                HostFixture.OnNextShown(verify =>
+                {
+                    try
+                    {
+                        Put(verify, "txtBlNo", "COSU7002");
+                        Click(verify, "btnQuery");
+                        DataTable payables = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                        found = Column(payables, "FEE_CD");
+                        payables.Rows[0]["IsSelected"] = true;
+                        Click(verify, "btnSave");
+                    }
+                    finally { verify.Close(); }
+                });
+                Answering(DialogResult.No, () => Click(register, "btnVerify"));
+                Assert.Equal(new[] { "AGF" }, found);
+                Assert.Equal("PB00001", HostFixture.Messages.Last());
+                Assert.Equal(800m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BATCH_NO = 'P2611001'").Single()["CANCEL_AMOUNT"]));
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void Payment_register_U8_has_no_verification_to_modify_before_a_payment_is_verified()
+        {
+            Form register = Open("cm.u8.frmU8PaymentRegister");
+            try
+            {
+                QueryRegister(register, "P2611001");
 
                 HostFixture.Messages.Clear();
                 Click(register, "btnVerifyDetail");
