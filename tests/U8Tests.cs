@@ -205,5 +205,49 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+            /// <summary>Ticks a row as the grid's check box does, ending the row's edit.</summary>
+        static void Tick(DataRow row, string column)
+        {
+            row[column] = true;
+            row.EndEdit();
+        }
+
+        [Fact]
+        public void Custom_invoices_are_queried_and_numbered_with_tax_invoice_numbers_but_not_a_voided_one()
+        {
+            Form list = Open("cm.u8.frmU8InvoiceQuery");
+            try
+            {
+                Put(list, "tbxINVOICE_NO", "U8INV0001");
+                Click(list, "btnQuery");
+                DataTable invoices = Table(list, "dsInvoice1", "T_CM_INVOICE");
+                Assert.Equal(new[] { "U8INV0001" }, Column(invoices, "INVOICE_NO"));
+
+                Tick(invoices.Rows[0], "ISSELECT");
+                HostFixture.OnNextShown(dialog =>
+                {
+                    try
+                    {
+                        Put(dialog, "numericBox1", "7001");
+                        Click(dialog, "bntSave");
+                    }
+                    finally { dialog.Close(); }
+                });
+                HostFixture.Messages.Clear();
+                Click(list, "btnUpdate_Tax");
+                Assert.Empty(HostFixture.Messages);
+                Assert.Equal("7001", Stored("T_CM_INVOICE", "INVOICE_ID = '9101'").Single()["TAX_INVOICE_NO"]);
+                Assert.Equal(new[] { "7001" }, Column(invoices, "TAX_INVOICE_NO"));
+
+                // a voided invoice gets no tax number
+                Put(list, "tbxINVOICE_NO", "U8INV0002");
+                Click(list, "btnQuery");
+                Tick(invoices.Rows[0], "ISSELECT");
+                HostFixture.Messages.Clear();
+                Click(list, "btnUpdate_Tax");
+                Assert.Equal(new[] { "CM00701" }, HostFixture.Messages);
+            }
+            finally { list.Close(); }
+        }
     }
 }

@@ -1533,7 +1533,7 @@ namespace dramenix.client.cm.u8
             {
                 // Selected rows are cleared of their tax number and print name, set to status "0"
                 // and given today's print date before being sent with the "revokeTax" operation.
-                row["TAX_INVOCIE_NO"] = System.DBNull.Value;
+                row["TAX_INVOICE_NO"] = System.DBNull.Value;
                 row["INVOICE_STS"] = "0";
                 row["PRINT_DT"] = System.DateTime.Today;
                 row["PRINT_NM"] = System.DBNull.Value;
