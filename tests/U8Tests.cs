@@ -249,5 +249,36 @@ namespace dramenix.tests
             }
             finally { list.Close(); }
         }
+            [Fact]
+        public void Payables_to_income_voucher_U8_turns_a_ticked_payable_into_an_income_with_its_header()
+        {
+            Form form = Open("cm.u8.frmU8PaymentPreaccountToIncome");
+            try
+            {
+                Put(form, "txtBlNo", "COSU7003");
+                Click(form, "btnQuery");
+                DataTable payables = Table(form, "dsPaymentPreaccountToIncome1", "T_CM_PREACCOUNT");
+                Assert.Equal(new[] { "8201" }, Column(payables, "PREACCOUNT_ID"));
+
+                Put(form, "textBox1", "代理费转收入");
+                Put(form, "cmbOrderType", "1");
+                Put(form, "cmbBizType", "20");
+                Put(form, "txtSubjectCode", "6051");
+                HostFixture.Messages.Clear();
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "PB00006" }, HostFixture.Messages);
+
+                DataRow payable = payables.Rows[0];
+                payable["IsSelected"] = true;
+                payable["CANCEL_AMOUNT"] = payable["BALANCE"];
+                payable.EndEdit();
+                HostFixture.Messages.Clear();
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
+                Assert.Equal("20", Stored("INCOME", "DESCRIPTION = '代理费转收入'").Single()["BIZ_TYPE"]);
+                Assert.Equal(0m, payable["BALANCE"]);
+            }
+            finally { form.Close(); }
+        }
     }
 }
