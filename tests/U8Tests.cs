@@ -280,5 +280,30 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void Manual_voucher_U8_opens_a_new_voucher_adds_a_line_and_checks_it_before_saving()
+        {
+            Opener opener = new Opener();
+            object[] args = { new dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT(), new dramenix.client.cm.dataschema.dsExchangeRate(),
+                new dramenix.client.cm.dataschema.dsU8CreateHandcraftVoucher(), "New", new DateTime(2026, 11, 30),
+                new dramenix.client.cm.dataschema.dsU8CreateHandcraftVoucher(), "202611" };
+            HostFixture.Messages.Clear();
+            Form form = Host.Open(opener, "cm.u8.frmU8CreateHandcraftVoucher", args, ActionMode.Normal);
+            try
+            {
+                DataTable head = Table(form, "dsU8CreateHeadVoucher1", "T_CM_VOUCHER");
+                Assert.Equal("202611", head.Rows[0]["WORKYYYYMM"]);
+                Assert.Equal(new DateTime(2026, 11, 30), head.Rows[0]["VOUCHER_DT"]);
+
+                Click(form, "bntNew");
+                DataTable lines = Table(form, "dsU8MakeCreateVoucherList1", "T_CM_VOUCHER");
+                Assert.Equal(new[] { "D" }, Column(lines, "CHECK"));
+
+                // a line without its currency is refused
+                Click(form, "bntSave");
+                Assert.Equal(new[] { "CM01808" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
     }
 }
