@@ -190,9 +190,7 @@ namespace dramenix.client.cm.u8
 						row["FAMOUNT"]=row["FDEBIT_AMT"];
 						row["FDEBIT_AMT"]=0;
 					}
-					// With ||, this test holds for every row, because a null value's ToString()
-					// gives an empty string; so every loaded line is flagged "Y".
-					if(row["BANKACCTDTL_ID"] != System.DBNull.Value || row["BANKACCTDTL_ID"].ToString()!=string.Empty)
+					if(row["BANKACCTDTL_ID"] != System.DBNull.Value && row["BANKACCTDTL_ID"].ToString()!=string.Empty)
 						row["Check_Pay_Control"] = "Y";
 				}
 

@@ -1230,7 +1230,7 @@ namespace dramenix.client.cm.u8
 
             oReqHeader.ActionId = ACTION_SERVICE;
             oReqHeader.Operation = "queryFeeVerifyRListing";
-            oReqHeader.FuncCode = "cm.u8.vpay.sltdl";
+            oReqHeader.FuncCode = "cm.u8.vrec.sltdl";
             				
             try 
             {

@@ -1705,7 +1705,7 @@ namespace dramenix.client.cm.u8
                 DataSet dsQuery = new DataSet();
                 // The result lands in dsQuery and is merged with MissingSchemaAction.Ignore, so
                 // columns the server adds beyond dsU8Invoice's schema are dropped.
-                CommonCode.HttpRequest("cm.rm.CustomizeManagementCmd", "cm.rm.im.slt", dsInvoiceListQuery1, dsQuery, "T_CM_INVOICE", CommonCode.PageNum(), null, "queryInv", paras, null);
+                CommonCode.HttpRequest("cm.rm.CustomizeManagementCmd", "cm.u8.im.slt", dsInvoiceListQuery1, dsQuery, "T_CM_INVOICE", CommonCode.PageNum(), null, "queryInv", paras, null);
                 dsInvoice1.Merge(dsQuery, false, System.Data.MissingSchemaAction.Ignore);
                 if (dsInvoice1.T_CM_INVOICE.Rows.Count == 0)
                 {

@@ -749,7 +749,7 @@ namespace dramenix.client.cm.u8
 				this.drCurrentRow.EXCHANGE_RATE	= this.GetExchangeRate(this.cmbCurrency.SelectedValue);
 				this.drCurrentRow.EndEdit();
 				ArrayList alParams = new ArrayList();	
-				alParams.Add("cm.u8.vrec.upd");
+				alParams.Add("cm.u8.vpay.upd");
 				alParams.Add("1");
 				alParams.Add(this.drCurrentRow.CURRENCY_CD);
 				// The subject lookup is filtered by the new currency, so the old SUBJECT_CD is
@@ -1326,7 +1326,7 @@ namespace dramenix.client.cm.u8
 						break;
 					case "Update":
                         this.Edit(strBankAcctDtlId);
-                        alParams.Add("cm.u8.vrec.upd");
+                        alParams.Add("cm.u8.vpay.upd");
                         alParams.Add("1");
                         // For "Update", Edit may close the form when the row is not found.
                         // drCurrentRow is then still null here, or holds the previous row.

@@ -291,12 +291,12 @@ namespace dramenix.client.cm.u8
             //新建
             if( this.Sigan==0 )
               {
-                head.FuncCode = "cm.cw.tcfs.add";
+                head.FuncCode = "cm.u8.tcc.add";
               }
             //修改
             else
               {
-                head.FuncCode = "cm.cw.tcas.upt";
+                head.FuncCode = "cm.u8.tcc.upt";
               }
 
             try

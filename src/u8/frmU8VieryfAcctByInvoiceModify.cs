@@ -327,7 +327,7 @@ namespace dramenix.client.cm.u8
                 // The invoice number is put straight into the filter text, so a quote inside it
                 // changes the filter expression.
                 DataRow[] drs = dsVerifyAcct1.T_CM_PREACCOUNT.Select("INVOICE_NO='" + drv.Row["INVOICE_NO"].ToString() + "'");
-				SendCommand(ACTION_GATHERING_VERIFY_DETAIL, drs);
+				SendCommand(ACTION_GATHERING_VERIFY_DETAIL, new object[] { drs });
 			}
 		}
 		
