@@ -127,7 +127,7 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Receipt_verification_U8_queries_a_receipt_and_verifies_it_against_the_postings_of_a_bl()
+        public void Receipt_verification_U8_writes_off_the_postings_of_a_bl_against_a_receipt()
         {
             Form register = Open("cm.u8.frmU8GatheringRegister");
             try
@@ -141,7 +141,15 @@ namespace dramenix.tests
                     Assert.Equal(new[] { "R2611001" }, Column(Table(verify, "dsVerifyData1", "T_CM_BANKACCT"), "BATCH_NO"));
                     Put(verify, "txtBlNo", "COSU7001");
                     Click(verify, "btnQuery");
-                    Assert.Equal(new[] { "OF", "THC" }, Column(Table(verify, "dsVerifyData1", "PREACCOUNT"), "FEE_CD"));
+                    DataTable postings = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                    Assert.Equal(new[] { "OF", "THC" }, Column(postings, "FEE_CD"));
+
+                    foreach (DataRow posting in postings.Rows) Tick(posting, "IsSelected");
+                    Assert.Equal(new[] { "1000", "500" }, Column(postings, "CANCEL_AMOUNT"));
+                    HostFixture.Messages.Clear();
+                    Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                    Assert.Equal("PB00001", HostFixture.Messages.Last());
+                    Assert.Equal(1500m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BATCH_NO = 'R2611001'").Single()["CANCEL_AMOUNT"]));
                 }
                 finally { verify.Close(); }
             }
