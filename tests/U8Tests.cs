@@ -313,5 +313,34 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void Custom_invoice_is_made_from_the_ticked_fee_lines_of_a_bl_at_the_invoice_rate()
+        {
+            Form list = Open("cm.u8.frmU8InvoiceQuery");
+            try
+            {
+                string[] fees = null;
+                HostFixture.OnNextShown(editor =>
+                {
+                    try
+                    {
+                        Put(editor, "txtBlNo", "COSU7004");
+                        Click(editor, "btnQuery");
+                        DataTable lines = Table(editor, "dsFreightList1", "T_CO_FEEDTL");
+                        fees = Column(lines, "FEEDETAIL_ID");
+                        foreach (DataRow line in lines.Rows) Tick(line, "IsSelected");
+                        F<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
+                        F<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
+                        Click(editor, "btnCreate");
+                    }
+                    finally { editor.Close(); }
+                });
+                Click(list, "btnNew");
+                Assert.Equal(new[] { "71011" }, fees);
+                DataRow invoice = Stored("T_CM_INVOICE", "PAYER_CD = 'C0001' and AMOUNT = '6372.00'").Single();
+                Assert.Equal("CNY", invoice["CURRENCY_CD"]);
+            }
+            finally { list.Close(); }
+        }
     }
 }
