@@ -342,5 +342,33 @@ namespace dramenix.tests
             }
             finally { list.Close(); }
         }
+            [Fact]
+        public void Receipt_register_U8_registers_a_new_receipt_in_its_edit_dialog()
+        {
+            Form register = Open("cm.u8.frmU8GatheringRegister");
+            try
+            {
+                Form edit = Opened(() => Click(register, "btnNew"));
+                try
+                {
+                    Put(edit, "lkpCollecter", "C0001");
+                    Put(edit, "lkpFactCollecter", "C0001");
+                    Put(edit, "cmbCurrency", "CNY");
+                    Put(edit, "numAmount", "2000");
+                    Put(edit, "cmbCollectType", "11");
+                    Put(edit, "cmbAccountType", "1");
+                    Put(edit, "lkpSubject", "100201");
+                    Put(edit, "dtFactCollectDate", new DateTime(2026, 11, 25));
+                    HostFixture.Messages.Clear();
+                    Click(edit, "btnSave");
+                    Assert.Empty(HostFixture.Messages);
+                }
+                finally { edit.Close(); }
+                DataRow saved = Stored("T_CM_BANKACCT", "COLLECT_TYP = '11' and CURRENCY_CD = 'CNY'").Single();
+                Assert.Equal(2000m, Convert.ToDecimal(saved["AMOUNT"]));
+                Assert.Equal("C0001", saved["COLLECTER_CD"]);
+            }
+            finally { register.Close(); }
+        }
     }
 }
