@@ -364,9 +364,28 @@ namespace dramenix.tests
                     Assert.Empty(HostFixture.Messages);
                 }
                 finally { edit.Close(); }
-                DataRow saved = Stored("T_CM_BANKACCT", "COLLECT_TYP = '11' and CURRENCY_CD = 'CNY'").Single();
+                DataRow saved = Stored("T_CM_BANKACCT", "COLLECTER_CD = 'C0001' and CURRENCY_CD = 'CNY'").Single();
                 Assert.Equal(2000m, Convert.ToDecimal(saved["AMOUNT"]));
                 Assert.Equal("C0001", saved["COLLECTER_CD"]);
+            }
+            finally { register.Close(); }
+        }
+            [Fact]
+        public void Receipt_register_U8_opens_the_verification_of_a_closed_receipt_read_only()
+        {
+            Form register = Open("cm.u8.frmU8GatheringRegister");
+            try
+            {
+                Put(register, "cmbCloseTag", "Y");
+                QueryRegister(register, "R2611002");
+                Form modify = Opened(() => Click(register, "btnVerifyDetail"));
+                try
+                {
+                    Assert.Equal(new[] { "COSU7005" }, Column(Table(modify, "dsVerifyAcct1", "T_CM_VERIFYACCT"), "BL_NO"));
+                    Assert.False(F<Button>(modify, "btnSave").Enabled);
+                    Assert.False(F<Button>(modify, "btnDelete").Enabled);
+                }
+                finally { modify.Close(); }
             }
             finally { register.Close(); }
         }
