@@ -6,19 +6,15 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using COSCOCFW ;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Config;
 using COSCOCFW.Utils;
 using COSCOCFW.Windows ;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Utils.WindowExcel;
 using COSCOCFW.Utils.Print;
 using System.Data.OleDb;
 using dramenix.client.common;
 using dramenix.client.common.Utils;
-using dramenix.client.sm.report;
 using dramenix.client.cm.common ;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.u8.printing;
 using dramenix.client.clientdb;
 using Form = COSCOCFW.Windows.Controls.Form;
 using Button = COSCOCFW.Windows.Controls.Button;
@@ -1537,7 +1533,7 @@ namespace dramenix.client.cm.u8
             {
                 // Selected rows are cleared of their tax number and print name, set to status "0"
                 // and given today's print date before being sent with the "revokeTax" operation.
-                row["TAX_INVOCIE_NO"] = System.DBNull.Value;
+                row["TAX_INVOICE_NO"] = System.DBNull.Value;
                 row["INVOICE_STS"] = "0";
                 row["PRINT_DT"] = System.DateTime.Today;
                 row["PRINT_NM"] = System.DBNull.Value;
@@ -1709,7 +1705,7 @@ namespace dramenix.client.cm.u8
                 DataSet dsQuery = new DataSet();
                 // The result lands in dsQuery and is merged with MissingSchemaAction.Ignore, so
                 // columns the server adds beyond dsU8Invoice's schema are dropped.
-                CommonCode.HttpRequest("cm.rm.CustomizeManagementCmd", "cm.rm.im.slt", dsInvoiceListQuery1, dsQuery, "T_CM_INVOICE", CommonCode.PageNum(), null, "queryInv", paras, null);
+                CommonCode.HttpRequest("cm.rm.CustomizeManagementCmd", "cm.u8.im.slt", dsInvoiceListQuery1, dsQuery, "T_CM_INVOICE", CommonCode.PageNum(), null, "queryInv", paras, null);
                 dsInvoice1.Merge(dsQuery, false, System.Data.MissingSchemaAction.Ignore);
                 if (dsInvoice1.T_CM_INVOICE.Rows.Count == 0)
                 {

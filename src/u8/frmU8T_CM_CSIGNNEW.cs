@@ -9,8 +9,6 @@ using System.Data;
 
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Windows;
-using COSCOCFW.Enums;
-using COSCOCFW.Entity;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW;
 using COSCOCFW.Utils;
@@ -293,12 +291,12 @@ namespace dramenix.client.cm.u8
             //新建
             if( this.Sigan==0 )
               {
-                head.FuncCode = "cm.cw.tcfs.add";
+                head.FuncCode = "cm.u8.tcc.add";
               }
             //修改
             else
               {
-                head.FuncCode = "cm.cw.tcas.upt";
+                head.FuncCode = "cm.u8.tcc.upt";
               }
 
             try
