@@ -7,12 +7,10 @@ using System.Data;
 
 using COSCOCFW;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.XML;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.HTTP;
 
-using dramenix.client.clientdb.dbConnection;
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
 

@@ -14,7 +14,6 @@ using COSCOCFW.Windows.Controls;
 using dramenix.client.common.LookupBox;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using dramenix.client.common.Ctrl;
 using dramenix.client.common.Utils;
 
 using Form = COSCOCFW.Windows.Controls.Form;

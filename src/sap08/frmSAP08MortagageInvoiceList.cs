@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Log;
 using COSCOCFW.Utils;
 using COSCOCFW.Utils.HTTP;
 using DevExpress.Utils;

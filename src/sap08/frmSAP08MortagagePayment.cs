@@ -5,11 +5,9 @@ using System.Drawing;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.Export;
 using COSCOCFW.Utils.HTTP;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using dramenix.client.common.script;
 using dramenix.client.common.Utils;
 
 namespace dramenix.client.cm.sap08

@@ -5,17 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using COSCOCFW.Windows;
-using COSCOCFW.Windows.Util;
 using COSCOCFW.Windows.Controls;
 
 using dramenix.client.cm.dataschema;
-using COSCOCFW.Windows.Utilities;
 using dramenix.client.common.Utils;
-using Excel;
 
 using dramenix.client.cm.bl;
 using dramenix.client.common;
-using dramenix.client.sm.report;
 using dramenix.client.clientdb;
 
 namespace dramenix.client.cm.sap08

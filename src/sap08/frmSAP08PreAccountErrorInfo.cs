@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using COSCOCFW.Exceptions;
 using COSCOCFW.Windows.Controls;
 
 using dramenix.client.cm.dataschema;

@@ -10,7 +10,6 @@ using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using COSCOCFW.Utils.Print;
 using COSCOCFW.Utils.HTTP;
-using COSCOCFW.Utils.Mail;
 
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
@@ -298,7 +297,7 @@ namespace dramenix.client.cm.sap08
         {
 
             dsBankAcctQuery1.QUERYCON.Clear();
-            dsBankAcctQuery1.QUERYCONRow drCon = dsBankAcctQuery1.QUERYCON.NewQUERYCONRow();
+            dsBankAcctQuery.QUERYCONRow drCon = dsBankAcctQuery1.QUERYCON.NewQUERYCONRow();
 
             // QUERYCON always holds exactly one row. The bindings and Execute use index 0.
             dsBankAcctQuery1.QUERYCON.AddQUERYCONRow(drCon);

@@ -1,11 +1,7 @@
 using System;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Logic;
 using COSCOCFW.Windows;
-using dramenix.client.cm.dataschema.SAP08;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.xmlmap;
-using COSCOCFW.Windows.Drawing;
 using System.Drawing;
 using System.Data;
 

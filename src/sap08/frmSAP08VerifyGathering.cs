@@ -10,7 +10,6 @@ using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.common;
 using dramenix.client.cm.dataschema;
-using dramenix.client.cm.dataschema.print;
 using COSCOCFW.Utils;
 
 namespace dramenix.client.cm.sap08

@@ -8,15 +8,10 @@ using COSCOCFW;
 using COSCOCFW.Utils;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Reports;
 
 using dramenix.client.cm.dataschema;
 using dramenix.client.cm.common;
-using dramenix.client.cm.download;
 using dramenix.client.common.Utils;
-using dramenix.client.common.Logic;
-using dramenix.client.ClientDB;
-using dramenix.client.Sm.Report;
 using COSCOCFW.Utils.HTTP;
 
 namespace dramenix.client.cm.sap08

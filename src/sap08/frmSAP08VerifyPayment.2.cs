@@ -11,7 +11,6 @@ namespace dramenix.client.cm.sap08
 
 	using dramenix.client.common ;
 	using dramenix.client.common.LookupBox ;
-	using dramenix.client.common.ControlUtils ;
 
 	using dramenix.client.cm.dataschema ;
 	using dramenix.client.cm.common ;

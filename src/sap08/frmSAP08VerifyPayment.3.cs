@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using dramenix.client.cm.dataschema;
 using dramenix.client.clientdb;
 using CodeComment = System.CLSCompliantAttribute;
-using dramenix.client.cm.Reports;
 
 namespace dramenix.client.cm.sap08
 {

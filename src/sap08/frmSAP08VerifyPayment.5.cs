@@ -4,19 +4,9 @@ using System.Collections;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using OBVILOR.BL;
-using OBVILOR.Data;
-using dramenix.client.cm.shpubsysws;
-using OBVILOR.Exceptions;
-using OBVILOR.Logging;
-using OBVILOR.Util;
-using OBVILOR.Windows.Enum;
+using COSCOCFW.Data;
 using dramenix.client.clientdb;
-using OBVILOR.Web.Framework;
-using OBVILOR.Windows.Forms;
-using OBVILOR.Windows.Controls;
-using dramenix.client.common.server;
-using OBVILOR.Resource;
+using COSCOCFW.Windows.Controls;
 using dramenix.client.cm.dataschema;
 using DevExpress.XtraEditors;
 
@@ -25,7 +15,7 @@ namespace dramenix.client.cm.sap08
 	/// <summary>
 	/// frmSAP08VerifyPayment 的摘要说明。
 	/// </summary>
-	public partial class frmSAP08VerifyPayment : OBVILOR.Windows.Controls.Form
+	public partial class frmSAP08VerifyPayment : COSCOCFW.Windows.Controls.Form
 	{
 		/// <summary>
 		/// Builds the grid over the PREACCOUNT rows. Only the columns passed to AddRange are shown,
@@ -33,22 +23,22 @@ namespace dramenix.client.cm.sap08
 		/// </summary>
 		private void InitDataGrdiColumns2()
 		{
-			this.dgcSelect = new OBVILOR.Windows.Controls.DataGridCheckAllBoolColumn();
-			this.dgcBatchNo = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcBlNo = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcPreAccountId = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcVessel = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcVoyage = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcCollecter = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcSubjectCode = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcFeeCode = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcCurrency = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcAmount = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcCancelAmount = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcCancelSts = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcBalance = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcPreCancelAmount = new OBVILOR.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dgcTRANS_NO = new OBVILOR.Windows.Controls.DataGridTextBoxColumn();
+			this.dgcSelect = new COSCOCFW.Windows.Controls.DataGridCheckAllBoolColumn();
+			this.dgcBatchNo = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcBlNo = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcPreAccountId = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcVessel = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcVoyage = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcCollecter = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcSubjectCode = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcFeeCode = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcCurrency = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcAmount = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcCancelAmount = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcCancelSts = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcBalance = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcPreCancelAmount = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
+			this.dgcTRANS_NO = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn();
 			// The table style applies only while MappingName matches the bound table's name.
 			// Renaming "PREACCOUNT" in the dataset without changing it here makes the grid fall
 			// back to default columns.

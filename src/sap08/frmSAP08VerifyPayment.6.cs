@@ -6,7 +6,6 @@
 using System;
 using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Exceptions;
 using dramenix.client.common;
 using dramenix.client.cm.dataschema;
 namespace dramenix.client.cm.sap08

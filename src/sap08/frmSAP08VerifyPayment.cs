@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Common;
-using COSCOCFW.Common.Utils;
-using COSCOCFW.Windows.UI.Interfaces;
 using dramenix.client.clientdb;
 using dramenix.client.cm.dataschema;
 

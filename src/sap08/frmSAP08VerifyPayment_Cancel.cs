@@ -2,13 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using COSCOCFW.Utils;
-using COSCOCFW.Utils.DBService;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Windows.Data;
-using COSCOCFW.Windows.Grid;
-using DevExpress.XtraEditors.DXErrorProvider;
 using dramenix.client.common.Utils;
 
 using dramenix.client.cm.dataschema;

@@ -2,20 +2,16 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using COSCOCFW.Toolkits;
 using COSCOCFW;
 using COSCOCFW.Windows;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.Toolkits.Log;
 
 using dramenix.client.common;
 using dramenix.client.clientdb;
 
-using dramenix.client.sm;
 
-using dramenix.client.sm.report;
-using dramenix.client.cm.ui;
 using dramenix.client.cm.common;
+using ComboBox = COSCOCFW.Windows.Controls.ComboBox;
 
 namespace dramenix.client.cm.sap08
 {

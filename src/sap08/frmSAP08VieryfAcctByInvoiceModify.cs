@@ -11,10 +11,6 @@ using dramenix.client.cm.common;
 using System.Globalization;
 using dramenix.client.common.Utils;
 using COSCOCFW.Windows.Controls;
-using COSCOCFW.FunctionEngine.TagProperty;
-using COSCOCFW.FunctionEngine.Model;
-using COSCOCFW.FunctionEngine.Model.Data;
-using COSCOCFW.FunctionEngine.Model.Data.Enumerations;
 
 namespace dramenix.client.cm.sap08
 {

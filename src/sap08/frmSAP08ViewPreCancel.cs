@@ -2,20 +2,17 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using dramenix.client.cm.Properties;
-using OBVILOR.AccessManager;
-using OBVILOR.BizComponent;
-using OBVILOR.ClientDB;
-using OBVILOR.Utils;
-using OBVILOR.Utils.HTTP;
-using OBVILOR.Windows;
-using OBVILOR.Windows.Controls;
+using COSCOCFW.Utils;
+using COSCOCFW.Utils.HTTP;
+using COSCOCFW.Windows;
+using COSCOCFW.Windows.Controls;
 
 namespace dramenix.client.cm.sap08
 {
     /// <summary>
     /// 预核销凭证查看：SAP08接口
     /// </summary>
-    public partial class frmSAP08ViewPreCancel : OBVILOR.Windows.Controls.Form
+    public partial class frmSAP08ViewPreCancel : COSCOCFW.Windows.Controls.Form
     {
         #region  private const string REQUEST_ACTIONID = "cm.hx.PrePaymentCmd";
         private const string REQUEST_ACTIONID = "cm.hx.PrePaymentCmd";
@@ -116,7 +113,7 @@ namespace dramenix.client.cm.sap08
             dgStyle.MappingName = this.dsPreBankList.T_CM_PREBANK.TableName;
 
             // table columns	
-            OBVILOR.Windows.Controls.DataGridTextBoxColumn textCol_BATCH_NO = new OBVILOR.Windows.Controls.DataGridTextBoxColumn();
+            COSCOCFW.Windows.Controls.DataGridTextBoxColumn textCol_BATCH_NO = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn();
             textCol_BATCH_NO.Width = 75;
             textCol_BATCH_NO.HeaderText = "审核批号";
             textCol_BATCH_NO.MappingName = "BATCH_NO";
@@ -126,7 +123,7 @@ namespace dramenix.client.cm.sap08
             textCol_BATCH_NO.ReadOnly = true;
             dgStyle.GridColumnStyles.Add(textCol_BATCH_NO);
 
-            OBVILOR.Windows.Controls.DataGridTextBoxColumn textCol_VERRIFY_CD = new OBVILOR.Windows.Controls.DataGridTextBoxColumn();
+            COSCOCFW.Windows.Controls.DataGridTextBoxColumn textCol_VERRIFY_CD = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn();
             textCol_VERRIFY_CD.Width = 90;
             textCol_VERRIFY_CD.HeaderText = "审核人";
             textCol_VERRIFY_CD.MappingName = "PRE_CANCELER_CD";
@@ -136,7 +133,7 @@ namespace dramenix.client.cm.sap08
             textCol_VERRIFY_CD.ReadOnly = true;
             dgStyle.GridColumnStyles.Add(textCol_VERRIFY_CD);
 
-            OBVILOR.Windows.Controls.DataGridTextBoxColumn textCol_VERRIFY_DATE = new OBVILOR.Windows.Controls.DataGridTextBoxColumn();
+            COSCOCFW.Windows.Controls.DataGridTextBoxColumn textCol_VERRIFY_DATE = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn();
             textCol_VERRIFY_DATE.Width = 40;
             textCol_VERRIFY_DATE.HeaderText = "审核时间";
             textCol_VERRIFY_DATE.MappingName = "PRE_CANCEL_DATE";
@@ -146,7 +143,7 @@ namespace dramenix.client.cm.sap08
             textCol_VERRIFY_DATE.ReadOnly = true;
             dgStyle.GridColumnStyles.Add(textCol_VERRIFY_DATE);
 
-            OBVILOR.Windows.Controls.DataGridTextBoxColumn textCol_CURRENCY_CD = new OBVILOR.Windows.Controls.DataGridTextBoxColumn();
+            COSCOCFW.Windows.Controls.DataGridTextBoxColumn textCol_CURRENCY_CD = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn();
             textCol_CURRENCY_CD.Width = 50;
             textCol_CURRENCY_CD.HeaderText = "币制";
             textCol_CURRENCY_CD.MappingName = "CURRENCY_CD";
@@ -156,7 +153,7 @@ namespace dramenix.client.cm.sap08
             textCol_CURRENCY_CD.ReadOnly = true;
             dgStyle.GridColumnStyles.Add(textCol_CURRENCY_CD);
 
-            OBVILOR.Windows.Controls.DataGridTextBoxColumn textCol_AMOUNT = new OBVILOR.Windows.Controls.DataGridTextBoxColumn();
+            COSCOCFW.Windows.Controls.DataGridTextBoxColumn textCol_AMOUNT = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn();
             textCol_AMOUNT.Width = 75;
             textCol_AMOUNT.HeaderText = "审核金额";
             textCol_AMOUNT.MappingName = "AMOUNT";
@@ -176,7 +173,7 @@ namespace dramenix.client.cm.sap08
         /// </summary>
         private void QueryVerrify()
         {
-            OBVILOR.Utils.HTTP.HttpRequestHeader req = new OBVILOR.Utils.HTTP.HttpRequestHeader();
+            COSCOCFW.Utils.HTTP.HttpRequestHeader req = new COSCOCFW.Utils.HTTP.HttpRequestHeader();
             req.ActionId = REQUEST_ACTIONID;
             req.Operation = REQUEST_OPERATION_QUERY;
             req.FuncCode = "cm.hx.pmpre.cancelview";

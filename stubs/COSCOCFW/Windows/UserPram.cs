@@ -8,7 +8,7 @@ namespace COSCOCFW.Windows
 {
     public partial class UserPram
     {
-        public enum Paramscrp { SYSTEM, BU, Paramscrp_OG, Syst }
+        public enum Paramscrp { SYSTEM, BU, Paramscrp_OG, Syst, SAP }
 
         /// <summary>The parameter rows named strName for the unit (rows without a unit apply to all units).</summary>
         public static DataSet GetParmDataSet(Paramscrp scope, string strBu, string strName)

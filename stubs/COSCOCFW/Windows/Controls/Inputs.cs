@@ -189,8 +189,8 @@ namespace COSCOCFW.Windows.Controls
     public class RowSelectedEventArgs : EventArgs
     {
         /// <summary>The chosen row, as a DataSet holding that one row.</summary>
-        public object Data;
-        public RowSelectedEventArgs(object data) { Data = data; }
+        public DataSet Data;
+        public RowSelectedEventArgs(DataSet data) { Data = data; }
     }
 
     public delegate void DRowSelectedEventHandler(object sender, RowSelectedEventArgs e);
