@@ -3,7 +3,9 @@
 // path in the host setting "StoreFile") answers every request. Input with changes is a save, unless the
 // store's ACTION_TABLES rows name the request's ActionId and Operation (a read); anything else is a query
 // filled from the store tables named like the result's tables (for an untyped result, the tables that the
-// ACTION_TABLES rows name for the request's ActionId and Operation).
+// ACTION_TABLES rows name for the request's ActionId and Operation); a table that the server makes from other
+// rows is computed by the rule on its ACTION_TABLES row (HTTP.Computed.cs), and the server's part of a few saves
+// is done as the row's WORK names (HTTP.SaveWork.cs).
 using System;
 using System.Collections;
 using System.Data;
@@ -88,7 +90,10 @@ namespace COSCOCFW.Utils.HTTP
         {
             try
             {
-                if (input != null && input.HasChanges() && ActionTables(header).Length == 0)
+                DataRow work = SaveWork(header);
+                if (work != null && input != null)
+                    DoWork(work, result, header, input, param);
+                else if (input != null && input.HasChanges() && ActionTables(header).Length == 0)
                     Save(result, input);
                 else
                     Query(result, header, input, param);
@@ -171,12 +176,15 @@ namespace COSCOCFW.Utils.HTTP
             DataSet data = Store;
             if (result.Tables.Count == 0)
                 foreach (string name in ActionTables(header))
-                    if (data.Tables.Contains(name) && !result.Tables.Contains(name))
-                        result.Tables.Add(data.Tables[name].Clone());
+                    if (!result.Tables.Contains(name))
+                        if (data.Tables.Contains(name)) result.Tables.Add(data.Tables[name].Clone());
+                        else if (Computed(header, name) != null) result.Tables.Add(name);
             int page = ToInt(param?["next_page"]), size = ToInt(param?["page_count"]);
             int count = 0;
             foreach (DataTable table in result.Tables)
             {
+                DataRow rule = Computed(header, table.TableName);
+                if (rule != null) { Compute(rule, table, input, result, param); continue; }
                 DataTable source = data.Tables[table.TableName];
                 if (source == null || table.TableName == "parameter") continue;
                 DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
@@ -284,6 +292,8 @@ namespace COSCOCFW.Utils.HTTP
             {
                 if (!from.Table.Columns.Contains(col.ColumnName) || col.ReadOnly && col.AutoIncrement) continue;
                 object v = from[col.ColumnName, version];
+                // a date kept as text is written as the store's XML holds dates
+                if (v is DateTime d && col.DataType == typeof(string)) v = d.ToString("yyyy-MM-dd'T'HH:mm:ss");
                 try { to[col] = v == DBNull.Value || col.DataType == v.GetType() ? v : Convert.ChangeType(v, col.DataType); }
                 catch (Exception) { to[col] = DBNull.Value; }
             }
