@@ -7,6 +7,7 @@ using COSCOCFW.Windows;
 using dramenix.host;
 using Xunit;
 using static dramenix.tests.Screens;
+using static dramenix.tests.Sap08Screens;
 using Form = COSCOCFW.Windows.Controls.Form;
 
 namespace dramenix.tests
@@ -44,6 +45,41 @@ namespace dramenix.tests
                 finance["PARM_VALUE"] = was;
                 form.Close();
             }
+        }
+            [Fact]
+        public void Posting_queries_orders_and_voyages_shows_the_fees_and_posts_the_ticked_rows()
+        {
+            Form form = Open("cm.sap08.frmSAP08PreAccount");
+            try
+            {
+                Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-10-15", "2026-11-30");
+                ClickAndPaint(form, "btnQuery");
+                DataTable orders = Table(form, "dsFreightList1", "T_CO_ORDER");
+                Assert.Contains("BL26110002", SortedColumn(orders, "ORDER_NO"));
+
+                Row(orders, "ORDER_NO", "BL26110002")["IsSelected"] = true;
+                string[] feeLines = null;
+                HostFixture.OnNextShown(fees =>
+                {
+                    feeLines = SortedColumn(Table(fees, "dsFreightList1", "T_CO_FEEDTL"), "FEEDETAIL_ID");
+                    fees.Close();
+                });
+                ClickAndPaint(form, "btnFeeData");
+                Assert.Equal(new[] { "70021" }, feeLines);
+
+                ClickAndPaint(form, "btnAccount");
+                Assert.Equal("Y", Stored("T_CO_ORDER", "ORDER_NO = 'BL26110002'").Single()["FEE_ACCOUNT_TAG"]);
+
+                F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
+                Vessel(form, "lkpVoyage", "XIN HAI FENG", "105W");
+                ClickAndPaint(form, "btnQuery");
+                DataTable voyages = Table(form, "dsVesselVoyageList1", "T_CO_ORDER");
+                Assert.Equal(new[] { "105W" }, SortedColumn(voyages, "VOYAGE"));
+                voyages.Rows[0]["IsSelected"] = true;
+                ClickAndPaint(form, "btnAccount");
+                Assert.Equal("Y", voyages.Rows[0]["FEE_ACCOUNT_TAG"]);
+            }
+            finally { form.Close(); }
         }
     }
 }
