@@ -81,5 +81,59 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void Manual_vouchers_are_listed_with_their_lines_saved_new_with_the_subject_rules_and_checked_before_update()
+        {
+            Form list = Open("cm.sap08.frmSAP08CreateHandcraftVoucherQuery");
+            try
+            {
+                Put(list, "txtVoucher", "2612000001");
+                Click(list, "bntQuery");
+                Application.DoEvents();
+                DataTable heads = Table(list, "dsSAP08CreateHandcraftVoucher1", "T_CM_VOUCHER");
+                Assert.Contains("2612000001", Column(heads, "VOUCHER_NO"));
+                heads.Rows[0]["ISELECT"] = true;
+                ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
+                Assert.Equal(new[] { "122101", "1122" }, Column(Table(list, "dsSAP08CreateHandcraftVoucher1", "T_CM_VOUCHERLIST"), "SUBJECT_CD"));
+
+                heads.Rows[0]["ISELECT"] = false;
+                Form editor = OpenedAndPainted(() => Click(list, "bntNew"));
+                try
+                {
+                    DataTable lines = Table(editor, "dsSAP08MakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Click(editor, "bntNew");
+                    Click(editor, "bntNew");
+                    EditLine(editor, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易SAP单证费", "FAMOUNT", 420m);
+                    EditLine(editor, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易SAP单证费", "FAMOUNT", 420m);
+                    // a subject whose flags ask for reversal, seizor and consigner needs them, another must not have them
+                    Assert.Equal("CM01069", LastMessage(() => Click(editor, "bntSave")));
+                    EditLine(editor, "dataGrid1", lines, 1, "IF_REVERT", "N", "SEIZOR", "C0003");
+                    Assert.Equal("CM01059", LastMessage(() => Click(editor, "bntSave")));
+                    EditLine(editor, "dataGrid1", lines, 0, "SEIZOR", "C0003");
+                    EditLine(editor, "dataGrid1", lines, 1, "CONSIGNER_CD", "C0003");
+                    Assert.Equal("CM01078", LastMessage(() => Click(editor, "bntSave")));
+                    EditLine(editor, "dataGrid1", lines, 0, "SEIZOR", DBNull.Value);
+                    HostFixture.Messages.Clear();
+                    Click(editor, "bntSave");
+                    Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                    Assert.Equal(2, Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收汉堡贸易SAP单证费'").Length);
+                }
+                finally { editor.Close(); }
+
+                string number = Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收汉堡贸易SAP单证费'")[0]["VOUCHER_NO"].ToString();
+                Put(list, "txtVoucher", number);
+                Click(list, "bntQuery");
+                Application.DoEvents();
+                heads.Rows[0]["ISELECT"] = true;
+                ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
+                editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
+                Assert.IsType<dramenix.client.cm.sap08.frmSAP08CreateHandcraftVoucher>(editor);
+                editor.Close();
+                foreach (DataRow line in Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")) line["OPR_TIMES"] = "3";
+                Assert.Equal("CM01826", LastMessage(() => Click(list, "bntUpdate")));
+
+            }
+            finally { list.Close(); }
+        }
     }
 }

@@ -120,11 +120,14 @@ namespace COSCOCFW.Windows.Controls
         public string ValueMember { get => Combox.ValueMember; set => Combox.ValueMember = value ?? ""; }
         public HorizontalAlignment TextAlignment { get; set; }
 
+        bool painting;
+
+        /// <summary>The cell's value; while the cell is painted, the DisplayMember shown for it.</summary>
         protected override object GetColumnValueAtRow(CurrencyManager source, int rowNum)
         {
             object value = base.GetColumnValueAtRow(source, rowNum);
             DataTable list = Combox.DataSource as DataTable ?? (Combox.DataSource as DataView)?.Table;
-            if (list == null || value == DBNull.Value || !list.Columns.Contains(ValueMember) || !list.Columns.Contains(DisplayMember))
+            if (!painting || list == null || value == DBNull.Value || !list.Columns.Contains(ValueMember) || !list.Columns.Contains(DisplayMember))
                 return value;
             foreach (DataRow row in list.Rows)
                 if (Convert.ToString(row[ValueMember]) == Convert.ToString(value))
@@ -135,7 +138,9 @@ namespace COSCOCFW.Windows.Controls
         protected override void Paint(Graphics g, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight)
         {
             DataGrid.PaintCell(this, rowNum, ref backBrush, ref foreBrush);
-            base.Paint(g, bounds, source, rowNum, backBrush, foreBrush, alignToRight);
+            painting = true;
+            try { base.Paint(g, bounds, source, rowNum, backBrush, foreBrush, alignToRight); }
+            finally { painting = false; }
         }
     }
 
