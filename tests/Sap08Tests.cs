@@ -52,12 +52,12 @@ namespace dramenix.tests
             Form form = Open("cm.sap08.frmSAP08PreAccount");
             try
             {
-                Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-10-15", "2026-11-30");
+                Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-01", "2026-12-10");
                 ClickAndPaint(form, "btnQuery");
                 DataTable orders = Table(form, "dsFreightList1", "T_CO_ORDER");
-                Assert.Contains("BL26110002", SortedColumn(orders, "ORDER_NO"));
+                Assert.Contains("BL26120101", SortedColumn(orders, "ORDER_NO"));
 
-                Row(orders, "ORDER_NO", "BL26110002")["IsSelected"] = true;
+                Row(orders, "ORDER_NO", "BL26120101")["IsSelected"] = true;
                 string[] feeLines = null;
                 HostFixture.OnNextShown(fees =>
                 {
@@ -65,16 +65,16 @@ namespace dramenix.tests
                     fees.Close();
                 });
                 ClickAndPaint(form, "btnFeeData");
-                Assert.Equal(new[] { "70021" }, feeLines);
+                Assert.Equal(new[] { "71011" }, feeLines);
 
                 ClickAndPaint(form, "btnAccount");
-                Assert.Equal("Y", Stored("T_CO_ORDER", "ORDER_NO = 'BL26110002'").Single()["FEE_ACCOUNT_TAG"]);
+                Assert.Equal("Y", Stored("T_CO_ORDER", "ORDER_NO = 'BL26120101'").Single()["FEE_ACCOUNT_TAG"]);
 
                 F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
-                Vessel(form, "lkpVoyage", "XIN HAI FENG", "105W");
+                Vessel(form, "lkpVoyage", "XIN HAI FENG", "106W");
                 ClickAndPaint(form, "btnQuery");
                 DataTable voyages = Table(form, "dsVesselVoyageList1", "T_CO_ORDER");
-                Assert.Equal(new[] { "105W" }, SortedColumn(voyages, "VOYAGE"));
+                Assert.Equal(new[] { "106W" }, SortedColumn(voyages, "VOYAGE"));
                 voyages.Rows[0]["IsSelected"] = true;
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("Y", voyages.Rows[0]["FEE_ACCOUNT_TAG"]);
@@ -134,6 +134,31 @@ namespace dramenix.tests
 
             }
             finally { list.Close(); }
+        }
+            [Fact]
+        public void Receipts_are_queried_and_verified_by_fee_on_the_postings_of_a_bill()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "SK2612-0001");
+                ClickAndPaint(register, "btnQuery");
+                DataTable receipts = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+                Assert.Equal(new[] { "SK2612-0001" }, Column(receipts, "BATCH_NO"));
+
+                receipts.Rows[0]["IsSelected"] = true;
+                Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
+                try
+                {
+                    Assert.Equal(new[] { "8101" }, Column(Table(verify, "dsVerifyData1", "T_CM_BANKACCT"), "BANKACCTDTL_ID"));
+                    Enter(verify, "txtBlNo", "COSU6261200001");
+                    ClickAndPaint(verify, "btnQuery");
+                    DataTable postings = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                    Assert.Equal(new[] { "9101", "9102" }, SortedColumn(postings, "PREACCOUNT_ID"));
+                }
+                finally { verify.Close(); }
+            }
+            finally { register.Close(); }
         }
     }
 }

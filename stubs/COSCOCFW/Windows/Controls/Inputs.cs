@@ -110,7 +110,8 @@ namespace COSCOCFW.Windows.Controls
             }
             set
             {
-                string pattern = Precision == null ? Formats.Of(Format) : "0." + new string('0', Convert.ToInt32(Precision));
+                // a precision is a digit count, or written as ".2" (the digits after the point)
+                string pattern = Precision == null ? Formats.Of(Format) : "0." + new string('0', Convert.ToInt32(Convert.ToString(Precision).Substring(Convert.ToString(Precision).LastIndexOf('.') + 1)));
                 Text = value == null || value == DBNull.Value || Convert.ToString(value) == "" ? "" : Convert.ToDecimal(value).ToString(pattern.TrimEnd('.'), CultureInfo.InvariantCulture);
             }
         }
