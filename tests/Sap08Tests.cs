@@ -155,6 +155,12 @@ namespace dramenix.tests
                     ClickAndPaint(verify, "btnQuery");
                     DataTable postings = Table(verify, "dsVerifyData1", "PREACCOUNT");
                     Assert.Equal(new[] { "9101", "9102" }, SortedColumn(postings, "PREACCOUNT_ID"));
+                    foreach (DataRow posting in postings.Rows) posting["IsSelected"] = true;
+                    Assert.Equal(new[] { "8000", "4000" }, Column(postings, "CANCEL_AMOUNT").Select(a => decimal.Parse(a).ToString("0")).ToArray());
+                    HostFixture.Messages.Clear();
+                    Answering(DialogResult.Yes, () => ClickAndPaint(verify, "btnSave"));
+                    // the whole receipt is verified: closing and the automatic voucher are asked, then it is saved
+                    Assert.Equal(new[] { "CM00620", "CM00609", "PB00001" }, HostFixture.Messages);
                 }
                 finally { verify.Close(); }
             }
