@@ -166,5 +166,41 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+            [Fact]
+        public void Payments_are_queried_and_verified_on_the_payable_postings_of_a_bill()
+        {
+            Form register = Open("cm.sap08.frmSAP08PaymentRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "FK2612-0001");
+                ClickAndPaint(register, "btnQuery");
+                DataTable payments = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+                Assert.Equal(new[] { "FK2612-0001" }, Column(payments, "BATCH_NO"));
+
+                payments.Rows[0]["IsSelected"] = true;
+                string[] bank = null, postings = null, amounts = null;
+                string[] asked = null;
+                HostFixture.OnNextShown(verify =>
+                {
+                    bank = Column(Table(verify, "dsVerifyData1", "T_CM_BANKACCT"), "BANKACCTDTL_ID");
+                    Enter(verify, "txtBlNo", "COSU6261200002");
+                    ClickAndPaint(verify, "btnQuery");
+                    DataTable rows = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                    postings = Column(rows, "PREACCOUNT_ID");
+                    foreach (DataRow posting in rows.Rows) posting["IsSelected"] = true;
+                    amounts = Column(rows, "CANCEL_AMOUNT");
+                    HostFixture.Messages.Clear();
+                    Answering(DialogResult.Yes, () => ClickAndPaint(verify, "btnSave"));
+                    asked = HostFixture.Messages.ToArray();
+                    verify.Close();
+                });
+                ClickAndPaint(register, "btnVerify");
+                Assert.Equal(new[] { "8201" }, bank);
+                Assert.Equal(new[] { "9201" }, postings);
+                Assert.Equal(new[] { "3000" }, amounts.Select(a => decimal.Parse(a).ToString("0")).ToArray());
+                Assert.Equal("PB00001", asked.Last());
+            }
+            finally { register.Close(); }
+        }
     }
 }
