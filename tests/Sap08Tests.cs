@@ -202,5 +202,32 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+            [Fact]
+        public void Payable_postings_are_turned_into_an_income_voucher_within_their_balance()
+        {
+            Form form = Open("cm.sap08.frmSAP08PaymentPreaccountToIncome");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261200102");
+                ClickAndPaint(form, "btnQuery");
+                DataTable postings = Table(form, "dsPaymentPreaccountToIncome1", "T_CM_PREACCOUNT");
+                Assert.Equal(new[] { "9301" }, Column(postings, "PREACCOUNT_ID"));
+                Enter(form, "textBox1", "宁波物流代垫费转收入");
+                Put(form, "cmbOrderType", "1");
+                Put(form, "cmbBizType", "20");
+                Enter(form, "txtSubjectCode", "6051");
+                Assert.Equal("PB00006", LastMessage(() => ClickAndPaint(form, "btnSave")));
+
+                DataRow posting = postings.Rows[0];
+                posting["IsSelected"] = true;
+                // an amount beyond the balance is refused and the amount before it kept
+                Assert.Equal("CM02703", LastMessage(() => posting["CANCEL_AMOUNT"] = 3000m));
+                posting["CANCEL_AMOUNT"] = 1000m;
+                Assert.Equal("CM02701", LastMessage(() => ClickAndPaint(form, "btnSave")));
+                Assert.Equal(1600m, posting["BALANCE"]);
+                Assert.Single(Stored("INCOME", "DESCRIPTION = '宁波物流代垫费转收入' AND SUBJECT_CD = '6051'"));
+            }
+            finally { form.Close(); }
+        }
     }
 }
