@@ -229,5 +229,40 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+            [Fact]
+        public void A_receipt_is_registered_with_a_past_collection_date_and_listed()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                string[] first = null, second = null;
+                HostFixture.OnNextShown(edit =>
+                {
+                    Put(edit, "cmbAccountType", "1");
+                    Put(edit, "cmbCurrency", "CNY");
+                    Enter(edit, "numAmount", "5600");
+                    Put(edit, "lkpCollecter", "C0002");
+                    Put(edit, "lkpSubject", "100201");
+                    Enter(edit, "txtRemark", "收宁波物流SAP运费");
+                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(1));
+                    HostFixture.Messages.Clear();
+                    ClickAndPaint(edit, "btnSave");
+                    first = HostFixture.Messages.ToArray();
+                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(-1));
+                    HostFixture.Messages.Clear();
+                    ClickAndPaint(edit, "btnSave");
+                    second = HostFixture.Messages.ToArray();
+                    edit.Close();
+                });
+                ClickAndPaint(register, "btnNew");
+                // a collection date after today is refused
+                Assert.Equal(new[] { "CM00631" }, first);
+                Assert.Equal(new string[0], second);
+                DataRow saved = Stored("T_CM_BANKACCT", "DESCRIPTION = '收宁波物流SAP运费'").Single();
+                Assert.Equal(new object[] { "C0002", "CNY", 5600m }, new[] { saved["COLLECTER_CD"], saved["CURRENCY_CD"], Convert.ToDecimal(saved["AMOUNT"]) });
+                Assert.Contains("收宁波物流SAP运费", Column(Table(register, "dsBankAcct1", "T_CM_BANKACCT"), "DESCRIPTION"));
+            }
+            finally { register.Close(); }
+        }
     }
 }
