@@ -264,5 +264,32 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+            [Fact]
+        public void A_verified_receipt_shows_its_verification_lines_and_saves_them_modified()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "SK2611-0009");
+                ClickAndPaint(register, "btnQuery");
+                DataTable receipts = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+                receipts.Rows[0]["IsSelected"] = true;
+                string[] lines = null, asked = null;
+                HostFixture.OnNextShown(modify =>
+                {
+                    DataTable verified = Table(modify, "dsVerifyAcct1", "T_CM_VERIFYACCT");
+                    lines = SortedColumn(verified, "VERIFYACCTDTL_ID");
+                    HostFixture.Messages.Clear();
+                    Answering(DialogResult.Yes, () => ClickAndPaint(modify, "btnSave"));
+                    asked = HostFixture.Messages.ToArray();
+                    modify.Close();
+                });
+                ClickAndPaint(register, "btnVerifyDetail");
+                Assert.Equal(new[] { "95001", "95002" }, lines);
+                // the lines cover the whole receipt: closing and the automatic voucher are asked, then it is saved
+                Assert.Equal(new[] { "CM00620", "CM00609", "PB00001" }, asked);
+            }
+            finally { register.Close(); }
+        }
     }
 }
