@@ -291,5 +291,27 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+            [Fact]
+        public void A_receipt_by_invoice_is_verified_on_the_postings_of_the_invoice()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "SK2612-0002");
+                ClickAndPaint(register, "btnQuery");
+                Table(register, "dsBankAcct1", "T_CM_BANKACCT").Rows[0]["IsSelected"] = true;
+                Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
+                try
+                {
+                    Assert.IsType<dramenix.client.cm.sap08.frmSAP08VerifyInvoiceGathering>(verify);
+                    Enter(verify, "txtInvoiceNo", "INV2612001");
+                    ClickAndPaint(verify, "btnQuery");
+                    Assert.Equal(new[] { "INV2612001" }, Column(Table(verify, "dsVerifyData1", "T_CM_INVOICE"), "INVOICE_NO"));
+                    Assert.Equal(new[] { "9121" }, Column(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID"));
+                }
+                finally { verify.Close(); }
+            }
+            finally { register.Close(); }
+        }
     }
 }
