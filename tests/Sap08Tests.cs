@@ -313,5 +313,46 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+            /// <summary>The receipt register queried for one batch, its row ticked.</summary>
+        static DataTable Receipt(Form register, string batch)
+        {
+            Put(register, "txtBatchNo", batch);
+            ClickAndPaint(register, "btnQuery");
+            DataTable receipts = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+            receipts.Rows[0]["IsSelected"] = true;
+            return receipts;
+        }
+
+        [Fact]
+        public void A_receipt_is_verified_only_by_its_registrar_while_open_on_a_sailing_range_of_three_months()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Receipt(register, "SK2612-0004");
+                Assert.Equal("CM00638", LastMessage(() => ClickAndPaint(register, "btnVerify")));
+                Put(register, "cmbCloseTag", "Y");
+                Receipt(register, "SK2612-0005");
+                Assert.Equal("CM00619", LastMessage(() => ClickAndPaint(register, "btnVerify")));
+
+                Put(register, "cmbCloseTag", "N");
+                Receipt(register, "SK2612-0001");
+                Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
+                try
+                {
+                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "", "");
+                    Assert.Equal("CM02810:船名航次、提单号、流水号、开航日,同时", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
+                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-05", "2026-12-01");
+                    Assert.Equal("CM00001", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
+                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "2026-06-01", "2026-12-01");
+                    Assert.Equal("CM02811:三个月", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
+                }
+                finally { verify.Close(); }
+
+                Dates(register, "dtVoucherDate_Begin", "dtVoucherDate_End", "2026-12-10", "2026-12-01");
+                Assert.Equal("CM00007", LastMessage(() => ClickAndPaint(register, "btnQuery")));
+            }
+            finally { register.Close(); }
+        }
     }
 }
