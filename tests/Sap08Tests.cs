@@ -354,5 +354,29 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+            [Fact]
+        public void A_new_manual_voucher_takes_lines_from_ticked_temporary_receipts()
+        {
+            Form list = Open("cm.sap08.frmSAP08CreateHandcraftVoucherQuery");
+            try
+            {
+                Form editor = OpenedAndPainted(() => Click(list, "bntNew"));
+                try
+                {
+                    Form temp = OpenedAndPainted(() => Click(editor, "bntControlPay"));
+                    Enter(temp, "textBox2", "汉堡贸易暂收款");
+                    ClickAndPaint(temp, "btnQuery");
+                    DataTable receipts = Table(temp, "dsVerifyData1", "TEMP_BANKACCT");
+                    Assert.Equal(new[] { "ZS2612-0001" }, Column(receipts, "BATCH_NO"));
+                    receipts.Rows[0]["IsSelected"] = true;
+                    receipts.Rows[0]["CANCEL_AMOUNT"] = 800m;
+                    ClickAndPaint(temp, "btnConfirm");
+                    DataRow line = Table(editor, "dsSAP08MakeCreateVoucherList1", "T_CM_VOUCHER").Rows.Cast<DataRow>().Single();
+                    Assert.Equal(new object[] { "D", "CNY", 800m, "8301" }, new[] { line["CHECK"], line["CURRENCY_CD"], line["FAMOUNT"], line["BANKACCTDTL_ID"] });
+                }
+                finally { editor.Close(); }
+            }
+            finally { list.Close(); }
+        }
     }
 }
