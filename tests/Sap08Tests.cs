@@ -378,5 +378,34 @@ namespace dramenix.tests
             }
             finally { list.Close(); }
         }
+            [Fact]
+        public void A_payment_is_registered_and_listed_in_the_payment_register()
+        {
+            Form register = Open("cm.sap08.frmSAP08PaymentRegister");
+            try
+            {
+                string[] asked = null;
+                HostFixture.OnNextShown(edit =>
+                {
+                    Put(edit, "cmbAccountType", "1");
+                    Put(edit, "cmbCurrency", "CNY");
+                    Enter(edit, "numAmount", "2400");
+                    Put(edit, "lkpCollecter", "C0002");
+                    Put(edit, "lkpSubject", "100201");
+                    Enter(edit, "txtRemark", "付宁波物流SAP代垫费");
+                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(-1));
+                    HostFixture.Messages.Clear();
+                    ClickAndPaint(edit, "btnSave");
+                    asked = HostFixture.Messages.ToArray();
+                    edit.Close();
+                });
+                ClickAndPaint(register, "btnNew");
+                Assert.Equal(new[] { "PB00001" }, asked);
+                DataRow saved = Stored("T_CM_BANKACCT", "DESCRIPTION = '付宁波物流SAP代垫费'").Single();
+                Assert.Equal(new object[] { "C0002", "CNY", 2400m }, new[] { saved["COLLECTER_CD"], saved["CURRENCY_CD"], Convert.ToDecimal(saved["AMOUNT"]) });
+                Assert.Contains("付宁波物流SAP代垫费", Column(Table(register, "dsBankAcct1", "T_CM_BANKACCT"), "DESCRIPTION"));
+            }
+            finally { register.Close(); }
+        }
     }
 }
