@@ -18,70 +18,6 @@ namespace dramenix.tests
     public class Sap08Tests
     {
         [Fact]
-        public void Voucher_management_with_the_SAP08_finance_setting_opens_the_SAP08_voucher_lines()
-        {
-            DataRow finance = Stored("T_SM_SYSPARM", "PARM_NM = 'FINANCE'").Single();
-            object was = finance["PARM_VALUE"];
-            finance["PARM_VALUE"] = "SAP08";
-            Form form = Open("cm.cw.frmVoucherManage");
-            try
-            {
-                Put(form, "txtVOUCHER_NO", "2611000001");
-                Click(form, "bntQuery");
-                Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER").Rows[0]["ISELECT"] = true;
-                Form lines = OpenedAndPainted(() => Click(form, "bntLook"));
-                try
-                {
-                    Assert.IsType<dramenix.client.cm.sap08.frmSAP08FinanceInterfaceFileList>(lines);
-                    DataTable list = Table(lines, "dsSAP08FinanceInterfaceFileList1", "T_CM_VOUCHER");
-                    // the two lines and the totals row
-                    Assert.Equal(new[] { "100201", "1122", "" }, Column(list, "SUBJECT_CD"));
-                    Assert.Equal(12500m, list.Rows[2]["DEBIT_AMT"]);
-                }
-                finally { lines.Close(); }
-            }
-            finally
-            {
-                finance["PARM_VALUE"] = was;
-                form.Close();
-            }
-        }
-            [Fact]
-        public void Posting_queries_orders_and_voyages_shows_the_fees_and_posts_the_ticked_rows()
-        {
-            Form form = Open("cm.sap08.frmSAP08PreAccount");
-            try
-            {
-                Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-01", "2026-12-10");
-                ClickAndPaint(form, "btnQuery");
-                DataTable orders = Table(form, "dsFreightList1", "T_CO_ORDER");
-                Assert.Contains("BL26120101", SortedColumn(orders, "ORDER_NO"));
-
-                Row(orders, "ORDER_NO", "BL26120101")["IsSelected"] = true;
-                string[] feeLines = null;
-                HostFixture.OnNextShown(fees =>
-                {
-                    feeLines = SortedColumn(Table(fees, "dsFreightList1", "T_CO_FEEDTL"), "FEEDETAIL_ID");
-                    fees.Close();
-                });
-                ClickAndPaint(form, "btnFeeData");
-                Assert.Equal(new[] { "71011" }, feeLines);
-
-                ClickAndPaint(form, "btnAccount");
-                Assert.Equal("Y", Stored("T_CO_ORDER", "ORDER_NO = 'BL26120101'").Single()["FEE_ACCOUNT_TAG"]);
-
-                F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
-                Vessel(form, "lkpVoyage", "XIN HAI FENG", "106W");
-                ClickAndPaint(form, "btnQuery");
-                DataTable voyages = Table(form, "dsVesselVoyageList1", "T_CO_ORDER");
-                Assert.Equal(new[] { "106W" }, SortedColumn(voyages, "VOYAGE"));
-                voyages.Rows[0]["IsSelected"] = true;
-                ClickAndPaint(form, "btnAccount");
-                Assert.Equal("Y", voyages.Rows[0]["FEE_ACCOUNT_TAG"]);
-            }
-            finally { form.Close(); }
-        }
-            [Fact]
         public void Manual_vouchers_are_listed_with_their_lines_saved_new_with_the_subject_rules_and_checked_before_update()
         {
             Form list = Open("cm.sap08.frmSAP08CreateHandcraftVoucherQuery");
@@ -135,7 +71,43 @@ namespace dramenix.tests
             }
             finally { list.Close(); }
         }
-            [Fact]
+
+        [Fact]
+        public void A_new_manual_voucher_takes_lines_from_ticked_temporary_receipts()
+        {
+            Form list = Open("cm.sap08.frmSAP08CreateHandcraftVoucherQuery");
+            try
+            {
+                Form editor = OpenedAndPainted(() => Click(list, "bntNew"));
+                try
+                {
+                    Form temp = OpenedAndPainted(() => Click(editor, "bntControlPay"));
+                    Enter(temp, "textBox2", "汉堡贸易暂收款");
+                    ClickAndPaint(temp, "btnQuery");
+                    DataTable receipts = Table(temp, "dsVerifyData1", "TEMP_BANKACCT");
+                    Assert.Equal(new[] { "ZS2612-0001" }, Column(receipts, "BATCH_NO"));
+                    receipts.Rows[0]["IsSelected"] = true;
+                    receipts.Rows[0]["CANCEL_AMOUNT"] = 800m;
+                    ClickAndPaint(temp, "btnConfirm");
+                    DataRow line = Table(editor, "dsSAP08MakeCreateVoucherList1", "T_CM_VOUCHER").Rows.Cast<DataRow>().Single();
+                    Assert.Equal(new object[] { "D", "CNY", 800m, "8301" }, new[] { line["CHECK"], line["CURRENCY_CD"], line["FAMOUNT"], line["BANKACCTDTL_ID"] });
+                }
+                finally { editor.Close(); }
+            }
+            finally { list.Close(); }
+        }
+
+        /// <summary>The receipt register queried for one batch, its row ticked.</summary>
+        static DataTable Receipt(Form register, string batch)
+        {
+            Put(register, "txtBatchNo", batch);
+            ClickAndPaint(register, "btnQuery");
+            DataTable receipts = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+            receipts.Rows[0]["IsSelected"] = true;
+            return receipts;
+        }
+
+        [Fact]
         public void Receipts_are_queried_and_verified_by_fee_on_the_postings_of_a_bill()
         {
             Form register = Open("cm.sap08.frmSAP08GatheringRegister");
@@ -166,7 +138,127 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
-            [Fact]
+
+        [Fact]
+        public void A_receipt_is_registered_with_a_past_collection_date_and_listed()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                string[] first = null, second = null;
+                HostFixture.OnNextShown(edit =>
+                {
+                    Put(edit, "cmbAccountType", "1");
+                    Put(edit, "cmbCurrency", "CNY");
+                    Enter(edit, "numAmount", "5600");
+                    Put(edit, "lkpCollecter", "C0002");
+                    Put(edit, "lkpSubject", "100201");
+                    Enter(edit, "txtRemark", "收宁波物流SAP运费");
+                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(1));
+                    HostFixture.Messages.Clear();
+                    ClickAndPaint(edit, "btnSave");
+                    first = HostFixture.Messages.ToArray();
+                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(-1));
+                    HostFixture.Messages.Clear();
+                    ClickAndPaint(edit, "btnSave");
+                    second = HostFixture.Messages.ToArray();
+                    edit.Close();
+                });
+                ClickAndPaint(register, "btnNew");
+                // a collection date after today is refused
+                Assert.Equal(new[] { "CM00631" }, first);
+                Assert.Equal(new string[0], second);
+                DataRow saved = Stored("T_CM_BANKACCT", "DESCRIPTION = '收宁波物流SAP运费'").Single();
+                Assert.Equal(new object[] { "C0002", "CNY", 5600m }, new[] { saved["COLLECTER_CD"], saved["CURRENCY_CD"], Convert.ToDecimal(saved["AMOUNT"]) });
+                Assert.Contains("收宁波物流SAP运费", Column(Table(register, "dsBankAcct1", "T_CM_BANKACCT"), "DESCRIPTION"));
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void A_receipt_by_invoice_is_verified_on_the_postings_of_the_invoice()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "SK2612-0002");
+                ClickAndPaint(register, "btnQuery");
+                Table(register, "dsBankAcct1", "T_CM_BANKACCT").Rows[0]["IsSelected"] = true;
+                Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
+                try
+                {
+                    Assert.IsType<dramenix.client.cm.sap08.frmSAP08VerifyInvoiceGathering>(verify);
+                    Enter(verify, "txtInvoiceNo", "INV2612001");
+                    ClickAndPaint(verify, "btnQuery");
+                    Assert.Equal(new[] { "INV2612001" }, Column(Table(verify, "dsVerifyData1", "T_CM_INVOICE"), "INVOICE_NO"));
+                    Assert.Equal(new[] { "9121" }, Column(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID"));
+                }
+                finally { verify.Close(); }
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void A_verified_receipt_shows_its_verification_lines_and_saves_them_modified()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "SK2611-0009");
+                ClickAndPaint(register, "btnQuery");
+                DataTable receipts = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+                receipts.Rows[0]["IsSelected"] = true;
+                string[] lines = null, asked = null;
+                HostFixture.OnNextShown(modify =>
+                {
+                    DataTable verified = Table(modify, "dsVerifyAcct1", "T_CM_VERIFYACCT");
+                    lines = SortedColumn(verified, "VERIFYACCTDTL_ID");
+                    HostFixture.Messages.Clear();
+                    Answering(DialogResult.Yes, () => ClickAndPaint(modify, "btnSave"));
+                    asked = HostFixture.Messages.ToArray();
+                    modify.Close();
+                });
+                ClickAndPaint(register, "btnVerifyDetail");
+                Assert.Equal(new[] { "95001", "95002" }, lines);
+                // the lines cover the whole receipt: closing and the automatic voucher are asked, then it is saved
+                Assert.Equal(new[] { "CM00620", "CM00609", "PB00001" }, asked);
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void A_receipt_is_verified_only_by_its_registrar_while_open_on_a_sailing_range_of_three_months()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Receipt(register, "SK2612-0004");
+                Assert.Equal("CM00638", LastMessage(() => ClickAndPaint(register, "btnVerify")));
+                Put(register, "cmbCloseTag", "Y");
+                Receipt(register, "SK2612-0005");
+                Assert.Equal("CM00619", LastMessage(() => ClickAndPaint(register, "btnVerify")));
+
+                Put(register, "cmbCloseTag", "N");
+                Receipt(register, "SK2612-0001");
+                Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
+                try
+                {
+                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "", "");
+                    Assert.Equal("CM02810:船名航次、提单号、流水号、开航日,同时", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
+                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-05", "2026-12-01");
+                    Assert.Equal("CM00001", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
+                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "2026-06-01", "2026-12-01");
+                    Assert.Equal("CM02811:三个月", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
+                }
+                finally { verify.Close(); }
+
+                Dates(register, "dtVoucherDate_Begin", "dtVoucherDate_End", "2026-12-10", "2026-12-01");
+                Assert.Equal("CM00007", LastMessage(() => ClickAndPaint(register, "btnQuery")));
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
         public void Payments_are_queried_and_verified_on_the_payable_postings_of_a_bill()
         {
             Form register = Open("cm.sap08.frmSAP08PaymentRegister");
@@ -202,183 +294,8 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
-            [Fact]
-        public void Payable_postings_are_turned_into_an_income_voucher_within_their_balance()
-        {
-            Form form = Open("cm.sap08.frmSAP08PaymentPreaccountToIncome");
-            try
-            {
-                Enter(form, "txtBlNo", "COSU6261200102");
-                ClickAndPaint(form, "btnQuery");
-                DataTable postings = Table(form, "dsPaymentPreaccountToIncome1", "T_CM_PREACCOUNT");
-                Assert.Equal(new[] { "9301" }, Column(postings, "PREACCOUNT_ID"));
-                Enter(form, "textBox1", "宁波物流代垫费转收入");
-                Put(form, "cmbOrderType", "1");
-                Put(form, "cmbBizType", "20");
-                Enter(form, "txtSubjectCode", "6051");
-                Assert.Equal("PB00006", LastMessage(() => ClickAndPaint(form, "btnSave")));
-
-                DataRow posting = postings.Rows[0];
-                posting["IsSelected"] = true;
-                // an amount beyond the balance is refused and the amount before it kept
-                Assert.Equal("CM02703", LastMessage(() => posting["CANCEL_AMOUNT"] = 3000m));
-                posting["CANCEL_AMOUNT"] = 1000m;
-                Assert.Equal("CM02701", LastMessage(() => ClickAndPaint(form, "btnSave")));
-                Assert.Equal(1600m, posting["BALANCE"]);
-                Assert.Single(Stored("INCOME", "DESCRIPTION = '宁波物流代垫费转收入' AND SUBJECT_CD = '6051'"));
-            }
-            finally { form.Close(); }
-        }
-            [Fact]
-        public void A_receipt_is_registered_with_a_past_collection_date_and_listed()
-        {
-            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
-            try
-            {
-                string[] first = null, second = null;
-                HostFixture.OnNextShown(edit =>
-                {
-                    Put(edit, "cmbAccountType", "1");
-                    Put(edit, "cmbCurrency", "CNY");
-                    Enter(edit, "numAmount", "5600");
-                    Put(edit, "lkpCollecter", "C0002");
-                    Put(edit, "lkpSubject", "100201");
-                    Enter(edit, "txtRemark", "收宁波物流SAP运费");
-                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(1));
-                    HostFixture.Messages.Clear();
-                    ClickAndPaint(edit, "btnSave");
-                    first = HostFixture.Messages.ToArray();
-                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(-1));
-                    HostFixture.Messages.Clear();
-                    ClickAndPaint(edit, "btnSave");
-                    second = HostFixture.Messages.ToArray();
-                    edit.Close();
-                });
-                ClickAndPaint(register, "btnNew");
-                // a collection date after today is refused
-                Assert.Equal(new[] { "CM00631" }, first);
-                Assert.Equal(new string[0], second);
-                DataRow saved = Stored("T_CM_BANKACCT", "DESCRIPTION = '收宁波物流SAP运费'").Single();
-                Assert.Equal(new object[] { "C0002", "CNY", 5600m }, new[] { saved["COLLECTER_CD"], saved["CURRENCY_CD"], Convert.ToDecimal(saved["AMOUNT"]) });
-                Assert.Contains("收宁波物流SAP运费", Column(Table(register, "dsBankAcct1", "T_CM_BANKACCT"), "DESCRIPTION"));
-            }
-            finally { register.Close(); }
-        }
-            [Fact]
-        public void A_verified_receipt_shows_its_verification_lines_and_saves_them_modified()
-        {
-            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
-            try
-            {
-                Put(register, "txtBatchNo", "SK2611-0009");
-                ClickAndPaint(register, "btnQuery");
-                DataTable receipts = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
-                receipts.Rows[0]["IsSelected"] = true;
-                string[] lines = null, asked = null;
-                HostFixture.OnNextShown(modify =>
-                {
-                    DataTable verified = Table(modify, "dsVerifyAcct1", "T_CM_VERIFYACCT");
-                    lines = SortedColumn(verified, "VERIFYACCTDTL_ID");
-                    HostFixture.Messages.Clear();
-                    Answering(DialogResult.Yes, () => ClickAndPaint(modify, "btnSave"));
-                    asked = HostFixture.Messages.ToArray();
-                    modify.Close();
-                });
-                ClickAndPaint(register, "btnVerifyDetail");
-                Assert.Equal(new[] { "95001", "95002" }, lines);
-                // the lines cover the whole receipt: closing and the automatic voucher are asked, then it is saved
-                Assert.Equal(new[] { "CM00620", "CM00609", "PB00001" }, asked);
-            }
-            finally { register.Close(); }
-        }
-            [Fact]
-        public void A_receipt_by_invoice_is_verified_on_the_postings_of_the_invoice()
-        {
-            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
-            try
-            {
-                Put(register, "txtBatchNo", "SK2612-0002");
-                ClickAndPaint(register, "btnQuery");
-                Table(register, "dsBankAcct1", "T_CM_BANKACCT").Rows[0]["IsSelected"] = true;
-                Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
-                try
-                {
-                    Assert.IsType<dramenix.client.cm.sap08.frmSAP08VerifyInvoiceGathering>(verify);
-                    Enter(verify, "txtInvoiceNo", "INV2612001");
-                    ClickAndPaint(verify, "btnQuery");
-                    Assert.Equal(new[] { "INV2612001" }, Column(Table(verify, "dsVerifyData1", "T_CM_INVOICE"), "INVOICE_NO"));
-                    Assert.Equal(new[] { "9121" }, Column(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID"));
-                }
-                finally { verify.Close(); }
-            }
-            finally { register.Close(); }
-        }
-            /// <summary>The receipt register queried for one batch, its row ticked.</summary>
-        static DataTable Receipt(Form register, string batch)
-        {
-            Put(register, "txtBatchNo", batch);
-            ClickAndPaint(register, "btnQuery");
-            DataTable receipts = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
-            receipts.Rows[0]["IsSelected"] = true;
-            return receipts;
-        }
 
         [Fact]
-        public void A_receipt_is_verified_only_by_its_registrar_while_open_on_a_sailing_range_of_three_months()
-        {
-            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
-            try
-            {
-                Receipt(register, "SK2612-0004");
-                Assert.Equal("CM00638", LastMessage(() => ClickAndPaint(register, "btnVerify")));
-                Put(register, "cmbCloseTag", "Y");
-                Receipt(register, "SK2612-0005");
-                Assert.Equal("CM00619", LastMessage(() => ClickAndPaint(register, "btnVerify")));
-
-                Put(register, "cmbCloseTag", "N");
-                Receipt(register, "SK2612-0001");
-                Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
-                try
-                {
-                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "", "");
-                    Assert.Equal("CM02810:船名航次、提单号、流水号、开航日,同时", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
-                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-05", "2026-12-01");
-                    Assert.Equal("CM00001", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
-                    Dates(verify, "dtSailingDate_Begin", "dtSailingDate_End", "2026-06-01", "2026-12-01");
-                    Assert.Equal("CM02811:三个月", LastMessage(() => ClickAndPaint(verify, "btnQuery")));
-                }
-                finally { verify.Close(); }
-
-                Dates(register, "dtVoucherDate_Begin", "dtVoucherDate_End", "2026-12-10", "2026-12-01");
-                Assert.Equal("CM00007", LastMessage(() => ClickAndPaint(register, "btnQuery")));
-            }
-            finally { register.Close(); }
-        }
-            [Fact]
-        public void A_new_manual_voucher_takes_lines_from_ticked_temporary_receipts()
-        {
-            Form list = Open("cm.sap08.frmSAP08CreateHandcraftVoucherQuery");
-            try
-            {
-                Form editor = OpenedAndPainted(() => Click(list, "bntNew"));
-                try
-                {
-                    Form temp = OpenedAndPainted(() => Click(editor, "bntControlPay"));
-                    Enter(temp, "textBox2", "汉堡贸易暂收款");
-                    ClickAndPaint(temp, "btnQuery");
-                    DataTable receipts = Table(temp, "dsVerifyData1", "TEMP_BANKACCT");
-                    Assert.Equal(new[] { "ZS2612-0001" }, Column(receipts, "BATCH_NO"));
-                    receipts.Rows[0]["IsSelected"] = true;
-                    receipts.Rows[0]["CANCEL_AMOUNT"] = 800m;
-                    ClickAndPaint(temp, "btnConfirm");
-                    DataRow line = Table(editor, "dsSAP08MakeCreateVoucherList1", "T_CM_VOUCHER").Rows.Cast<DataRow>().Single();
-                    Assert.Equal(new object[] { "D", "CNY", 800m, "8301" }, new[] { line["CHECK"], line["CURRENCY_CD"], line["FAMOUNT"], line["BANKACCTDTL_ID"] });
-                }
-                finally { editor.Close(); }
-            }
-            finally { list.Close(); }
-        }
-            [Fact]
         public void A_payment_is_registered_and_listed_in_the_payment_register()
         {
             Form register = Open("cm.sap08.frmSAP08PaymentRegister");
@@ -407,5 +324,100 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
-    }
+    
+
+        [Fact]
+        public void Posting_queries_orders_and_voyages_shows_the_fees_and_posts_the_ticked_rows()
+        {
+            Form form = Open("cm.sap08.frmSAP08PreAccount");
+            try
+            {
+                Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-01", "2026-12-10");
+                ClickAndPaint(form, "btnQuery");
+                DataTable orders = Table(form, "dsFreightList1", "T_CO_ORDER");
+                Assert.Contains("BL26120101", SortedColumn(orders, "ORDER_NO"));
+
+                Row(orders, "ORDER_NO", "BL26120101")["IsSelected"] = true;
+                string[] feeLines = null;
+                HostFixture.OnNextShown(fees =>
+                {
+                    feeLines = SortedColumn(Table(fees, "dsFreightList1", "T_CO_FEEDTL"), "FEEDETAIL_ID");
+                    fees.Close();
+                });
+                ClickAndPaint(form, "btnFeeData");
+                Assert.Equal(new[] { "71011" }, feeLines);
+
+                ClickAndPaint(form, "btnAccount");
+                Assert.Equal("Y", Stored("T_CO_ORDER", "ORDER_NO = 'BL26120101'").Single()["FEE_ACCOUNT_TAG"]);
+
+                F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
+                Vessel(form, "lkpVoyage", "XIN HAI FENG", "106W");
+                ClickAndPaint(form, "btnQuery");
+                DataTable voyages = Table(form, "dsVesselVoyageList1", "T_CO_ORDER");
+                Assert.Equal(new[] { "106W" }, SortedColumn(voyages, "VOYAGE"));
+                voyages.Rows[0]["IsSelected"] = true;
+                ClickAndPaint(form, "btnAccount");
+                Assert.Equal("Y", voyages.Rows[0]["FEE_ACCOUNT_TAG"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Payable_postings_are_turned_into_an_income_voucher_within_their_balance()
+        {
+            Form form = Open("cm.sap08.frmSAP08PaymentPreaccountToIncome");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261200102");
+                ClickAndPaint(form, "btnQuery");
+                DataTable postings = Table(form, "dsPaymentPreaccountToIncome1", "T_CM_PREACCOUNT");
+                Assert.Equal(new[] { "9301" }, Column(postings, "PREACCOUNT_ID"));
+                Enter(form, "textBox1", "宁波物流代垫费转收入");
+                Put(form, "cmbOrderType", "1");
+                Put(form, "cmbBizType", "20");
+                Enter(form, "txtSubjectCode", "6051");
+                Assert.Equal("PB00006", LastMessage(() => ClickAndPaint(form, "btnSave")));
+
+                DataRow posting = postings.Rows[0];
+                posting["IsSelected"] = true;
+                // an amount beyond the balance is refused and the amount before it kept
+                Assert.Equal("CM02703", LastMessage(() => posting["CANCEL_AMOUNT"] = 3000m));
+                posting["CANCEL_AMOUNT"] = 1000m;
+                Assert.Equal("CM02701", LastMessage(() => ClickAndPaint(form, "btnSave")));
+                Assert.Equal(1600m, posting["BALANCE"]);
+                Assert.Single(Stored("INCOME", "DESCRIPTION = '宁波物流代垫费转收入' AND SUBJECT_CD = '6051'"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Voucher_management_with_the_SAP08_finance_setting_opens_the_SAP08_voucher_lines()
+        {
+            DataRow finance = Stored("T_SM_SYSPARM", "PARM_NM = 'FINANCE'").Single();
+            object was = finance["PARM_VALUE"];
+            finance["PARM_VALUE"] = "SAP08";
+            Form form = Open("cm.cw.frmVoucherManage");
+            try
+            {
+                Put(form, "txtVOUCHER_NO", "2611000001");
+                Click(form, "bntQuery");
+                Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER").Rows[0]["ISELECT"] = true;
+                Form lines = OpenedAndPainted(() => Click(form, "bntLook"));
+                try
+                {
+                    Assert.IsType<dramenix.client.cm.sap08.frmSAP08FinanceInterfaceFileList>(lines);
+                    DataTable list = Table(lines, "dsSAP08FinanceInterfaceFileList1", "T_CM_VOUCHER");
+                    // the two lines and the totals row
+                    Assert.Equal(new[] { "100201", "1122", "" }, Column(list, "SUBJECT_CD"));
+                    Assert.Equal(12500m, list.Rows[2]["DEBIT_AMT"]);
+                }
+                finally { lines.Close(); }
+            }
+            finally
+            {
+                finance["PARM_VALUE"] = was;
+                form.Close();
+            }
+        }
+}
 }
