@@ -363,6 +363,24 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void The_posting_error_list_shows_and_exports_the_errors_the_answer_carries()
+        {
+            DataSet answer = new DataSet();
+            DataTable errors = answer.Tables.Add("ERROR_INFO");
+            foreach (string column in new[] { "ORDER_NO", "ORDER_TYPE", "BIZ_TYPE", "FEE_CD", "FEETYPE_CD", "COLLECT_TAG", "COLLECTER", "CURRENCY_CD", "ERROR" })
+                errors.Columns.Add(column);
+            errors.Rows.Add("BL26120101", "1", "20", "OF", "01", "0", "上海远洋船务代理有限公司", "USD", "费用未稽核");
+            Form form = Host.Open(null, "cm.sap08.PreAccountErrorInfo", answer, ActionMode.Update);
+            try
+            {
+                Assert.Equal("费用未稽核", Table(form, "dsPreAccountErrorInfo1", "ERROR_INFO").Rows[0]["ERROR"]);
+                DataRow exported = Preview(() => ClickAndPaint(form, "btnExport")).Tables["ERROR_INFO"].Rows[0];
+                Assert.Equal(new object[] { "BL26120101", "FREIGHT" }, new[] { exported["ORDER_NO"], exported["FEETYPE_CD"] });
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Payable_postings_are_turned_into_an_income_voucher_within_their_balance()
         {
             Form form = Open("cm.sap08.frmSAP08PaymentPreaccountToIncome");
