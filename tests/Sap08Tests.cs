@@ -363,6 +363,27 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Posting_needs_an_ordered_sailing_range_and_takes_the_conditions_of_the_advanced_query()
+        {
+            Form form = Open("cm.sap08.frmSAP08PreAccount");
+            try
+            {
+                Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-10", "2026-12-01");
+                Assert.Equal("CM00001", LastMessage(() => ClickAndPaint(form, "btnQuery")));
+
+                HostFixture.OnNextShown(advanced =>
+                {
+                    Enter(advanced, "txtBlNo", "COSU6261200103");
+                    Dates(advanced, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-01", "2026-12-10");
+                    ClickAndPaint(advanced, "btnQuery");
+                });
+                ClickAndPaint(form, "btnAdvQuery");
+                Assert.Equal(new[] { "BL26120103" }, SortedColumn(Table(form, "dsFreightList1", "T_CO_ORDER"), "ORDER_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void The_posting_error_list_shows_and_exports_the_errors_the_answer_carries()
         {
             DataSet answer = new DataSet();
