@@ -296,6 +296,33 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Each_payment_kind_is_verified_in_its_own_mode()
+        {
+            Form register = Open("cm.sap08.frmSAP08PaymentRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "FK2612-0001");
+                ClickAndPaint(register, "btnQuery");
+                Table(register, "dsBankAcct1", "T_CM_BANKACCT").Rows[0]["IsSelected"] = true;
+                Assert.Equal("CM00511", LastMessage(() => ClickAndPaint(register, "btnVerifyComm")));
+                Assert.Equal("CM00522", LastMessage(() => ClickAndPaint(register, "btnToIncome")));
+
+                Put(register, "txtBatchNo", "FK2612-0002");
+                ClickAndPaint(register, "btnQuery");
+                Table(register, "dsBankAcct1", "T_CM_BANKACCT").Rows[0]["IsSelected"] = true;
+                bool settleShown = false;
+                HostFixture.OnNextShown(verify =>
+                {
+                    settleShown = F<Control>(verify, "cmbIfSettle").Visible;
+                    verify.Close();
+                });
+                ClickAndPaint(register, "btnVerifyComm");
+                Assert.True(settleShown);
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
         public void A_payment_is_registered_and_listed_in_the_payment_register()
         {
             Form register = Open("cm.sap08.frmSAP08PaymentRegister");
