@@ -411,6 +411,22 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void The_posting_preview_under_its_own_id_shows_the_pre_accounts_of_the_orders_and_confirms()
+        {
+            dramenix.client.cm.dataschema.dsFreightList orders = new dramenix.client.cm.dataschema.dsFreightList();
+            dramenix.client.cm.dataschema.dsFreightList.T_CO_ORDERRow order = orders.T_CO_ORDER.NewT_CO_ORDERRow();
+            order.ORDER_ID = "7001";
+            orders.T_CO_ORDER.AddT_CO_ORDERRow(order);
+            HostFixture.Messages.Clear();
+            Form form = Host.Open(null, "cm.sap08.PreAccountsView", new object[] { orders, "N" }, ActionMode.Normal);
+            DataRow shown = Table(form, "dsPreAccount1", "T_CM_PREACCOUNT").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "DZ2611-0012", 1000m }, new[] { shown["BATCH_NO"], shown["AMOUNT"] });
+            ClickAndPaint(form, "btnConfirm");
+            Assert.True(form.IsDisposed);
+            Assert.Empty(HostFixture.Messages);
+        }
+
+        [Fact]
         public void The_posting_error_list_shows_and_exports_the_errors_the_answer_carries()
         {
             DataSet answer = new DataSet();
