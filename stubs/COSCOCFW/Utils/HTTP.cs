@@ -99,6 +99,10 @@ namespace COSCOCFW.Utils.HTTP
                     Query(result, header, input, param);
                 return new HTTPRequestResult { Code = "00" };
             }
+            catch (ConfirmAnswer ask)
+            {
+                return new HTTPRequestResult { Code = "50", Error_Code = ask.Code };
+            }
             catch (Exception ex)
             {
                 return new HTTPRequestResult { Code = "40", Error_Message = ex.Message };
@@ -140,7 +144,7 @@ namespace COSCOCFW.Utils.HTTP
                     }
                     else if (row.RowState == DataRowState.Added)
                     {
-                        if (key.Length == 1 && table.Columns.Contains(key[0].ColumnName) && IsNumeric(table.Columns[key[0].ColumnName].DataType))
+                        if (key.Length == 1 && table.Columns.Contains(key[0].ColumnName) && (IsNumeric(table.Columns[key[0].ColumnName].DataType) || IsPlaceholderText(row[key[0].ColumnName])))
                         {
                             object id = row[key[0].ColumnName];
                             if (id == DBNull.Value || Convert.ToDecimal(id) <= 0)
@@ -184,7 +188,15 @@ namespace COSCOCFW.Utils.HTTP
             foreach (DataTable table in result.Tables)
             {
                 DataRow rule = Computed(header, table.TableName);
-                if (rule != null) { Compute(rule, table, input, result, param); continue; }
+                if (rule != null)
+                {
+                    Compute(rule, table, input, result, param);
+                    // a computed list is counted and paged as a stored table is
+                    count = Math.Max(count, table.Rows.Count);
+                    if (page > 0 && size > 0)
+                        foreach (DataRow r in table.Rows.Cast<DataRow>().Where((r, i) => i < (page - 1) * size || i >= page * size).ToArray()) table.Rows.Remove(r);
+                    continue;
+                }
                 DataTable source = data.Tables[table.TableName];
                 if (source == null || table.TableName == "parameter") continue;
                 DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
@@ -192,15 +204,20 @@ namespace COSCOCFW.Utils.HTTP
                 if (page > 0 && size > 0) rows = rows.Skip((page - 1) * size).Take(size).ToArray();
                 table.Clear();
                 // columns the store holds and the result lacks come with it, as a merge of the answer would add them
+                // (the columns of the rows answered: a table several requests share holds the columns of them all)
                 foreach (DataColumn col in source.Columns)
-                    if (!table.Columns.Contains(col.ColumnName)) table.Columns.Add(col.ColumnName, col.DataType);
-                table.BeginLoadData();
+                    if (!table.Columns.Contains(col.ColumnName) && rows.Any(r => r[col] != DBNull.Value)) table.Columns.Add(col.ColumnName, col.DataType);
+                // the answer is loaded as a merge of it would be: the result's column-change handlers see no change
+                DataTable answer = table.Clone();
                 foreach (DataRow r in rows)
                 {
-                    DataRow n = table.NewRow();
+                    DataRow n = answer.NewRow();
                     Copy(r, n, DataRowVersion.Current);
-                    table.Rows.Add(n);
+                    answer.Rows.Add(n);
                 }
+                table.BeginLoadData();
+                foreach (DataRow n in answer.Rows)
+                    table.LoadDataRow(n.ItemArray, true);
                 table.EndLoadData();
                 table.AcceptChanges();
             }
@@ -221,7 +238,7 @@ namespace COSCOCFW.Utils.HTTP
 
         /// <summary>A store row matches when, for every input table, one of its rows holds only conditions the
         /// store row meets: each non-empty value whose column the store row has is equal (LIKE where it holds %),
-        /// and X_BEGIN / X_END bound column X. Where the input is the result itself, the tables being filled from
+        /// and X_BEGIN (or X_START) / X_END bound column X. Where the input is the result itself, the tables being filled from
         /// the store are no conditions.</summary>
         static bool Matches(DataRow row, DataSet input, DataSet result)
         {
@@ -243,14 +260,14 @@ namespace COSCOCFW.Utils.HTTP
                 object v = c[col];
                 if (v == DBNull.Value || v.ToString().Trim() == "") continue;
                 string name = col.ColumnName;
-                if ((name.EndsWith("_BEGIN") || name.EndsWith("_END")) && !cols.Contains(name))
+                if ((name.EndsWith("_BEGIN") || name.EndsWith("_START") || name.EndsWith("_END")) && !cols.Contains(name))
                 {
                     string field = name.Substring(0, name.LastIndexOf('_'));
                     if (!cols.Contains(field)) continue;
                     object f = row[field];
                     if (f == DBNull.Value) return false;
                     int cmp = Compare(f, v);
-                    if (name.EndsWith("_BEGIN") ? cmp < 0 : cmp > 0) return false;
+                    if (name.EndsWith("_END") ? cmp > 0 : cmp < 0) return false;
                     continue;
                 }
                 // a new row's placeholder key (0 or negative) is no condition

@@ -72,7 +72,7 @@ namespace COSCOCFW.Windows.Controls
             set
             {
                 Text = value == null || value == DBNull.Value || Convert.ToString(value) == "" ? ""
-                    : Convert.ToDateTime(value).ToString(string.IsNullOrEmpty(CustomerDTFormat) ? Formats.Of(format) : CustomerDTFormat, CultureInfo.InvariantCulture);
+                    : Convert.ToDateTime(value).ToString(string.IsNullOrEmpty(CustomerDTFormat) || format != DTFormatEnum.CustomerFormat ? Formats.Of(format) : CustomerDTFormat, CultureInfo.InvariantCulture);
             }
         }
 
@@ -110,8 +110,7 @@ namespace COSCOCFW.Windows.Controls
             }
             set
             {
-                // a precision is a digit count, or written as ".2" (the digits after the point)
-                string pattern = Precision == null ? Formats.Of(Format) : "0." + new string('0', Convert.ToInt32(Convert.ToString(Precision).Substring(Convert.ToString(Precision).LastIndexOf('.') + 1)));
+                string pattern = Precision == null ? Formats.Of(Format) : "0." + new string('0', Convert.ToInt32(Convert.ToString(Precision).TrimStart('.')));
                 Text = value == null || value == DBNull.Value || Convert.ToString(value) == "" ? "" : Convert.ToDecimal(value).ToString(pattern.TrimEnd('.'), CultureInfo.InvariantCulture);
             }
         }
