@@ -140,7 +140,7 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void A_receipt_is_registered_with_a_past_collection_date_and_listed()
+        public void A_receipt_is_registered_with_a_past_collection_date_listed_and_updated()
         {
             Form register = Open("cm.sap08.frmSAP08GatheringRegister");
             try
@@ -171,6 +171,17 @@ namespace dramenix.tests
                 DataRow saved = Stored("T_CM_BANKACCT", "DESCRIPTION = '收宁波物流SAP运费'").Single();
                 Assert.Equal(new object[] { "C0002", "CNY", 5600m }, new[] { saved["COLLECTER_CD"], saved["CURRENCY_CD"], Convert.ToDecimal(saved["AMOUNT"]) });
                 Assert.Contains("收宁波物流SAP运费", Column(Table(register, "dsBankAcct1", "T_CM_BANKACCT"), "DESCRIPTION"));
+
+                // its registrar updates a registration through the same dialog
+                Receipt(register, "SK2612-0001");
+                HostFixture.OnNextShown(edit =>
+                {
+                    Enter(edit, "txtRemark", "收上海远代运费及港杂费");
+                    ClickAndPaint(edit, "btnSave");
+                    edit.Close();
+                });
+                ClickAndPaint(register, "btnUpdate");
+                Assert.Equal("收上海远代运费及港杂费", Stored("T_CM_BANKACCT", "BANKACCTDTL_ID = 8101").Single()["DESCRIPTION"]);
             }
             finally { register.Close(); }
         }
