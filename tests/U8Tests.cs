@@ -292,7 +292,14 @@ namespace dramenix.tests
         public void Manual_voucher_U8_opens_a_new_voucher_adds_a_line_and_checks_it_before_saving()
         {
             Opener opener = new Opener();
-            object[] args = { new dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT(), new dramenix.client.cm.dataschema.dsExchangeRate(),
+            dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT subjects = new dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT();
+            foreach (string[] s in new[] { new[] { "1001", "0", "2" }, new[] { "1122", "2", "1" } })
+            {
+                DataRow subject = subjects.T_CM_SUBJECT.NewRow();
+                subject["SUBJECT_ID"] = s[0]; subject["SUBJECT_CD"] = s[0]; subject["BASUBJECT_TYPE"] = s[1]; subject["IF_GROUP"] = s[2];
+                subjects.T_CM_SUBJECT.Rows.Add(subject);
+            }
+            object[] args = { subjects, new dramenix.client.cm.dataschema.dsExchangeRate(),
                 new dramenix.client.cm.dataschema.dsU8CreateHandcraftVoucher(), "New", new DateTime(2026, 11, 30),
                 new dramenix.client.cm.dataschema.dsU8CreateHandcraftVoucher(), "202611" };
             HostFixture.Messages.Clear();
@@ -310,6 +317,28 @@ namespace dramenix.tests
                 // a line without its currency is refused
                 Click(form, "bntSave");
                 Assert.Equal(new[] { "CM01808" }, HostFixture.Messages);
+
+                // a balanced voucher is saved under a new number with the user as maker, and a new query lists it
+                Click(form, "bntNew");
+                Sap08Screens.EditLine(form, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
+                Sap08Screens.EditLine(form, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
+                Put(form, "txtVOUCHER_DESC", "现金收U8杂费");
+                HostFixture.Messages.Clear();
+                Click(form, "bntSave");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                DataRow[] saved = Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收U8杂费'");
+                Assert.Equal(2, saved.Length);
+                string number = saved[0]["VOUCHER_NO"].ToString();
+                Assert.All(saved, r => Assert.Equal(new object[] { number, "系统管理员" }, new[] { r["VOUCHER_NO"], r["MAKER"] }));
+                Assert.StartsWith("2611", number);
+                Form query = Host.Open(null, "cm.cw.frmMakeCreateVoucherQuery", null, ActionMode.Normal);
+                try
+                {
+                    Put(query, "txtVOUCHER_NO", number);
+                    Click(query, "bntQuery");
+                    Assert.Equal(new[] { number, number }, Column(Table(query, "dsMakeCreateVoucher1", "T_CM_VOUCHER"), "VOUCHER_NO"));
+                }
+                finally { query.Close(); }
             }
             finally { form.Close(); }
         }
@@ -388,6 +417,21 @@ namespace dramenix.tests
                 finally { modify.Close(); }
             }
             finally { register.Close(); }
+        }
+
+        [Fact]
+        public void Offset_by_invoice_U8_opens_with_no_invoices_and_returns_its_ticked_rows_to_the_payment()
+        {
+            Opener opener = new Opener();
+            object[] args = { new dramenix.client.cm.dataschema.dsVerifyData(), new dramenix.client.cm.dataschema.dsFreightQuery(), "cm.u8.vpay.cal", true };
+            Form dialog = Host.Open(opener, "cm.u8.VerifyPaymentInvoiceMortagage", args, ActionMode.Normal);
+            try
+            {
+                Application.DoEvents();
+                Click(dialog, "btnConfirm");
+                Assert.Equal("cm.u8.VerifyPaymentInvoiceMortagageReturn", opener.Action);
+            }
+            finally { dialog.Close(); }
         }
     }
 }

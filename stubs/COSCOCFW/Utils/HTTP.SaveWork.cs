@@ -39,6 +39,11 @@ namespace COSCOCFW.Utils.HTTP
                     NumberVoucher(input.Tables[table]);
                     Save(result, input);
                     break;
+                case "voucherread":
+                    NumberVoucher(input.Tables[table]);
+                    Save(result, input);
+                    ReadBack(result.Tables[table]);
+                    break;
                 case "times":
                     DataTable p = result.Tables["parameter"] ?? result.Tables.Add("parameter");
                     foreach (string c in new[] { "times", "OPR_TIMES" }) if (!p.Columns.Contains(c)) p.Columns.Add(c);

@@ -75,7 +75,7 @@ namespace COSCOCFW.Windows.Controls
 
         public new string DataMember
         {
-            get { return deferring ? pendingMember : base.DataMember; }
+            get { string member = deferring ? pendingMember : base.DataMember; PrepareRelation(DataSource, member); return member; }
             set { if (deferring) pendingMember = value ?? ""; else base.DataMember = value; }
         }
 
@@ -107,6 +107,7 @@ namespace COSCOCFW.Windows.Controls
         {
             if (!deferring) return;
             deferring = false;
+            PrepareRelation(pendingSource, pendingMember);
             if (pendingSource != base.DataSource || pendingMember != base.DataMember)
                 base.SetDataBinding(pendingSource, pendingMember);
         }
