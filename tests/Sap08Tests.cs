@@ -512,5 +512,25 @@ namespace dramenix.tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void The_offset_by_invoice_dialog_opens_with_no_invoices_queries_them_with_their_postings_and_returns_them()
+        {
+            Opener opener = new Opener();
+            object[] args = { new dramenix.client.cm.dataschema.dsVerifyData(), new dramenix.client.cm.dataschema.dsFreightQuery(), "cm.sap08.vpay.cal", true };
+            Form dialog = Host.Open(opener, "cm.sap08.VerifyPaymentInvoiceMortagage", args, ActionMode.Normal);
+            try
+            {
+                Application.DoEvents();
+                Enter(dialog, "txtInvoiceNo", "INV2612001");
+                ClickAndPaint(dialog, "btnQuery");
+                Assert.Equal(new[] { "INV2612001" }, Column(Table(dialog, "dsVerifyData1", "T_CM_INVOICE"), "INVOICE_NO"));
+                // the postings grid follows the invoice through the relation
+                Assert.Equal(new[] { "9121" }, GridRows(dialog, "dgrAccountInfo").List.Cast<DataRowView>().Select(r => r["PREACCOUNT_ID"].ToString()).ToArray());
+                Click(dialog, "btnConfirm");
+                Assert.Equal("cm.sap08.VerifyPaymentInvoiceMortagageReturn", opener.Action);
+            }
+            finally { dialog.Close(); }
+        }
 }
 }
