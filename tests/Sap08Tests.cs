@@ -60,6 +60,9 @@ namespace dramenix.tests
                 Put(list, "txtVoucher", number);
                 Click(list, "bntQuery");
                 Application.DoEvents();
+                // the saved voucher shows on a new query under its number, made by the user
+                Assert.Equal(new[] { number }, Column(heads, "VOUCHER_NO").Distinct().ToArray());
+                Assert.Equal("系统管理员", heads.Rows[0]["MAKER"]);
                 heads.Rows[0]["ISELECT"] = true;
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
@@ -387,6 +390,17 @@ namespace dramenix.tests
 
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("Y", Stored("T_CO_ORDER", "ORDER_NO = 'BL26120101'").Single()["FEE_ACCOUNT_TAG"]);
+                // a new query of the posted orders shows it, its fee lines are posted with it, and it is not posted twice
+                ClickAndPaint(form, "btnQuery");
+                Assert.DoesNotContain("BL26120101", SortedColumn(Table(form, "dsFreightList1", "T_CO_ORDER"), "ORDER_NO"));
+                Put(form, "cmbAccountTag", "Y");
+                ClickAndPaint(form, "btnQuery");
+                DataRow posted = Row(Table(form, "dsFreightList1", "T_CO_ORDER"), "ORDER_NO", "BL26120101");
+                Assert.Equal("Y", posted["FEE_ACCOUNT_TAG"]);
+                Assert.All(Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '71011'"), f => Assert.Equal("Y", f["FEE_ACCOUNT_TAG"]));
+                posted["IsSelected"] = true;
+                Assert.Equal("CM02502", LastMessage(() => ClickAndPaint(form, "btnAccount")));
+                Put(form, "cmbAccountTag", "N");
 
                 F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
                 Vessel(form, "lkpVoyage", "XIN HAI FENG", "106W");
@@ -396,6 +410,7 @@ namespace dramenix.tests
                 voyages.Rows[0]["IsSelected"] = true;
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("Y", voyages.Rows[0]["FEE_ACCOUNT_TAG"]);
+                Assert.All(Stored("T_CO_ORDER", "VOYAGE = '106W'"), o => Assert.Equal("Y", o["FEE_ACCOUNT_TAG"]));
             }
             finally { form.Close(); }
         }
