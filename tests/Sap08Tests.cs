@@ -547,5 +547,23 @@ namespace dramenix.tests
             }
             finally { dialog.Close(); }
         }
+
+        [Fact]
+        public void The_receipt_outputs_list_the_verification_lines_of_the_ticked_receipts()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Receipt(register, "SK2611-0009");
+                System.Reflection.MethodInfo output = register.GetType().GetMethod("ExportPayList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                DataSet printed = Preview(() => output.Invoke(register, new object[] { null, EventArgs.Empty }));
+                // the batch numbers go as a list ("SK2611-0009,"): the lines of the batch are listed
+                Assert.Equal(new[] { "DOC", "SEAL" }, SortedColumn(printed.Tables["PRINT_S"], "FEE_CD"));
+                output = register.GetType().GetMethod("ExportPaymentCancelDetail", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                printed = Preview(() => output.Invoke(register, new object[] { null, EventArgs.Empty }));
+                Assert.Equal(2, printed.Tables["T_CM_VERIFYACCT"].Rows.Count);
+            }
+            finally { register.Close(); }
+        }
 }
 }

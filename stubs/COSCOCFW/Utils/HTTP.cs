@@ -279,7 +279,7 @@ namespace COSCOCFW.Utils.HTTP
                     string pattern = "^" + System.Text.RegularExpressions.Regex.Escape(want).Replace("%", ".*") + "$";
                     if (!System.Text.RegularExpressions.Regex.IsMatch(have, pattern)) return false;
                 }
-                else if (row[name] is DateTime || v is DateTime ? row[name] == DBNull.Value || Compare(row[name], v) != 0 : have != want) return false;
+                else if (row[name] is DateTime || v is DateTime ? row[name] == DBNull.Value || Compare(row[name], v) != 0 : have != want && !InList(have, want)) return false;
             }
             return true;
         }
