@@ -365,9 +365,45 @@ namespace dramenix.tests
                     finally { editor.Close(); }
                 });
                 Click(list, "btnNew");
-                Assert.Equal(new[] { "71011" }, fees);
+                Assert.Equal(new[] { "71041" }, fees);
                 DataRow invoice = Stored("T_CM_INVOICE", "PAYER_CD = 'C0001' and AMOUNT = '6372.00'").Single();
                 Assert.Equal("CNY", invoice["CURRENCY_CD"]);
+                // the server numbers the invoice and gives its fee lines that number
+                string number = invoice["INVOICE_NO"].ToString();
+                Assert.Matches("^U8INV[0-9]{4}$", number);
+                Assert.Equal(number, Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '71041'").Single()["INVOICE_NO"]);
+
+                // output: an invoice without a tax number is numbered first, then printed
+                Put(list, "tbxINVOICE_NO", number);
+                Click(list, "btnQuery");
+                DataTable invoices = Table(list, "dsInvoice1", "T_CM_INVOICE");
+                Tick(invoices.Rows[0], "ISSELECT");
+                DataSet printed = Preview(() =>
+                {
+                    HostFixture.OnNextShown(dialog =>
+                    {
+                        try
+                        {
+                            Put(dialog, "numericBox1", "7101");
+                            Click(dialog, "bntSave");
+                        }
+                        finally { dialog.Close(); }
+                    });
+                    Click(list, "bntPrint");
+                });
+                Assert.Equal(new[] { number }, Column(printed.Tables["T_CM_INVOICE"], "INVOICE_NO"));
+
+                // void: the invoice is void and its fee line free for a new invoice; a void invoice is not output
+                Tick(invoices.Rows[0], "ISSELECT");
+                Answering(DialogResult.Yes, () => Click(list, "btnRevoke"));
+                Assert.Equal("2", Stored("T_CM_INVOICE", "INVOICE_NO = '" + number + "'").Single()["INVOICE_STS"]);
+                Assert.Equal(DBNull.Value, Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '71041'").Single()["INVOICE_NO"]);
+                Click(list, "btnQuery");
+                Assert.Equal(new[] { "2" }, Column(invoices, "INVOICE_STS"));
+                Tick(invoices.Rows[0], "ISSELECT");
+                HostFixture.Messages.Clear();
+                Click(list, "bntPrint");
+                Assert.Equal(new[] { "CM00701" }, HostFixture.Messages);
             }
             finally { list.Close(); }
         }

@@ -44,6 +44,13 @@ namespace COSCOCFW.Utils.HTTP
                     Save(result, input);
                     ReadBack(result.Tables[table]);
                     break;
+                case "invoicenew":
+                    NumberInvoice(input.Tables[table], input.Tables["T_CO_FEEDTL"]);
+                    Save(result, input);
+                    break;
+                case "invoicevoid":
+                    VoidInvoices(input.Tables[table], result.Tables[table] ?? result.Tables.Add(table));
+                    break;
                 case "times":
                     DataTable p = result.Tables["parameter"] ?? result.Tables.Add("parameter");
                     foreach (string c in new[] { "times", "OPR_TIMES" }) if (!p.Columns.Contains(c)) p.Columns.Add(c);

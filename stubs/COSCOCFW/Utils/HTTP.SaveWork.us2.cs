@@ -3,6 +3,12 @@
 //   voucherread  a manual voucher save as "voucher" (HTTP.SaveWork.cs), answered with the lines as the database
 //                reads them back: a text saved empty comes back null (the database keeps no empty text), so the
 //                answer fits the screens' typed lists, whose link columns (BANKACCTDTL_ID) are numbers
+//   invoicenew   a custom invoice made from fee lines (TABLE_NAME the invoices, T_CO_FEEDTL the fee lines sent with
+//                it): an invoice without a number gets a new INVOICE_NO ("U8INV" and the first four-digit sequence
+//                the store does not hold, as the sample numbers are formed), its fee lines that number; then the
+//                invoice and the lines are saved and answered
+//   invoicevoid  the invoices sent become void (INVOICE_STS "2") and their fee lines free again (INVOICE_NO
+//                cleared); the stored invoices are the answer
 using System;
 using System.Data;
 using System.Linq;
@@ -11,6 +17,42 @@ namespace COSCOCFW.Utils.HTTP
 {
     public static partial class ServiceHandler
     {
+        static void NumberInvoice(DataTable invoices, DataTable fees)
+        {
+            DataTable stored = Store.Tables[invoices.TableName];
+            foreach (DataRow invoice in invoices.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r["INVOICE_NO"]).Trim() == ""))
+            {
+                string number = null;
+                for (int i = 1; number == null; i++)
+                {
+                    string next = "U8INV" + i.ToString("0000");
+                    if (stored == null || !stored.Rows.Cast<DataRow>().Any(r => r["INVOICE_NO"].ToString() == next)) number = next;
+                }
+                invoice["INVOICE_NO"] = number;
+                foreach (DataRow fee in fees?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted) ?? new DataRow[0])
+                    fee["INVOICE_NO"] = number;
+            }
+        }
+
+        static void VoidInvoices(DataTable sent, DataTable answer)
+        {
+            DataTable stored = Store.Tables[sent.TableName], fees = Store.Tables["T_CO_FEEDTL"];
+            foreach (DataRow row in sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                DataRow invoice = stored?.Rows.Cast<DataRow>().FirstOrDefault(r => r["INVOICE_ID"].ToString() == row["INVOICE_ID"].ToString());
+                if (invoice == null) continue;
+                invoice["INVOICE_STS"] = "2";
+                if (fees != null && fees.Columns.Contains("INVOICE_NO"))
+                    foreach (DataRow fee in fees.Rows.Cast<DataRow>().Where(f => f["INVOICE_NO"].ToString() == invoice["INVOICE_NO"].ToString()))
+                        fee["INVOICE_NO"] = DBNull.Value;
+                DataRow shown = answer.NewRow();
+                Copy(invoice, shown, DataRowVersion.Current);
+                answer.Rows.Add(shown);
+            }
+            answer.AcceptChanges();
+            Persist();
+        }
+
         static void ReadBack(DataTable answer)
         {
             if (answer == null) return;
