@@ -494,6 +494,9 @@ namespace dramenix.tests
                 Assert.Equal("CM02701", LastMessage(() => ClickAndPaint(form, "btnSave")));
                 Assert.Equal(1600m, posting["BALANCE"]);
                 Assert.Single(Stored("INCOME", "DESCRIPTION = '宁波物流代垫费转收入' AND SUBJECT_CD = '6051'"));
+                // a new query shows the balance left after the write-off
+                ClickAndPaint(form, "btnQuery");
+                Assert.Equal(1600m, Row(postings, "PREACCOUNT_ID", "9301")["BALANCE"]);
             }
             finally { form.Close(); }
         }

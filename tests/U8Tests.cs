@@ -285,6 +285,10 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
                 Assert.Equal("20", Stored("INCOME", "DESCRIPTION = '代理费转收入'").Single()["BIZ_TYPE"]);
                 Assert.Equal(0m, payable["BALANCE"]);
+                // the store writes the payable off: a new query shows nothing left of it
+                Assert.Equal("Y", Stored("T_CM_PREACCOUNT", "PREACCOUNT_ID = '8201'").Single()["CANCEL_STS"]);
+                Click(form, "btnQuery");
+                Assert.All(payables.Rows.Cast<DataRow>(), r => Assert.Equal(0m, r["BALANCE"]));
             }
             finally { form.Close(); }
         }

@@ -51,6 +51,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "invoicevoid":
                     VoidInvoices(input.Tables[table], result.Tables[table] ?? result.Tables.Add(table));
                     break;
+                case "toincome":
+                    ToIncome(input.Tables[table], input);
+                    break;
                 case "times":
                     DataTable p = result.Tables["parameter"] ?? result.Tables.Add("parameter");
                     foreach (string c in new[] { "times", "OPR_TIMES" }) if (!p.Columns.Contains(c)) p.Columns.Add(c);

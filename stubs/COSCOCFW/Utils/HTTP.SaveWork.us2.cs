@@ -9,6 +9,9 @@
 //                invoice and the lines are saved and answered
 //   invoicevoid  the invoices sent become void (INVOICE_STS "2") and their fee lines free again (INVOICE_NO
 //                cleared); the stored invoices are the answer
+//   toincome     payable postings turned into an income (TABLE_NAME the postings): each posting sent is written off
+//                by its CANCEL_AMOUNT (its stored BALANCE lowered, CANCEL_STS "Y" once nothing is left) and the
+//                income header (INCOME) is saved
 using System;
 using System.Data;
 using System.Linq;
@@ -50,6 +53,23 @@ namespace COSCOCFW.Utils.HTTP
                 answer.Rows.Add(shown);
             }
             answer.AcceptChanges();
+            Persist();
+        }
+
+        static void ToIncome(DataTable sent, DataSet input)
+        {
+            DataTable stored = Store.Tables[sent.TableName];
+            foreach (DataRow row in sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                DataRow posting = stored?.Rows.Cast<DataRow>().FirstOrDefault(r => r["PREACCOUNT_ID"].ToString() == row["PREACCOUNT_ID"].ToString());
+                if (posting == null || row["CANCEL_AMOUNT"] == DBNull.Value) continue;
+                decimal left = Convert.ToDecimal(posting["BALANCE"] == DBNull.Value || posting["BALANCE"].ToString() == "" ? 0m : posting["BALANCE"]) - Convert.ToDecimal(row["CANCEL_AMOUNT"]);
+                posting["BALANCE"] = Convert.ChangeType(left, posting.Table.Columns["BALANCE"].DataType);
+                if (left == 0 && posting.Table.Columns.Contains("CANCEL_STS")) posting["CANCEL_STS"] = "Y";
+            }
+            DataSet income = new DataSet();
+            if (input.Tables.Contains("INCOME")) income.Tables.Add(input.Tables["INCOME"].Copy());
+            Save(null, income);
             Persist();
         }
 
