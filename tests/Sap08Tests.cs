@@ -568,5 +568,20 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+
+        [Fact]
+        public void A_receipt_registration_is_deleted_and_a_new_query_no_longer_lists_it()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                DataTable receipts = Receipt(register, "SK2612-0009");
+                Answering(DialogResult.OK, () => ClickAndPaint(register, "btnDelete"));
+                Assert.Empty(Stored("T_CM_BANKACCT", "BATCH_NO = 'SK2612-0009'"));
+                ClickAndPaint(register, "btnQuery");
+                Assert.Empty(receipts.Rows);
+            }
+            finally { register.Close(); }
+        }
 }
 }

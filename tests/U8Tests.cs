@@ -473,5 +473,21 @@ namespace dramenix.tests
             }
             finally { dialog.Close(); }
         }
+
+        [Fact]
+        public void Receipt_register_U8_deletes_a_registration_that_a_new_query_no_longer_lists()
+        {
+            Form register = Open("cm.u8.frmU8GatheringRegister");
+            try
+            {
+                DataTable rows = QueryRegister(register, "R2611009");
+                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Empty(Stored("T_CM_BANKACCT", "BATCH_NO = 'R2611009'"));
+                Assert.Empty(rows.Rows);
+                Click(register, "btnQuery");
+                Assert.Empty(rows.Rows);
+            }
+            finally { register.Close(); }
+        }
     }
 }

@@ -54,6 +54,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "toincome":
                     ToIncome(input.Tables[table], input);
                     break;
+                case "regdelete":
+                    DeleteByKey(input.Tables[table]);
+                    break;
                 case "times":
                     DataTable p = result.Tables["parameter"] ?? result.Tables.Add("parameter");
                     foreach (string c in new[] { "times", "OPR_TIMES" }) if (!p.Columns.Contains(c)) p.Columns.Add(c);

@@ -12,6 +12,8 @@
 //   toincome     payable postings turned into an income (TABLE_NAME the postings): each posting sent is written off
 //                by its CANCEL_AMOUNT (its stored BALANCE lowered, CANCEL_STS "Y" once nothing is left) and the
 //                income header (INCOME) is saved
+//   regdelete    registrations deleted by their key: the stored rows of TABLE_NAME whose key (as a save finds rows:
+//                the primary key or first column) is that of a row sent leave the store
 using System;
 using System.Data;
 using System.Linq;
@@ -70,6 +72,18 @@ namespace COSCOCFW.Utils.HTTP
             DataSet income = new DataSet();
             if (input.Tables.Contains("INCOME")) income.Tables.Add(input.Tables["INCOME"].Copy());
             Save(null, income);
+            Persist();
+        }
+
+        static void DeleteByKey(DataTable sent)
+        {
+            DataTable stored = Store.Tables[sent.TableName];
+            if (stored == null) return;
+            DataColumn key = stored.PrimaryKey.Length > 0 ? stored.PrimaryKey[0] : stored.Columns[0];
+            string[] ids = sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && sent.Columns.Contains(key.ColumnName))
+                .Select(r => Convert.ToString(r[key.ColumnName])).ToArray();
+            foreach (DataRow row in stored.Rows.Cast<DataRow>().Where(r => ids.Contains(Convert.ToString(r[key]))).ToArray())
+                stored.Rows.Remove(row);
             Persist();
         }
 
