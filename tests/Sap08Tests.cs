@@ -60,6 +60,9 @@ namespace dramenix.tests
                 Put(list, "txtVoucher", number);
                 Click(list, "bntQuery");
                 Application.DoEvents();
+                // the saved voucher shows on a new query under its number, made by the user
+                Assert.Equal(new[] { number }, Column(heads, "VOUCHER_NO").Distinct().ToArray());
+                Assert.Equal("系统管理员", heads.Rows[0]["MAKER"]);
                 heads.Rows[0]["ISELECT"] = true;
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
@@ -387,6 +390,17 @@ namespace dramenix.tests
 
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("Y", Stored("T_CO_ORDER", "ORDER_NO = 'BL26120101'").Single()["FEE_ACCOUNT_TAG"]);
+                // a new query of the posted orders shows it, its fee lines are posted with it, and it is not posted twice
+                ClickAndPaint(form, "btnQuery");
+                Assert.DoesNotContain("BL26120101", SortedColumn(Table(form, "dsFreightList1", "T_CO_ORDER"), "ORDER_NO"));
+                Put(form, "cmbAccountTag", "Y");
+                ClickAndPaint(form, "btnQuery");
+                DataRow posted = Row(Table(form, "dsFreightList1", "T_CO_ORDER"), "ORDER_NO", "BL26120101");
+                Assert.Equal("Y", posted["FEE_ACCOUNT_TAG"]);
+                Assert.All(Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '71011'"), f => Assert.Equal("Y", f["FEE_ACCOUNT_TAG"]));
+                posted["IsSelected"] = true;
+                Assert.Equal("CM02502", LastMessage(() => ClickAndPaint(form, "btnAccount")));
+                Put(form, "cmbAccountTag", "N");
 
                 F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
                 Vessel(form, "lkpVoyage", "XIN HAI FENG", "106W");
@@ -396,6 +410,7 @@ namespace dramenix.tests
                 voyages.Rows[0]["IsSelected"] = true;
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("Y", voyages.Rows[0]["FEE_ACCOUNT_TAG"]);
+                Assert.All(Stored("T_CO_ORDER", "VOYAGE = '106W'"), o => Assert.Equal("Y", o["FEE_ACCOUNT_TAG"]));
             }
             finally { form.Close(); }
         }
@@ -479,6 +494,9 @@ namespace dramenix.tests
                 Assert.Equal("CM02701", LastMessage(() => ClickAndPaint(form, "btnSave")));
                 Assert.Equal(1600m, posting["BALANCE"]);
                 Assert.Single(Stored("INCOME", "DESCRIPTION = '宁波物流代垫费转收入' AND SUBJECT_CD = '6051'"));
+                // a new query shows the balance left after the write-off
+                ClickAndPaint(form, "btnQuery");
+                Assert.Equal(1600m, Row(postings, "PREACCOUNT_ID", "9301")["BALANCE"]);
             }
             finally { form.Close(); }
         }
@@ -511,6 +529,59 @@ namespace dramenix.tests
                 finance["PARM_VALUE"] = was;
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void The_offset_by_invoice_dialog_opens_with_no_invoices_queries_them_with_their_postings_and_returns_them()
+        {
+            Opener opener = new Opener();
+            object[] args = { new dramenix.client.cm.dataschema.dsVerifyData(), new dramenix.client.cm.dataschema.dsFreightQuery(), "cm.sap08.vpay.cal", true };
+            Form dialog = Host.Open(opener, "cm.sap08.VerifyPaymentInvoiceMortagage", args, ActionMode.Normal);
+            try
+            {
+                Application.DoEvents();
+                Enter(dialog, "txtInvoiceNo", "INV2612001");
+                ClickAndPaint(dialog, "btnQuery");
+                Assert.Equal(new[] { "INV2612001" }, Column(Table(dialog, "dsVerifyData1", "T_CM_INVOICE"), "INVOICE_NO"));
+                // the postings grid follows the invoice through the relation
+                Assert.Equal(new[] { "9121" }, GridRows(dialog, "dgrAccountInfo").List.Cast<DataRowView>().Select(r => r["PREACCOUNT_ID"].ToString()).ToArray());
+                Click(dialog, "btnConfirm");
+                Assert.Equal("cm.sap08.VerifyPaymentInvoiceMortagageReturn", opener.Action);
+            }
+            finally { dialog.Close(); }
+        }
+
+        [Fact]
+        public void The_receipt_outputs_list_the_verification_lines_of_the_ticked_receipts()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Receipt(register, "SK2611-0009");
+                System.Reflection.MethodInfo output = register.GetType().GetMethod("ExportPayList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                DataSet printed = Preview(() => output.Invoke(register, new object[] { null, EventArgs.Empty }));
+                // the batch numbers go as a list ("SK2611-0009,"): the lines of the batch are listed
+                Assert.Equal(new[] { "DOC", "SEAL" }, SortedColumn(printed.Tables["PRINT_S"], "FEE_CD"));
+                output = register.GetType().GetMethod("ExportPaymentCancelDetail", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                printed = Preview(() => output.Invoke(register, new object[] { null, EventArgs.Empty }));
+                Assert.Equal(2, printed.Tables["T_CM_VERIFYACCT"].Rows.Count);
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void A_receipt_registration_is_deleted_and_a_new_query_no_longer_lists_it()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                DataTable receipts = Receipt(register, "SK2612-0009");
+                Answering(DialogResult.OK, () => ClickAndPaint(register, "btnDelete"));
+                Assert.Empty(Stored("T_CM_BANKACCT", "BATCH_NO = 'SK2612-0009'"));
+                ClickAndPaint(register, "btnQuery");
+                Assert.Empty(receipts.Rows);
+            }
+            finally { register.Close(); }
         }
 }
 }

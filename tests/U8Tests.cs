@@ -285,6 +285,10 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
                 Assert.Equal("20", Stored("INCOME", "DESCRIPTION = '代理费转收入'").Single()["BIZ_TYPE"]);
                 Assert.Equal(0m, payable["BALANCE"]);
+                // the store writes the payable off: a new query shows nothing left of it
+                Assert.Equal("Y", Stored("T_CM_PREACCOUNT", "PREACCOUNT_ID = '8201'").Single()["CANCEL_STS"]);
+                Click(form, "btnQuery");
+                Assert.All(payables.Rows.Cast<DataRow>(), r => Assert.Equal(0m, r["BALANCE"]));
             }
             finally { form.Close(); }
         }
@@ -292,7 +296,14 @@ namespace dramenix.tests
         public void Manual_voucher_U8_opens_a_new_voucher_adds_a_line_and_checks_it_before_saving()
         {
             Opener opener = new Opener();
-            object[] args = { new dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT(), new dramenix.client.cm.dataschema.dsExchangeRate(),
+            dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT subjects = new dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT();
+            foreach (string[] s in new[] { new[] { "1001", "0", "2" }, new[] { "1122", "2", "1" } })
+            {
+                DataRow subject = subjects.T_CM_SUBJECT.NewRow();
+                subject["SUBJECT_ID"] = s[0]; subject["SUBJECT_CD"] = s[0]; subject["BASUBJECT_TYPE"] = s[1]; subject["IF_GROUP"] = s[2];
+                subjects.T_CM_SUBJECT.Rows.Add(subject);
+            }
+            object[] args = { subjects, new dramenix.client.cm.dataschema.dsExchangeRate(),
                 new dramenix.client.cm.dataschema.dsU8CreateHandcraftVoucher(), "New", new DateTime(2026, 11, 30),
                 new dramenix.client.cm.dataschema.dsU8CreateHandcraftVoucher(), "202611" };
             HostFixture.Messages.Clear();
@@ -310,6 +321,28 @@ namespace dramenix.tests
                 // a line without its currency is refused
                 Click(form, "bntSave");
                 Assert.Equal(new[] { "CM01808" }, HostFixture.Messages);
+
+                // a balanced voucher is saved under a new number with the user as maker, and a new query lists it
+                Click(form, "bntNew");
+                Sap08Screens.EditLine(form, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
+                Sap08Screens.EditLine(form, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
+                Put(form, "txtVOUCHER_DESC", "现金收U8杂费");
+                HostFixture.Messages.Clear();
+                Click(form, "bntSave");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                DataRow[] saved = Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收U8杂费'");
+                Assert.Equal(2, saved.Length);
+                string number = saved[0]["VOUCHER_NO"].ToString();
+                Assert.All(saved, r => Assert.Equal(new object[] { number, "系统管理员" }, new[] { r["VOUCHER_NO"], r["MAKER"] }));
+                Assert.StartsWith("2611", number);
+                Form query = Host.Open(null, "cm.cw.frmMakeCreateVoucherQuery", null, ActionMode.Normal);
+                try
+                {
+                    Put(query, "txtVOUCHER_NO", number);
+                    Click(query, "bntQuery");
+                    Assert.Equal(new[] { number, number }, Column(Table(query, "dsMakeCreateVoucher1", "T_CM_VOUCHER"), "VOUCHER_NO"));
+                }
+                finally { query.Close(); }
             }
             finally { form.Close(); }
         }
@@ -336,9 +369,45 @@ namespace dramenix.tests
                     finally { editor.Close(); }
                 });
                 Click(list, "btnNew");
-                Assert.Equal(new[] { "71011" }, fees);
+                Assert.Equal(new[] { "71041" }, fees);
                 DataRow invoice = Stored("T_CM_INVOICE", "PAYER_CD = 'C0001' and AMOUNT = '6372.00'").Single();
                 Assert.Equal("CNY", invoice["CURRENCY_CD"]);
+                // the server numbers the invoice and gives its fee lines that number
+                string number = invoice["INVOICE_NO"].ToString();
+                Assert.Matches("^U8INV[0-9]{4}$", number);
+                Assert.Equal(number, Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '71041'").Single()["INVOICE_NO"]);
+
+                // output: an invoice without a tax number is numbered first, then printed
+                Put(list, "tbxINVOICE_NO", number);
+                Click(list, "btnQuery");
+                DataTable invoices = Table(list, "dsInvoice1", "T_CM_INVOICE");
+                Tick(invoices.Rows[0], "ISSELECT");
+                DataSet printed = Preview(() =>
+                {
+                    HostFixture.OnNextShown(dialog =>
+                    {
+                        try
+                        {
+                            Put(dialog, "numericBox1", "7101");
+                            Click(dialog, "bntSave");
+                        }
+                        finally { dialog.Close(); }
+                    });
+                    Click(list, "bntPrint");
+                });
+                Assert.Equal(new[] { number }, Column(printed.Tables["T_CM_INVOICE"], "INVOICE_NO"));
+
+                // void: the invoice is void and its fee line free for a new invoice; a void invoice is not output
+                Tick(invoices.Rows[0], "ISSELECT");
+                Answering(DialogResult.Yes, () => Click(list, "btnRevoke"));
+                Assert.Equal("2", Stored("T_CM_INVOICE", "INVOICE_NO = '" + number + "'").Single()["INVOICE_STS"]);
+                Assert.Equal(DBNull.Value, Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '71041'").Single()["INVOICE_NO"]);
+                Click(list, "btnQuery");
+                Assert.Equal(new[] { "2" }, Column(invoices, "INVOICE_STS"));
+                Tick(invoices.Rows[0], "ISSELECT");
+                HostFixture.Messages.Clear();
+                Click(list, "bntPrint");
+                Assert.Equal(new[] { "CM00701" }, HostFixture.Messages);
             }
             finally { list.Close(); }
         }
@@ -386,6 +455,37 @@ namespace dramenix.tests
                     Assert.False(F<Button>(modify, "btnDelete").Enabled);
                 }
                 finally { modify.Close(); }
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void Offset_by_invoice_U8_opens_with_no_invoices_and_returns_its_ticked_rows_to_the_payment()
+        {
+            Opener opener = new Opener();
+            object[] args = { new dramenix.client.cm.dataschema.dsVerifyData(), new dramenix.client.cm.dataschema.dsFreightQuery(), "cm.u8.vpay.cal", true };
+            Form dialog = Host.Open(opener, "cm.u8.VerifyPaymentInvoiceMortagage", args, ActionMode.Normal);
+            try
+            {
+                Application.DoEvents();
+                Click(dialog, "btnConfirm");
+                Assert.Equal("cm.u8.VerifyPaymentInvoiceMortagageReturn", opener.Action);
+            }
+            finally { dialog.Close(); }
+        }
+
+        [Fact]
+        public void Receipt_register_U8_deletes_a_registration_that_a_new_query_no_longer_lists()
+        {
+            Form register = Open("cm.u8.frmU8GatheringRegister");
+            try
+            {
+                DataTable rows = QueryRegister(register, "R2611009");
+                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Empty(Stored("T_CM_BANKACCT", "BATCH_NO = 'R2611009'"));
+                Assert.Empty(rows.Rows);
+                Click(register, "btnQuery");
+                Assert.Empty(rows.Rows);
             }
             finally { register.Close(); }
         }

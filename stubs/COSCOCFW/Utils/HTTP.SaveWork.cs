@@ -39,6 +39,24 @@ namespace COSCOCFW.Utils.HTTP
                     NumberVoucher(input.Tables[table]);
                     Save(result, input);
                     break;
+                case "voucherread":
+                    NumberVoucher(input.Tables[table]);
+                    Save(result, input);
+                    ReadBack(result.Tables[table]);
+                    break;
+                case "invoicenew":
+                    NumberInvoice(input.Tables[table], input.Tables["T_CO_FEEDTL"]);
+                    Save(result, input);
+                    break;
+                case "invoicevoid":
+                    VoidInvoices(input.Tables[table], result.Tables[table] ?? result.Tables.Add(table));
+                    break;
+                case "toincome":
+                    ToIncome(input.Tables[table], input);
+                    break;
+                case "regdelete":
+                    DeleteByKey(input.Tables[table]);
+                    break;
                 case "times":
                     DataTable p = result.Tables["parameter"] ?? result.Tables.Add("parameter");
                     foreach (string c in new[] { "times", "OPR_TIMES" }) if (!p.Columns.Contains(c)) p.Columns.Add(c);

@@ -1,0 +1,99 @@
+// Stand-in for the application server's own part of the u8 / sap08 saves that later steps read back (part of
+// COSCOCFW's ServiceHandler stand-in), named by the WORK of the request's ACTION_TABLES row:
+//   voucherread  a manual voucher save as "voucher" (HTTP.SaveWork.cs), answered with the lines as the database
+//                reads them back: a text saved empty comes back null (the database keeps no empty text), so the
+//                answer fits the screens' typed lists, whose link columns (BANKACCTDTL_ID) are numbers
+//   invoicenew   a custom invoice made from fee lines (TABLE_NAME the invoices, T_CO_FEEDTL the fee lines sent with
+//                it): an invoice without a number gets a new INVOICE_NO ("U8INV" and the first four-digit sequence
+//                the store does not hold, as the sample numbers are formed), its fee lines that number; then the
+//                invoice and the lines are saved and answered
+//   invoicevoid  the invoices sent become void (INVOICE_STS "2") and their fee lines free again (INVOICE_NO
+//                cleared); the stored invoices are the answer
+//   toincome     payable postings turned into an income (TABLE_NAME the postings): each posting sent is written off
+//                by its CANCEL_AMOUNT (its stored BALANCE lowered, CANCEL_STS "Y" once nothing is left) and the
+//                income header (INCOME) is saved
+//   regdelete    registrations deleted by their key: the stored rows of TABLE_NAME whose key (as a save finds rows:
+//                the primary key or first column) is that of a row sent leave the store
+using System;
+using System.Data;
+using System.Linq;
+
+namespace COSCOCFW.Utils.HTTP
+{
+    public static partial class ServiceHandler
+    {
+        static void NumberInvoice(DataTable invoices, DataTable fees)
+        {
+            DataTable stored = Store.Tables[invoices.TableName];
+            foreach (DataRow invoice in invoices.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r["INVOICE_NO"]).Trim() == ""))
+            {
+                string number = null;
+                for (int i = 1; number == null; i++)
+                {
+                    string next = "U8INV" + i.ToString("0000");
+                    if (stored == null || !stored.Rows.Cast<DataRow>().Any(r => r["INVOICE_NO"].ToString() == next)) number = next;
+                }
+                invoice["INVOICE_NO"] = number;
+                foreach (DataRow fee in fees?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted) ?? new DataRow[0])
+                    fee["INVOICE_NO"] = number;
+            }
+        }
+
+        static void VoidInvoices(DataTable sent, DataTable answer)
+        {
+            DataTable stored = Store.Tables[sent.TableName], fees = Store.Tables["T_CO_FEEDTL"];
+            foreach (DataRow row in sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                DataRow invoice = stored?.Rows.Cast<DataRow>().FirstOrDefault(r => r["INVOICE_ID"].ToString() == row["INVOICE_ID"].ToString());
+                if (invoice == null) continue;
+                invoice["INVOICE_STS"] = "2";
+                if (fees != null && fees.Columns.Contains("INVOICE_NO"))
+                    foreach (DataRow fee in fees.Rows.Cast<DataRow>().Where(f => f["INVOICE_NO"].ToString() == invoice["INVOICE_NO"].ToString()))
+                        fee["INVOICE_NO"] = DBNull.Value;
+                DataRow shown = answer.NewRow();
+                Copy(invoice, shown, DataRowVersion.Current);
+                answer.Rows.Add(shown);
+            }
+            answer.AcceptChanges();
+            Persist();
+        }
+
+        static void ToIncome(DataTable sent, DataSet input)
+        {
+            DataTable stored = Store.Tables[sent.TableName];
+            foreach (DataRow row in sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                DataRow posting = stored?.Rows.Cast<DataRow>().FirstOrDefault(r => r["PREACCOUNT_ID"].ToString() == row["PREACCOUNT_ID"].ToString());
+                if (posting == null || row["CANCEL_AMOUNT"] == DBNull.Value) continue;
+                decimal left = Convert.ToDecimal(posting["BALANCE"] == DBNull.Value || posting["BALANCE"].ToString() == "" ? 0m : posting["BALANCE"]) - Convert.ToDecimal(row["CANCEL_AMOUNT"]);
+                posting["BALANCE"] = Convert.ChangeType(left, posting.Table.Columns["BALANCE"].DataType);
+                if (left == 0 && posting.Table.Columns.Contains("CANCEL_STS")) posting["CANCEL_STS"] = "Y";
+            }
+            DataSet income = new DataSet();
+            if (input.Tables.Contains("INCOME")) income.Tables.Add(input.Tables["INCOME"].Copy());
+            Save(null, income);
+            Persist();
+        }
+
+        static void DeleteByKey(DataTable sent)
+        {
+            DataTable stored = Store.Tables[sent.TableName];
+            if (stored == null) return;
+            DataColumn key = stored.PrimaryKey.Length > 0 ? stored.PrimaryKey[0] : stored.Columns[0];
+            string[] ids = sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && sent.Columns.Contains(key.ColumnName))
+                .Select(r => Convert.ToString(r[key.ColumnName])).ToArray();
+            foreach (DataRow row in stored.Rows.Cast<DataRow>().Where(r => ids.Contains(Convert.ToString(r[key]))).ToArray())
+                stored.Rows.Remove(row);
+            Persist();
+        }
+
+        static void ReadBack(DataTable answer)
+        {
+            if (answer == null) return;
+            foreach (DataRow row in answer.Rows)
+                foreach (DataColumn col in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && !c.ReadOnly))
+                    if (row[col] is string s && s == "") row[col] = DBNull.Value;
+            answer.AcceptChanges();
+        }
+    }
+}
