@@ -249,6 +249,30 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+        [Fact]
+        public void OU_fees_are_split_into_matched_and_unmatched_lines_and_the_matched_ones_written_off()
+        {
+            Form form = Open("cm.hx.frmOuCancel");
+            try
+            {
+                Put(form, "OU1", "OU01");
+                Put(form, "OU2", "OU02");
+                Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
+                Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                ClickAndPaint(form, "bnt_Find");
+                DataTable matched = Table(form, "dsOuCancel1", "PREACCOUNT_EQUAL");
+                Assert.Equal(new[] { "COSU8001" }, Column(matched, "BL_NO"));
+                Assert.Equal(500m, matched.Rows[0]["DES_AMOUNT"]);
+                DataTable unmatched = Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL");
+                Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, SortedColumn(unmatched, "BL_NO"));
+                HostFixture.Messages.Clear();
+                Click(form, "bntHX");
+                Assert.Equal(new[] { "CM00506" }, HostFixture.Messages);
+                Assert.All(Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '7801' OR FEEDETAIL_ID = '7802'"), f => Assert.Equal("Y", f["CANCEL_STS"]));
+                Assert.Equal("N", Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '7803'")[0]["CANCEL_STS"]);
+            }
+            finally { form.Close(); }
+        }
             [Fact]
         public void The_carrier_statement_needs_carrier_voyage_and_date_and_lists_commission_as_positive()
         {

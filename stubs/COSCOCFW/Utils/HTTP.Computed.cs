@@ -12,6 +12,8 @@
 //   KEYS      "COL;..."           the only columns of the request's condition rows that pick source rows
 //   FILTER    an expression the source rows must also meet
 //   PART      the request's query_flag this table answers (a request naming another part leaves it empty)
+//   HAVING    an expression the answer rows must meet (after grouping); with GROUP "COL+COL" it may read the answer
+//             rows that share those columns as Child(GROUP).X, e.g. Sum(Child(GROUP).AMOUNT) <> 0
 // In COLUMNS, SUMS and FILTER, {NAME} is the value of the request's condition NAME (or parameter NAME) as a
 // literal, NULL when absent; ROW_NUMBER is the answer row's number from 0.
 // A computed table is counted and paged (next_page / page_count) as a stored table is.
@@ -107,6 +109,20 @@ namespace COSCOCFW.Utils.HTTP
                     table.Rows.Add(n);
                 }
             table.EndLoadData();
+            string having = Literals(Text(rule, "HAVING"), input, param);
+            if (having != "")
+            {
+                DataSet rows2 = new DataSet();
+                DataTable a = table.Copy(), b = table.Copy();
+                b.TableName = "#" + table.TableName;
+                rows2.Tables.Add(a);
+                rows2.Tables.Add(b);
+                string[] group = Text(rule, "GROUP").Split(new[] { '+' }, StringSplitOptions.RemoveEmptyEntries);
+                if (group.Length > 0) rows2.Relations.Add("GROUP", group.Select(c => a.Columns[c.Trim()]).ToArray(), group.Select(c => b.Columns[c.Trim()]).ToArray(), false);
+                a.Columns.Add("#HAVING", typeof(bool), having);
+                for (int i = a.Rows.Count - 1; i >= 0; i--)
+                    if (!(a.Rows[i]["#HAVING"] is bool keep && keep)) table.Rows.RemoveAt(i);
+            }
             table.AcceptChanges();
         }
 

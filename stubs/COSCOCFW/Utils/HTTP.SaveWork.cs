@@ -67,6 +67,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "releasebatch":
                     PutBillBatch(header, input, param, Text(work, "WORK") == "releasebatch");
                     break;
+                case "oucancel":
+                    OuCancel(result.Tables[table] ?? input.Tables[table]);
+                    break;
                 default:
                     CollectionWork(work, result, input, param);
                     break;
