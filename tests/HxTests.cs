@@ -191,8 +191,8 @@ namespace dramenix.tests
                 {
                     Assert.IsType<dramenix.client.cm.hx.frmMakeCreateVoucher>(editor);
                     DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Assert.Equal(new[] { "2611000001", "2611000001" }, Column(lines, "VOUCHER_NO"));
                     Assert.Contains("100201", Column(lines, "SUBJECT_CD"));
-                    Assert.All(Column(lines, "VOUCHER_NO"), no => Assert.Equal("2611000001", no));
                 }
                 finally { editor.Close(); }
             }

@@ -627,7 +627,7 @@ namespace dramenix.client.cm.hx
             this.dgcPAYNOTIFY_NO.Format = "";
             this.dgcPAYNOTIFY_NO.FormatInfo = null;
             this.dgcPAYNOTIFY_NO.HeaderText = "付款通知书号";
-            this.dgcPAYNOTIFY_NO.MappingName = "PAYNOTIFY_NO";
+            this.dgcPAYNOTIFY_NO.MappingName = "PAY_NOTIFY_NO";
             this.dgcPAYNOTIFY_NO.MaxByte = ((long)(65534));
             this.dgcPAYNOTIFY_NO.MaxLength = 32767;
             this.dgcPAYNOTIFY_NO.NullText = "";

@@ -70,6 +70,26 @@ namespace COSCOCFW.Utils.HTTP
                 case "oucancel":
                     OuCancel(result.Tables[table] ?? input.Tables[table]);
                     break;
+                case "paynotify":
+                    PayNotify(input.Tables[table], result);
+                    break;
+                case "payvoucher":
+                    PayVoucher(input.Tables[table], result);
+                    break;
+                case "approve":
+                    Approve(input.Tables[table]);
+                    break;
+                case "period":
+                    foreach (DataRow r in input.Tables[table].Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && Convert.ToString(r["OPER_BU_CD"]) == ""))
+                        r["OPER_BU_CD"] = DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD;
+                    Save(result, input);
+                    break;
+                case "prebankclose":
+                    PrebankClose(input.Tables[table], result);
+                    break;
+                case "toincome":
+                    ToIncome(input);
+                    break;
                 default:
                     CollectionWork(work, result, input, param);
                     break;
