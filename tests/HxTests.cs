@@ -27,7 +27,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "11", "10" }, Column(periods, "WORKMM"));
                 Click(form, "bntAccount");
                 Assert.Equal("0", Stored("T_CM_ACCOUNTPERIOD", "ACCNPERIOD_ID = 102")[0]["IF_VALID"]);
-                Assert.Equal("1", Stored("T_CM_ACCOUNTPERIOD", "WORKYYYY = '2026' AND WORKMM = '12' AND IF_VALID = '1'").Single()["IF_VALID"]);
+                Assert.Equal("BU01", Stored("T_CM_ACCOUNTPERIOD", "WORKYYYY = '2026' AND WORKMM = '12' AND IF_VALID = '1'").Single()["OPER_BU_CD"]);
             }
             finally { form.Close(); }
         }
@@ -140,6 +140,35 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+        [Fact]
+        public void A_payment_notice_is_generated_from_a_payment_and_gets_a_voucher()
+        {
+            Form form = Open("cm.hx.frmCreatePaymentApplication");
+            try
+            {
+                Form create = OpenedAndPainted(() => Click(form, "bntNew"));
+                try
+                {
+                    Click(create, "bntQuery");
+                    Row(Table(create, "dsPaymentList1", "T_CM_BANKACCT"), "BATCH_NO", "FK2611-0004")["SELECT"] = true;
+                    HostFixture.Messages.Clear();
+                    Click(create, "bntSave");
+                    Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                }
+                finally { create.Close(); }
+                DataRow notice = Stored("T_CM_PAYNOTIFY", "BATCH_NO = 'FK2611-0004'").Single();
+                Assert.Equal("FT" + DateTime.Today.ToString("yyMM") + "-0001", notice["PAY_NOTIFY_NO"]);
+                Assert.Equal(new object[] { "700", "C0003", "N" }, new[] { notice["AMOUNT"], notice["TOLLYKEEPER_CD"], notice["IF_VOUCHER"] });
+
+                Click(form, "btnQuery");
+                Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "BATCH_NO", "FK2611-0004")["SELECT"] = true;
+                Click(form, "bntNewV");
+                notice = Stored("T_CM_PAYNOTIFY", "BATCH_NO = 'FK2611-0004'").Single();
+                Assert.Equal("Y", notice["IF_VOUCHER"]);
+                Assert.Equal(DateTime.Today.ToString("yyMM"), notice["VOUCHER_NO"].ToString().Substring(0, 4));
+            }
+            finally { form.Close(); }
+        }
             [Fact]
         public void A_payment_application_is_found_by_currency_and_approved()
         {
@@ -150,9 +179,11 @@ namespace dramenix.tests
                 Click(form, "bntQuery");
                 DataTable cache = F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable;
                 Assert.Equal(new[] { "502" }, Column(cache, "PAYNOTIFY_ID"));
+                Assert.Equal(new[] { "FT2611-0002" }, Column(cache, "PAY_NOTIFY_NO"));
                 cache.Rows[0]["ISELECT"] = true;
                 Click(form, "btnPass");
-                Assert.Equal("Y", Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 502")[0]["CLOSE_STS"]);
+                DataRow notice = Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 502")[0];
+                Assert.Equal(new object[] { "Y", "系统管理员", "800" }, new[] { notice["CLOSE_STS"], notice["CHECK_NM"], notice["AMOUNT"] });
             }
             finally { form.Close(); }
         }
@@ -222,6 +253,11 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
                 Assert.Equal(0m, line["BALANCE"]);
                 Assert.Equal("Y", line["CANCEL_STS"]);
+                DataRow stored = Stored("T_CM_PREACCOUNT", "PREACCOUNT_ID = 331")[0];
+                Assert.Equal(new object[] { "0", "Y" }, new[] { stored["BALANCE"], stored["CANCEL_STS"] });
+                DataRow[] voucher = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + stored["VOUCHER_NO"] + "'");
+                Assert.Equal(new[] { "2202", "6051" }, voucher.Select(v => v["SUBJECT_CD"].ToString()).OrderBy(x => x).ToArray());
+                Assert.Equal("600", voucher.Single(v => v["SUBJECT_CD"].ToString() == "6051")["CREDIT_AMT"].ToString());
             }
             finally { form.Close(); }
         }

@@ -5,7 +5,8 @@
 //              DES_OU) get CANCEL_STS "Y", so a new query of the written-off state lists them
 //   paynotify  new payment notices (cm.hx.PaymentApplyCmd createPayNotify): one T_CM_PAYNOTIFY per payment sent, numbered
 //              "FT" + yyMM + "-" + the month's next sequence, the user as recorder, not yet vouchered, approved or
-//              printed; the payment gets PAY_NOTIFY_CHECK_STS "Y"; the new notices are the answer
+//              printed; the new notices are the answer (the payment list, queryPayNotifyDetail, is computed: a payment
+//              whose batch has a notice shows its number and counts as notified)
 //   payvoucher a notice's voucher (cm.hx.PaymentApplyCmd createVoucher): each notice sent gets IF_VOUCHER "Y", a new
 //              VOUCHER_NO (yyMM + sequence, as manual vouchers) and VOUCHER_DT today; the notices are the answer
 //   approve    approval or rejection of notices (cm.hx.CheckPaymentCmd modify): CLOSE_STS (and OPINION) as sent, the
@@ -67,8 +68,6 @@ namespace COSCOCFW.Utils.HTTP
                 Put(n, "RECORDER_NM", user.USER_NAME_CN);
                 Put(n, "UPD_DATE", Iso(DateTime.Now));
                 notices.Rows.Add(n);
-                foreach (DataRow b in Store.Tables["T_CM_BANKACCT"].Rows.Cast<DataRow>().Where(b => Convert.ToString(b["BATCH_NO"]) == Convert.ToString(pay["BATCH_NO"])))
-                    Put(b, "PAY_NOTIFY_CHECK_STS", "Y");
                 DataRow shown = answer.NewRow();
                 Copy(n, shown, DataRowVersion.Current);
                 answer.Rows.Add(shown);
