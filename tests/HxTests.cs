@@ -309,6 +309,65 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+        [Fact]
+        public void A_fully_pre_verified_batch_closes_and_reopens_and_a_partly_verified_one_stays_open()
+        {
+            Form form = Open("cm.hx.frmPrePayAccount");
+            try
+            {
+                Click(form, "button_query");
+                DataTable batches = Table(form, "dsPrePayAccount", "T_CM_PREBANKACCT");
+                Row(batches, "BATCH_NO", "YHF2611-0003")["SELECT_TAG"] = true;
+                Click(form, "button_close");
+                Assert.Equal(new[] { "CM01928" }, HostFixture.Messages);
+                Row(batches, "BATCH_NO", "YHF2611-0003")["SELECT_TAG"] = false;
+
+                DataRow batch = Row(batches, "BATCH_NO", "YHF2611-0002");
+                batch["SELECT_TAG"] = true;
+                Click(form, "button_close");
+                Assert.Equal("1", Stored("T_CM_PREBANKACCT", "PREBANKACCT_ID = 402")[0]["FEE_CLOSE_TAG"]);
+                Assert.Equal("1", batch["FEE_CLOSE_TAG"]);
+                Click(form, "button_Open");
+                Assert.Equal("0", Stored("T_CM_PREBANKACCT", "PREBANKACCT_ID = 402")[0]["FEE_CLOSE_TAG"]);
+                Assert.Equal("0", batch["FEE_CLOSE_TAG"]);
+                Assert.Equal(new[] { "CM01928", "PB00001", "PB00001" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_fee_detail_status_totals_the_pre_verified_payments_of_its_lines()
+        {
+            Form form = Open("cm.bl.frmFreightDetailQuery");
+            try
+            {
+                Vessel(form, "lkpVoyage", "COSCO HOPE", "021W");
+                ClickAndPaint(form, "btnQuery");
+                DataTable prebank = F<DataSet>(form, "dsSum").Tables["PREBANK_TOTAL_BY_COLLECTER"];
+                Assert.Equal(new[] { "CNY" }, Column(prebank, "CURRENCY_CD"));
+                Assert.Equal(400m, prebank.Rows[0]["TOTAL"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Fees_between_units_are_listed_matched_and_unmatched_with_their_fee_lines()
+        {
+            Form form = Open("cm.hx.frmBuFeeList");
+            try
+            {
+                Put(form, "OU1", "OU01");
+                Put(form, "OU2", "OU02");
+                Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
+                Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                ClickAndPaint(form, "bnt_Find");
+                DataTable unmatched = Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL");
+                Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, SortedColumn(unmatched, "BL_NO"));
+                DataRow thc = unmatched.Rows.Cast<DataRow>().Single(r => r["DES_OU"].ToString() == "OU02");
+                Assert.Equal(new object[] { "THC", 700m }, new[] { thc["ORI_FEE_CD"], thc["DES_AMOUNT"] });
+            }
+            finally { form.Close(); }
+        }
             [Fact]
         public void The_carrier_statement_needs_carrier_voyage_and_date_and_lists_commission_as_positive()
         {
