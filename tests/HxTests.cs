@@ -169,6 +169,20 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+        [Fact]
+        public void The_notice_list_by_fee_totals_the_write_offs_of_the_notice_batch_per_fee()
+        {
+            Form form = Open("cm.hx.frmCreatePaymentApplication");
+            try
+            {
+                Click(form, "btnQuery");
+                Row(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO", "FT2611-0003")["SELECT"] = true;
+                DataSet shown = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "付款通知书明细清单_费用名称").PerformClick());
+                DataRow fee = shown.Tables["T_CM_VERIFYACCT"].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "THC", 500m }, new[] { fee["FEE_CD"], Convert.ToDecimal(fee["AMOUNT"]) });
+            }
+            finally { form.Close(); }
+        }
             [Fact]
         public void A_payment_application_is_found_by_currency_and_approved()
         {
