@@ -88,6 +88,7 @@ namespace COSCOCFW.Utils.HTTP
                     PrebankClose(input.Tables[table], result);
                     break;
                 case "toincome":
+                    Save(result, input);
                     ToIncome(input);
                     break;
                 default:

@@ -14,7 +14,7 @@
 //   period     a new accounting period (cm.hx.AccountPeriodCmd saveAccountPeriod) belongs to the user's BU (OPER_BU_CD)
 //   prebankclose closing / opening pre-verification batches (cm.hx.PrePaymentCmd modify_close): FEE_CLOSE_TAG as sent
 //              with the changer and time; ERROR_INFO answers each batch's STATUS and UPD_DATE
-//   toincome   payable lines to an income voucher (cm.hx.PreaccountToIncomeCmd save): each line's BALANCE falls by the
+//   toincome   payable lines to an income voucher (cm.hx.PreaccountToIncomeCmd save): the input is saved; each line's BALANCE falls by the
 //              CANCEL_AMOUNT sent (CANCEL_STS "Y" at zero) and it is booked on a new voucher: the line's subject
 //              debited, the INCOME subject credited, for the INCOME partner, the user as maker
 using System;
