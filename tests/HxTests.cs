@@ -143,19 +143,18 @@ namespace dramenix.tests
         [Fact]
         public void A_payment_notice_is_generated_from_a_payment_and_gets_a_voucher()
         {
+            Form create = Open("cm.hx.frmCreatePaymentApplicationNew");
+            try
+            {
+                ClickAndPaint(create, "bntQuery");
+                Row(Table(create, "dsPaymentList1", "T_CM_BANKACCT"), "BATCH_NO", "FK2611-0004")["SELECT"] = true;
+                Click(create, "bntSave");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+            }
+            finally { create.Close(); }
             Form form = Open("cm.hx.frmCreatePaymentApplication");
             try
             {
-                Form create = OpenedAndPainted(() => Click(form, "bntNew"));
-                try
-                {
-                    Click(create, "bntQuery");
-                    Row(Table(create, "dsPaymentList1", "T_CM_BANKACCT"), "BATCH_NO", "FK2611-0004")["SELECT"] = true;
-                    HostFixture.Messages.Clear();
-                    Click(create, "bntSave");
-                    Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
-                }
-                finally { create.Close(); }
                 DataRow notice = Stored("T_CM_PAYNOTIFY", "BATCH_NO = 'FK2611-0004'").Single();
                 Assert.Equal("FT" + DateTime.Today.ToString("yyMM") + "-0001", notice["PAY_NOTIFY_NO"]);
                 Assert.Equal(new object[] { "700", "C0003", "N" }, new[] { notice["AMOUNT"], notice["TOLLYKEEPER_CD"], notice["IF_VOUCHER"] });
