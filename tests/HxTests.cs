@@ -314,6 +314,14 @@ namespace dramenix.tests
                 Assert.Equal(500m, matched.Rows[0]["DES_AMOUNT"]);
                 DataTable unmatched = Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL");
                 Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, SortedColumn(unmatched, "BL_NO"));
+                // a double-click on a matched row shows the fee lines of both units
+                GridRows(form, "dataGrid1").Position = 0;
+                Form detail = Opened(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(F<Control>(form, "dataGrid1"), new object[] { EventArgs.Empty }));
+                DataTable fees = Table(detail, "dsOuCancel1", "T_CO_FEEDTL");
+                Assert.Equal(new[] { "0", "1" }, SortedColumn(fees, "COLLECT_TAG"));
+                Assert.All(fees.Rows.Cast<DataRow>(), f => Assert.Equal(new object[] { "AGF", 500m }, new[] { f["FEE_CD"], f["BIZ_AMT"] }));
+                detail.Close();
                 HostFixture.Messages.Clear();
                 Click(form, "bntHX");
                 Assert.Equal(new[] { "CM00506" }, HostFixture.Messages);
