@@ -200,6 +200,25 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+        [Fact]
+        public void A_payment_application_is_rejected_only_with_a_reason_which_the_notice_keeps()
+        {
+            Form form = Open("cm.hx.frmPaymentApplication");
+            try
+            {
+                Put(form, "txtCURRENCY_CD", "CNY");
+                Click(form, "bntQuery");
+                Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable, "PAYNOTIFY_ID", "503")["ISELECT"] = true;
+                Form cause = OpenedAndPainted(() => Click(form, "btnBack"));
+                Click(cause, "bntSave");
+                Assert.Equal(new[] { "CM00903" }, HostFixture.Messages);
+                Enter(cause, "txtCause", "金额与发票不符");
+                Click(cause, "bntSave");
+                DataRow notice = Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 503")[0];
+                Assert.Equal(new object[] { "N", "金额与发票不符", "系统管理员", "500" }, new[] { notice["CLOSE_STS"], notice["OPINION"], notice["CHECK_NM"], notice["AMOUNT"] });
+            }
+            finally { form.Close(); }
+        }
             [Fact]
         public void Vouchers_are_generated_for_a_closed_batch_from_cw_voucher_management()
         {
