@@ -405,6 +405,9 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, SortedColumn(unmatched, "BL_NO"));
                 DataRow thc = unmatched.Rows.Cast<DataRow>().Single(r => r["DES_OU"].ToString() == "OU02");
                 Assert.Equal(new object[] { "THC", 700m }, new[] { thc["ORI_FEE_CD"], thc["DES_AMOUNT"] });
+                // the output of the unmatched lines: a heading row with the conditions, then the lines
+                DataTable printed = Preview(() => F<ToolStripMenuItem>(form, "ToolStripMenuItem2").PerformClick()).Tables[0];
+                Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, printed.Rows.Cast<DataRow>().Skip(1).Select(r => r["BL_NO"].ToString()).OrderBy(b => b).ToArray());
             }
             finally { form.Close(); }
         }
