@@ -327,9 +327,12 @@ namespace dramenix.tests
                 Put(form, "OU2", "OU02");
                 Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
                 Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                Put<ComboBox>(form, "comboBoxHX", c => c.SelectedIndex = 0);
                 ClickAndPaint(form, "bnt_Find");
+                Assert.Empty(HostFixture.Messages);
                 DataTable matched = Table(form, "dsOuCancel1", "PREACCOUNT_EQUAL");
                 Assert.Equal(new[] { "COSU8001" }, Column(matched, "BL_NO"));
+                Assert.Equal("未全部核销", matched.Rows[0]["CANCEL_STS"]);
                 Assert.Equal(500m, matched.Rows[0]["DES_AMOUNT"]);
                 DataTable unmatched = Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL");
                 Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, SortedColumn(unmatched, "BL_NO"));
@@ -346,6 +349,11 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM00506" }, HostFixture.Messages);
                 Assert.All(Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '7801' OR FEEDETAIL_ID = '7802'"), f => Assert.Equal("Y", f["CANCEL_STS"]));
                 Assert.Equal("N", Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '7803'")[0]["CANCEL_STS"]);
+                // a query of the written-off state lists the matched fees
+                Put<ComboBox>(form, "comboBoxHX", c => c.SelectedIndex = 1);
+                ClickAndPaint(form, "bnt_Find");
+                Assert.Equal(new[] { "COSU8001" }, Column(Table(form, "dsOuCancel1", "PREACCOUNT_EQUAL"), "BL_NO"));
+                Assert.Empty(Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL").Rows.Cast<DataRow>());
             }
             finally { form.Close(); }
         }
@@ -400,7 +408,9 @@ namespace dramenix.tests
                 Put(form, "OU2", "OU02");
                 Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
                 Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                Put<ComboBox>(form, "comboBoxHX", c => c.SelectedIndex = 0);
                 ClickAndPaint(form, "bnt_Find");
+                Assert.Empty(HostFixture.Messages);
                 DataTable unmatched = Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL");
                 Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, SortedColumn(unmatched, "BL_NO"));
                 DataRow thc = unmatched.Rows.Cast<DataRow>().Single(r => r["DES_OU"].ToString() == "OU02");
