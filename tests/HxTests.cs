@@ -27,7 +27,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "11", "10" }, Column(periods, "WORKMM"));
                 Click(form, "bntAccount");
                 Assert.Equal("0", Stored("T_CM_ACCOUNTPERIOD", "ACCNPERIOD_ID = 102")[0]["IF_VALID"]);
-                Assert.Equal("1", Stored("T_CM_ACCOUNTPERIOD", "WORKYYYY = '2026' AND WORKMM = '12' AND IF_VALID = '1'").Single()["IF_VALID"]);
+                Assert.Equal("BU01", Stored("T_CM_ACCOUNTPERIOD", "WORKYYYY = '2026' AND WORKMM = '12' AND IF_VALID = '1'").Single()["OPER_BU_CD"]);
             }
             finally { form.Close(); }
         }
@@ -140,6 +140,48 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+        [Fact]
+        public void A_payment_notice_is_generated_from_a_payment_and_gets_a_voucher()
+        {
+            Form create = Open("cm.hx.frmCreatePaymentApplicationNew");
+            try
+            {
+                ClickAndPaint(create, "bntQuery");
+                Row(Table(create, "dsPaymentList1", "T_CM_BANKACCT"), "BATCH_NO", "FK2611-0004")["SELECT"] = true;
+                Click(create, "bntSave");
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+            }
+            finally { create.Close(); }
+            Form form = Open("cm.hx.frmCreatePaymentApplication");
+            try
+            {
+                DataRow notice = Stored("T_CM_PAYNOTIFY", "BATCH_NO = 'FK2611-0004'").Single();
+                Assert.Equal("FT" + DateTime.Today.ToString("yyMM") + "-0001", notice["PAY_NOTIFY_NO"]);
+                Assert.Equal(new object[] { "700", "C0003", "N" }, new[] { notice["AMOUNT"], notice["TOLLYKEEPER_CD"], notice["IF_VOUCHER"] });
+
+                Click(form, "btnQuery");
+                Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "BATCH_NO", "FK2611-0004")["SELECT"] = true;
+                Click(form, "bntNewV");
+                notice = Stored("T_CM_PAYNOTIFY", "BATCH_NO = 'FK2611-0004'").Single();
+                Assert.Equal("Y", notice["IF_VOUCHER"]);
+                Assert.Equal(DateTime.Today.ToString("yyMM"), notice["VOUCHER_NO"].ToString().Substring(0, 4));
+            }
+            finally { form.Close(); }
+        }
+        [Fact]
+        public void The_notice_list_by_fee_totals_the_write_offs_of_the_notice_batch_per_fee()
+        {
+            Form form = Open("cm.hx.frmCreatePaymentApplication");
+            try
+            {
+                Click(form, "btnQuery");
+                Row(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO", "FT2611-0003")["SELECT"] = true;
+                DataSet shown = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "付款通知书明细清单_费用名称").PerformClick());
+                DataRow fee = shown.Tables["T_CM_VERIFYACCT"].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "THC", 500m }, new[] { fee["FEE_CD"], Convert.ToDecimal(fee["AMOUNT"]) });
+            }
+            finally { form.Close(); }
+        }
             [Fact]
         public void A_payment_application_is_found_by_currency_and_approved()
         {
@@ -150,9 +192,30 @@ namespace dramenix.tests
                 Click(form, "bntQuery");
                 DataTable cache = F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable;
                 Assert.Equal(new[] { "502" }, Column(cache, "PAYNOTIFY_ID"));
+                Assert.Equal(new[] { "FT2611-0002" }, Column(cache, "PAY_NOTIFY_NO"));
                 cache.Rows[0]["ISELECT"] = true;
                 Click(form, "btnPass");
-                Assert.Equal("Y", Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 502")[0]["CLOSE_STS"]);
+                DataRow notice = Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 502")[0];
+                Assert.Equal(new object[] { "Y", "系统管理员", "800" }, new[] { notice["CLOSE_STS"], notice["CHECK_NM"], notice["AMOUNT"] });
+            }
+            finally { form.Close(); }
+        }
+        [Fact]
+        public void A_payment_application_is_rejected_only_with_a_reason_which_the_notice_keeps()
+        {
+            Form form = Open("cm.hx.frmPaymentApplication");
+            try
+            {
+                Put(form, "txtCURRENCY_CD", "CNY");
+                Click(form, "bntQuery");
+                Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable, "PAYNOTIFY_ID", "503")["ISELECT"] = true;
+                Form cause = OpenedAndPainted(() => Click(form, "btnBack"));
+                Click(cause, "bntSave");
+                Assert.Equal(new[] { "CM00903" }, HostFixture.Messages);
+                Enter(cause, "txtCause", "金额与发票不符");
+                Click(cause, "bntSave");
+                DataRow notice = Stored("T_CM_PAYNOTIFY", "PAYNOTIFY_ID = 503")[0];
+                Assert.Equal(new object[] { "N", "金额与发票不符", "系统管理员", "500" }, new[] { notice["CLOSE_STS"], notice["OPINION"], notice["CHECK_NM"], notice["AMOUNT"] });
             }
             finally { form.Close(); }
         }
@@ -191,8 +254,8 @@ namespace dramenix.tests
                 {
                     Assert.IsType<dramenix.client.cm.hx.frmMakeCreateVoucher>(editor);
                     DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Assert.Equal(new[] { "2611000001", "2611000001" }, Column(lines, "VOUCHER_NO"));
                     Assert.Contains("100201", Column(lines, "SUBJECT_CD"));
-                    Assert.All(Column(lines, "VOUCHER_NO"), no => Assert.Equal("2611000001", no));
                 }
                 finally { editor.Close(); }
             }
@@ -222,6 +285,11 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
                 Assert.Equal(0m, line["BALANCE"]);
                 Assert.Equal("Y", line["CANCEL_STS"]);
+                DataRow stored = Stored("T_CM_PREACCOUNT", "PREACCOUNT_ID = 331")[0];
+                Assert.Equal(new object[] { "0", "Y" }, new[] { stored["BALANCE"], stored["CANCEL_STS"] });
+                DataRow[] voucher = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + stored["VOUCHER_NO"] + "'");
+                Assert.Equal(new[] { "2202", "6051" }, voucher.Select(v => v["SUBJECT_CD"].ToString()).OrderBy(x => x).ToArray());
+                Assert.Equal("600", voucher.Single(v => v["SUBJECT_CD"].ToString() == "6051")["CREDIT_AMT"].ToString());
             }
             finally { form.Close(); }
         }
@@ -246,6 +314,110 @@ namespace dramenix.tests
                 Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
                 Click(form, "bnt_Find");
                 Assert.DoesNotContain(HostFixture.Messages, m => m.StartsWith("CM0001") || m.StartsWith("BMCE") || m == "CM00001");
+            }
+            finally { form.Close(); }
+        }
+        [Fact]
+        public void OU_fees_are_split_into_matched_and_unmatched_lines_and_the_matched_ones_written_off()
+        {
+            Form form = Open("cm.hx.frmOuCancel");
+            try
+            {
+                Put(form, "OU1", "OU01");
+                Put(form, "OU2", "OU02");
+                Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
+                Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                Put<ComboBox>(form, "comboBoxHX", c => c.SelectedIndex = 0);
+                ClickAndPaint(form, "bnt_Find");
+                Assert.Empty(HostFixture.Messages);
+                DataTable matched = Table(form, "dsOuCancel1", "PREACCOUNT_EQUAL");
+                Assert.Equal(new[] { "COSU8001" }, Column(matched, "BL_NO"));
+                Assert.Equal("未全部核销", matched.Rows[0]["CANCEL_STS"]);
+                Assert.Equal(500m, matched.Rows[0]["DES_AMOUNT"]);
+                DataTable unmatched = Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL");
+                Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, SortedColumn(unmatched, "BL_NO"));
+                // a double-click on a matched row shows the fee lines of both units
+                GridRows(form, "dataGrid1").Position = 0;
+                Form detail = Opened(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(F<Control>(form, "dataGrid1"), new object[] { EventArgs.Empty }));
+                DataTable fees = Table(detail, "dsOuCancel1", "T_CO_FEEDTL");
+                Assert.Equal(new[] { "0", "1" }, SortedColumn(fees, "COLLECT_TAG"));
+                Assert.All(fees.Rows.Cast<DataRow>(), f => Assert.Equal(new object[] { "AGF", 500m }, new[] { f["FEE_CD"], f["BIZ_AMT"] }));
+                detail.Close();
+                HostFixture.Messages.Clear();
+                Click(form, "bntHX");
+                Assert.Equal(new[] { "CM00506" }, HostFixture.Messages);
+                Assert.All(Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '7801' OR FEEDETAIL_ID = '7802'"), f => Assert.Equal("Y", f["CANCEL_STS"]));
+                Assert.Equal("N", Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '7803'")[0]["CANCEL_STS"]);
+                // a query of the written-off state lists the matched fees
+                Put<ComboBox>(form, "comboBoxHX", c => c.SelectedIndex = 1);
+                ClickAndPaint(form, "bnt_Find");
+                Assert.Equal(new[] { "COSU8001" }, Column(Table(form, "dsOuCancel1", "PREACCOUNT_EQUAL"), "BL_NO"));
+                Assert.Empty(Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL").Rows.Cast<DataRow>());
+            }
+            finally { form.Close(); }
+        }
+        [Fact]
+        public void A_fully_pre_verified_batch_closes_and_reopens_and_a_partly_verified_one_stays_open()
+        {
+            Form form = Open("cm.hx.frmPrePayAccount");
+            try
+            {
+                Click(form, "button_query");
+                DataTable batches = Table(form, "dsPrePayAccount", "T_CM_PREBANKACCT");
+                Row(batches, "BATCH_NO", "YHF2611-0003")["SELECT_TAG"] = true;
+                Click(form, "button_close");
+                Assert.Equal(new[] { "CM01928" }, HostFixture.Messages);
+                Row(batches, "BATCH_NO", "YHF2611-0003")["SELECT_TAG"] = false;
+
+                DataRow batch = Row(batches, "BATCH_NO", "YHF2611-0002");
+                batch["SELECT_TAG"] = true;
+                Click(form, "button_close");
+                Assert.Equal("1", Stored("T_CM_PREBANKACCT", "PREBANKACCT_ID = 402")[0]["FEE_CLOSE_TAG"]);
+                Assert.Equal("1", batch["FEE_CLOSE_TAG"]);
+                Click(form, "button_Open");
+                Assert.Equal("0", Stored("T_CM_PREBANKACCT", "PREBANKACCT_ID = 402")[0]["FEE_CLOSE_TAG"]);
+                Assert.Equal("0", batch["FEE_CLOSE_TAG"]);
+                Assert.Equal(new[] { "CM01928", "PB00001", "PB00001" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_fee_detail_status_totals_the_pre_verified_payments_of_its_lines()
+        {
+            Form form = Open("cm.bl.frmFreightDetailQuery");
+            try
+            {
+                Vessel(form, "lkpVoyage", "COSCO HOPE", "021W");
+                ClickAndPaint(form, "btnQuery");
+                DataTable prebank = F<DataSet>(form, "dsSum").Tables["PREBANK_TOTAL_BY_COLLECTER"];
+                Assert.Equal(new[] { "CNY" }, Column(prebank, "CURRENCY_CD"));
+                Assert.Equal(400m, prebank.Rows[0]["TOTAL"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Fees_between_units_are_listed_matched_and_unmatched_with_their_fee_lines()
+        {
+            Form form = Open("cm.hx.frmBuFeeList");
+            try
+            {
+                Put(form, "OU1", "OU01");
+                Put(form, "OU2", "OU02");
+                Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
+                Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                Put<ComboBox>(form, "comboBoxHX", c => c.SelectedIndex = 0);
+                ClickAndPaint(form, "bnt_Find");
+                Assert.Empty(HostFixture.Messages);
+                DataTable unmatched = Table(form, "dsOuCancel1", "PREACCOUNT_NOTEQUAL");
+                Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, SortedColumn(unmatched, "BL_NO"));
+                DataRow thc = unmatched.Rows.Cast<DataRow>().Single(r => r["DES_OU"].ToString() == "OU02");
+                Assert.Equal(new object[] { "THC", 700m }, new[] { thc["ORI_FEE_CD"], thc["DES_AMOUNT"] });
+                // the output of the unmatched lines: a heading row with the conditions, then the lines
+                DataTable printed = Preview(() => F<ToolStripMenuItem>(form, "ToolStripMenuItem2").PerformClick()).Tables[0];
+                Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, printed.Rows.Cast<DataRow>().Skip(1).Select(r => r["BL_NO"].ToString()).OrderBy(b => b).ToArray());
             }
             finally { form.Close(); }
         }

@@ -51,9 +51,6 @@ namespace COSCOCFW.Utils.HTTP
                 case "invoicevoid":
                     VoidInvoices(input.Tables[table], result.Tables[table] ?? result.Tables.Add(table));
                     break;
-                case "toincome":
-                    ToIncome(input.Tables[table], input);
-                    break;
                 case "regdelete":
                     DeleteByKey(input.Tables[table]);
                     break;
@@ -84,6 +81,30 @@ namespace COSCOCFW.Utils.HTTP
                 case "auditbatch":
                 case "releasebatch":
                     PutBillBatch(header, input, param, Text(work, "WORK") == "releasebatch");
+                    break;
+                case "oucancel":
+                    OuCancel(result.Tables[table] ?? input.Tables[table]);
+                    break;
+                case "paynotify":
+                    PayNotify(input.Tables[table], result);
+                    break;
+                case "payvoucher":
+                    PayVoucher(input.Tables[table], result);
+                    break;
+                case "approve":
+                    Approve(input.Tables[table]);
+                    break;
+                case "period":
+                    foreach (DataRow r in input.Tables[table].Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && Convert.ToString(r["OPER_BU_CD"]) == ""))
+                        r["OPER_BU_CD"] = DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD;
+                    Save(result, input);
+                    break;
+                case "prebankclose":
+                    PrebankClose(input.Tables[table], result);
+                    break;
+                case "toincome":
+                    Save(result, input);
+                    ToIncome(input);
                     break;
                 default:
                     CollectionWork(work, result, input, param);
