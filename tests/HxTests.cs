@@ -53,7 +53,7 @@ namespace dramenix.tests
                     foreach (DataRow line in lines.Rows) line["IsSelected"] = true;
                     Answering(DialogResult.No, () => Click(verify, "btnSave"));
                     Assert.Contains("PB00001", HostFixture.Messages);
-                    Assert.Equal(5000m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BANKACCTDTL_ID = 201")[0]["CANCEL_AMOUNT"]));
+                    Assert.Equal(5000m, Stored("T_CM_VERIFYACCT", "BANKACCTDTL_ID = '201'").Sum(l => Convert.ToDecimal(l["CANCEL_AMOUNT"])));
                 }
                 finally { verify.Close(); }
             }
@@ -86,7 +86,7 @@ namespace dramenix.tests
                 });
                 Click(form, "btnVerify");
                 Assert.True(saved, string.Join("|", HostFixture.Messages));
-                Assert.Equal(1500m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BANKACCTDTL_ID = 211")[0]["CANCEL_AMOUNT"]));
+                Assert.Equal(1500m, Stored("T_CM_VERIFYACCT", "BANKACCTDTL_ID = '211'").Sum(l => Convert.ToDecimal(l["CANCEL_AMOUNT"])));
             }
             finally { form.Close(); }
         }

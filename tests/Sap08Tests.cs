@@ -250,7 +250,7 @@ namespace dramenix.tests
                 Assert.Equal("CM00619", LastMessage(() => ClickAndPaint(register, "btnVerify")));
 
                 Put(register, "cmbCloseTag", "N");
-                Receipt(register, "SK2612-0001");
+                Receipt(register, "SK2612-0006");
                 Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
                 try
                 {

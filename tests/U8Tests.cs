@@ -149,7 +149,7 @@ namespace dramenix.tests
                     HostFixture.Messages.Clear();
                     Answering(DialogResult.No, () => Click(verify, "btnSave"));
                     Assert.Equal("PB00001", HostFixture.Messages.Last());
-                    Assert.Equal(1500m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BATCH_NO = 'R2611001'").Single()["CANCEL_AMOUNT"]));
+                    Assert.Equal(1500m, Stored("T_CM_VERIFYACCT", "BANKACCTDTL_ID = '7101'").Sum(l => Convert.ToDecimal(l["CANCEL_AMOUNT"])));
                 }
                 finally { verify.Close(); }
             }
@@ -180,7 +180,7 @@ namespace dramenix.tests
                 Answering(DialogResult.No, () => Click(register, "btnVerify"));
                 Assert.Equal(new[] { "AGF" }, found);
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
-                Assert.Equal(800m, Convert.ToDecimal(Stored("T_CM_BANKACCT", "BATCH_NO = 'P2611001'").Single()["CANCEL_AMOUNT"]));
+                Assert.Equal(800m, Stored("T_CM_VERIFYACCT", "BANKACCTDTL_ID = '7102'").Sum(l => Convert.ToDecimal(l["CANCEL_AMOUNT"])));
             }
             finally { register.Close(); }
         }

@@ -12,6 +12,8 @@
 //            is the request's read of the orders
 //   putbill, putbillout, auditbatch, releasebatch  the bill-release notes: audit and release tags with checker,
 //            releaser and time, sign-out, and the batch audit / release of what the list picks (HTTP.SaveWork.fd.cs)
+//   register, unregister, writeoff, unverify, close, open, vouch  receipt and payment registration and write-off
+//            (HTTP.SaveWork.wo.cs)
 using System;
 using System.Data;
 using System.Linq;
@@ -66,6 +68,15 @@ namespace COSCOCFW.Utils.HTTP
                 case "auditbatch":
                 case "releasebatch":
                     PutBillBatch(header, input, param, Text(work, "WORK") == "releasebatch");
+                    break;
+                case "register":
+                case "unregister":
+                case "writeoff":
+                case "unverify":
+                case "close":
+                case "open":
+                case "vouch":
+                    WriteOff(work, result, header, input, param);
                     break;
                 default:
                     CollectionWork(work, result, input, param);

@@ -1,0 +1,103 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using dramenix.host;
+using Xunit;
+using static dramenix.tests.Screens;
+using Form = COSCOCFW.Windows.Controls.Form;
+
+namespace dramenix.tests
+{
+    /// <summary>The server's part of receipt registration and write-off, the same for hx, u8 and sap08: a new
+    /// registration gets its own number, a write-off its lines, from which a new query computes the balances; then
+    /// closing and the voucher.</summary>
+    [Collection("host")]
+    public class WriteOffTests
+    {
+        /// <summary>A receipt of 1000 registered in the register's edit dialog; its stored row.</summary>
+        static DataRow Register(Form register, string remark)
+        {
+            HostFixture.OnNextShown(edit =>
+            {
+                try
+                {
+                    Put(edit, "lkpCollecter", "C0002");
+                    Put(edit, "lkpFactCollecter", "C0002");
+                    Put(edit, "cmbCurrency", "CNY");
+                    Put(edit, "numAmount", "1000");
+                    Put(edit, "cmbCollectType", "11");
+                    Put(edit, "cmbAccountType", "1");
+                    Put(edit, "lkpSubject", "100201");
+                    Put(edit, "dtFactCollectDate", new DateTime(2026, 12, 5));
+                    Enter(edit, "txtRemark", remark);
+                    Click(edit, "btnSave");
+                }
+                finally { edit.Close(); }
+            });
+            Click(register, "btnNew");
+            return Stored("T_CM_BANKACCT", "DESCRIPTION = '" + remark + "'").Single();
+        }
+
+        /// <summary>The register queried for one batch, its row ticked.</summary>
+        static DataRow Query(Form register, string batch)
+        {
+            Put(register, "txtBatchNo", batch);
+            Click(register, "btnQuery");
+            DataRow row = Table(register, "dsBankAcct1", "T_CM_BANKACCT").Rows.Cast<DataRow>().Single();
+            row["IsSelected"] = true;
+            return row;
+        }
+
+        /// <summary>register → write off the posting of the bill (the whole receipt, not closed on saving) → a new query shows
+        /// the balance
+        /// and the line → close → voucher.</summary>
+        static void Chain(string action, string remark, string bill, string posting)
+        {
+            Form register = Open(action);
+            try
+            {
+                DataRow saved = Register(register, remark);
+                string batch = saved["BATCH_NO"].ToString();
+                Assert.Matches(@"^SK2612-\d{4}$", batch);
+                Assert.Equal("1", saved["COLLECT_TAG"]);
+
+                Query(register, batch);
+                Form verify = OpenedAndPainted(() => Click(register, "btnVerify"));
+                try
+                {
+                    Put(verify, "txtBlNo", bill);
+                    Click(verify, "btnQuery");
+                    DataTable postings = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                    Row(postings, "PREACCOUNT_ID", posting)["IsSelected"] = true;
+                    HostFixture.Messages.Clear();
+                    Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                    Assert.Equal("PB00001", HostFixture.Messages.Last());
+                }
+                finally { verify.Close(); }
+
+                DataRow receipt = Query(register, batch);
+                Assert.Equal(new object[] { 0m, "Y" }, new[] { Convert.ToDecimal(receipt["BALANCE"]), receipt["CANCEL_STS"] });
+                DataRow line = Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'").Single();
+                Assert.Equal(new object[] { posting, saved["BANKACCTDTL_ID"], 1000m }, new[] { line["PREACCOUNT_ID"], line["BANKACCTDTL_ID"], Convert.ToDecimal(line["CANCEL_AMOUNT"]) });
+
+                Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
+                Assert.Equal("Y", Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'").Single()["CLOSE_TAG"]);
+                Put(register, "cmbCloseTag", "Y");
+                Query(register, batch);
+                Answering(DialogResult.Yes, () => Click(register, "btnVoucher"));
+                DataRow vouchered = Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'").Single();
+                Assert.Equal("Y", vouchered["IF_VOUCHER"]);
+                Assert.Matches(@"^\d{10}$", vouchered["VOUCHER_NO"].ToString());
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void A_receipt_registered_written_off_closed_and_vouchered_hx()
+        {
+            Chain("cm.hx.frmGatheringRegister", "收宁波物流核销测试HX", "WOHX0001", "9901");
+        }
+    }
+}
