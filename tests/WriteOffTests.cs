@@ -70,6 +70,7 @@ namespace dramenix.tests
                     Put(verify, "txtBlNo", bill);
                     Click(verify, "btnQuery");
                     DataTable postings = Table(verify, "dsVerifyData1", "PREACCOUNT");
+                    Assert.True(Row(postings, "PREACCOUNT_ID", posting) != null, "DBG " + string.Join(",", Column(postings, "PREACCOUNT_ID")) + " " + string.Join("|", HostFixture.Messages) + " " + Table(verify, "dsVerifyData1", "T_CM_BANKACCT").Rows.Count);
                     Row(postings, "PREACCOUNT_ID", posting)["IsSelected"] = true;
                     HostFixture.Messages.Clear();
                     Answering(DialogResult.No, () => Click(verify, "btnSave"));
@@ -98,6 +99,18 @@ namespace dramenix.tests
         public void A_receipt_registered_written_off_closed_and_vouchered_hx()
         {
             Chain("cm.hx.frmGatheringRegister", "收宁波物流核销测试HX", "WOHX0001", "9901");
+        }
+
+        [Fact]
+        public void A_receipt_registered_written_off_closed_and_vouchered_u8()
+        {
+            Chain("cm.u8.frmU8GatheringRegister", "收宁波物流核销测试U8", "WOU80001", "9902");
+        }
+
+        [Fact]
+        public void A_receipt_registered_written_off_closed_and_vouchered_sap08()
+        {
+            Chain("cm.sap08.frmSAP08GatheringRegister", "收宁波物流核销测试SAP", "WOSAP0001", "9903");
         }
     }
 }

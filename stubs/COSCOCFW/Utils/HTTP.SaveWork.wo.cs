@@ -5,7 +5,9 @@
 // "query" answers them (their balances computed from the write-off lines there, not stored):
 //   register   new registrations get the next BANKACCTDTL_ID and a BATCH_NO: the prefix the row's NEW element gives
 //              BATCH_NO, yyMM of FACT_COLLECT_DT (else today), "-" and the first four-digit sequence the store does
-//              not hold; the other NEW values ("COL=VALUE;...", e.g. COLLECT_TAG) are stored on them; then all is saved
+//              not hold; the other NEW values ("COL=VALUE;...", e.g. COLLECT_TAG) are stored on them; the session user
+//              is their recorder (RECORDER_CD/_NM, RECORD_DT) and, on new and changed ones, the last operator
+//              (UPD_OPER_CD/_NM, UPD_DATE); then all is saved
 //   unregister the registrations sent are removed
 //   writeoff   each posting sent (PREACCOUNT) with a CANCEL_AMOUNT becomes a new write-off line of the registration
 //              (the posting's columns, the registration's BANKACCTDTL_ID, BATCH_NO and COLLECT_TYP, the canceller and
@@ -38,6 +40,14 @@ namespace COSCOCFW.Utils.HTTP
             {
                 case "register":
                     ids.Clear();
+                    var user = COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo;
+                    foreach (DataRow row in sent.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
+                        foreach (var stamp in new[] { "UPD_OPER", "RECORDER" }.Where(p => p == "UPD_OPER" || row.RowState == DataRowState.Added && Convert.ToString(row["RECORDER_CD"]) == ""))
+                        {
+                            row[stamp + "_CD"] = user.USER_CD;
+                            row[stamp + "_NM"] = user.USER_NAME_CN;
+                            row[stamp == "UPD_OPER" ? "UPD_DATE" : "RECORD_DT"] = DateTime.Now;
+                        }
                     foreach (DataRow row in sent.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added))
                     {
                         row["BANKACCTDTL_ID"] = Convert.ChangeType(Convert.ToDecimal(NextId(banks, banks.Columns["BANKACCTDTL_ID"])) + ids.Count, sent.Columns["BANKACCTDTL_ID"].DataType);
