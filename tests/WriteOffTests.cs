@@ -50,6 +50,22 @@ namespace dramenix.tests
             return row;
         }
 
+        /// <summary>The ticked registration written off on the posting of the bill, not closed on saving.</summary>
+        static void WriteOff(Form register, string bill, string posting)
+        {
+            Form verify = OpenedAndPainted(() => Click(register, "btnVerify"));
+            try
+            {
+                Put(verify, "txtBlNo", bill);
+                Click(verify, "btnQuery");
+                Row(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID", posting)["IsSelected"] = true;
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                Assert.Equal("PB00001", HostFixture.Messages.Last());
+            }
+            finally { verify.Close(); }
+        }
+
         /// <summary>register → write off the posting of the bill (the whole receipt, not closed on saving) → a new query shows
         /// the balance
         /// and the line → close → voucher.</summary>
@@ -64,19 +80,7 @@ namespace dramenix.tests
                 Assert.Equal("1", saved["COLLECT_TAG"]);
 
                 Query(register, batch);
-                Form verify = OpenedAndPainted(() => Click(register, "btnVerify"));
-                try
-                {
-                    Put(verify, "txtBlNo", bill);
-                    Click(verify, "btnQuery");
-                    DataTable postings = Table(verify, "dsVerifyData1", "PREACCOUNT");
-                    Assert.True(Row(postings, "PREACCOUNT_ID", posting) != null, "DBG " + string.Join(",", Column(postings, "PREACCOUNT_ID")) + " " + string.Join("|", HostFixture.Messages) + " " + Table(verify, "dsVerifyData1", "T_CM_BANKACCT").Rows.Count);
-                    Row(postings, "PREACCOUNT_ID", posting)["IsSelected"] = true;
-                    HostFixture.Messages.Clear();
-                    Answering(DialogResult.No, () => Click(verify, "btnSave"));
-                    Assert.Equal("PB00001", HostFixture.Messages.Last());
-                }
-                finally { verify.Close(); }
+                WriteOff(register, bill, posting);
 
                 DataRow receipt = Query(register, batch);
                 Assert.Equal(new object[] { 0m, "Y" }, new[] { Convert.ToDecimal(receipt["BALANCE"]), receipt["CANCEL_STS"] });
@@ -111,6 +115,56 @@ namespace dramenix.tests
         public void A_receipt_registered_written_off_closed_and_vouchered_sap08()
         {
             Chain("cm.sap08.frmSAP08GatheringRegister", "收宁波物流核销测试SAP", "WOSAP0001", "9903");
+        }
+    
+        [Fact]
+        public void New_registrations_are_numbered_apart_and_each_register_lists_only_its_own_kind()
+        {
+            Form receipts = Open("cm.hx.frmGatheringRegister");
+            Form payments = Open("cm.hx.frmPaymentRegister");
+            try
+            {
+                DataRow first = Register(receipts, "收宁波物流编号测试一"), second = Register(receipts, "收宁波物流编号测试二");
+                Assert.NotEqual(first["BANKACCTDTL_ID"], second["BANKACCTDTL_ID"]);
+                Assert.NotEqual(first["BATCH_NO"], second["BATCH_NO"]);
+
+                Put(payments, "txtBatchNo", first["BATCH_NO"].ToString());
+                Click(payments, "btnQuery");
+                Assert.Empty(Table(payments, "dsBankAcct1", "T_CM_BANKACCT").Rows);
+                Put(receipts, "txtBatchNo", "FK2611-0001");
+                Click(receipts, "btnQuery");
+                Assert.Empty(Table(receipts, "dsBankAcct1", "T_CM_BANKACCT").Rows);
+                Put(payments, "txtBatchNo", "FK2611-0001");
+                Click(payments, "btnQuery");
+                Assert.Single(Table(payments, "dsBankAcct1", "T_CM_BANKACCT").Rows);
+            }
+            finally { receipts.Close(); payments.Close(); }
+        }
+
+        [Fact]
+        public void A_receipt_closes_only_written_off_and_is_deleted_only_before()
+        {
+            Form register = Open("cm.hx.frmGatheringRegister");
+            try
+            {
+                string batch = Register(register, "收宁波物流删除测试")["BATCH_NO"].ToString();
+                Query(register, batch);
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
+                Assert.Equal(new[] { "CM00615" }, HostFixture.Messages);
+                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Empty(Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'"));
+
+                batch = Register(register, "收宁波物流核销后删除测试")["BATCH_NO"].ToString();
+                Query(register, batch);
+                WriteOff(register, "WOHX0002", "9904");
+                Query(register, batch);
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Equal(new[] { "CM00607" }, HostFixture.Messages);
+                Assert.Single(Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'"));
+            }
+            finally { register.Close(); }
         }
     }
 }
