@@ -16,8 +16,8 @@ namespace dramenix.tests
     [Collection("host")]
     public class WriteOffTests
     {
-        /// <summary>A receipt of 1000 registered in the register's edit dialog; its stored row.</summary>
-        static DataRow Register(Form register, string remark)
+        /// <summary>A receipt (or payment) of 1000 registered in the register's edit dialog; its stored row.</summary>
+        static DataRow Register(Form register, string remark, string type = "11")
         {
             HostFixture.OnNextShown(edit =>
             {
@@ -27,7 +27,7 @@ namespace dramenix.tests
                     Put(edit, "lkpFactCollecter", "C0002");
                     Put(edit, "cmbCurrency", "CNY");
                     Put(edit, "numAmount", "1000");
-                    Put(edit, "cmbCollectType", "11");
+                    Put(edit, "cmbCollectType", type);
                     Put(edit, "cmbAccountType", "1");
                     Put(edit, "lkpSubject", "100201");
                     Put(edit, "dtFactCollectDate", new DateTime(2026, 12, 5));
@@ -117,6 +117,52 @@ namespace dramenix.tests
             Chain("cm.sap08.frmSAP08GatheringRegister", "收宁波物流核销测试SAP", "WOSAP0001", "9903");
         }
     
+        [Fact]
+        public void A_payment_registered_written_off_closed_opened_and_vouchered_hx()
+        {
+            Form register = Open("cm.hx.frmPaymentRegister");
+            try
+            {
+                DataRow saved = Register(register, "付宁波物流核销测试HX", "21");
+                string batch = saved["BATCH_NO"].ToString();
+                Assert.Matches(@"^FK2612-\d{4}$", batch);
+                Assert.Equal("2", saved["COLLECT_TAG"]);
+
+                Query(register, batch);
+                HostFixture.OnNextShown(verify =>
+                {
+                    try
+                    {
+                        Put(verify, "txtBlNo", "WOPAY0001");
+                        Click(verify, "btnQuery");
+                        Row(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID", "9905")["IsSelected"] = true;
+                        Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                    }
+                    finally { verify.Close(); }
+                });
+                Click(register, "btnVerify");
+                Assert.Equal(0m, Convert.ToDecimal(Query(register, batch)["BALANCE"]));
+                Assert.Equal("9905", Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'").Single()["PREACCOUNT_ID"]);
+
+                Func<string, object> stored = c => Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'").Single()[c];
+                Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
+                Assert.Equal("Y", stored("CLOSE_TAG"));
+                Put(register, "cmbCloseTag", "Y");
+                Query(register, batch);
+                Click(register, "btnOpenDoor");
+                Assert.Equal("N", stored("CLOSE_TAG"));
+                Put(register, "cmbCloseTag", "N");
+                Query(register, batch);
+                Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
+                Put(register, "cmbCloseTag", "Y");
+                Query(register, batch);
+                Answering(DialogResult.Yes, () => Click(register, "btnVoucher"));
+                Assert.Equal("Y", stored("IF_VOUCHER"));
+                Assert.Matches(@"^\d{10}$", stored("VOUCHER_NO").ToString());
+            }
+            finally { register.Close(); }
+        }
+
         [Fact]
         public void New_registrations_are_numbered_apart_and_each_register_lists_only_its_own_kind()
         {
