@@ -1,0 +1,216 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using dramenix.host;
+using Xunit;
+using static dramenix.tests.Screens;
+using Form = COSCOCFW.Windows.Controls.Form;
+
+namespace dramenix.tests
+{
+    /// <summary>The server's part of receipt registration and write-off, the same for hx, u8 and sap08: a new
+    /// registration gets its own number, a write-off its lines, from which a new query computes the balances; then
+    /// closing and the voucher.</summary>
+    [Collection("host")]
+    public class WriteOffTests
+    {
+        /// <summary>A receipt (or payment) of 1000 registered in the register's edit dialog; its stored row.</summary>
+        static DataRow Register(Form register, string remark, string type = "11")
+        {
+            HostFixture.OnNextShown(edit =>
+            {
+                try
+                {
+                    Put(edit, "lkpCollecter", "C0002");
+                    Put(edit, "lkpFactCollecter", "C0002");
+                    Put(edit, "cmbCurrency", "CNY");
+                    Put(edit, "numAmount", "1000");
+                    Put(edit, "cmbCollectType", type);
+                    Put(edit, "cmbAccountType", "1");
+                    Put(edit, "lkpSubject", "100201");
+                    Put(edit, "dtFactCollectDate", new DateTime(2026, 12, 5));
+                    Enter(edit, "txtRemark", remark);
+                    Click(edit, "btnSave");
+                }
+                finally { edit.Close(); }
+            });
+            Click(register, "btnNew");
+            return Stored("T_CM_BANKACCT", "DESCRIPTION = '" + remark + "'").Single();
+        }
+
+        /// <summary>The register queried for one batch, its row ticked.</summary>
+        static DataRow Query(Form register, string batch)
+        {
+            Put(register, "txtBatchNo", batch);
+            Click(register, "btnQuery");
+            DataRow row = Table(register, "dsBankAcct1", "T_CM_BANKACCT").Rows.Cast<DataRow>().Single();
+            row["IsSelected"] = true;
+            return row;
+        }
+
+        /// <summary>The ticked registration written off on the posting of the bill, not closed on saving.</summary>
+        static void WriteOff(Form register, string bill, string posting)
+        {
+            Form verify = OpenedAndPainted(() => Click(register, "btnVerify"));
+            try
+            {
+                Put(verify, "txtBlNo", bill);
+                Click(verify, "btnQuery");
+                Row(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID", posting)["IsSelected"] = true;
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                Assert.Equal("PB00001", HostFixture.Messages.Last());
+            }
+            finally { verify.Close(); }
+        }
+
+        /// <summary>register → write off the posting of the bill (the whole receipt, not closed on saving) → a new query shows
+        /// the balance
+        /// and the line → close → voucher.</summary>
+        static void Chain(string action, string remark, string bill, string posting)
+        {
+            Form register = Open(action);
+            try
+            {
+                DataRow saved = Register(register, remark);
+                string batch = saved["BATCH_NO"].ToString();
+                Assert.Matches(@"^SK2612-\d{4}$", batch);
+                Assert.Equal("1", saved["COLLECT_TAG"]);
+
+                Query(register, batch);
+                WriteOff(register, bill, posting);
+
+                DataRow receipt = Query(register, batch);
+                Assert.Equal(new object[] { 0m, "Y" }, new[] { Convert.ToDecimal(receipt["BALANCE"]), receipt["CANCEL_STS"] });
+                DataRow line = Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'").Single();
+                Assert.Equal(new object[] { posting, saved["BANKACCTDTL_ID"], 1000m }, new[] { line["PREACCOUNT_ID"], line["BANKACCTDTL_ID"], Convert.ToDecimal(line["CANCEL_AMOUNT"]) });
+
+                Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
+                Assert.Equal("Y", Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'").Single()["CLOSE_TAG"]);
+                Put(register, "cmbCloseTag", "Y");
+                Query(register, batch);
+                Answering(DialogResult.Yes, () => Click(register, "btnVoucher"));
+                DataRow vouchered = Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'").Single();
+                Assert.Equal("Y", vouchered["IF_VOUCHER"]);
+                Assert.Matches(@"^\d{10}$", vouchered["VOUCHER_NO"].ToString());
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void A_receipt_registered_written_off_closed_and_vouchered_hx()
+        {
+            Chain("cm.hx.frmGatheringRegister", "收宁波物流核销测试HX", "WOHX0001", "9901");
+        }
+
+        [Fact]
+        public void A_receipt_registered_written_off_closed_and_vouchered_u8()
+        {
+            Chain("cm.u8.frmU8GatheringRegister", "收宁波物流核销测试U8", "WOU80001", "9902");
+        }
+
+        [Fact]
+        public void A_receipt_registered_written_off_closed_and_vouchered_sap08()
+        {
+            Chain("cm.sap08.frmSAP08GatheringRegister", "收宁波物流核销测试SAP", "WOSAP0001", "9903");
+        }
+    
+        [Fact]
+        public void A_payment_registered_written_off_closed_opened_and_vouchered_hx()
+        {
+            Form register = Open("cm.hx.frmPaymentRegister");
+            try
+            {
+                DataRow saved = Register(register, "付宁波物流核销测试HX", "21");
+                string batch = saved["BATCH_NO"].ToString();
+                Assert.Matches(@"^FK2612-\d{4}$", batch);
+                Assert.Equal("2", saved["COLLECT_TAG"]);
+
+                Query(register, batch);
+                HostFixture.OnNextShown(verify =>
+                {
+                    try
+                    {
+                        Put(verify, "txtBlNo", "WOPAY0001");
+                        Click(verify, "btnQuery");
+                        Row(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID", "9905")["IsSelected"] = true;
+                        Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                    }
+                    finally { verify.Close(); }
+                });
+                Click(register, "btnVerify");
+                Assert.Equal(0m, Convert.ToDecimal(Query(register, batch)["BALANCE"]));
+                Assert.Equal("9905", Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'").Single()["PREACCOUNT_ID"]);
+
+                Func<string, object> stored = c => Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'").Single()[c];
+                Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
+                Assert.Equal("Y", stored("CLOSE_TAG"));
+                Put(register, "cmbCloseTag", "Y");
+                Query(register, batch);
+                Click(register, "btnOpenDoor");
+                Assert.Equal("N", stored("CLOSE_TAG"));
+                Put(register, "cmbCloseTag", "N");
+                Query(register, batch);
+                Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
+                Put(register, "cmbCloseTag", "Y");
+                Query(register, batch);
+                Answering(DialogResult.Yes, () => Click(register, "btnVoucher"));
+                Assert.Equal("Y", stored("IF_VOUCHER"));
+                Assert.Matches(@"^\d{10}$", stored("VOUCHER_NO").ToString());
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void New_registrations_are_numbered_apart_and_each_register_lists_only_its_own_kind()
+        {
+            Form receipts = Open("cm.hx.frmGatheringRegister");
+            Form payments = Open("cm.hx.frmPaymentRegister");
+            try
+            {
+                DataRow first = Register(receipts, "收宁波物流编号测试一"), second = Register(receipts, "收宁波物流编号测试二");
+                Assert.NotEqual(first["BANKACCTDTL_ID"], second["BANKACCTDTL_ID"]);
+                Assert.NotEqual(first["BATCH_NO"], second["BATCH_NO"]);
+
+                Put(payments, "txtBatchNo", first["BATCH_NO"].ToString());
+                Click(payments, "btnQuery");
+                Assert.Empty(Table(payments, "dsBankAcct1", "T_CM_BANKACCT").Rows);
+                Put(receipts, "txtBatchNo", "FK2611-0001");
+                Click(receipts, "btnQuery");
+                Assert.Empty(Table(receipts, "dsBankAcct1", "T_CM_BANKACCT").Rows);
+                Put(payments, "txtBatchNo", "FK2611-0001");
+                Click(payments, "btnQuery");
+                Assert.Single(Table(payments, "dsBankAcct1", "T_CM_BANKACCT").Rows);
+            }
+            finally { receipts.Close(); payments.Close(); }
+        }
+
+        [Fact]
+        public void A_receipt_closes_only_written_off_and_is_deleted_only_before()
+        {
+            Form register = Open("cm.hx.frmGatheringRegister");
+            try
+            {
+                string batch = Register(register, "收宁波物流删除测试")["BATCH_NO"].ToString();
+                Query(register, batch);
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
+                Assert.Equal(new[] { "CM00615" }, HostFixture.Messages);
+                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Empty(Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'"));
+
+                batch = Register(register, "收宁波物流核销后删除测试")["BATCH_NO"].ToString();
+                Query(register, batch);
+                WriteOff(register, "WOHX0002", "9904");
+                Query(register, batch);
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Equal(new[] { "CM00607" }, HostFixture.Messages);
+                Assert.Single(Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'"));
+            }
+            finally { register.Close(); }
+        }
+    }
+}
