@@ -320,5 +320,57 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void Receipts_made_from_ticked_fees_are_one_per_payer_and_currency_and_saved_under_new_numbers()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmRMNEW");
+            DataTable preview = null;
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261109901");
+                Click(form, "btnQuery");
+                Click(form, "btnAllSelect");
+                HostFixture.OnNextShown(option =>
+                {
+                    HostFixture.OnNextShown(view =>
+                    {
+                        preview = Table(view, "dsInvoiceCreate1", "T_CM_INVOICE").Copy();
+                        Click(view, "btnSave");
+                        view.Close();
+                    });
+                    Click(option, "btnOk");
+                });
+                Click(form, "btnMake");
+                foreach (DataRow d in Stored("T_CM_INVOICE", "INVOICE_NO LIKE 'RC26%'")) System.Console.WriteLine("MSG " + string.Join("|", d.ItemArray));
+                Assert.Equal(new[] { 800m, 1200m }, preview.Rows.Cast<DataRow>().Select(r => (decimal)r["AMOUNT"]).OrderBy(a => a));
+                DataRow[] fees = Stored("T_CO_FEEDTL", "BL_NO = 'COSU6261109901'");
+                Assert.Equal(2, fees.Select(f => f["INVOICE_NO"].ToString()).Distinct().Count());
+                DataRow receipt = Stored("T_CM_INVOICE", "INVOICE_NO = '" + fees.Single(f => f["FEE_CD"].ToString() == "BAF")["INVOICE_NO"] + "'").Single();
+                Assert.Equal(1200m, System.Convert.ToDecimal(receipt["AMOUNT"]));
+                Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Select(r => r["FEE_CD"].ToString()).OrderBy(c => c));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_tax_number_range_overlapping_another_is_not_saved_and_listed_as_an_error()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmTaxInvoiceNo");
+            DataTable errors = null;
+            try
+            {
+                Click(form, "btnNew");
+                DataTable ranges = Table(form, "dsInvoiceManage1", "T_CM_INVOICEMANAGEMENT");
+                DataRow added = ranges.Rows[ranges.Rows.Count - 1];
+                added["START_INVOICE_NO"] = 18001050m;
+                added["END_INVOICE_NO"] = 18001150m;
+                HostFixture.OnNextShown(error => { errors = Table(error, "dsInvoiceManage1", "error").Copy(); error.Close(); });
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "18001050" }, Column(errors, "START_INVOICE_NO"));
+                Assert.Empty(Stored("T_CM_INVOICEMANAGEMENT", "START_INVOICE_NO = '18001050'"));
+            }
+            finally { form.Close(); }
+        }
     }
 }

@@ -67,6 +67,15 @@ namespace COSCOCFW.Utils.HTTP
                 case "releasebatch":
                     PutBillBatch(header, input, param, Text(work, "WORK") == "releasebatch");
                     break;
+                case "receiptpreview":
+                    ReceiptPreview(result, input, param);
+                    break;
+                case "receipt":
+                    SaveReceipts(result, input);
+                    break;
+                case "taxranges":
+                    SaveTaxRanges(result, input, table);
+                    break;
                 default:
                     CollectionWork(work, result, input, param);
                     break;

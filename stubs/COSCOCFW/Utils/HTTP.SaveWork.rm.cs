@@ -1,0 +1,121 @@
+// Stand-in for the application server's part of rm's receipt and tax-number saves (part of COSCOCFW's
+// ServiceHandler stand-in, the WORK kinds of rm's ACTION_TABLES rows):
+//   receiptpreview  the receipts made from the fees sent (T_CO_FEEDTL): one T_CM_INVOICE per value of the column the
+//                   request's COMBINEFLAG names (BL_NO, VOYAGE or COLLECTER), payer and currency, under a placeholder
+//                   INVOICE_ID (-1, -2, ...), its AMOUNT the fees' BIZ_AMT summed; one T_CM_INVOICEDTL per fee code of
+//                   it, amounts summed; the fees themselves carry the receipt's INVOICE_ID; nothing is stored
+//   receipt         a receipt save: each T_CM_INVOICE under a placeholder INVOICE_ID gets a new INVOICE_ID and INVOICE_NO
+//                   ("RC", yyMM of INVOICE_DT, the first sequence of that month the store does not hold), its lines and
+//                   fees that id and number (the fees INVOICEMADE 1); the receipts, lines and fees are saved and answered
+//   taxranges       a tax-number range save: a range sent that overlaps another range (stored or sent) is not saved and
+//                   comes back in the "error" table; the others are saved and answered
+using System;
+using System.Data;
+using System.Linq;
+
+namespace COSCOCFW.Utils.HTTP
+{
+    public static partial class ServiceHandler
+    {
+        static void ReceiptPreview(DataSet result, DataSet input, HTTPRequestParameter param)
+        {
+            DataTable fees = input.Tables["T_CO_FEEDTL"], heads = result.Tables["T_CM_INVOICE"], lines = result.Tables["T_CM_INVOICEDTL"];
+            string[] by = new[] { Convert.ToString(param?["COMBINEFLAG"]), "COLLECTER", "CURRENCY_CD" }.Where(fees.Columns.Contains).ToArray();
+            int id = 0, line = 0;
+            foreach (var g in fees.Rows.Cast<DataRow>().Where(f => f.RowState != DataRowState.Deleted).GroupBy(f => string.Join("\u0001", by.Select(c => Convert.ToString(f[c])))))
+            {
+                DataRow first = g.First(), head = heads.NewRow();
+                SetHeld(head, "INVOICE_ID", --id);
+                foreach (string c in new[] { "BL_NO", "VOYAGE", "VESSEL_NM", "SAILING_DT", "CURRENCY_CD", "OPER_OU_CD" })
+                    if (fees.Columns.Contains(c)) SetHeld(head, c, first[c]);
+                SetHeld(head, "PAYER", first["COLLECTER"]);
+                SetHeld(head, "PAYER_CD", first["COLLECTER_CD"]);
+                SetHeld(head, "INVOICE_PROP", Convert.ToString(param?["INVOICE_PROP"]));
+                SetHeld(head, "AMOUNT", g.Sum(f => Amount(f["BIZ_AMT"])));
+                heads.Rows.Add(head);
+                foreach (var fee in g.GroupBy(f => Convert.ToString(f["FEE_CD"])))
+                {
+                    DataRow dtl = lines.NewRow();
+                    SetHeld(dtl, "INVOICEDTL_ID", --line);
+                    SetHeld(dtl, "INVOICE_ID", id);
+                    SetHeld(dtl, "FEE_CD", fee.Key);
+                    SetHeld(dtl, "FEE_NM", fee.First()["FEE_NM"]);
+                    SetHeld(dtl, "CURRENCY_CD", fee.First()["CURRENCY_CD"]);
+                    SetHeld(dtl, "AMOUNT", fee.Sum(f => Amount(f["BIZ_AMT"])));
+                    lines.Rows.Add(dtl);
+                }
+                foreach (DataRow f in g)
+                {
+                    DataRow copy = result.Tables["T_CO_FEEDTL"].NewRow();
+                    Copy(f, copy, DataRowVersion.Current);
+                    SetHeld(copy, "INVOICE_ID", id);
+                    result.Tables["T_CO_FEEDTL"].Rows.Add(copy);
+                }
+            }
+            result.AcceptChanges();
+        }
+
+        /// <summary>Sets a column the row's table holds.</summary>
+        static void SetHeld(DataRow row, string column, object v)
+        {
+            if (row.Table.Columns.Contains(column)) Set(row, column, v);
+        }
+
+        static decimal Amount(object v)
+        {
+            return v == DBNull.Value || Convert.ToString(v).Trim() == "" ? 0m : Convert.ToDecimal(v);
+        }
+
+        static void SaveReceipts(DataSet result, DataSet input)
+        {
+            DataTable heads = input.Tables["T_CM_INVOICE"], stored = Store.Tables["T_CM_INVOICE"];
+            decimal next = Convert.ToDecimal(NextId(stored, stored.Columns["INVOICE_ID"]));
+            var numbers = new System.Collections.Generic.HashSet<string>(stored.Rows.Cast<DataRow>().Select(r => r["INVOICE_NO"].ToString()));
+            foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(h => h.RowState != DataRowState.Deleted && Amount(h["INVOICE_ID"]) <= 0).ToArray())
+            {
+                object old = head["INVOICE_ID"], id = next++;
+                DateTime date = head["INVOICE_DT"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(head["INVOICE_DT"]);
+                string number = null;
+                for (int i = 1; number == null || !numbers.Add(number); i++)
+                    number = "RC" + date.ToString("yyMM") + i.ToString("000");
+                foreach (DataTable t in new[] { heads, input.Tables["T_CM_INVOICEDTL"], input.Tables["T_CO_FEEDTL"] })
+                    foreach (DataRow r in t?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Equals(Convert.ToString(r["INVOICE_ID"]), Convert.ToString(old))).ToArray() ?? new DataRow[0])
+                    {
+                        Set(r, "INVOICE_ID", id);
+                        SetHeld(r, "INVOICE_NO", number);
+                        if (t.TableName != "T_CO_FEEDTL") { if (r.RowState == DataRowState.Unchanged) r.SetAdded(); continue; }
+                        // the fee itself is marked in the store (only these columns: the fee sent holds fewer than the store's)
+                        SetHeld(r, "INVOICEMADE", "1");
+                        r.AcceptChanges();
+                        foreach (DataRow f in Store.Tables["T_CO_FEEDTL"].Select("FEEDETAIL_ID = '" + r["FEEDETAIL_ID"] + "'"))
+                            foreach (string c in new[] { "INVOICE_ID", "INVOICE_NO", "INVOICEMADE" })
+                                if (r.Table.Columns.Contains(c)) SetHeld(f, c, r[c]);
+                    }
+            }
+            Save(result, input);
+            if (input.Tables["T_CO_FEEDTL"] != null) result.Merge(input.Tables["T_CO_FEEDTL"], false, result.Tables.Contains("T_CO_FEEDTL") ? MissingSchemaAction.Ignore : MissingSchemaAction.Add);
+        }
+
+        static void SaveTaxRanges(DataSet result, DataSet input, string table)
+        {
+            DataTable sent = input.Tables[table];
+            DataTable errors = result.Tables["error"] ?? result.Tables.Add("error");
+            DataRow[] ranges = sent.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified).ToArray();
+            var others = Store.Tables[table].Rows.Cast<DataRow>().Where(s => !ranges.Any(r => Convert.ToString(r["INVOICEMANAGEMENT_ID"]) == Convert.ToString(s["INVOICEMANAGEMENT_ID"])
+                    || sent.Rows.Cast<DataRow>().Any(d => d.RowState == DataRowState.Deleted && Convert.ToString(d["INVOICEMANAGEMENT_ID", DataRowVersion.Original]) == Convert.ToString(s["INVOICEMANAGEMENT_ID"]))))
+                .Select(s => new[] { Amount(s["START_INVOICE_NO"]), Amount(s["END_INVOICE_NO"]) }).ToList();
+            foreach (DataRow r in ranges)
+            {
+                decimal start = Amount(r["START_INVOICE_NO"]), end = Amount(r["END_INVOICE_NO"]);
+                var rest = others.Concat(ranges.Where(o => o != r).Select(o => new[] { Amount(o["START_INVOICE_NO"]), Amount(o["END_INVOICE_NO"]) }));
+                if (!rest.Any(o => start <= o[1] && o[0] <= end)) continue;
+                DataRow e = errors.NewRow();
+                foreach (DataColumn c in errors.Columns) if (sent.Columns.Contains(c.ColumnName)) Set(e, c.ColumnName, r[c.ColumnName]);
+                errors.Rows.Add(e);
+                if (r.RowState == DataRowState.Added) sent.Rows.Remove(r); else r.RejectChanges();
+            }
+            errors.AcceptChanges();
+            Save(result, input);
+        }
+    }
+}
