@@ -324,7 +324,7 @@ namespace dramenix.tests
         [Fact]
         public void Receipts_made_from_ticked_fees_are_one_per_payer_and_currency_and_saved_under_new_numbers()
         {
-            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmRMNEW");
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmRMNEW"), list = null;
             DataTable preview = null;
             try
             {
@@ -342,15 +342,18 @@ namespace dramenix.tests
                     Click(option, "btnOk");
                 });
                 Click(form, "btnMake");
-                foreach (DataRow d in Stored("T_CM_INVOICE", "INVOICE_NO LIKE 'RC26%'")) System.Console.WriteLine("MSG " + string.Join("|", d.ItemArray));
                 Assert.Equal(new[] { 800m, 1200m }, preview.Rows.Cast<DataRow>().Select(r => (decimal)r["AMOUNT"]).OrderBy(a => a));
                 DataRow[] fees = Stored("T_CO_FEEDTL", "BL_NO = 'COSU6261109901'");
                 Assert.Equal(2, fees.Select(f => f["INVOICE_NO"].ToString()).Distinct().Count());
                 DataRow receipt = Stored("T_CM_INVOICE", "INVOICE_NO = '" + fees.Single(f => f["FEE_CD"].ToString() == "BAF")["INVOICE_NO"] + "'").Single();
                 Assert.Equal(1200m, System.Convert.ToDecimal(receipt["AMOUNT"]));
                 Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Select(r => r["FEE_CD"].ToString()).OrderBy(c => c));
+                list = OpenAnsweringOk("cm.rm.frmReceiptManage");
+                Enter(list, "txtBL_NO", "COSU6261109901");
+                ClickAndPaint(list, "btnQuery");
+                Assert.Equal(fees.Select(f => f["INVOICE_NO"].ToString()).Distinct().OrderBy(n => n), SortedColumn(Table(list, "dsReceiptManage1", "T_CM_INVOICE"), "INVOICE_NO"));
             }
-            finally { form.Close(); }
+            finally { form.Close(); list?.Close(); }
         }
 
         [Fact]

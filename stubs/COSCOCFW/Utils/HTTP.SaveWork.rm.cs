@@ -74,6 +74,9 @@ namespace COSCOCFW.Utils.HTTP
             foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(h => h.RowState != DataRowState.Deleted && Amount(h["INVOICE_ID"]) <= 0).ToArray())
             {
                 object old = head["INVOICE_ID"], id = next++;
+                // a receipt (INVOICE_TYPE 2), made and not yet checked or collected
+                foreach (string[] v in new[] { new[] { "INVOICE_TYPE", "2" }, new[] { "INVOICE_STS", "0" }, new[] { "CHECKED_TAG", "0" }, new[] { "COLLECTION_TAG", "N" } })
+                    if (Convert.ToString(head[v[0]]) == "") SetHeld(head, v[0], v[1]);
                 DateTime date = head["INVOICE_DT"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(head["INVOICE_DT"]);
                 string number = null;
                 for (int i = 1; number == null || !numbers.Add(number); i++)
