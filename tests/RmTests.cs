@@ -375,5 +375,23 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void A_customised_invoice_made_from_a_ticked_fee_is_saved_under_a_new_number()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261109902");
+                Click(form, "btnQuery");
+                Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows[0]["IsSelected"] = true;
+                Click(form, "btnInvoice");
+                DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109902'").Single();
+                Assert.StartsWith("INV", invoice["INVOICE_NO"].ToString());
+                Assert.Equal("0", invoice["INVOICE_TYPE"]);
+                Assert.Equal(800m, System.Convert.ToDecimal(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'").Single()["AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
     }
 }

@@ -71,7 +71,13 @@ namespace COSCOCFW.Utils.HTTP
                     ReceiptPreview(result, input, param);
                     break;
                 case "receipt":
-                    SaveReceipts(result, input);
+                    SaveReceipts(result, input, param, "RC");
+                    break;
+                case "invoice":
+                    SaveReceipts(result, input, param, "INV");
+                    break;
+                case "answer":
+                    AnswerInvoices(result, input);
                     break;
                 case "taxranges":
                     SaveTaxRanges(result, input, table);

@@ -66,21 +66,22 @@ namespace COSCOCFW.Utils.HTTP
             return v == DBNull.Value || Convert.ToString(v).Trim() == "" ? 0m : Convert.ToDecimal(v);
         }
 
-        static void SaveReceipts(DataSet result, DataSet input)
+        static void SaveReceipts(DataSet result, DataSet input, HTTPRequestParameter param, string prefix)
         {
             DataTable heads = input.Tables["T_CM_INVOICE"], stored = Store.Tables["T_CM_INVOICE"];
             decimal next = Convert.ToDecimal(NextId(stored, stored.Columns["INVOICE_ID"]));
             var numbers = new System.Collections.Generic.HashSet<string>(stored.Rows.Cast<DataRow>().Select(r => r["INVOICE_NO"].ToString()));
-            foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(h => h.RowState != DataRowState.Deleted && Amount(h["INVOICE_ID"]) <= 0).ToArray())
+            foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(h => h.RowState == DataRowState.Added || h.RowState != DataRowState.Deleted && Amount(h["INVOICE_ID"]) <= 0).ToArray())
             {
                 object old = head["INVOICE_ID"], id = next++;
-                // a receipt (INVOICE_TYPE 2), made and not yet checked or collected
+                // a receipt (INVOICE_TYPE 2) or the invoice kind the request names, made and not yet checked or collected
                 foreach (string[] v in new[] { new[] { "INVOICE_TYPE", "2" }, new[] { "INVOICE_STS", "0" }, new[] { "CHECKED_TAG", "0" }, new[] { "COLLECTION_TAG", "N" } })
-                    if (Convert.ToString(head[v[0]]) == "") SetHeld(head, v[0], v[1]);
+                    if (!string.IsNullOrEmpty(Convert.ToString(param?[v[0]]))) SetHeld(head, v[0], param[v[0]]);
+                    else if (Convert.ToString(head[v[0]]) == "") SetHeld(head, v[0], v[1]);
                 DateTime date = head["INVOICE_DT"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(head["INVOICE_DT"]);
                 string number = null;
                 for (int i = 1; number == null || !numbers.Add(number); i++)
-                    number = "RC" + date.ToString("yyMM") + i.ToString("000");
+                    number = prefix + date.ToString("yyMM") + i.ToString("000");
                 foreach (DataTable t in new[] { heads, input.Tables["T_CM_INVOICEDTL"], input.Tables["T_CO_FEEDTL"] })
                     foreach (DataRow r in t?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Equals(Convert.ToString(r["INVOICE_ID"]), Convert.ToString(old))).ToArray() ?? new DataRow[0])
                     {
@@ -95,8 +96,20 @@ namespace COSCOCFW.Utils.HTTP
                                 if (r.Table.Columns.Contains(c)) SetHeld(f, c, r[c]);
                     }
             }
+            // new lines take new ids (the ones sent are the screen's own counters)
+            DataTable sentLines = input.Tables["T_CM_INVOICEDTL"], lines = Store.Tables["T_CM_INVOICEDTL"];
+            decimal line = lines == null ? 1 : Convert.ToDecimal(NextId(lines, lines.Columns["INVOICEDTL_ID"]));
+            foreach (DataRow r in sentLines?.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added).ToArray() ?? new DataRow[0])
+                SetHeld(r, "INVOICEDTL_ID", line++);
             Save(result, input);
             if (input.Tables["T_CO_FEEDTL"] != null) result.Merge(input.Tables["T_CO_FEEDTL"], false, result.Tables.Contains("T_CO_FEEDTL") ? MissingSchemaAction.Ignore : MissingSchemaAction.Add);
+        }
+
+        /// <summary>The invoices and lines sent, answered as they are (nothing stored).</summary>
+        static void AnswerInvoices(DataSet result, DataSet input)
+        {
+            foreach (DataTable t in input.Tables)
+                if (t.Rows.Count > 0) result.Merge(t, false, result.Tables.Contains(t.TableName) ? MissingSchemaAction.Ignore : MissingSchemaAction.Add);
         }
 
         static void SaveTaxRanges(DataSet result, DataSet input, string table)
