@@ -393,5 +393,24 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void A_customised_invoice_previewed_from_a_ticked_fee_is_saved_from_its_view()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView"), view = null;
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261109903");
+                Click(form, "btnQuery");
+                Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows[0]["IsSelected"] = true;
+                view = OpenedAndPainted(() => Click(form, "btnPreview"));
+                Assert.Empty(Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109903'"));
+                Click(view, "btnSave");
+                DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109903'").Single();
+                Assert.Equal(invoice["INVOICE_NO"], Table(view, "dsInvoiceCreate1", "T_CM_INVOICE").Rows[0]["INVOICE_NO"]);
+                Assert.Single(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'"));
+            }
+            finally { view?.Close(); form.Close(); }
+        }
     }
 }

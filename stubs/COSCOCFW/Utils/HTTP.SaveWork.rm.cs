@@ -71,7 +71,8 @@ namespace COSCOCFW.Utils.HTTP
             DataTable heads = input.Tables["T_CM_INVOICE"], stored = Store.Tables["T_CM_INVOICE"];
             decimal next = Convert.ToDecimal(NextId(stored, stored.Columns["INVOICE_ID"]));
             var numbers = new System.Collections.Generic.HashSet<string>(stored.Rows.Cast<DataRow>().Select(r => r["INVOICE_NO"].ToString()));
-            foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(h => h.RowState == DataRowState.Added || h.RowState != DataRowState.Deleted && Amount(h["INVOICE_ID"]) <= 0).ToArray())
+            foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(h => h.RowState != DataRowState.Deleted && (h.RowState == DataRowState.Added || Amount(h["INVOICE_ID"]) <= 0
+                || !stored.Rows.Cast<DataRow>().Any(r => Convert.ToString(r["INVOICE_ID"]) == Convert.ToString(h["INVOICE_ID"])))).ToArray())
             {
                 object old = head["INVOICE_ID"], id = next++;
                 // a receipt (INVOICE_TYPE 2) or the invoice kind the request names, made and not yet checked or collected
