@@ -412,5 +412,60 @@ namespace dramenix.tests
             }
             finally { view?.Close(); form.Close(); }
         }
+
+        [Fact]
+        public void A_business_invoice_is_voided()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9203");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                Answering(DialogResult.Yes, () => Click(form, "btnRevoke"));
+                Assert.Equal("2", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611003'").Single()["INVOICE_STS"]);
+                Assert.Equal("2", Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["INVOICE_STS"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_tax_number_of_a_business_invoice_is_revoked()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9204");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                list.Rows[0]["ISSELECT"] = true;
+                Answering(DialogResult.Yes, () => Click(form, "btnRevokTax"));
+                Assert.Equal("", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611004'").Single()["TAX_INVOICE_NO"]);
+                Assert.Equal("", list.Rows[0]["TAX_INVOICE_NO"].ToString());
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_business_invoice_converted_to_a_receipt_is_voided_and_its_receipt_listed()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList"), receipts = null;
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9205");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                Click(form, "bntInvoice");
+                Assert.Equal(new[] { "CM00732" }, HostFixture.Messages);
+                Assert.Equal("2", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611005'").Single()["INVOICE_STS"]);
+                receipts = OpenAnsweringOk("cm.rm.frmReceiptManage");
+                Enter(receipts, "txtBL_NO", "BL9205");
+                ClickAndPaint(receipts, "btnQuery");
+                DataRow receipt = Table(receipts, "dsReceiptManage1", "T_CM_INVOICE").Rows.Cast<DataRow>().Single();
+                Assert.StartsWith("RC", receipt["INVOICE_NO"].ToString());
+                Assert.Equal("900", Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Single()["AMOUNT"].ToString().Split('.')[0]);
+            }
+            finally { form.Close(); receipts?.Close(); }
+        }
     }
 }

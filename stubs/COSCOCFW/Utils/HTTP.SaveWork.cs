@@ -76,6 +76,12 @@ namespace COSCOCFW.Utils.HTTP
                 case "invoice":
                     SaveReceipts(result, input, param, "INV");
                     break;
+                case "revoketax":
+                    ChangeInvoices(result, input, r => SetHeld(r, "TAX_INVOICE_NO", ""));
+                    break;
+                case "transform":
+                    TransformReceipts(result, input);
+                    break;
                 case "answer":
                     AnswerInvoices(result, input);
                     break;

@@ -113,6 +113,51 @@ namespace COSCOCFW.Utils.HTTP
                 if (t.Rows.Count > 0) result.Merge(t, false, result.Tables.Contains(t.TableName) ? MissingSchemaAction.Ignore : MissingSchemaAction.Add);
         }
 
+        /// <summary>The stored invoices the sent ones name, changed by change and answered.</summary>
+        static void ChangeInvoices(DataSet result, DataSet input, Action<DataRow> change)
+        {
+            DataTable stored = Store.Tables["T_CM_INVOICE"], answer = result.Tables["T_CM_INVOICE"] ?? result.Tables.Add("T_CM_INVOICE");
+            foreach (DataRow sent in input.Tables["T_CM_INVOICE"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray())
+                foreach (DataRow r in stored.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["INVOICE_ID"]) == Convert.ToString(sent["INVOICE_ID"])).ToArray())
+                {
+                    change(r);
+                    DataRow a = answer.NewRow();
+                    Copy(r, a, DataRowVersion.Current);
+                    answer.Rows.Add(a);
+                }
+            Persist();
+            result.AcceptChanges();
+        }
+
+        /// <summary>Each invoice sent is voided and a receipt made of it: its lines under a new id and receipt number.</summary>
+        static void TransformReceipts(DataSet result, DataSet input)
+        {
+            DataTable stored = Store.Tables["T_CM_INVOICE"], lines = Store.Tables["T_CM_INVOICEDTL"];
+            var receipts = new System.Collections.Generic.List<DataRow>();
+            ChangeInvoices(new DataSet(), input, r => { SetHeld(r, "INVOICE_STS", "2"); receipts.Add(r); });
+            DataSet made = new DataSet();
+            DataTable heads = made.Tables.Add("T_CM_INVOICE"), dtl = made.Tables.Add("T_CM_INVOICEDTL");
+            foreach (DataColumn c in stored.Columns) heads.Columns.Add(c.ColumnName, c.DataType);
+            if (lines != null) foreach (DataColumn c in lines.Columns) dtl.Columns.Add(c.ColumnName, c.DataType);
+            int id = 0;
+            foreach (DataRow invoice in receipts)
+            {
+                DataRow head = heads.NewRow();
+                Copy(invoice, head, DataRowVersion.Current);
+                foreach (string c in new[] { "TAX_INVOICE_NO", "INVOICE_TYPE", "INVOICE_STS", "INVOICE_NO" }) SetHeld(head, c, DBNull.Value);
+                head["INVOICE_ID"] = --id;
+                heads.Rows.Add(head);
+                foreach (DataRow line in lines?.Rows.Cast<DataRow>().Where(l => Convert.ToString(l["INVOICE_ID"]) == Convert.ToString(invoice["INVOICE_ID"])).ToArray() ?? new DataRow[0])
+                {
+                    DataRow n = dtl.NewRow();
+                    Copy(line, n, DataRowVersion.Current);
+                    n["INVOICE_ID"] = id;
+                    dtl.Rows.Add(n);
+                }
+            }
+            SaveReceipts(result, made, null, "RC");
+        }
+
         static void SaveTaxRanges(DataSet result, DataSet input, string table)
         {
             DataTable sent = input.Tables[table];
