@@ -41,6 +41,7 @@ namespace dramenix.tests
                 Click(edit, "btnSave");
                 DataRow saved = Stored("T_CM_INVOICE_BILL", "PAYER_ACCTNO = '4563 0001 2345' AND AMOUNT = '800'").Single();
                 Assert.Equal("CNY", saved["CURRENCY_CD"]);
+                Assert.StartsWith("JZ", saved["INVOICE_NO"].ToString());
                 Assert.Contains(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows.Cast<DataRow>(), r => r["INVOICE_BILL_ID"].ToString() == saved["INVOICE_BILL_ID"].ToString());
             }
             finally { edit.Close(); form.Close(); }
@@ -466,6 +467,41 @@ namespace dramenix.tests
                 Assert.Equal("900", Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Single()["AMOUNT"].ToString().Split('.')[0]);
             }
             finally { form.Close(); receipts?.Close(); }
+        }
+
+        [Fact]
+        public void Bank_paid_invoices_of_one_payer_and_currency_make_one_numbered_bank_deposit_slip()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9206");
+                Click(form, "btnQuery");
+                foreach (DataRow r in Table(form, "dsInvoice1", "T_CM_INVOICE").Rows) r["ISSELECT"] = true;
+                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "生成银行进帐单").PerformClick();
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                DataRow slip = Stored("T_CM_INVOICE_BILL", "BL_NO = 'BL9206'").Single();
+                Assert.Equal(750m, System.Convert.ToDecimal(slip["AMOUNT"]));
+                Assert.Equal("2", slip["INVOICE_CNT"].ToString());
+                Assert.StartsWith("JZ", slip["INVOICE_NO"].ToString());
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_bank_deposit_slip_needs_invoices_paid_by_bank()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9202");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "生成银行进帐单").PerformClick();
+                Assert.Equal(new[] { "CM01040" }, HostFixture.Messages);
+                Assert.Empty(Stored("T_CM_INVOICE_BILL", "BL_NO = 'BL9202'"));
+            }
+            finally { form.Close(); }
         }
     }
 }

@@ -82,6 +82,12 @@ namespace COSCOCFW.Utils.HTTP
                 case "transform":
                     TransformReceipts(result, input);
                     break;
+                case "invoicebills":
+                    CreateInvoiceBills(result, input, param);
+                    break;
+                case "invoicebill":
+                    SaveInvoiceBills(result, input);
+                    break;
                 case "answer":
                     AnswerInvoices(result, input);
                     break;

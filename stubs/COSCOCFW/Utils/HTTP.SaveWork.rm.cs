@@ -158,6 +158,55 @@ namespace COSCOCFW.Utils.HTTP
             SaveReceipts(result, made, null, "RC");
         }
 
+        /// <summary>Bank deposit slips made from the invoices sent: one per payer and currency, their amounts summed
+        /// and counted (INVOICE_CNT), numbered and stored.</summary>
+        static void CreateInvoiceBills(DataSet result, DataSet input, HTTPRequestParameter param)
+        {
+            DataSet made = new DataSet();
+            DataTable bills = made.Tables.Add("T_CM_INVOICE_BILL");
+            if (!Store.Tables["T_CM_INVOICE_BILL"].Columns.Contains("INVOICE_CNT")) Store.Tables["T_CM_INVOICE_BILL"].Columns.Add("INVOICE_CNT");
+            foreach (DataColumn c in Store.Tables["T_CM_INVOICE_BILL"].Columns) bills.Columns.Add(c.ColumnName, c.DataType);
+            foreach (string c in new[] { "INVOICE_CNT", "IS_FROM_MARK", "INVOICE_TYPE", "RECORD_DT" }) if (!bills.Columns.Contains(c)) bills.Columns.Add(c);
+            var user = COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo;
+            int id = 0;
+            foreach (var g in input.Tables["T_CM_INVOICE"].Rows.Cast<DataRow>().GroupBy(r => r["PAYER_CD"] + "\u0001" + r["CURRENCY_CD"]))
+            {
+                DataRow first = g.First(), bill = bills.NewRow();
+                bill["INVOICE_BILL_ID"] = --id;
+                foreach (string c in new[] { "PAYER_CD", "PAYER", "CURRENCY_CD", "BL_NO", "INVOICE_TYPE" }) if (first.Table.Columns.Contains(c)) SetHeld(bill, c, first[c]);
+                SetHeld(bill, "AMOUNT", g.Sum(r => Amount(r["AMOUNT"])));
+                SetHeld(bill, "INVOICE_CNT", g.Count());
+                SetHeld(bill, "COLLECTER_CD", user.BU_CD);
+                SetHeld(bill, "COLLECTER", Convert.ToString(param?["COLLECTER"]));
+                SetHeld(bill, "INVOICE_OPER_CD", user.USER_CD);
+                SetHeld(bill, "INVOICE_OPER", user.USER_NAME_CN);
+                SetHeld(bill, "BILL_MARK", "0");
+                SetHeld(bill, "IS_FROM_MARK", "0");
+                SetHeld(bill, "RECORD_DT", DateTime.Today.ToString("yyyy-MM-dd'T'HH:mm:ss"));
+                bills.Rows.Add(bill);
+            }
+            SaveInvoiceBills(result, made);
+        }
+
+        /// <summary>Each new slip (a placeholder INVOICE_BILL_ID) gets a new id and its number: "JZ", yyMM of its record
+        /// date and the first sequence of that month the store does not hold (INVOICE_SEQ); then the slips are saved.</summary>
+        static void SaveInvoiceBills(DataSet result, DataSet input)
+        {
+            DataTable stored = Store.Tables["T_CM_INVOICE_BILL"];
+            decimal next = Convert.ToDecimal(NextId(stored, stored.Columns["INVOICE_BILL_ID"]));
+            var numbers = new System.Collections.Generic.HashSet<string>(stored.Rows.Cast<DataRow>().Select(r => r["INVOICE_NO"].ToString()));
+            foreach (DataRow bill in input.Tables["T_CM_INVOICE_BILL"].Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && Amount(r["INVOICE_BILL_ID"]) <= 0))
+            {
+                DateTime date = Convert.ToString(bill["RECORD_DT"]) == "" ? DateTime.Today : Convert.ToDateTime(bill["RECORD_DT"]);
+                int i = 1;
+                while (!numbers.Add("JZ" + date.ToString("yyMM") + i.ToString("000"))) i++;
+                SetHeld(bill, "INVOICE_BILL_ID", next++);
+                SetHeld(bill, "INVOICE_NO", "JZ" + date.ToString("yyMM") + i.ToString("000"));
+                SetHeld(bill, "INVOICE_SEQ", i);
+            }
+            Save(result, input);
+        }
+
         static void SaveTaxRanges(DataSet result, DataSet input, string table)
         {
             DataTable sent = input.Tables[table];
