@@ -503,5 +503,27 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void The_fund_type_of_a_business_invoice_is_marked()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9208");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                list.Rows[0]["ISSELECT"] = true;
+                RmScreens.OnNextDialog<dramenix.client.cm.rm.frmInvoiceBankType>(dialog =>
+                {
+                    F<ComboBox>(dialog, "cmbBankType").SelectedValue = "1";
+                    Click(dialog, "btnOK");
+                });
+                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "标记资金形式").PerformClick();
+                Assert.Equal("1", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611008'").Single()["FUND_TYPE"]);
+                Assert.Equal("1", list.Rows[0]["FUND_TYPE"]);
+            }
+            finally { form.Close(); }
+        }
     }
 }

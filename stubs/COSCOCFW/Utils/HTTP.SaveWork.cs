@@ -88,6 +88,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "invoicebill":
                     SaveInvoiceBills(result, input);
                     break;
+                case "parameters":
+                    SetFromParameters(work, result, input, param);
+                    break;
                 case "answer":
                     AnswerInvoices(result, input);
                     break;

@@ -207,6 +207,30 @@ namespace COSCOCFW.Utils.HTTP
             Save(result, input);
         }
 
+        /// <summary>The stored rows the sent ones name (by the table's first column) take the request's parameters as
+        /// the rule's COLUMNS name them ("COLUMN=PARAMETER;..."), and are answered.</summary>
+        static void SetFromParameters(DataRow rule, DataSet result, DataSet input, HTTPRequestParameter param)
+        {
+            string table = Text(rule, "TABLE_NAME");
+            DataTable stored = Store.Tables[table], answer = result.Tables[table] ?? result.Tables.Add(table);
+            string key = stored.Columns[0].ColumnName;
+            foreach (DataRow sent in input.Tables[table].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray())
+                foreach (DataRow r in stored.Rows.Cast<DataRow>().Where(r => Convert.ToString(r[key]) == Convert.ToString(sent[key])).ToArray())
+                {
+                    foreach (var c in Items(rule, "COLUMNS"))
+                    {
+                        if (!stored.Columns.Contains(c.Key)) stored.Columns.Add(c.Key);
+                        SetHeld(r, c.Key, param?[c.Value]);
+                    }
+                    DataRow a = answer.NewRow();
+                    Copy(sent, a, DataRowVersion.Current);
+                    Copy(r, a, DataRowVersion.Current);
+                    answer.Rows.Add(a);
+                }
+            Persist();
+            result.AcceptChanges();
+        }
+
         static void SaveTaxRanges(DataSet result, DataSet input, string table)
         {
             DataTable sent = input.Tables[table];
