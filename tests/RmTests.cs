@@ -525,5 +525,30 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void The_tax_number_of_a_business_invoice_is_changed_and_its_use_recorded_under_its_range_unless_another_invoice_holds_it()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9209");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                foreach (string number in new[] { "18001001", "18001060" })
+                {
+                    list.Rows[0]["ISSELECT"] = true;
+                    COSCOCFW.Windows.Controls.Form revenue = OpenedAndPainted(() => F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "修改税务发票号").PerformClick());
+                    Enter(revenue, "txtInvoiceno", number);
+                    Click(revenue, "btnConfirm");
+                    revenue.Close();
+                }
+                Assert.Contains(HostFixture.Messages, m => m.StartsWith("18001001"));
+                Assert.Equal("18001060", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611009'").Single()["TAX_INVOICE_NO"]);
+                Assert.Equal("9501", Stored("T_CM_INVOICEUSECIRCS", "TAX_INVOICE_NO = '18001060'").Single()["INVOICEMANAGEMENT_ID"]);
+                Assert.Equal("18001060", list.Rows[0]["TAX_INVOICE_NO"]);
+            }
+            finally { form.Close(); }
+        }
     }
 }

@@ -91,6 +91,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "parameters":
                     SetFromParameters(work, result, input, param);
                     break;
+                case "taxno":
+                    GiveTaxNumbers(result, input);
+                    break;
                 case "answer":
                     AnswerInvoices(result, input);
                     break;

@@ -231,6 +231,46 @@ namespace COSCOCFW.Utils.HTTP
             result.AcceptChanges();
         }
 
+        /// <summary>Tax numbers given to the invoices sent (the new number in New_Tax_Inovice_No where the screen puts
+        /// it, else TAX_INVOICE_NO): a number another live invoice holds is refused (code 40, the invoice answered
+        /// with it); else each stored invoice takes its number, its use is recorded under the range that holds it
+        /// (T_CM_INVOICEUSECIRCS), and the invoices are answered.</summary>
+        static void GiveTaxNumbers(DataSet result, DataSet input)
+        {
+            DataTable sent = input.Tables["T_CM_INVOICE"], stored = Store.Tables["T_CM_INVOICE"], answer = result.Tables["T_CM_INVOICE"] ?? result.Tables.Add("T_CM_INVOICE");
+            Func<DataRow, string> number = r => sent.Columns.Contains("New_Tax_Inovice_No") && Convert.ToString(r["New_Tax_Inovice_No"]).Trim() != ""
+                ? Convert.ToString(r["New_Tax_Inovice_No"]).Trim() : Convert.ToString(r["TAX_INVOICE_NO"]).Trim();
+            DataRow[] rows = sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && number(r) != "").ToArray();
+            foreach (DataRow r in rows)
+                if (stored.Rows.Cast<DataRow>().Any(o => Convert.ToString(o["TAX_INVOICE_NO"]) == number(r) && Convert.ToString(o["INVOICE_STS"]) != "2"
+                    && !rows.Any(x => Convert.ToString(x["INVOICE_ID"]) == Convert.ToString(o["INVOICE_ID"]))))
+                {
+                    DataRow a = answer.NewRow();
+                    Copy(r, a, DataRowVersion.Current);
+                    SetHeld(a, "TAX_INVOICE_NO", number(r));
+                    answer.Rows.Add(a);
+                    throw new InvalidOperationException(number(r));
+                }
+            DataTable uses = Store.Tables["T_CM_INVOICEUSECIRCS"], ranges = Store.Tables["T_CM_INVOICEMANAGEMENT"];
+            ChangeInvoices(result, input, o =>
+            {
+                DataRow mine = rows.FirstOrDefault(x => Convert.ToString(x["INVOICE_ID"]) == Convert.ToString(o["INVOICE_ID"]));
+                if (mine == null) return;
+                string no = number(mine);
+                SetHeld(o, "TAX_INVOICE_NO", no);
+                decimal.TryParse(no, out decimal n);
+                DataRow range = ranges?.Rows.Cast<DataRow>().FirstOrDefault(g => Amount(g["START_INVOICE_NO"]) <= n && n <= Amount(g["END_INVOICE_NO"]));
+                if (range != null && uses != null && !uses.Rows.Cast<DataRow>().Any(u => Convert.ToString(u["TAX_INVOICE_NO"]) == no))
+                {
+                    DataRow u = uses.NewRow();
+                    SetHeld(u, "INVOICEMANAGEMENT_ID", range["INVOICEMANAGEMENT_ID"]);
+                    SetHeld(u, "TAX_INVOICE_NO", no);
+                    SetHeld(u, "INVOICE_STS", "0");
+                    uses.Rows.Add(u);
+                }
+            });
+        }
+
         static void SaveTaxRanges(DataSet result, DataSet input, string table)
         {
             DataTable sent = input.Tables[table];
