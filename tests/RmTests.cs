@@ -550,5 +550,23 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void An_invoice_of_many_fees_prints_the_fees_of_a_combined_name_as_one_line()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261109904");
+                Click(form, "btnQuery");
+                foreach (DataRow r in Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows) r["IsSelected"] = true;
+                Click(form, "btnInvoice");
+                DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109904'").Single();
+                DataRow[] lines = Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'");
+                Assert.Equal(6, lines.Length);
+                Assert.Equal("400", lines.Single(l => l["FEE_NM"].ToString() == "港杂费")["AMOUNT"].ToString().Split('.')[0]);
+            }
+            finally { form.Close(); }
+        }
     }
 }

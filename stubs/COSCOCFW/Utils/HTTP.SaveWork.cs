@@ -94,6 +94,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "taxno":
                     GiveTaxNumbers(result, input);
                     break;
+                case "combine":
+                    CombineFees(result, input);
+                    break;
                 case "answer":
                     AnswerInvoices(result, input);
                     break;

@@ -271,6 +271,30 @@ namespace COSCOCFW.Utils.HTTP
             });
         }
 
+        /// <summary>The fee lines sent, combined: the lines of an invoice whose fees stand under one combined print name
+        /// (T_CM_INVOICE_FEEDTL of a T_CM_INVOICE_FEE) become one line of that name, amounts summed; the others stay.</summary>
+        static void CombineFees(DataSet result, DataSet input)
+        {
+            DataTable lines = input.Tables["T_CM_INVOICEDTL"], answer = result.Tables["T_CM_INVOICEDTL"] ?? result.Tables.Add("T_CM_INVOICEDTL");
+            DataTable names = Store.Tables["T_CM_INVOICE_FEE"], members = Store.Tables["T_CM_INVOICE_FEEDTL"];
+            Func<DataRow, DataRow> combined = l =>
+            {
+                DataRow member = members?.Rows.Cast<DataRow>().FirstOrDefault(m => Convert.ToString(m["FEE_CD"]) == Convert.ToString(l["FEE_CD"]));
+                return member == null ? null : names?.Rows.Cast<DataRow>().FirstOrDefault(n => Convert.ToString(n["INVOICE_FEE_ID"]) == Convert.ToString(member["INVOICE_FEE_ID"]));
+            };
+            foreach (var g in lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted)
+                .GroupBy(l => Convert.ToString(l["INVOICE_ID"]) + "\u0001" + (combined(l) == null ? "#" + l["FEE_CD"] : Convert.ToString(combined(l)["INVOICE_FEE_CD"]))))
+            {
+                DataRow first = g.First(), name = combined(first), line = answer.NewRow();
+                SetHeld(line, "INVOICE_ID", first["INVOICE_ID"]);
+                SetHeld(line, "FEE_CD", name == null ? first["FEE_CD"] : name["INVOICE_FEE_CD"]);
+                SetHeld(line, "FEE_NM", name == null ? first["FEE_NM"] : name["INVOICE_FEE_LC_NM"]);
+                SetHeld(line, "AMOUNT", g.Sum(l => Amount(l["AMOUNT"])));
+                answer.Rows.Add(line);
+            }
+            result.AcceptChanges();
+        }
+
         static void SaveTaxRanges(DataSet result, DataSet input, string table)
         {
             DataTable sent = input.Tables[table];
