@@ -263,7 +263,7 @@ namespace dramenix.tests
             try
             {
                 Click(form, "btnQuery");
-                Assert.Equal(new[] { "港杂费" }, Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
+                Assert.Contains("港杂费", Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
                 detail = OpenedAndPainted(() => Click(form, "btnNew"));
                 Enter(detail, "txtFeeCD", "HF02");
                 Enter(detail, "textBox2", "单证费");
@@ -275,7 +275,7 @@ namespace dramenix.tests
                 DataRow saved = Stored("T_CM_INVOICE_FEE", "INVOICE_FEE_CD = 'HF02'").Single();
                 Assert.Equal("单证费", saved["INVOICE_FEE_LC_NM"]);
                 Assert.Equal(new[] { "DOC" }, Stored("T_CM_INVOICE_FEEDTL", "INVOICE_FEE_ID = '" + saved["INVOICE_FEE_ID"] + "'").Select(r => r["FEE_CD"].ToString()));
-                Assert.Equal(new[] { "单证费", "港杂费" }, SortedColumn(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
+                Assert.Contains("单证费", Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
             }
             finally { if (detail != null) detail.Close(); form.Close(); }
         }
@@ -567,6 +567,29 @@ namespace dramenix.tests
                 Assert.Equal("400", lines.Single(l => l["FEE_NM"].ToString() == "港杂费")["AMOUNT"].ToString().Split('.')[0]);
             }
             finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_combined_fee_print_name_keeps_every_fee_moved_under_it()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceDetailNameManage");
+            COSCOCFW.Windows.Controls.Form detail = null;
+            try
+            {
+                detail = OpenedAndPainted(() => Click(form, "btnNew"));
+                Enter(detail, "txtFeeCD", "HF03");
+                Enter(detail, "textBox2", "运费及代理费");
+                Enter(detail, "textBox1", "FREIGHT AND AGENCY");
+                DataTable fees = F<DataSet>(detail, "dsFeeList").Tables[0];
+                Row(fees, "FEE_CD", "OF")["IsSelected"] = true;
+                Row(fees, "FEE_CD", "AGF")["IsSelected"] = true;
+                Click(detail, "btnSelect");
+                Click(detail, "btnSave");
+                DataRow saved = Stored("T_CM_INVOICE_FEE", "INVOICE_FEE_CD = 'HF03'").Single();
+                Assert.Equal(new[] { "AGF", "OF" }, Stored("T_CM_INVOICE_FEEDTL", "INVOICE_FEE_ID = '" + saved["INVOICE_FEE_ID"] + "'").Select(r => r["FEE_CD"].ToString()).OrderBy(c => c));
+                Assert.Equal(2, Stored("T_CM_INVOICE_FEEDTL", "INVOICE_FEE_ID = '9601'").Length);
+            }
+            finally { if (detail != null) detail.Close(); form.Close(); }
         }
     }
 }

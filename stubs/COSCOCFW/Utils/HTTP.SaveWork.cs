@@ -97,6 +97,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "combine":
                     CombineFees(result, input);
                     break;
+                case "invoicefee":
+                    SaveInvoiceFee(result, input);
+                    break;
                 case "answer":
                     AnswerInvoices(result, input);
                     break;

@@ -295,6 +295,33 @@ namespace COSCOCFW.Utils.HTTP
             result.AcceptChanges();
         }
 
+        /// <summary>A combined print name's save: a new name (its INVOICE_FEE_ID the screen's placeholder) gets a new id, which its fee
+        /// lines take; the lines are kept by INVOICE_FEE_ID and FEE_CD together; then all is saved and answered.</summary>
+        static void SaveInvoiceFee(DataSet result, DataSet input)
+        {
+            DataTable stored = Store.Tables["T_CM_INVOICE_FEE"], members = Store.Tables["T_CM_INVOICE_FEEDTL"];
+            decimal next = Convert.ToDecimal(NextId(stored, stored.Columns["INVOICE_FEE_ID"]));
+            DataTable lines = input.Tables["T_CM_INVOICE_FEEDTL"];
+            foreach (DataRow head in input.Tables["T_CM_INVOICE_FEE"].Rows.Cast<DataRow>().Where(h => h.RowState == DataRowState.Added).ToArray())
+            {
+                object old = head["INVOICE_FEE_ID"], id = next++;
+                SetHeld(head, "INVOICE_FEE_ID", id);
+                foreach (DataRow l in lines?.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && Convert.ToString(l["INVOICE_FEE_ID"]) == Convert.ToString(old)).ToArray() ?? new DataRow[0])
+                    SetHeld(l, "INVOICE_FEE_ID", id);
+            }
+            Func<DataRow, DataRowVersion, DataRow> held = (l, v) => members.Rows.Cast<DataRow>().FirstOrDefault(m => Convert.ToString(m["INVOICE_FEE_ID"]) == Convert.ToString(l["INVOICE_FEE_ID", v])
+                && Convert.ToString(m["FEE_CD"]) == Convert.ToString(l["FEE_CD", v]));
+            foreach (DataRow l in lines?.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Unchanged).ToArray() ?? new DataRow[0])
+            {
+                DataRow m = held(l, l.RowState == DataRowState.Added ? DataRowVersion.Current : DataRowVersion.Original);
+                if (l.RowState == DataRowState.Deleted) { if (m != null) members.Rows.Remove(m); continue; }
+                if (m == null) members.Rows.Add(m = members.NewRow());
+                Copy(l, m, DataRowVersion.Current);
+            }
+            lines?.AcceptChanges();
+            Save(result, input);
+        }
+
         static void SaveTaxRanges(DataSet result, DataSet input, string table)
         {
             DataTable sent = input.Tables[table];
