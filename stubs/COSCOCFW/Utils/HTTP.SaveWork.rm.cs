@@ -1,12 +1,31 @@
-// Stand-in for the application server's part of rm's receipt and tax-number saves (part of COSCOCFW's
+// Stand-in for the application server's part of rm's invoice, receipt, slip and tax-number requests (part of COSCOCFW's
 // ServiceHandler stand-in, the WORK kinds of rm's ACTION_TABLES rows):
 //   receiptpreview  the receipts made from the fees sent (T_CO_FEEDTL): one T_CM_INVOICE per value of the column the
 //                   request's COMBINEFLAG names (BL_NO, VOYAGE or COLLECTER), payer and currency, under a placeholder
 //                   INVOICE_ID (-1, -2, ...), its AMOUNT the fees' BIZ_AMT summed; one T_CM_INVOICEDTL per fee code of
 //                   it, amounts summed; the fees themselves carry the receipt's INVOICE_ID; nothing is stored
-//   receipt         a receipt save: each T_CM_INVOICE under a placeholder INVOICE_ID gets a new INVOICE_ID and INVOICE_NO
-//                   ("RC", yyMM of INVOICE_DT, the first sequence of that month the store does not hold), its lines and
-//                   fees that id and number (the fees INVOICEMADE 1); the receipts, lines and fees are saved and answered
+//   receipt, invoice  a receipt / invoice save: each T_CM_INVOICE not yet stored (added, or under a placeholder id)
+//                   gets a new INVOICE_ID and INVOICE_NO ("RC" / "INV", yyMM of INVOICE_DT, the first sequence of that
+//                   month the store does not hold), INVOICE_TYPE and INVOICE_STS from the request's parameters (a
+//                   receipt: 2 and 0), its lines (new INVOICEDTL_IDs) and fees that id and number (the fees marked
+//                   INVOICEMADE 1 in the store); the invoices and lines are saved and answered with the fees
+//   answer          the invoices and lines sent are answered as they are, nothing stored (a customised invoice's create)
+//   revoketax       the stored invoices sent lose their tax number (TAX_INVOICE_NO empty) and are answered
+//   transform       the invoices sent are voided (INVOICE_STS 2) and each made a receipt: a copy with its lines saved
+//                   as under "receipt"
+//   taxno           tax numbers given (TAX_INVOICE_NO) or changed (New_Tax_Inovice_No): a number another live invoice
+//                   holds is refused (code 40, the invoice answered with that number); else the stored invoices take
+//                   their numbers, each use is recorded under the range holding it (T_CM_INVOICEUSECIRCS) and answered
+//   invoicebills    bank deposit slips from the invoices sent: one T_CM_INVOICE_BILL per payer and currency, AMOUNT the
+//                   invoices' amounts summed and INVOICE_CNT their count, then numbered and saved as under invoicebill
+//   invoicebill     a slip save: each new slip (placeholder INVOICE_BILL_ID) gets a new id and INVOICE_NO ("JZ", yyMM of
+//                   RECORD_DT, the first free sequence of that month, also its INVOICE_SEQ)
+//   parameters      the stored rows the sent ones name (by the table's first column) take the request's parameters as
+//                   the row's COLUMNS declare ("COLUMN=PARAMETER;..."), and are answered
+//   combine         invoice fee lines combined: the fees of an invoice under one combined print name (T_CM_INVOICE_FEEDTL
+//                   of a T_CM_INVOICE_FEE) become one line of that name, amounts summed; nothing is stored
+//   invoicefee      a combined print name's save: a new name gets a new INVOICE_FEE_ID, which its fee lines take; the
+//                   lines are kept by INVOICE_FEE_ID and FEE_CD together
 //   taxranges       a tax-number range save: a range sent that overlaps another range (stored or sent) is not saved and
 //                   comes back in the "error" table; the others are saved and answered
 using System;
