@@ -591,5 +591,28 @@ namespace dramenix.tests
             }
             finally { if (detail != null) detail.Close(); form.Close(); }
         }
+
+        [Fact]
+        public void A_business_invoice_prints_with_its_lines_and_its_attachment_lists_the_fees_it_was_made_of()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9210");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                MenuItem[] outputs = F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().ToArray();
+                list.Rows[0]["ISSELECT"] = true;
+                DataSet invoice = Preview(() => outputs.Single(m => m.Text == "发票_明细").PerformClick());
+                Assert.Equal(1200m, invoice.Tables["T_CM_INVOICEDTL"].Rows.Cast<DataRow>().Sum(l => (decimal)l["AMOUNT"]));
+                list.Rows[0]["ISSELECT"] = true;
+                DataSet attachment = Preview(() => outputs.Single(m => m.Text == "发票附件_明细").PerformClick());
+                DataTable fees = attachment.Tables["QUERYRESULT"];
+                Assert.Equal(new[] { "BAF", "OF" }, SortedColumn(fees, "FEE_CD"));
+                Assert.All(fees.Rows.Cast<DataRow>(), f => Assert.Equal("COSU6261109910", f["BL_NO"]));
+                Assert.Equal(1200m, fees.Rows.Cast<DataRow>().Sum(f => (decimal)f["BIZ_AMT"]));
+            }
+            finally { form.Close(); }
+        }
     }
 }

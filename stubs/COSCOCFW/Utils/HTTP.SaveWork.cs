@@ -100,6 +100,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "invoicefee":
                     SaveInvoiceFee(result, input);
                     break;
+                case "printlines":
+                    PrintInvoices(result, input);
+                    break;
                 case "answer":
                     AnswerInvoices(result, input);
                     break;

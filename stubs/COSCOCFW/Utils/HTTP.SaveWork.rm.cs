@@ -26,6 +26,7 @@
 //                   of a T_CM_INVOICE_FEE) become one line of that name, amounts summed; nothing is stored
 //   invoicefee      a combined print name's save: a new name gets a new INVOICE_FEE_ID, which its fee lines take; the
 //                   lines are kept by INVOICE_FEE_ID and FEE_CD together
+//   printlines      an invoice print: the invoices sent are saved as they stand (printed) and answered with their lines
 //   taxranges       a tax-number range save: a range sent that overlaps another range (stored or sent) is not saved and
 //                   comes back in the "error" table; the others are saved and answered
 using System;
@@ -339,6 +340,22 @@ namespace COSCOCFW.Utils.HTTP
             }
             lines?.AcceptChanges();
             Save(result, input);
+        }
+
+        /// <summary>An invoice print: the invoices sent are saved as they stand (printed) and answered with their stored
+        /// lines (T_CM_INVOICEDTL).</summary>
+        static void PrintInvoices(DataSet result, DataSet input)
+        {
+            string[] ids = input.Tables["T_CM_INVOICE"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r["INVOICE_ID"])).ToArray();
+            Save(result, input);
+            DataTable answer = result.Tables["T_CM_INVOICEDTL"] ?? result.Tables.Add("T_CM_INVOICEDTL");
+            foreach (DataRow l in Store.Tables["T_CM_INVOICEDTL"]?.Rows.Cast<DataRow>().Where(l => ids.Contains(Convert.ToString(l["INVOICE_ID"]))) ?? new DataRow[0])
+            {
+                DataRow a = answer.NewRow();
+                Copy(l, a, DataRowVersion.Current);
+                answer.Rows.Add(a);
+            }
+            result.AcceptChanges();
         }
 
         static void SaveTaxRanges(DataSet result, DataSet input, string table)
