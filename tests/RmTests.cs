@@ -614,5 +614,21 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void A_receipt_is_previewed_as_its_kind_of_receipt()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmReceiptManage");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9301");
+                ClickAndPaint(form, "btnQuery");
+                Table(form, "dsReceiptManage1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                GridRows(form, "dgrT_CM_INVOICE").EndCurrentEdit();
+                DataSet preview = Preview(() => Click(form, "btnPrintView"));
+                Assert.Equal(new[] { "RC2611001" }, Column(preview.Tables["T_CM_INVOICE"], "INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
     }
 }
