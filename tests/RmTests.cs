@@ -630,5 +630,25 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void A_voided_bank_deposit_slip_stays_void_and_cannot_be_voided_again()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9111");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows[0]["ISSELECT"] = true;
+                Click(form, "btnRevoke");
+                Assert.Equal("2", Stored("T_CM_INVOICE_BILL", "INVOICE_NO = 'JZ2610009'").Single()["BILL_MARK"]);
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows[0]["ISSELECT"] = true;
+                HostFixture.Messages.Clear();
+                Click(form, "btnRevoke");
+                Assert.Equal(new[] { "CM01031" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
     }
 }

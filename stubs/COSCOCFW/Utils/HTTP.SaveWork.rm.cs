@@ -21,7 +21,7 @@
 //   invoicebill     a slip save: each new slip (placeholder INVOICE_BILL_ID) gets a new id and INVOICE_NO ("JZ", yyMM of
 //                   RECORD_DT, the first free sequence of that month, also its INVOICE_SEQ)
 //   parameters      the stored rows the sent ones name (by the table's first column) take the request's parameters as
-//                   the row's COLUMNS declare ("COLUMN=PARAMETER;..."), and are answered
+//                   the row's COLUMNS declare ("COLUMN=PARAMETER;...", or COLUMN='VALUE' for a fixed value), and are answered
 //   combine         invoice fee lines combined: the fees of an invoice under one combined print name (T_CM_INVOICE_FEEDTL
 //                   of a T_CM_INVOICE_FEE) become one line of that name, amounts summed; nothing is stored
 //   invoicefee      a combined print name's save: a new name gets a new INVOICE_FEE_ID, which its fee lines take; the
@@ -228,7 +228,7 @@ namespace COSCOCFW.Utils.HTTP
         }
 
         /// <summary>The stored rows the sent ones name (by the table's first column) take the request's parameters as
-        /// the rule's COLUMNS name them ("COLUMN=PARAMETER;..."), and are answered.</summary>
+        /// the rule's COLUMNS name them ("COLUMN=PARAMETER;...", COLUMN='VALUE' a fixed value), and are answered.</summary>
         static void SetFromParameters(DataRow rule, DataSet result, DataSet input, HTTPRequestParameter param)
         {
             string table = Text(rule, "TABLE_NAME");
@@ -240,7 +240,7 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (var c in Items(rule, "COLUMNS"))
                     {
                         if (!stored.Columns.Contains(c.Key)) stored.Columns.Add(c.Key);
-                        SetHeld(r, c.Key, param?[c.Value]);
+                        SetHeld(r, c.Key, c.Value.StartsWith("'") ? (object)c.Value.Trim('\'') : param?[c.Value]);
                     }
                     DataRow a = answer.NewRow();
                     Copy(sent, a, DataRowVersion.Current);
