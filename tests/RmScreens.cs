@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -20,6 +21,21 @@ namespace dramenix.tests
             MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0);
             foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
                 typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { click });
+        }
+
+        /// <summary>Runs act on the next dialog of type T a screen shows itself (not through the host), once it is
+        /// open and idle inside its own loop.</summary>
+        public static void OnNextDialog<T>(Action<T> act) where T : Form
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                Application.Idle -= idle;
+                act(dialog);
+            };
+            Application.Idle += idle;
         }
     }
 }

@@ -41,6 +41,7 @@ namespace dramenix.tests
                 Click(edit, "btnSave");
                 DataRow saved = Stored("T_CM_INVOICE_BILL", "PAYER_ACCTNO = '4563 0001 2345' AND AMOUNT = '800'").Single();
                 Assert.Equal("CNY", saved["CURRENCY_CD"]);
+                Assert.StartsWith("JZ", saved["INVOICE_NO"].ToString());
                 Assert.Contains(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows.Cast<DataRow>(), r => r["INVOICE_BILL_ID"].ToString() == saved["INVOICE_BILL_ID"].ToString());
             }
             finally { edit.Close(); form.Close(); }
@@ -262,7 +263,7 @@ namespace dramenix.tests
             try
             {
                 Click(form, "btnQuery");
-                Assert.Equal(new[] { "港杂费" }, Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
+                Assert.Contains("港杂费", Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
                 detail = OpenedAndPainted(() => Click(form, "btnNew"));
                 Enter(detail, "txtFeeCD", "HF02");
                 Enter(detail, "textBox2", "单证费");
@@ -274,7 +275,7 @@ namespace dramenix.tests
                 DataRow saved = Stored("T_CM_INVOICE_FEE", "INVOICE_FEE_CD = 'HF02'").Single();
                 Assert.Equal("单证费", saved["INVOICE_FEE_LC_NM"]);
                 Assert.Equal(new[] { "DOC" }, Stored("T_CM_INVOICE_FEEDTL", "INVOICE_FEE_ID = '" + saved["INVOICE_FEE_ID"] + "'").Select(r => r["FEE_CD"].ToString()));
-                Assert.Equal(new[] { "单证费", "港杂费" }, SortedColumn(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
+                Assert.Contains("单证费", Column(Table(form, "dsInvoiceFee1", "T_CM_INVOICE_FEE"), "INVOICE_FEE_LC_NM"));
             }
             finally { if (detail != null) detail.Close(); form.Close(); }
         }
@@ -317,6 +318,335 @@ namespace dramenix.tests
                 Click(form, "btnSave");
                 Assert.Equal(new[] { "CM00031", "CM03102" }, HostFixture.Messages.Select(m => m.Split(':')[0]));
                 Assert.Empty(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'GBP'"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Receipts_made_from_ticked_fees_are_one_per_payer_and_currency_and_saved_under_new_numbers()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmRMNEW"), list = null;
+            DataTable preview = null;
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261109901");
+                Click(form, "btnQuery");
+                Click(form, "btnAllSelect");
+                HostFixture.OnNextShown(option =>
+                {
+                    HostFixture.OnNextShown(view =>
+                    {
+                        preview = Table(view, "dsInvoiceCreate1", "T_CM_INVOICE").Copy();
+                        Click(view, "btnSave");
+                        view.Close();
+                    });
+                    Click(option, "btnOk");
+                });
+                Click(form, "btnMake");
+                Assert.Equal(new[] { 800m, 1200m }, preview.Rows.Cast<DataRow>().Select(r => (decimal)r["AMOUNT"]).OrderBy(a => a));
+                DataRow[] fees = Stored("T_CO_FEEDTL", "BL_NO = 'COSU6261109901'");
+                Assert.Equal(2, fees.Select(f => f["INVOICE_NO"].ToString()).Distinct().Count());
+                DataRow receipt = Stored("T_CM_INVOICE", "INVOICE_NO = '" + fees.Single(f => f["FEE_CD"].ToString() == "BAF")["INVOICE_NO"] + "'").Single();
+                Assert.Equal(1200m, System.Convert.ToDecimal(receipt["AMOUNT"]));
+                Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Select(r => r["FEE_CD"].ToString()).OrderBy(c => c));
+                list = OpenAnsweringOk("cm.rm.frmReceiptManage");
+                Enter(list, "txtBL_NO", "COSU6261109901");
+                ClickAndPaint(list, "btnQuery");
+                Assert.Equal(fees.Select(f => f["INVOICE_NO"].ToString()).Distinct().OrderBy(n => n), SortedColumn(Table(list, "dsReceiptManage1", "T_CM_INVOICE"), "INVOICE_NO"));
+            }
+            finally { form.Close(); list?.Close(); }
+        }
+
+        [Fact]
+        public void A_tax_number_range_overlapping_another_is_not_saved_and_listed_as_an_error()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmTaxInvoiceNo");
+            DataTable errors = null;
+            try
+            {
+                Click(form, "btnNew");
+                DataTable ranges = Table(form, "dsInvoiceManage1", "T_CM_INVOICEMANAGEMENT");
+                DataRow added = ranges.Rows[ranges.Rows.Count - 1];
+                added["START_INVOICE_NO"] = 18001050m;
+                added["END_INVOICE_NO"] = 18001150m;
+                HostFixture.OnNextShown(error => { errors = Table(error, "dsInvoiceManage1", "error").Copy(); error.Close(); });
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "18001050" }, Column(errors, "START_INVOICE_NO"));
+                Assert.Empty(Stored("T_CM_INVOICEMANAGEMENT", "START_INVOICE_NO = '18001050'"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_customised_invoice_made_from_a_ticked_fee_is_saved_under_a_new_number()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261109902");
+                Click(form, "btnQuery");
+                Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows[0]["IsSelected"] = true;
+                Click(form, "btnInvoice");
+                DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109902'").Single();
+                Assert.StartsWith("INV", invoice["INVOICE_NO"].ToString());
+                Assert.Equal("0", invoice["INVOICE_TYPE"]);
+                Assert.Equal(800m, System.Convert.ToDecimal(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'").Single()["AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_customised_invoice_previewed_from_a_ticked_fee_is_saved_from_its_view()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView"), view = null;
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261109903");
+                Click(form, "btnQuery");
+                Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows[0]["IsSelected"] = true;
+                view = OpenedAndPainted(() => Click(form, "btnPreview"));
+                Assert.Empty(Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109903'"));
+                Click(view, "btnSave");
+                DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109903'").Single();
+                Assert.Equal(invoice["INVOICE_NO"], Table(view, "dsInvoiceCreate1", "T_CM_INVOICE").Rows[0]["INVOICE_NO"]);
+                Assert.Single(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'"));
+            }
+            finally { view?.Close(); form.Close(); }
+        }
+
+        [Fact]
+        public void A_business_invoice_is_voided()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9203");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                Answering(DialogResult.Yes, () => Click(form, "btnRevoke"));
+                Assert.Equal("2", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611003'").Single()["INVOICE_STS"]);
+                Assert.Equal("2", Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["INVOICE_STS"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_tax_number_of_a_business_invoice_is_revoked()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9204");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                list.Rows[0]["ISSELECT"] = true;
+                Answering(DialogResult.Yes, () => Click(form, "btnRevokTax"));
+                Assert.Equal("", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611004'").Single()["TAX_INVOICE_NO"]);
+                Assert.Equal("", list.Rows[0]["TAX_INVOICE_NO"].ToString());
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_business_invoice_converted_to_a_receipt_is_voided_and_its_receipt_listed()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList"), receipts = null;
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9205");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                Click(form, "bntInvoice");
+                Assert.Equal(new[] { "CM00732" }, HostFixture.Messages);
+                Assert.Equal("2", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611005'").Single()["INVOICE_STS"]);
+                receipts = OpenAnsweringOk("cm.rm.frmReceiptManage");
+                Enter(receipts, "txtBL_NO", "BL9205");
+                ClickAndPaint(receipts, "btnQuery");
+                DataRow receipt = Table(receipts, "dsReceiptManage1", "T_CM_INVOICE").Rows.Cast<DataRow>().Single();
+                Assert.StartsWith("RC", receipt["INVOICE_NO"].ToString());
+                Assert.Equal("900", Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Single()["AMOUNT"].ToString().Split('.')[0]);
+            }
+            finally { form.Close(); receipts?.Close(); }
+        }
+
+        [Fact]
+        public void Bank_paid_invoices_of_one_payer_and_currency_make_one_numbered_bank_deposit_slip()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9206");
+                Click(form, "btnQuery");
+                foreach (DataRow r in Table(form, "dsInvoice1", "T_CM_INVOICE").Rows) r["ISSELECT"] = true;
+                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "生成银行进帐单").PerformClick();
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                DataRow slip = Stored("T_CM_INVOICE_BILL", "BL_NO = 'BL9206'").Single();
+                Assert.Equal(750m, System.Convert.ToDecimal(slip["AMOUNT"]));
+                Assert.Equal("2", slip["INVOICE_CNT"].ToString());
+                Assert.StartsWith("JZ", slip["INVOICE_NO"].ToString());
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_bank_deposit_slip_needs_invoices_paid_by_bank()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9202");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "生成银行进帐单").PerformClick();
+                Assert.Equal(new[] { "CM01040" }, HostFixture.Messages);
+                Assert.Empty(Stored("T_CM_INVOICE_BILL", "BL_NO = 'BL9202'"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_fund_type_of_a_business_invoice_is_marked()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9208");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                list.Rows[0]["ISSELECT"] = true;
+                RmScreens.OnNextDialog<dramenix.client.cm.rm.frmInvoiceBankType>(dialog =>
+                {
+                    F<ComboBox>(dialog, "cmbBankType").SelectedValue = "1";
+                    Click(dialog, "btnOK");
+                });
+                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "标记资金形式").PerformClick();
+                Assert.Equal("1", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611008'").Single()["FUND_TYPE"]);
+                Assert.Equal("1", list.Rows[0]["FUND_TYPE"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_tax_number_of_a_business_invoice_is_changed_and_its_use_recorded_under_its_range_unless_another_invoice_holds_it()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9209");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                foreach (string number in new[] { "18001001", "18001060" })
+                {
+                    list.Rows[0]["ISSELECT"] = true;
+                    COSCOCFW.Windows.Controls.Form revenue = OpenedAndPainted(() => F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "修改税务发票号").PerformClick());
+                    Enter(revenue, "txtInvoiceno", number);
+                    Click(revenue, "btnConfirm");
+                    revenue.Close();
+                }
+                Assert.Contains(HostFixture.Messages, m => m.StartsWith("18001001"));
+                Assert.Equal("18001060", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611009'").Single()["TAX_INVOICE_NO"]);
+                Assert.Equal("9501", Stored("T_CM_INVOICEUSECIRCS", "TAX_INVOICE_NO = '18001060'").Single()["INVOICEMANAGEMENT_ID"]);
+                Assert.Equal("18001060", list.Rows[0]["TAX_INVOICE_NO"]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void An_invoice_of_many_fees_prints_the_fees_of_a_combined_name_as_one_line()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261109904");
+                Click(form, "btnQuery");
+                foreach (DataRow r in Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows) r["IsSelected"] = true;
+                Click(form, "btnInvoice");
+                DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109904'").Single();
+                DataRow[] lines = Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'");
+                Assert.Equal(6, lines.Length);
+                Assert.Equal("400", lines.Single(l => l["FEE_NM"].ToString() == "港杂费")["AMOUNT"].ToString().Split('.')[0]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_combined_fee_print_name_keeps_every_fee_moved_under_it()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceDetailNameManage");
+            COSCOCFW.Windows.Controls.Form detail = null;
+            try
+            {
+                detail = OpenedAndPainted(() => Click(form, "btnNew"));
+                Enter(detail, "txtFeeCD", "HF03");
+                Enter(detail, "textBox2", "运费及代理费");
+                Enter(detail, "textBox1", "FREIGHT AND AGENCY");
+                DataTable fees = F<DataSet>(detail, "dsFeeList").Tables[0];
+                Row(fees, "FEE_CD", "OF")["IsSelected"] = true;
+                Row(fees, "FEE_CD", "AGF")["IsSelected"] = true;
+                Click(detail, "btnSelect");
+                Click(detail, "btnSave");
+                DataRow saved = Stored("T_CM_INVOICE_FEE", "INVOICE_FEE_CD = 'HF03'").Single();
+                Assert.Equal(new[] { "AGF", "OF" }, Stored("T_CM_INVOICE_FEEDTL", "INVOICE_FEE_ID = '" + saved["INVOICE_FEE_ID"] + "'").Select(r => r["FEE_CD"].ToString()).OrderBy(c => c));
+                Assert.Equal(2, Stored("T_CM_INVOICE_FEEDTL", "INVOICE_FEE_ID = '9601'").Length);
+            }
+            finally { if (detail != null) detail.Close(); form.Close(); }
+        }
+
+        [Fact]
+        public void A_business_invoice_prints_with_its_lines_and_its_attachment_lists_the_fees_it_was_made_of()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9210");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                MenuItem[] outputs = F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().ToArray();
+                list.Rows[0]["ISSELECT"] = true;
+                DataSet invoice = Preview(() => outputs.Single(m => m.Text == "发票_明细").PerformClick());
+                Assert.Equal(1200m, invoice.Tables["T_CM_INVOICEDTL"].Rows.Cast<DataRow>().Sum(l => (decimal)l["AMOUNT"]));
+                list.Rows[0]["ISSELECT"] = true;
+                DataSet attachment = Preview(() => outputs.Single(m => m.Text == "发票附件_明细").PerformClick());
+                DataTable fees = attachment.Tables["QUERYRESULT"];
+                Assert.Equal(new[] { "BAF", "OF" }, SortedColumn(fees, "FEE_CD"));
+                Assert.All(fees.Rows.Cast<DataRow>(), f => Assert.Equal("COSU6261109910", f["BL_NO"]));
+                Assert.Equal(1200m, fees.Rows.Cast<DataRow>().Sum(f => (decimal)f["BIZ_AMT"]));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_receipt_is_previewed_as_its_kind_of_receipt()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmReceiptManage");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9301");
+                ClickAndPaint(form, "btnQuery");
+                Table(form, "dsReceiptManage1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                GridRows(form, "dgrT_CM_INVOICE").EndCurrentEdit();
+                DataSet preview = Preview(() => Click(form, "btnPrintView"));
+                Assert.Equal(new[] { "RC2611001" }, Column(preview.Tables["T_CM_INVOICE"], "INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_voided_bank_deposit_slip_stays_void_and_cannot_be_voided_again()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9111");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows[0]["ISSELECT"] = true;
+                Click(form, "btnRevoke");
+                Assert.Equal("2", Stored("T_CM_INVOICE_BILL", "INVOICE_NO = 'JZ2610009'").Single()["BILL_MARK"]);
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows[0]["ISSELECT"] = true;
+                HostFixture.Messages.Clear();
+                Click(form, "btnRevoke");
+                Assert.Equal(new[] { "CM01031" }, HostFixture.Messages);
             }
             finally { form.Close(); }
         }

@@ -14,6 +14,7 @@
 //            releaser and time, sign-out, and the batch audit / release of what the list picks (HTTP.SaveWork.fd.cs)
 //   register, unregister, writeoff, unverify, close, open, vouch  receipt and payment registration and write-off
 //            (HTTP.SaveWork.wo.cs)
+//   the other kinds are described where they are done: HTTP.SaveWork.hx2.cs, .us2.cs, .rm.cs and .yhtspzgl.cs
 using System;
 using System.Data;
 using System.Linq;
@@ -116,6 +117,48 @@ namespace COSCOCFW.Utils.HTTP
                 case "open":
                 case "vouch":
                     WriteOff(work, result, header, input, param);
+                    break;
+                case "receiptpreview":
+                    ReceiptPreview(result, input, param);
+                    break;
+                case "receipt":
+                    SaveReceipts(result, input, param, "RC");
+                    break;
+                case "invoice":
+                    SaveReceipts(result, input, param, "INV");
+                    break;
+                case "revoketax":
+                    ChangeInvoices(result, input, r => SetHeld(r, "TAX_INVOICE_NO", ""));
+                    break;
+                case "transform":
+                    TransformReceipts(result, input);
+                    break;
+                case "invoicebills":
+                    CreateInvoiceBills(result, input, param);
+                    break;
+                case "invoicebill":
+                    SaveInvoiceBills(result, input);
+                    break;
+                case "parameters":
+                    SetFromParameters(work, result, input, param);
+                    break;
+                case "taxno":
+                    GiveTaxNumbers(result, input);
+                    break;
+                case "combine":
+                    CombineFees(result, input);
+                    break;
+                case "invoicefee":
+                    SaveInvoiceFee(result, input);
+                    break;
+                case "printlines":
+                    PrintInvoices(result, input);
+                    break;
+                case "answer":
+                    AnswerInvoices(result, input);
+                    break;
+                case "taxranges":
+                    SaveTaxRanges(result, input, table);
                     break;
                 default:
                     CollectionWork(work, result, input, param);
