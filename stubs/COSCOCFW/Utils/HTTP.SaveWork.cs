@@ -54,9 +54,6 @@ namespace COSCOCFW.Utils.HTTP
                 case "invoicevoid":
                     VoidInvoices(input.Tables[table], result.Tables[table] ?? result.Tables.Add(table));
                     break;
-                case "regdelete":
-                    DeleteByKey(input.Tables[table]);
-                    break;
                 case "times":
                     DataTable p = result.Tables["parameter"] ?? result.Tables.Add("parameter");
                     foreach (string c in new[] { "times", "OPR_TIMES" }) if (!p.Columns.Contains(c)) p.Columns.Add(c);

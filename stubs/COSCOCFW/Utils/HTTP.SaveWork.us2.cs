@@ -9,8 +9,6 @@
 //                invoice and the lines are saved and answered
 //   invoicevoid  the invoices sent become void (INVOICE_STS "2") and their fee lines free again (INVOICE_NO
 //                cleared); the stored invoices are the answer
-//   regdelete    registrations deleted by their key: the stored rows of TABLE_NAME whose key (as a save finds rows:
-//                the primary key or first column) is that of a row sent leave the store
 using System;
 using System.Data;
 using System.Linq;
@@ -52,18 +50,6 @@ namespace COSCOCFW.Utils.HTTP
                 answer.Rows.Add(shown);
             }
             answer.AcceptChanges();
-            Persist();
-        }
-
-        static void DeleteByKey(DataTable sent)
-        {
-            DataTable stored = Store.Tables[sent.TableName];
-            if (stored == null) return;
-            DataColumn key = stored.PrimaryKey.Length > 0 ? stored.PrimaryKey[0] : stored.Columns[0];
-            string[] ids = sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && sent.Columns.Contains(key.ColumnName))
-                .Select(r => Convert.ToString(r[key.ColumnName])).ToArray();
-            foreach (DataRow row in stored.Rows.Cast<DataRow>().Where(r => ids.Contains(Convert.ToString(r[key]))).ToArray())
-                stored.Rows.Remove(row);
             Persist();
         }
 
