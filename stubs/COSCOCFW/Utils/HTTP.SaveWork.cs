@@ -179,7 +179,7 @@ namespace COSCOCFW.Utils.HTTP
                 if (Convert.ToString(row["VOUCHER_NO"]).Trim() == "")
                 {
                     row["VOUCHER_NO"] = number = number ?? NewVoucherNo(lines.TableName, Convert.ToDateTime(row["VOUCHER_DT"]));
-                    row["MAKER"] = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;
+                    row["MAKER"] = User();
                     row["OPR_TIMES"] = 0;
                 }
                 else if (row["VOUCHER_NO"].ToString() != number)
@@ -225,9 +225,9 @@ namespace COSCOCFW.Utils.HTTP
                         }
                     foreach (string date in new[] { "VOUCHER_DT", "ACTUAL_DT" })
                         if (stored.Columns.Contains(date))
-                            back[date] = stored.Columns[date].DataType == typeof(DateTime) ? (object)DateTime.Today : DateTime.Today.ToString("yyyy-MM-dd'T'HH:mm:ss");
+                            back[date] = stored.Columns[date].DataType == typeof(DateTime) ? (object)DateTime.Today : Iso(DateTime.Today);
                     if (stored.Columns.Contains("WORKYYYYMM")) back["WORKYYYYMM"] = DateTime.Today.ToString("yyyy-MM");
-                    back["MAKER"] = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;
+                    back["MAKER"] = User();
                     back["OPR_TIMES"] = 0;
                     stored.Rows.Add(back);
                     line["BACK_VOUCHER_NO"] = number;
@@ -239,6 +239,22 @@ namespace COSCOCFW.Utils.HTTP
             answer.AcceptChanges();
             Persist();
         }
+
+        /// <summary>Sets a column of a store row, adding the column to the store table where it has none.</summary>
+        static void Put(DataRow row, string column, object value)
+        {
+            if (!row.Table.Columns.Contains(column)) row.Table.Columns.Add(column);
+            row[column] = value == null || value == DBNull.Value ? DBNull.Value : Convert.ChangeType(value is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss") : value, row.Table.Columns[column].DataType);
+        }
+
+        /// <summary>The session user's Chinese name, as the server stamps makers and changers.</summary>
+        static string User()
+        {
+            return DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;
+        }
+
+        /// <summary>A date as the store's XML holds dates.</summary>
+        static string Iso(DateTime d) { return d.ToString("yyyy-MM-dd'T'HH:mm:ss"); }
 
         static void Persist()
         {

@@ -120,17 +120,6 @@ namespace COSCOCFW.Utils.HTTP
             return note;
         }
 
-        static void Put(DataRow row, string column, object value)
-        {
-            if (!row.Table.Columns.Contains(column)) row.Table.Columns.Add(column);
-            row[column] = value == null || value == DBNull.Value ? DBNull.Value : Convert.ChangeType(value is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss") : value, row.Table.Columns[column].DataType);
-        }
-
-        static string User()
-        {
-            return DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;
-        }
-
         static string Now()
         {
             return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");

@@ -37,7 +37,6 @@ namespace COSCOCFW.Utils.HTTP
             Persist();
         }
 
-        static string Iso(DateTime d) { return d.ToString("yyyy-MM-dd'T'HH:mm:ss"); }
 
         static DataRow StoredBy(string table, string key, object value)
         {
@@ -101,7 +100,7 @@ namespace COSCOCFW.Utils.HTTP
                 if (n == null) continue;
                 Put(n, "CLOSE_STS", s["CLOSE_STS"]);
                 if (sent.Columns.Contains("OPINION") && s["OPINION"] != DBNull.Value) Put(n, "OPINION", s["OPINION"]);
-                Put(n, "CHECK_NM", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN);
+                Put(n, "CHECK_NM", User());
                 Put(n, "CHECK_DT", Iso(DateTime.Now));
             }
             Persist();
@@ -118,7 +117,7 @@ namespace COSCOCFW.Utils.HTTP
                 Put(b, "FEE_CLOSE_TAG", s["FEE_CLOSE_TAG"]);
                 Put(b, "UPD_DATE", Iso(DateTime.Now));
                 Put(b, "UPD_OPER_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
-                Put(b, "UPD_OPER_NM", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN);
+                Put(b, "UPD_OPER_NM", User());
                 DataRow a = answer.NewRow();
                 a["BATCH_NO"] = b["BATCH_NO"];
                 a["STATUS"] = b["FEE_CLOSE_TAG"];

@@ -197,7 +197,7 @@ namespace COSCOCFW.Utils.HTTP
                 SetHeld(bill, "INVOICE_OPER", user.USER_NAME_CN);
                 SetHeld(bill, "BILL_MARK", "0");
                 SetHeld(bill, "IS_FROM_MARK", "0");
-                SetHeld(bill, "RECORD_DT", DateTime.Today.ToString("yyyy-MM-dd'T'HH:mm:ss"));
+                SetHeld(bill, "RECORD_DT", Iso(DateTime.Today));
                 bills.Rows.Add(bill);
             }
             SaveInvoiceBills(result, made);

@@ -75,7 +75,7 @@ namespace COSCOCFW.Utils.HTTP
                         Copy(posting, line, DataRowVersion.Current);
                         line["VERIFYACCTDTL_ID"] = NextId(lines, lines.Columns["VERIFYACCTDTL_ID"]);
                         foreach (string c in new[] { "BANKACCTDTL_ID", "BATCH_NO", "COLLECT_TYP" }) Put(line, c, of[c]);
-                        Put(line, "CANCEL_DATE", DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss"));
+                        Put(line, "CANCEL_DATE", Iso(DateTime.Now));
                         Put(line, "CANCELER_NM", User());
                         lines.Rows.Add(line);
                     }

@@ -48,7 +48,7 @@ namespace COSCOCFW.Utils.HTTP
                     {
                         DataRow added = BcNewVoucher(vouchers);
                         BcCopy(row, added, "COLLECTION_ID", "COLLECTION_CD");
-                        BcPut(added, "COLLECTION_TYPE", "2");
+                        Put(added, "COLLECTION_TYPE", "2");
                         answer.Add(added);
                     }
                     break;
@@ -65,8 +65,8 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (DataRow row in BcLive(sent))
                     {
                         DataRow stored = BcVoucher(vouchers, row["COLLECTION_ID"]);
-                        BcPut(stored, "COLLECTION_STS", "3");
-                        BcPut(stored, "CANCEL_DATA", DateTime.Today.ToString("yyyy-MM-dd"));
+                        Put(stored, "COLLECTION_STS", "3");
+                        Put(stored, "CANCEL_DATA", DateTime.Today.ToString("yyyy-MM-dd"));
                         BcChanged(stored);
                         answer.Add(stored);
                     }
@@ -75,9 +75,9 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (DataRow row in BcLive(sent))
                     {
                         DataRow stored = BcVoucher(vouchers, row["COLLECTION_ID"]);
-                        BcPut(stored, "OVERDRAFT_AMT", row["OVERDRAFT_AMT"]);
-                        BcPut(stored, "OWE_DAY", row["OWE_DAY"]);
-                        BcPut(stored, "IS_OVERDRAFT", "Y");
+                        Put(stored, "OVERDRAFT_AMT", row["OVERDRAFT_AMT"]);
+                        Put(stored, "OWE_DAY", row["OWE_DAY"]);
+                        Put(stored, "IS_OVERDRAFT", "Y");
                         BcChanged(stored);
                         answer.Add(stored);
                     }
@@ -86,8 +86,8 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (string id in Convert.ToString(param?["COLLECTION_ID"]).Split(','))
                     {
                         DataRow stored = BcVoucher(vouchers, id.Trim());
-                        BcPut(stored, "CHARGING_UNIT_BANK_NO", param["CHARGING_UNIT_BANK_NO"]);
-                        BcPut(stored, "CHARGING_UNIT_BANK_NM", param["CHARGING_UNIT_BANK_NM"]);
+                        Put(stored, "CHARGING_UNIT_BANK_NO", param["CHARGING_UNIT_BANK_NO"]);
+                        Put(stored, "CHARGING_UNIT_BANK_NM", param["CHARGING_UNIT_BANK_NM"]);
                         BcChanged(stored);
                         answer.Add(stored);
                     }
@@ -96,11 +96,11 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (DataRow row in BcLive(sent))
                     {
                         DataRow stored = BcVoucher(vouchers, row["COLLECTION_ID"]);
-                        BcPut(stored, "COLLECTION_STS", "2");
-                        BcPut(stored, "PRINT_CNT", (ToInt(BcField(stored, "PRINT_CNT")) + 1).ToString());
-                        BcPut(stored, "PRINT_DT", DateTime.Today.ToString("yyyy-MM-dd"));
-                        BcPut(stored, "PRINT_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
-                        BcPut(stored, "PRINT_NM", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN);
+                        Put(stored, "COLLECTION_STS", "2");
+                        Put(stored, "PRINT_CNT", (ToInt(BcField(stored, "PRINT_CNT")) + 1).ToString());
+                        Put(stored, "PRINT_DT", DateTime.Today.ToString("yyyy-MM-dd"));
+                        Put(stored, "PRINT_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
+                        Put(stored, "PRINT_NM", User());
                         answer.Add(stored);
                     }
                     if (lines != null)
@@ -127,25 +127,25 @@ namespace COSCOCFW.Utils.HTTP
                 DataRow first = group.First();
                 DataRow voucher = BcNewVoucher(vouchers);
                 decimal amount = group.Sum(i => i["AMOUNT"] == DBNull.Value ? 0m : Convert.ToDecimal(i["AMOUNT"]));
-                BcPut(voucher, "COLLECTION_TYPE", "1");
-                BcPut(voucher, "COLLECTION_STS", "1");
-                BcPut(voucher, "CHECKED_TAG", "N");
-                BcPut(voucher, "IS_OVERDRAFT", "N");
-                BcPut(voucher, "PAYER_CD", first["PAYER_CD"]);
-                BcPut(voucher, "PAYER_NM", first["PAYER"]);
-                BcPut(voucher, "CURRENCY_CD", first["CURRENCY_CD"]);
-                BcPut(voucher, "AMOUNT", amount.ToString());
-                BcPut(voucher, "BALANCE", amount.ToString());
-                BcPut(voucher, "CANCEL_BALANCE", "0");
-                BcPut(voucher, "TAX_INVOICE_NO", string.Join(",", group.Select(i => Convert.ToString(i["TAX_INVOICE_NO"])).Where(t => t != "").Distinct()));
+                Put(voucher, "COLLECTION_TYPE", "1");
+                Put(voucher, "COLLECTION_STS", "1");
+                Put(voucher, "CHECKED_TAG", "N");
+                Put(voucher, "IS_OVERDRAFT", "N");
+                Put(voucher, "PAYER_CD", first["PAYER_CD"]);
+                Put(voucher, "PAYER_NM", first["PAYER"]);
+                Put(voucher, "CURRENCY_CD", first["CURRENCY_CD"]);
+                Put(voucher, "AMOUNT", amount.ToString());
+                Put(voucher, "BALANCE", amount.ToString());
+                Put(voucher, "CANCEL_BALANCE", "0");
+                Put(voucher, "TAX_INVOICE_NO", string.Join(",", group.Select(i => Convert.ToString(i["TAX_INVOICE_NO"])).Where(t => t != "").Distinct()));
                 foreach (DataRow invoice in group)
                 {
                     DataRow line = lines.NewRow();
                     lines.Rows.Add(line);
                     line[lines.Columns[0]] = NextId(lines, lines.Columns[0]);
-                    BcPut(line, "COLLECTION_ID", voucher["COLLECTION_ID"]);
+                    Put(line, "COLLECTION_ID", voucher["COLLECTION_ID"]);
                     foreach (string c in new[] { "INVOICE_ID", "INVOICE_NO", "TAX_INVOICE_NO", "INVOICE_DT", "VESSEL_NM", "VOYAGE", "SAILING_DT", "BL_NO", "AMOUNT" })
-                        BcPut(line, c, invoice[c] is DateTime d ? (object)d.ToString("yyyy-MM-dd'T'HH:mm:ss") : invoice[c]);
+                        Put(line, c, invoice[c] is DateTime d ? (object)Iso(d) : invoice[c]);
                 }
                 made.Add(voucher);
             }
@@ -174,21 +174,13 @@ namespace COSCOCFW.Utils.HTTP
             return stored;
         }
 
-        /// <summary>Sets a column of a store row, adding the column to the store table where it has none.</summary>
-        static void BcPut(DataRow row, string column, object value)
-        {
-            if (!row.Table.Columns.Contains(column)) row.Table.Columns.Add(column);
-            DataColumn col = row.Table.Columns[column];
-            row[col] = value == null || value == DBNull.Value ? DBNull.Value : col.DataType == typeof(string) ? Convert.ToString(value) : Convert.ChangeType(value, col.DataType);
-        }
-
         static void BcCopy(DataRow from, DataRow to, params string[] keep)
         {
             foreach (DataColumn col in from.Table.Columns)
                 if (!keep.Contains(col.ColumnName) && to.Table.Columns.Contains(col.ColumnName))
                 {
                     object v = from[col];
-                    BcPut(to, col.ColumnName, v is DateTime d ? (object)d.ToString("yyyy-MM-dd'T'HH:mm:ss") : v);
+                    Put(to, col.ColumnName, v is DateTime d ? (object)Iso(d) : v);
                 }
         }
 
@@ -196,25 +188,25 @@ namespace COSCOCFW.Utils.HTTP
         {
             DataRow voucher = vouchers.NewRow();
             vouchers.Rows.Add(voucher);
-            BcPut(voucher, "COLLECTION_ID", NextId(vouchers, vouchers.Columns["COLLECTION_ID"]));
+            Put(voucher, "COLLECTION_ID", NextId(vouchers, vouchers.Columns["COLLECTION_ID"]));
             string prefix = "TS" + DateTime.Today.ToString("yyMM");
             int sequence = 1;
             while (vouchers.Rows.Cast<DataRow>().Any(v => Convert.ToString(v["COLLECTION_CD"]) == prefix + sequence.ToString("000"))) sequence++;
-            BcPut(voucher, "COLLECTION_CD", prefix + sequence.ToString("000"));
-            BcPut(voucher, "CREATE_DATA", DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss"));
-            BcPut(voucher, "RECORD_DT", DateTime.Today.ToString("yyyy-MM-dd"));
-            BcPut(voucher, "RECORDER_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
-            BcPut(voucher, "RECORDER_NM", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN);
-            BcPut(voucher, "OPER_BU_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD);
-            BcPut(voucher, "OPER_OU_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.OU_CD);
+            Put(voucher, "COLLECTION_CD", prefix + sequence.ToString("000"));
+            Put(voucher, "CREATE_DATA", Iso(DateTime.Now));
+            Put(voucher, "RECORD_DT", DateTime.Today.ToString("yyyy-MM-dd"));
+            Put(voucher, "RECORDER_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
+            Put(voucher, "RECORDER_NM", User());
+            Put(voucher, "OPER_BU_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD);
+            Put(voucher, "OPER_OU_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.OU_CD);
             return voucher;
         }
 
         static void BcChanged(DataRow voucher)
         {
-            BcPut(voucher, "UPD_OPER_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
-            BcPut(voucher, "UPD_OPER_NM", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN);
-            BcPut(voucher, "UPD_DATE", DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss"));
+            Put(voucher, "UPD_OPER_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
+            Put(voucher, "UPD_OPER_NM", User());
+            Put(voucher, "UPD_DATE", Iso(DateTime.Now));
         }
 
         /// <summary>The rows as the answer's table of the store table's name (taken from the store when the

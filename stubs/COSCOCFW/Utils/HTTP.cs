@@ -311,7 +311,7 @@ namespace COSCOCFW.Utils.HTTP
                 if (!from.Table.Columns.Contains(col.ColumnName) || col.ReadOnly && col.AutoIncrement) continue;
                 object v = from[col.ColumnName, version];
                 // a date kept as text is written as the store's XML holds dates
-                if (v is DateTime d && col.DataType == typeof(string)) v = d.ToString("yyyy-MM-dd'T'HH:mm:ss");
+                if (v is DateTime d && col.DataType == typeof(string)) v = Iso(d);
                 try { to[col] = v == DBNull.Value || col.DataType == v.GetType() ? v : Convert.ChangeType(v, col.DataType); }
                 catch (Exception) { to[col] = DBNull.Value; }
             }
