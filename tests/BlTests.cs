@@ -17,12 +17,6 @@ namespace dramenix.tests
     [Collection("host")]
     public class BlTests
     {
-        static void Dates(object form, string begin, string end, string from, string to)
-        {
-            Enter(form, begin, from);
-            Enter(form, end, to);
-        }
-
         /// <summary>Exports through the screen's 导出 button onto a stand-in template (a workbook with the template's
         /// sheets, as the print templates folder holds it) and reads back the workbooks written, by file name.</summary>
         static Dictionary<string, Dictionary<string, List<string[]>>> Export(object form, string template, string folder)
@@ -68,13 +62,6 @@ namespace dramenix.tests
         {
             CurrencyManager rows = GridRows(form, grid);
             rows.Position = Enumerable.Range(0, rows.Count).First(i => ((DataRowView)rows.List[i])[column].ToString() == value);
-        }
-
-        static string LastMessage(Action act)
-        {
-            HostFixture.Messages.Clear();
-            act();
-            return HostFixture.Messages.LastOrDefault();
         }
 
         [Fact]

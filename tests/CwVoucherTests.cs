@@ -160,15 +160,6 @@ namespace dramenix.tests
             finally { list.Close(); }
         }
 
-        /// <summary>Edits a line of a voucher editor's grid as a user does: the line is made the grid's current one
-        /// and its cells are set.</summary>
-        static void EditLine(Form editor, string grid, DataTable lines, int index, params object[] cells)
-        {
-            GridRows(editor, grid).Position = index;
-            for (int i = 0; i < cells.Length; i += 2)
-                lines.Rows[index][(string)cells[i]] = cells[i + 1];
-        }
-
         [Fact]
         public void A_new_manual_voucher_is_saved_once_its_lines_name_a_payer_and_balance()
         {
@@ -216,16 +207,6 @@ namespace dramenix.tests
                 Assert.Single(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"));
             }
             finally { editor.Close(); list.Close(); }
-        }
-
-        /// <summary>Clicks a cell of a grid: the row is made current and the screen's mouse handler runs.</summary>
-        static void ClickCell(Form form, string grid, string handler, int row, int column)
-        {
-            COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
-            GridRows(form, grid).Position = row;
-            System.Drawing.Rectangle cell = g.GetCellBounds(row, column);
-            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { g, click });
         }
 
         [Fact]

@@ -7,7 +7,6 @@ using COSCOCFW.Windows;
 using dramenix.host;
 using Xunit;
 using static dramenix.tests.Screens;
-using static dramenix.tests.Sap08Screens;
 using Form = COSCOCFW.Windows.Controls.Form;
 
 namespace dramenix.tests

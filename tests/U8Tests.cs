@@ -324,8 +324,8 @@ namespace dramenix.tests
 
                 // a balanced voucher is saved under a new number with the user as maker, and a new query lists it
                 Click(form, "bntNew");
-                Sap08Screens.EditLine(form, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
-                Sap08Screens.EditLine(form, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
+                EditLine(form, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
+                EditLine(form, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
                 Put(form, "txtVOUCHER_DESC", "现金收U8杂费");
                 HostFixture.Messages.Clear();
                 Click(form, "bntSave");
