@@ -57,7 +57,6 @@ namespace dramenix.client.common.controls
 			};
 		}
 
-		public bool HandleLeaveEnable { get; set; }
 		public string OpType { get; set; }
 		public string UserID { get; set; }
 		public DataSet ReturnDataSet { get; set; }
