@@ -4,11 +4,14 @@
 //   COLUMNS   "TARGET=EXPR;..."  the columns of each answer row (EXPR a DataColumn expression over the source
 //             row, omitted when the source column has the target's name); without SUMS every source row gives one
 //             answer row (same-named columns come as they are), with SUMS the rows are grouped by these columns
-//   SUMS      "TARGET=EXPR;..."  columns summed over each group
+//   SUMS      "TARGET=EXPR;..."  columns summed over each group (with no COLUMNS, one total row, also of no rows)
 //   NUMBERS   "COL;..."           the columns of the source and related tables that hold numbers
 //   RELATIONS "NAME<TABLE.COL+COL=SRCCOL+SRCCOL;NAME>TABLE.COL=SRCCOL"  other store tables the expressions read,
 //             as Parent(NAME).X (<, the table's row the source row points at) or Child(NAME).X (>, its rows);
-//             TABLE? takes only the rows of that table that the request's conditions pick
+//             TABLE? takes only the rows of that table that the request's conditions pick; TABLE! all its rows
+//             in a copy of its own (named NAME), also where TABLE is the source itself
+//   ADD       "TABLE.COL=EXPR;..." number columns added to a working copy (the source or a related table) that
+//             the other expressions read, e.g. a signed amount to be summed as Sum(Child(NAME).COL)
 //   KEYS      "COL;..."           the only columns of the request's condition rows that pick source rows
 //   FILTER    an expression the source rows must also meet
 //   PART      the request's query_flag this table answers (a request naming another part leaves it empty)
@@ -74,13 +77,16 @@ namespace COSCOCFW.Utils.HTTP
             DataTable src = Working(work, source, source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)), numbers);
             foreach (string relation in Text(rule, "RELATIONS").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                Match m = Regex.Match(relation, @"^\s*(\w+)\s*([<>])\s*(\w+)(\??)\.([\w+]+)\s*=\s*([\w+]+)\s*$");
+                Match m = Regex.Match(relation, @"^\s*(\w+)\s*([<>])\s*(\w+)([?!]?)\.([\w+]+)\s*=\s*([\w+]+)\s*$");
                 DataTable other = Store.Tables[m.Groups[3].Value] ?? new DataTable(m.Groups[3].Value);
-                DataTable copy = work.Tables[m.Groups[3].Value] ?? Working(work, other, other.Rows.Cast<DataRow>().Where(r => m.Groups[4].Value == "" || Matches(r, input, result)), numbers);
+                DataTable copy = m.Groups[4].Value == "!" ? Working(work, other, other.Rows.Cast<DataRow>(), numbers, m.Groups[1].Value)
+                    : work.Tables[m.Groups[3].Value] ?? Working(work, other, other.Rows.Cast<DataRow>().Where(r => m.Groups[4].Value == "" || Matches(r, input, result)), numbers);
                 DataColumn[] theirs = m.Groups[5].Value.Split('+').Select(c => Column(copy, c)).ToArray();
                 DataColumn[] ours = m.Groups[6].Value.Split('+').Select(c => Column(src, c)).ToArray();
                 work.Relations.Add(m.Groups[1].Value, m.Groups[2].Value == "<" ? theirs : ours, m.Groups[2].Value == "<" ? ours : theirs, false);
             }
+            foreach (var a in Items(rule, "ADD"))
+                work.Tables[a.Key.Split('.')[0]].Columns.Add(a.Key.Split('.')[1], typeof(decimal), Literals(a.Value, input, param));
             string filter = Literals(Text(rule, "FILTER"), input, param);
             DataRow[] rows = filter == "" ? src.Select() : src.Select(filter);
             var columns = Items(rule, "COLUMNS").ToList();
@@ -101,7 +107,9 @@ namespace COSCOCFW.Utils.HTTP
                     table.Rows.Add(n);
                 }
             else
-                foreach (var group in rows.GroupBy(r => string.Join("\u0001", columns.Where(c => c.Value != "ROW_NUMBER").Select(c => Convert.ToString(value(r, c.Key))))))
+                // a total with no columns to group by is one row, of zeros where there are no source rows
+                foreach (IEnumerable<DataRow> group in rows.Length == 0 && columns.Count == 0 ? (IEnumerable<IEnumerable<DataRow>>)new[] { rows }
+                    : rows.GroupBy(r => string.Join("\u0001", columns.Where(c => c.Value != "ROW_NUMBER").Select(c => Convert.ToString(value(r, c.Key))))))
                 {
                     DataRow n = table.NewRow();
                     foreach (var c in columns) Set(n, c.Key, c.Value == "ROW_NUMBER" ? (object)table.Rows.Count : value(group.First(), c.Key));
@@ -128,10 +136,10 @@ namespace COSCOCFW.Utils.HTTP
 
         /// <summary>A copy of rows of a store table in a working set, "" read as null, ISO dates as dates and the
         /// declared number columns as numbers.</summary>
-        static DataTable Working(DataSet work, DataTable of, IEnumerable<DataRow> rows, HashSet<string> numbers)
+        static DataTable Working(DataSet work, DataTable of, IEnumerable<DataRow> rows, HashSet<string> numbers, string name = null)
         {
             DataRow[] list = rows.ToArray();
-            DataTable copy = work.Tables.Add(of.TableName);
+            DataTable copy = work.Tables.Add(name ?? of.TableName);
             foreach (DataColumn col in of.Columns)
             {
                 Type type = numbers.Contains(col.ColumnName) ? typeof(decimal)

@@ -9,9 +9,10 @@
 //              is their recorder (RECORDER_CD/_NM, RECORD_DT) and, on new and changed ones, the last operator
 //              (UPD_OPER_CD/_NM, UPD_DATE); then all is saved
 //   unregister the registrations sent are removed
-//   writeoff   each posting sent (PREACCOUNT) with a CANCEL_AMOUNT becomes a new write-off line of the registration
-//              (the posting's columns, the registration's BANKACCTDTL_ID, BATCH_NO and COLLECT_TYP, the canceller and
-//              date); write-off lines sent (T_CM_VERIFYACCT) are changed, or removed when deleted; then the
+//   writeoff   each posting, offset, adjustment and temporary receipt sent with an amount becomes a new write-off
+//              line of the registration (HTTP.SaveWork.i24.cs; with the registration's BANKACCTDTL_ID, BATCH_NO and
+//              COLLECT_TYP, the canceller and date); write-off lines sent (T_CM_VERIFYACCT) are changed (their AMOUNT
+//              is the amount written off), or removed when deleted; then the
 //              parameter CLOSEPAYMENT "Y" closes the registration and AUTOVOUCHER "Y" makes its voucher
 //   unverify   the write-off lines sent are removed
 //   close      the registrations sent are closed (CLOSE_TAG "Y"); with AUTOVOUCHER "Y" they get their voucher
@@ -69,10 +70,8 @@ namespace COSCOCFW.Utils.HTTP
                     return;
                 case "writeoff":
                     DataRow of = bank(ids.First());
-                    foreach (DataRow posting in input.Tables["PREACCOUNT"]?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Amount(r["CANCEL_AMOUNT"]) != 0) ?? new DataRow[0])
+                    foreach (DataRow line in WriteOffLines(input, of, lines))
                     {
-                        DataRow line = lines.NewRow();
-                        Copy(posting, line, DataRowVersion.Current);
                         line["VERIFYACCTDTL_ID"] = NextId(lines, lines.Columns["VERIFYACCTDTL_ID"]);
                         foreach (string c in new[] { "BANKACCTDTL_ID", "BATCH_NO", "COLLECT_TYP" }) Put(line, c, of[c]);
                         Put(line, "CANCEL_DATE", Iso(DateTime.Now));
@@ -88,7 +87,11 @@ namespace COSCOCFW.Utils.HTTP
                         DataRow stored = lines.Rows.Cast<DataRow>().FirstOrDefault(r => Id(r["VERIFYACCTDTL_ID"]) == id);
                         if (stored == null) continue;
                         if (gone) lines.Rows.Remove(stored);
-                        else if (sentLine.RowState != DataRowState.Unchanged) Copy(sentLine, stored, DataRowVersion.Current);
+                        else if (sentLine.RowState != DataRowState.Unchanged)
+                        {
+                            Copy(sentLine, stored, DataRowVersion.Current);
+                            Put(stored, "CANCEL_AMOUNT", stored["AMOUNT"]);
+                        }
                     }
                     if (Convert.ToString(param?["CLOSEPAYMENT"]) == "Y") goto case "close";
                     if (Convert.ToString(param?["AUTOVOUCHER"]) == "Y") goto case "vouch";
