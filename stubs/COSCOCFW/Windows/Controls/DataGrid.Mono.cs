@@ -17,7 +17,8 @@
 // - BeginEdit of a row the grid does not have edits no cell (Mono's grid fails on it). CurrentRowIndex is kept
 //   within the grid's rows and may be set on a grid that has no window yet (a hidden one), as on the .NET grid.
 // - A cell read through the grid's indexer is the cell's value, also for a combo column (which shows the text of
-//   the value's entry).
+//   the value's entry); a check column's cell reads as true or false, as its TrueValue or FalseValue (Mono's grid
+//   gives the stored value, "Y" or "N").
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -152,6 +153,12 @@ namespace COSCOCFW.Windows.Controls
                 DataGridTableStyle style = name == null ? null : TableStyles[name];
                 if (style != null && columnIndex >= 0 && columnIndex < style.GridColumnStyles.Count && style.GridColumnStyles[columnIndex] is DataGridComboBoxColumn)
                     return list.GetItemProperties()[style.GridColumnStyles[columnIndex].MappingName].GetValue(list.List[rowIndex]);
+                // a check column's cell reads as true or false (its TrueValue or FalseValue), as in .NET
+                if (style != null && columnIndex >= 0 && columnIndex < style.GridColumnStyles.Count && style.GridColumnStyles[columnIndex] is System.Windows.Forms.DataGridBoolColumn check)
+                {
+                    object value = base[rowIndex, columnIndex];
+                    return Equals(value, check.TrueValue) ? true : Equals(value, check.FalseValue) ? (object)false : DBNull.Value;
+                }
                 return base[rowIndex, columnIndex];
             }
             set { base[rowIndex, columnIndex] = value; }
