@@ -1666,7 +1666,7 @@ namespace dramenix.client.cm.hx
 						pdtPage.CacheTable.AcceptChanges();
 						for(int i=dsBankAcct1.T_CM_BANKACCT.Rows.Count-1;i>=0;i--)
 						{
-							if (pdtPage.CacheTable.Rows[i].RowState != DataRowState.Deleted)
+							if (dsBankAcct1.T_CM_BANKACCT.Rows[i].RowState != DataRowState.Deleted)
 							{
 								foreach (dsBankAcct.T_CM_BANKACCTRow drTemp in dsDelete.T_CM_BANKACCT.Rows)
 								{
