@@ -712,9 +712,9 @@ namespace dramenix.client.cm.hx
                             foreach (DataRow dr in da.T_CM_VOUCHER.Rows)
                             {
                                 // CHECK is set to Y when a detail row has a debit amount and N
-                                // when the amount is null or blank. The edit screen receives rows
-                                // already flagged this way.
-                                if (dr["DEBIT_AMT"] == System.DBNull.Value || dr["DEBIT_AMT"].ToString() == "")
+                                // when the amount is null, blank or zero. The edit screen receives
+                                // rows already flagged this way.
+                                if (dr["DEBIT_AMT"] == System.DBNull.Value || dr["DEBIT_AMT"].ToString() == "" || Convert.ToDecimal(dr["DEBIT_AMT"]) == 0)
                                 {
 
                                     dr["CHECK"] = "N";
