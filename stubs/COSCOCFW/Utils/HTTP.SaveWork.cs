@@ -168,13 +168,19 @@ namespace COSCOCFW.Utils.HTTP
             string number = null;
             foreach (DataRow row in lines.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
             {
-                // a line entered as an amount with its side (CHECK "Y"/"D" debit, "N"/"C" credit) is booked on that side
+                // a line's amount with its side (CHECK "Y"/"D" debit, "N"/"C" credit) is booked on that side: the AMOUNT
+                // entered (on a new line, or where it or the side changed), else the amount the line holds on its side
                 string side = lines.Columns.Contains("CHECK") ? Convert.ToString(row["CHECK"]) : "";
                 foreach (string[] amounts in new[] { new[] { "AMOUNT", "DEBIT_AMT", "CREDIT_AMT" }, new[] { "FAMOUNT", "FDEBIT_AMT", "FCREDIT_AMT" } })
-                    if ("YDNC".Contains(side) && side != "" && amounts.All(lines.Columns.Contains) && row[amounts[0]] != DBNull.Value)
+                    if ("YDNC".Contains(side) && side != "" && amounts.All(lines.Columns.Contains))
                     {
-                        row[amounts[1]] = "YD".Contains(side) ? row[amounts[0]] : 0m;
-                        row[amounts[2]] = "YD".Contains(side) ? 0m : row[amounts[0]];
+                        bool debit = "YD".Contains(side), entered = row[amounts[0]] != DBNull.Value && (row.RowState == DataRowState.Added
+                            || !Equals(row[amounts[0], DataRowVersion.Original], row[amounts[0]]) || !Equals(row["CHECK", DataRowVersion.Original], row["CHECK"]));
+                        object amount = entered ? row[amounts[0]] : row[amounts[debit ? 1 : 2]];
+                        if (amount == DBNull.Value) continue;
+                        row[amounts[0]] = amount;
+                        row[amounts[1]] = debit ? amount : 0m;
+                        row[amounts[2]] = debit ? 0m : amount;
                     }
                 if (Convert.ToString(row["VOUCHER_NO"]).Trim() == "")
                 {
