@@ -137,7 +137,9 @@ namespace dramenix.tests
                 Put(list, "txtVOUCHER_NO", "2612000002");
                 Click(list, "bntQuery");
                 DataTable vouchers = Table(list, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
-                Assert.Equal(new[] { "2612000002", "2612000002" }, Column(vouchers, "VOUCHER_NO"));
+                // one row per voucher, with its debit and credit totals
+                Assert.Equal(new[] { "2612000002" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(new[] { "500/500" }, vouchers.Rows.Cast<DataRow>().Select(r => r["DEBIT_AMT"] + "/" + r["CREDIT_AMT"]).ToArray());
                 Form editor = OpenedAndPainted(() => Click(list, "bntUpate"));
                 try
                 {
@@ -153,9 +155,10 @@ namespace dramenix.tests
                 }
                 finally { editor.Close(); }
 
+                // the voucher is deleted with all its lines
                 Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
-                Assert.Empty(Stored("T_CM_VOUCHER", "VOUCHER_ID = '7'"));
-                Assert.Single(Column(vouchers, "VOUCHER_NO"));
+                Assert.Empty(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2612000002'"));
+                Assert.Empty(Column(vouchers, "VOUCHER_NO"));
             }
             finally { list.Close(); }
         }
@@ -191,7 +194,7 @@ namespace dramenix.tests
                 Assert.All(saved, r => Assert.Equal(new object[] { number, "系统管理员", "0" }, new[] { r["VOUCHER_NO"], r["MAKER"], r["OPR_TIMES"].ToString() }));
                 editor.Close();
 
-                // the same user then modifies it (its version count rises) and deletes a line
+                // the same user then modifies it (its version count rises) and deletes it
                 Put(list, "txtVOUCHER_NO", number);
                 Click(list, "bntQuery");
                 editor = OpenedAndPainted(() => Click(list, "bntUpate"));
@@ -204,7 +207,7 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
                 Assert.DoesNotContain("CM01924", HostFixture.Messages);
-                Assert.Single(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"));
+                Assert.Empty(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"));
             }
             finally { editor.Close(); list.Close(); }
         }
@@ -232,7 +235,8 @@ namespace dramenix.tests
                     Click(dialog, "bntOK");
                 });
                 Click(form, "bntQuery");
-                Assert.Equal(new[] { "2612000001", "2612000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(new[] { "2612000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(new[] { "122101", "1122" }, Column(lines, "SUBJECT_CD"));
                 Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
             }
             finally { form.Close(); }
@@ -303,8 +307,10 @@ namespace dramenix.tests
                 try
                 {
                     DataTable list = Table(lines, "dsFinanceInterfaceFileList1", "T_CM_VOUCHER");
-                    Assert.Contains("100201", Column(list, "SUBJECT_CD"));
+                    // every line of the voucher of the ticked row, and the totals of both sides
+                    Assert.Equal(new[] { "100201", "1122", "" }, Column(list, "SUBJECT_CD"));
                     Assert.Equal("合计", Column(list, "DESCRIPTION").Last());
+                    Assert.Equal(new object[] { 12500m, 12500m }, new[] { list.Rows[2]["DEBIT_AMT"], list.Rows[2]["CREDIT_AMT"] });
                 }
                 finally { lines.Close(); }
                 Assert.False((bool)vouchers.Rows[0]["SELECT"]);

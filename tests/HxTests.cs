@@ -246,7 +246,7 @@ namespace dramenix.tests
                 Put(list, "txtVOUCHER_NO", "2611000001");
                 Click(list, "bntQuery");
                 DataTable vouchers = Table(list, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
-                Assert.Equal(new[] { "2611000001", "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(new[] { "2611000001" }, Column(vouchers, "VOUCHER_NO"));
                 Application.DoEvents();
                 GridRows(list, "dataGrid1").Position = 0;
                 Form editor = OpenedAndPainted(() => Click(list, "bntUpate"));

@@ -5,6 +5,7 @@
 //             row, omitted when the source column has the target's name); without SUMS every source row gives one
 //             answer row (same-named columns come as they are), with SUMS the rows are grouped by these columns
 //   SUMS      "TARGET=EXPR;..."  columns summed over each group
+//   BY        "COL;..."           the COLUMNS that group the rows, if not all (the others: the group's first row's)
 //   NUMBERS   "COL;..."           the columns of the source and related tables that hold numbers
 //   RELATIONS "NAME<TABLE.COL+COL=SRCCOL+SRCCOL;NAME>TABLE.COL=SRCCOL"  other store tables the expressions read,
 //             as Parent(NAME).X (<, the table's row the source row points at) or Child(NAME).X (>, its rows);
@@ -85,6 +86,7 @@ namespace COSCOCFW.Utils.HTTP
             DataRow[] rows = filter == "" ? src.Select() : src.Select(filter);
             var columns = Items(rule, "COLUMNS").ToList();
             var sums = Items(rule, "SUMS").ToList();
+            string[] by = Items(rule, "BY").Select(i => i.Key).ToArray();
             foreach (var c in columns.Concat(sums).Where(c => c.Value != "ROW_NUMBER" && !(c.Key == c.Value && src.Columns.Contains(c.Key))))
                 src.Columns.Add("#" + c.Key, c.Value.Contains("Sum(") || sums.Contains(c) ? typeof(decimal) : typeof(object), Literals(c.Value, input, param));
             foreach (var c in columns.Concat(sums))
@@ -101,7 +103,7 @@ namespace COSCOCFW.Utils.HTTP
                     table.Rows.Add(n);
                 }
             else
-                foreach (var group in rows.GroupBy(r => string.Join("\u0001", columns.Where(c => c.Value != "ROW_NUMBER").Select(c => Convert.ToString(value(r, c.Key))))))
+                foreach (var group in rows.GroupBy(r => string.Join("\u0001", columns.Where(c => c.Value != "ROW_NUMBER" && (by.Length == 0 || by.Contains(c.Key))).Select(c => Convert.ToString(value(r, c.Key))))))
                 {
                     DataRow n = table.NewRow();
                     foreach (var c in columns) Set(n, c.Key, c.Value == "ROW_NUMBER" ? (object)table.Rows.Count : value(group.First(), c.Key));

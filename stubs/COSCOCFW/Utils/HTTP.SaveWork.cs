@@ -47,6 +47,9 @@ namespace COSCOCFW.Utils.HTTP
                     Save(result, input);
                     ReadBack(result.Tables[table]);
                     break;
+                case "voucherdelete":
+                    DeleteVouchers(input.Tables[table]);
+                    break;
                 case "invoicenew":
                     NumberInvoice(input.Tables[table], input.Tables["T_CO_FEEDTL"]);
                     Save(result, input);
