@@ -322,7 +322,9 @@ namespace dramenix.tests
                 try
                 {
                     Assert.Equal(new[] { "CM02010", "CM02014" }, HostFixture.Messages);
-                    Assert.Equal(new[] { "1", "2" }, Column(Table(log, "dsEDI", "EDI_OPERATION_LOG"), "OPERATION_LOG_ID"));
+                    // the package's log shows its own entry, by the user, with the packaged voucher
+                    Assert.Equal(new[] { "ADMIN" }, Column(Table(log, "dsEDI", "EDI_OPERATION_LOG"), "OPERATOR_CD"));
+                    Assert.Equal(new[] { "2611000001" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(log, "dataGrid1").DataSource, "VOUCHER_NO"));
                 }
                 finally { log.Close(); }
 

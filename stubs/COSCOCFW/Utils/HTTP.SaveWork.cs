@@ -50,6 +50,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "voucherdelete":
                     DeleteVouchers(input.Tables[table]);
                     break;
+                case "package":
+                    Package(input, param);
+                    break;
                 case "invoicenew":
                     NumberInvoice(input.Tables[table], input.Tables["T_CO_FEEDTL"]);
                     Save(result, input);
