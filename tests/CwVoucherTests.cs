@@ -282,11 +282,17 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
                 Assert.IsType<dramenix.client.cm.cw.frmCreateHandcraftVoucher>(editor);
+                // changed, the voucher keeps its number, dates, description and maker, and its version count rises
+                DataRow before = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")[0];
+                object[] header = { before["VOUCHER_DT"], before["ACTUAL_DT"], before["VOUCHER_DESC"], "系统管理员" };
+                foreach (DataRow line in Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER").Rows) line["FAMOUNT"] = 360m;
+                Assert.Equal("PB00001", LastMessage(() => Click(editor, "bntSave")));
                 editor.Close();
-                foreach (DataRow line in Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")) line["OPR_TIMES"] = "3";
-                HostFixture.Messages.Clear();
-                Click(list, "bntUpdate");
-                Assert.Equal(new[] { "CM01826" }, HostFixture.Messages);
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(header.Concat(new object[] { "1", "360" }),
+                    new[] { r["VOUCHER_DT"], r["ACTUAL_DT"], r["VOUCHER_DESC"], r["MAKER"], r["OPR_TIMES"].ToString(), Convert.ToDecimal(r["AMOUNT"]).ToString("0") }));
+                // the list's copy is older than the stored voucher now
+                heads.Rows[0]["ISELECT"] = true;
+                Assert.Equal("CM01826", LastMessage(() => Click(list, "bntUpdate")));
             }
             finally { list.Close(); }
         }
