@@ -252,7 +252,7 @@ namespace dramenix.tests
                 Click(list, "bntQuery");
                 Application.DoEvents();
                 DataTable heads = Table(list, "dsCreateHandcraftVoucher1", "T_CM_VOUCHER");
-                Assert.Contains("2612000001", Column(heads, "VOUCHER_NO"));
+                Assert.Equal(new[] { "2612000001" }, Column(heads, "VOUCHER_NO"));
                 heads.Rows[0]["ISELECT"] = true;
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 Assert.Equal(new[] { "122101", "1122" }, Column(Table(list, "dsCreateHandcraftVoucher1", "T_CM_VOUCHERLIST"), "SUBJECT_CD"));

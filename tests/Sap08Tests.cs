@@ -26,7 +26,8 @@ namespace dramenix.tests
                 Click(list, "bntQuery");
                 Application.DoEvents();
                 DataTable heads = Table(list, "dsSAP08CreateHandcraftVoucher1", "T_CM_VOUCHER");
-                Assert.Contains("2612000001", Column(heads, "VOUCHER_NO"));
+                // one row per voucher, its amount the voucher's
+                Assert.Equal(new[] { "2612000001/7100" }, heads.Rows.Cast<DataRow>().Select(r => r["VOUCHER_NO"] + "/" + r["AMOUNT"]).ToArray());
                 heads.Rows[0]["ISELECT"] = true;
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 Assert.Equal(new[] { "122101", "1122" }, Column(Table(list, "dsSAP08CreateHandcraftVoucher1", "T_CM_VOUCHERLIST"), "SUBJECT_CD"));
@@ -60,7 +61,7 @@ namespace dramenix.tests
                 Click(list, "bntQuery");
                 Application.DoEvents();
                 // the saved voucher shows on a new query under its number, made by the user
-                Assert.Equal(new[] { number }, Column(heads, "VOUCHER_NO").Distinct().ToArray());
+                Assert.Equal(new[] { number }, Column(heads, "VOUCHER_NO"));
                 Assert.Equal("系统管理员", heads.Rows[0]["MAKER"]);
                 heads.Rows[0]["ISELECT"] = true;
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
