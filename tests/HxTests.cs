@@ -262,6 +262,35 @@ namespace dramenix.tests
             finally { list.Close(); }
         }
             [Fact]
+        public void A_manual_voucher_is_modified_on_the_side_of_each_line_and_deleted_whole()
+        {
+            Form list = Open("cm.hx.frmMakeCreateVoucherQuery");
+            try
+            {
+                Put(list, "txtVOUCHER_NO", "2611000003");
+                Click(list, "bntQuery");
+                Application.DoEvents();
+                GridRows(list, "dataGrid1").Position = 0;
+                Form editor = OpenedAndPainted(() => Click(list, "bntUpate"));
+                try
+                {
+                    // each line opens on its own side (the other holds 0), so the balanced voucher saves with new amounts
+                    DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Assert.Equal(new[] { "100201/Y", "1122/N" }, lines.Rows.Cast<DataRow>().Select(r => r["SUBJECT_CD"] + "/" + r["CHECK"]).ToArray());
+                    Row(lines, "CHECK", "Y")["DEBIT_AMT"] = 1000m;
+                    Row(lines, "CHECK", "N")["CREDIT_AMT"] = 1000m;
+                    Assert.Null(LastMessage(() => Click(editor, "bntSave")));
+                }
+                finally { editor.Close(); }
+                Assert.Equal(new[] { "0/1000/1000", "1000/0/1000" }, Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000003'")
+                    .Select(r => string.Join("/", new[] { "DEBIT_AMT", "CREDIT_AMT", "AMOUNT" }.Select(c => Convert.ToDecimal(r[c]).ToString("0")))).OrderBy(a => a).ToArray());
+                // deleted, the voucher goes with all its lines
+                Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
+                Assert.Empty(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000003'"));
+            }
+            finally { list.Close(); }
+        }
+            [Fact]
         public void A_payable_line_is_turned_into_income_and_its_balance_cleared()
         {
             Form form = Open("cm.hx.frmPaymentPreaccountToIncome");
