@@ -243,6 +243,29 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void The_single_form_saves_a_new_voucher_once_a_type_is_chosen()
+        {
+            Form form = Open("cm.cw.frmMakeHandcraftVoucher");
+            try
+            {
+                DataTable lines = Table(form, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                Click(form, "bntNewAdd");
+                Click(form, "bntadd");
+                Click(form, "bntadd");
+                EditLine(form, "dgrDEBIT_AMT", lines, 0, "SUBJECT_CD", "1122", "PAYER_CD", "C0001", "CHECK", "Y", "CURRENCY_CD", "CNY", "DESCRIPTION", "上海远代代垫运杂费", "AMOUNT", 275m);
+                EditLine(form, "dgrDEBIT_AMT", lines, 1, "SUBJECT_CD", "1001", "PAYER_CD", "C0001", "CHECK", "N", "CURRENCY_CD", "CNY", "DESCRIPTION", "上海远代代垫运杂费", "AMOUNT", 275m);
+                // the type box shows the type of the current line, which the new lines do not have yet
+                Assert.Equal("CM02807", LastMessage(() => Click(form, "bntSave")));
+                Put(form, "cmbVOUCHER_TYPE", "0");
+                Assert.Equal("PB00001", LastMessage(() => Click(form, "bntSave")));
+                DataRow[] saved = Stored("T_CM_VOUCHER", "DESCRIPTION = '上海远代代垫运杂费'");
+                Assert.Equal(new[] { "0/275", "275/0" }, saved.Select(r => Convert.ToDecimal(r["DEBIT_AMT"]).ToString("0") + "/" + Convert.ToDecimal(r["CREDIT_AMT"]).ToString("0")).OrderBy(a => a).ToArray());
+                Assert.All(saved, r => Assert.Equal(new object[] { F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text, "0", "系统管理员" }, new[] { r["VOUCHER_NO"], r["VOUCHER_TYPE"], r["MAKER"] }));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Manual_voucher_entry_lists_vouchers_with_their_lines_and_saves_a_new_one()
         {
             Form list = Host.Open(null, "cm.cw.frmCreateHandcraftVoucherQuery", null, ActionMode.Normal);
