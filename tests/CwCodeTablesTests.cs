@@ -232,6 +232,7 @@ namespace dramenix.tests
                 Click(list, "btnDelete");
                 Assert.Contains("PB00004", HostFixture.Messages);
                 Assert.Empty(rows.Select("OUTER_FEE_CD = 'WT05'"));
+                Assert.Empty(Stored("T_CD_CODE_MAPPING", "OUTER_FEE_CD = 'WT05'"));
             }
             finally { list.Close(); }
         }

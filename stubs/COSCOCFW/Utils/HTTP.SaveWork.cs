@@ -14,7 +14,7 @@
 //            releaser and time, sign-out, and the batch audit / release of what the list picks (HTTP.SaveWork.fd.cs)
 //   register, unregister, writeoff, unverify, close, open, vouch  receipt and payment registration and write-off
 //            (HTTP.SaveWork.wo.cs)
-//   the other kinds are described where they are done: HTTP.SaveWork.hx2.cs, .us2.cs, .rm.cs and .yhtspzgl.cs
+//   the other kinds are described where they are done: HTTP.SaveWork.hx2.cs, .us2.cs, .rm.cs, .yhtspzgl.cs and .i23-26.cs
 using System;
 using System.Data;
 using System.Linq;
@@ -156,6 +156,9 @@ namespace COSCOCFW.Utils.HTTP
                     break;
                 case "taxranges":
                     SaveTaxRanges(result, input, table);
+                    break;
+                case "remove":
+                    Remove(table, param);
                     break;
                 default:
                     CollectionWork(work, result, input, param);
