@@ -57,8 +57,15 @@ namespace dramenix.tests
                 Put(dialog, "txtARAP_SAP_CD", "A04");
                 Put(dialog, "txtCARGOTYPE_CD", "C4");
                 Click(dialog, "bntSave");
+                // the dialog stays open for the next row, which is added beside the first
+                Put(dialog, "cmbORDER_TYPE", "6");
+                Put(dialog, "txtARAP_SAP_CD", "A06");
+                Click(dialog, "bntSave");
                 dialog.Close();
                 Assert.Equal("4", Stored("T_CD_ARAP_SAP", "ARAP_SAP_CD = 'A04'").Single()["ORDER_TYPE"]);
+                Assert.Equal("6", Stored("T_CD_ARAP_SAP", "ARAP_SAP_CD = 'A06'").Single()["ORDER_TYPE"]);
+                Assert.Empty(Stored("T_CD_ARAP_SAP", "ARAP_SAP_CD IS NULL"));
+                Assert.Equal(new[] { "A01", "A04", "A06" }, SortedColumn(rows, "ARAP_SAP_CD"));
                 EditThenDelete(list, rows, "ARAP_SAP_CD = 'A04'", "txtARAP_SAP_NM", "客户自拼应收", "T_CD_ARAP_SAP");
             }
             finally { list.Close(); }

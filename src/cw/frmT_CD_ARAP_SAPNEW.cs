@@ -382,8 +382,9 @@ namespace dramenix.client.cm.cw
 							this.txtCARGOTYPE_CD.Text = "";
 							this.cmbORDER_TYPE.Focus();
 							dramenix.client.cm.dataschema.dsT_CD_ARAP_SAP.T_CD_ARAP_SAPRow A_NewRow;
-							// A new blank row is added so the next entry can be typed without
-							// closing the dialog.
+							// The saved row is cleared and a new blank row added, so the next entry
+							// can be typed without closing the dialog.
+							this.dsT_CD_ARAP_SAP1.Clear();
 							A_NewRow = this.dsT_CD_ARAP_SAP1.T_CD_ARAP_SAP.NewT_CD_ARAP_SAPRow();
 							A_NewRow["ARAP_SAP_ID"] = ID;
 							this.dsT_CD_ARAP_SAP1.T_CD_ARAP_SAP.AddT_CD_ARAP_SAPRow(A_NewRow);
@@ -391,9 +392,6 @@ namespace dramenix.client.cm.cw
 							ds.T_CD_ARAP_SAP[0].Is_Select =false;
 							//从ds中插入添加的一行数据到父窗口datatable
 							this.ds.T_CD_ARAP_SAP.ImportRow(ds.T_CD_ARAP_SAP[0]);
-							// After the first successful add, the dialog stays open in update mode
-							// for the fresh blank row.
-							Sigan = 1;
 						}
 						else
 						{
