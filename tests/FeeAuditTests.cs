@@ -20,6 +20,13 @@ namespace dramenix.tests
             foreach (DataRow r in orders.Rows) r["IsSelected"] = true;
         }
 
+        /// <summary>The stored row of a table that the filter picks, with the named columns' values.</summary>
+        static object[] StoredValues(string table, string filter, params string[] columns)
+        {
+            DataRow row = Stored(table, filter).Single();
+            return columns.Select(c => row[c]).ToArray();
+        }
+
         [Fact]
         public void Business_audit_lists_closed_orders_opens_their_fees_and_passes_them_with_automatic_posting()
         {
@@ -44,9 +51,13 @@ namespace dramenix.tests
                 Click(form, "btnFreightDetail");
                 Assert.Equal(new[] { "91011", "91012" }, fees);
                 Assert.Equal(new[] { "CM00211", "CM00201:系统,1", "CM00205" }, HostFixture.Messages);
+                Assert.Equal(fees, SortedColumn(shown.T_CO_FEEDTL, "FEEDETAIL_ID"));
                 DataRow fee = Rows(shown.T_CO_FEEDTL, "FEEDETAIL_ID", "91011").First();
                 Assert.Equal("Y", fee["BIZ_AUDIT_TAG"]);
                 Assert.Equal("Y", fee["FEE_ACCOUNT_TAG"]);
+                // the pass is recorded on the order and its fee lines, which keep what they held
+                Assert.Equal(new object[] { "FM0001", "Y", "系统管理员" }, StoredValues("T_CO_ORDER", "ORDER_ID = '9101'", "ORDER_NO", "BIZ_AUDIT_TAG", "BIZ_AUDIT_NM"));
+                Assert.Equal(new object[] { "FM0001", "OFT", "USD", "Y" }, StoredValues("T_CO_FEEDTL", "FEEDETAIL_ID = '91011'", "ORDER_NO", "FEE_CD", "CURRENCY_CD", "BIZ_AUDIT_TAG"));
             }
             finally { form.Close(); }
         }
@@ -78,6 +89,8 @@ namespace dramenix.tests
                 Click(form, "btnFreightDetail");
                 Assert.Equal("91021", shown.T_CO_FEEDTL.Rows.Cast<DataRow>().Single()["FEEDETAIL_ID"]);
                 Assert.Equal("CM00202", HostFixture.Messages.Last());
+                Assert.Equal(new object[] { "FM0002", "N", "运费单价有误", "N" }, StoredValues("T_CO_ORDER", "ORDER_ID = '9102'", "ORDER_NO", "BIZ_AUDIT_TAG", "BIZ_AUDIT_DESC", "FEE_CLOSE_TAG"));
+                Assert.Equal(new object[] { "OFT", "N", "N" }, StoredValues("T_CO_FEEDTL", "FEEDETAIL_ID = '91021'", "FEE_CD", "BIZ_AUDIT_TAG", "FEE_CLOSE_TAG"));
             }
             finally { form.Close(); }
         }
@@ -141,6 +154,9 @@ namespace dramenix.tests
                 Click(form, "btnBack");
                 Assert.Contains("CM00202", HostFixture.Messages);
                 Assert.Equal("T", Rows(list.T_CO_ORDER, "ORDER_NO", "FM0005").Single()["OPER_AUDIT_TAG"]);
+                Assert.Equal(new object[] { "FM0004", "COSCO EUROPE", "Y" }, StoredValues("T_CO_ORDER", "ORDER_ID = '9104'", "ORDER_NO", "VESSEL_NM", "OPER_AUDIT_TAG"));
+                Assert.Equal(new object[] { "OFT", "Y" }, StoredValues("T_CO_FEEDTL", "FEEDETAIL_ID = '91041'", "FEE_CD", "OPER_AUDIT_TAG"));
+                Assert.Equal(new object[] { "FM0005", "N", "费用未确认" }, StoredValues("T_CO_ORDER", "ORDER_ID = '9105'", "ORDER_NO", "OPER_AUDIT_TAG", "OPER_AUDIT_DESC"));
             }
             finally { form.Close(); }
         }
@@ -188,6 +204,7 @@ namespace dramenix.tests
                 DataRow order = list.T_CO_ORDER.Rows[0];
                 Assert.Equal("T", order["AUDIT_PASS"]);
                 Assert.False((bool)order["IsSelected"]);
+                Assert.Equal(new object[] { "FM0007", "Y", "数量录入错误", "系统管理员" }, StoredValues("T_CO_ORDER", "ORDER_ID = '9107'", "ORDER_NO", "FEE_CORRECT_TAG", "CHANGE_REASON", "SUBMIT_NM"));
             }
             finally { form.Close(); }
         }
@@ -239,6 +256,8 @@ namespace dramenix.tests
                 Click(form, "bntItem");
                 Assert.Equal(new[] { "91081", "91082" }, fees.Rows.Cast<DataRow>().Select(r => r["FEEDETAIL_ID"].ToString()).OrderBy(i => i));
                 Assert.Equal("N", orders.Rows[0]["FEE_CORRECT_TAG"]);
+                Assert.Equal(new object[] { "FM0008", "N" }, StoredValues("T_CO_ORDER", "ORDER_ID = '9108'", "ORDER_NO", "FEE_CORRECT_TAG"));
+                Assert.Equal(new object[] { "OFT", "N" }, StoredValues("T_CO_FEEDTL", "FEEDETAIL_ID = '91081'", "FEE_CD", "FEE_CORRECT_TAG"));
                 Tick(orders);
                 Click(form, "bntItem");
                 Assert.Equal("CM00904", HostFixture.Messages.Last());

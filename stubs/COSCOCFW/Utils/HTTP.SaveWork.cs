@@ -160,6 +160,12 @@ namespace COSCOCFW.Utils.HTTP
                 case "remove":
                     Remove(table, param);
                     break;
+                case "audit":
+                    Audit(result, input, param);
+                    break;
+                case "correct":
+                    Correct(work, input, param);
+                    break;
                 default:
                     CollectionWork(work, result, input, param);
                     break;
