@@ -135,6 +135,14 @@ namespace dramenix.tests
                 Assert.Equal("OF,THC,DOC", parameter["PARM_VALUE"]);
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal("文件费", F<DataGridColumnStyle>(form, "dataGridTextBoxColumn15").HeaderText);
+
+                // the lines are made from the fee lines as the totals are: each party's lines add up to its total
+                Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-12-01", "2026-12-31");
+                ClickAndPaint(form, "bntQuery");
+                Func<DataRow, string, decimal> fee = (r, c) => r[c] is decimal d ? d : 0m;
+                foreach (DataRow total in shown.Tables["TO"].Rows)
+                    Assert.Equal(total["AMOUNT"], shown.Tables["T_CO_ORDER"].Select("COLLECTER_CD = '" + total["PATN_CD"] + "'").Sum(r => fee(r, "FEE7")));
+                Assert.Equal(500m, fee(Row(shown.Tables["T_CO_ORDER"], "BL_NO", "COSU6261200103"), "FEE0"));
             }
             finally
             {

@@ -166,6 +166,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "correct":
                     Correct(work, input, param);
                     break;
+                case "feecodes":
+                    FeeCodes(result, header, input, param);
+                    break;
                 default:
                     CollectionWork(work, result, input, param);
                     break;

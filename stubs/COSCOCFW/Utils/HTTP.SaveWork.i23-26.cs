@@ -1,4 +1,4 @@
-// Stand-in for the application server's own part of saves whose results later steps read back (part of
+// Stand-in for the application server's own part of requests whose results later steps read back (part of
 // COSCOCFW's ServiceHandler stand-in), named by the WORK of the request's ACTION_TABLES row:
 //   remove   the stored rows of TABLE_NAME whose key (its first column) holds the request's parameter of that
 //            name are removed (cw's NC code mappings, deleted by CODE_MAPPING_ID)
@@ -14,9 +14,13 @@
 //            from the row's NEW ("Y" requested, "N" approved); a request records on the orders its reason (the
 //            parameter CHANGE_REASON), the user and time (SUBMIT_NM, SUBMIT_TIME: the approval list's submit
 //            date), an approval its approver and time (FEE_CORRECT_NM, FEE_CORRECT_DT)
+//   feecodes (a read) the statement detail's fee columns: the parameters FEE0_CD .. FEE5_CD are the fee codes of
+//            the FEECODE system parameter of the request's currency, in their order ("" where it names fewer);
+//            then the request is read, so the computed rule of TABLE_NAME can sum each code under its column
 using System;
 using System.Data;
 using System.Linq;
+using COSCOCFW.Windows;
 
 namespace COSCOCFW.Utils.HTTP
 {
@@ -79,6 +83,19 @@ namespace COSCOCFW.Utils.HTTP
                     Put(o, "FEE_CORRECT_DT", Iso(DateTime.Now));
                 }
             Persist();
+        }
+
+        static void FeeCodes(DataSet result, HttpRequestHeader header, DataSet input, HTTPRequestParameter param)
+        {
+            string currency = input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("CURRENCY_CD")).SelectMany(t => t.Rows.Cast<DataRow>())
+                .Select(r => Convert.ToString(r["CURRENCY_CD"])).FirstOrDefault(v => v != "");
+            DataTable list = UserPram.GetParmDataSet(UserPram.Paramscrp.Paramscrp_OG, DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD, "FEECODE").Tables[0];
+            string[] codes = list.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["PARM_NM"]) == currency).Select(r => Convert.ToString(r["PARM_VALUE"])).FirstOrDefault()?
+                .Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries) ?? new string[0];
+            HTTPRequestParameter read = new HTTPRequestParameter();
+            foreach (System.Collections.DictionaryEntry e in param ?? new HTTPRequestParameter()) read[e.Key] = e.Value;
+            for (int i = 0; i < 6; i++) read["FEE" + i + "_CD"] = i < codes.Length ? codes[i] : "";
+            Query(result, header, input, read);
         }
     }
 }
