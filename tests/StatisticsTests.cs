@@ -40,21 +40,25 @@ namespace dramenix.tests
             try
             {
                 Put(form, "txtCURRENCY_CD", "CNY");
-                Enter(form, "dtbSTAT_DAY_DATE", "2024-03");
+                Enter(form, "dtbSTAT_DAY_DATE", "2026-11");
                 DataGrid grid = HostFixture.Field<DataGrid>(form, "dgrListRecord");
 
+                // the month's write-offs of payments, by day and client
                 Click(form, "bntQuery");
                 DataTable expense = ((DataSet)grid.DataSource).Tables["ListRecord"];
-                Assert.Equal(new[] { "C0001", "C0002" }, expense.Rows.Cast<DataRow>().Select(r => r["COLLECTER_CD"].ToString()));
+                Assert.Equal(new[] { "C0003" }, expense.Rows.Cast<DataRow>().Select(r => r["COLLECTER_CD"].ToString()));
+                Assert.Equal(500m, expense.Rows[0]["S2026-11-27"]);
                 Assert.Equal("实际支出查询结果", grid.CaptionText);
                 DataGridColumnStyle day5 = HostFixture.Field<DataGridColumnStyle>(form, "dataGridTextBoxColumn7");
-                Assert.Equal("2024-03-05", day5.HeaderText);
-                Assert.Equal("S2024-03-05", day5.MappingName);
+                Assert.Equal("2026-11-05", day5.HeaderText);
+                Assert.Equal("S2026-11-05", day5.MappingName);
                 Assert.Equal("人民币", HostFixture.Field<TextBox>(form, "CURRENCY_CD").Text);
 
+                // of receipts: a client taken from its write-off lines, one from its registration
                 Click(form, "bntStat");
                 DataTable income = ((DataSet)grid.DataSource).Tables["ListRecord"];
-                Assert.Equal(new[] { "C0001" }, income.Rows.Cast<DataRow>().Select(r => r["COLLECTER_CD"].ToString()));
+                Assert.Equal(new[] { "C0001", "C0003" }, income.Rows.Cast<DataRow>().Select(r => r["COLLECTER_CD"].ToString()));
+                Assert.Equal(new object[] { 1500m, 300m }, new[] { income.Rows[0]["S2026-11-26"], income.Rows[1]["S2026-11-18"] });
                 Assert.Equal("实际收入查询结果", grid.CaptionText);
                 Assert.Empty(HostFixture.Messages);
             }

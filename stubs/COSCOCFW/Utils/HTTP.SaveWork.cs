@@ -169,6 +169,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "feecodes":
                     FeeCodes(result, header, input, param);
                     break;
+                case "daily":
+                    Daily(work, result, input, param);
+                    break;
                 default:
                     CollectionWork(work, result, input, param);
                     break;

@@ -17,8 +17,12 @@
 //   feecodes (a read) the statement detail's fee columns: the parameters FEE0_CD .. FEE5_CD are the fee codes of
 //            the FEECODE system parameter of the request's currency, in their order ("" where it names fewer);
 //            then the request is read, so the computed rule of TABLE_NAME can sum each code under its column
+//   daily    (a read) totals by day of the month of the condition STAT_MONTH: the rows the rule computes
+//            (HTTP.Computed.cs; COLUMNS COLLECTER_CD, COLLECTER and DAY, SUMS AMOUNT) become one answer row per
+//            client with the AMOUNT of each day of the month in a column named S + yyyy-MM-dd; paged
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using COSCOCFW.Windows;
 
@@ -96,6 +100,39 @@ namespace COSCOCFW.Utils.HTTP
             foreach (System.Collections.DictionaryEntry e in param ?? new HTTPRequestParameter()) read[e.Key] = e.Value;
             for (int i = 0; i < 6; i++) read["FEE" + i + "_CD"] = i < codes.Length ? codes[i] : "";
             Query(result, header, input, read);
+        }
+
+        static void Daily(DataRow rule, DataSet result, DataSet input, HTTPRequestParameter param)
+        {
+            DataTable days = new DataTable(), answer = result.Tables[Text(rule, "TABLE_NAME")] ?? result.Tables.Add(Text(rule, "TABLE_NAME"));
+            Compute(rule, days, input, result, param);
+            object stat = input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("STAT_MONTH")).SelectMany(t => t.Rows.Cast<DataRow>()).Select(r => r["STAT_MONTH"]).FirstOrDefault(v => v != DBNull.Value);
+            DateTime month = stat == null ? DateTime.Today : Convert.ToDateTime(stat);
+            month = new DateTime(month.Year, month.Month, 1);
+            answer.Clear();
+            foreach (string c in new[] { "COLLECTER_CD", "COLLECTER" }.Where(c => !answer.Columns.Contains(c))) answer.Columns.Add(c);
+            for (DateTime d = month; d.Month == month.Month; d = d.AddDays(1))
+                if (!answer.Columns.Contains("S" + d.ToString("yyyy-MM-dd"))) answer.Columns.Add("S" + d.ToString("yyyy-MM-dd"), typeof(decimal));
+            var inMonth = days.Rows.Cast<DataRow>().Select(r => new { Row = r, Day = DateTime.Parse(Convert.ToString(r["DAY"]), CultureInfo.InvariantCulture).Date })
+                .Where(r => r.Day >= month && r.Day < month.AddMonths(1));
+            foreach (var client in inMonth.GroupBy(r => Convert.ToString(r.Row["COLLECTER_CD"])).OrderBy(g => g.Key))
+            {
+                DataRow a = answer.NewRow();
+                a["COLLECTER_CD"] = client.Key;
+                a["COLLECTER"] = client.First().Row["COLLECTER"];
+                foreach (var day in client.GroupBy(r => r.Day)) a["S" + day.Key.ToString("yyyy-MM-dd")] = day.Sum(r => Amount(r.Row["AMOUNT"]));
+                answer.Rows.Add(a);
+            }
+            int page = ToInt(param?["next_page"]), size = ToInt(param?["page_count"]), count = answer.Rows.Count;
+            if (page > 0 && size > 0)
+                foreach (DataRow r in answer.Rows.Cast<DataRow>().Where((r, i) => i < (page - 1) * size || i >= page * size).ToArray()) answer.Rows.Remove(r);
+            DataTable p = result.Tables["parameter"] ?? result.Tables.Add("parameter");
+            foreach (string c in new[] { "current_page", "record_count" }.Where(c => !p.Columns.Contains(c))) p.Columns.Add(c, typeof(int));
+            p.Clear();
+            p.Rows.Add(p.NewRow());
+            p.Rows[0]["current_page"] = Math.Max(page, 1);
+            p.Rows[0]["record_count"] = count;
+            result.AcceptChanges();
         }
     }
 }
