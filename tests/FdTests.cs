@@ -264,6 +264,10 @@ namespace dramenix.tests
                 Row(locks, "PATN_CD", "C0003")["IS_SELECT"] = true;
                 Answering(DialogResult.Yes, () => Click(form, "bntDelect"));
                 Assert.Empty(Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0003'"));
+                // the store keeps no tick: a lock ticked when saved and released comes back unticked, so a later delete leaves it
+                Click(form, "bntQuery");
+                Assert.Contains("C0001", Column(locks, "PATN_CD"));
+                Assert.Empty(locks.Select("IS_SELECT = true"));
             }
             finally { form.Close(); }
         }
