@@ -131,6 +131,33 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Group_special_release_audit_narrows_by_its_advanced_query_and_passes_the_ticked_slip_as_special()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmCorpsSpecialDischarging");
+            try
+            {
+                F<COSCOCFW.Windows.Controls.TabControl>(form, "tabControl1").SelectedTabPageIndex = 1;
+                Form advanced = Opened(() => Click(form, "btnAdvance"));
+                Assert.IsType<dramenix.client.cm.fd.frmCorpsSpecialDischargingAdvance>(advanced);
+                Enter(advanced, "lbxBL_NO", "COSU6261100004");
+                Click(advanced, "btnQuery");
+                DataTable slips = F<dsCheckDischarging>(form, "dsCheckDischarging1").QUERYRESULT;
+                Assert.Equal(new[] { "BL26110004" }, Column(slips, "ORDER_NO"));
+                slips.Rows[0]["ISSELECT"] = true;
+                Form table = Opened(() => Click(form, "btnCheck"));
+                Assert.Equal("2(CNY)900.00", F<COSCOCFW.Windows.Controls.Label>(table, "lbltotal").Text);
+                Enter(table, "txtPutBillDesc", "集团特批");
+                Click(table, "bntSave");
+                Assert.Equal("PB00001", HostFixture.Messages.Last());
+                table.Close();
+                Assert.Equal("Y", slips.Rows[0]["COLOR"]);
+                DataRow note = Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '7004'").Single();
+                Assert.Equal(new[] { "S", "N", "集团特批" }, new[] { note["CPUTBILL_CHECK_TAG"], note["PUTBILL_CHECK_TAG"], note["PUTBILL_DESC"] });
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Release_audit_with_fee_check_offers_no_tick_for_any_order_already_passed()
         {
             Form form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");
