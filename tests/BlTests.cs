@@ -78,6 +78,11 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
                 Assert.Equal(2, result.Tables["TO"].Rows.Count);
                 Assert.EndsWith("CNY(900.00),USD(1500.00)", F<Control>(form, "labTotal").Text);
+                // and start at the sailing start date
+                Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-15", "2026-11-25");
+                ClickAndPaint(form, "bntQuery");
+                Assert.Equal(new[] { "COSU6261100003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.EndsWith("USD(300.00)", F<Control>(form, "labTotal").Text);
 
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 ClickAndPaint(form, "bntQuery");
@@ -205,6 +210,7 @@ namespace dramenix.tests
 
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("CM02501", HostFixture.Messages.Last());
+                Assert.Equal("Y", Row(orders, "ORDER_NO", "BL26110002")["FEE_ACCOUNT_TAG"]);
                 // posted with its fee lines: a new query of unposted orders no longer lists it
                 Assert.Equal("Y", Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '70021'")[0]["FEE_ACCOUNT_TAG"]);
                 ClickAndPaint(form, "btnQuery");

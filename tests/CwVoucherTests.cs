@@ -70,6 +70,13 @@ namespace dramenix.tests
                 DataSet attachment = Preview(() => Output(form, "凭证附件"));
                 Assert.Equal(new[] { "12000", "500" }, Column(attachment.Tables["T_CM_PREACCOUNT"], "amount"));
                 Assert.Equal(new[] { "12500.00" }, Column(attachment.Tables["SUM"], "AMOUNT"));
+
+                // printed from the preview: the voucher's print count rises, in the store and on screen
+                int times = Convert.ToInt32(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000001'")[0]["PRINT_TIMES"]);
+                vouchers.Rows[0]["ISELECT"] = true;
+                Preview(() => Output(form, "凭证"), print: true);
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000001'"), r => Assert.Equal(times + 1, Convert.ToInt32(r["PRINT_TIMES"])));
+                Assert.Equal(times + 1, Convert.ToInt32(vouchers.Rows[0]["PRINT_TIMES"]));
             }
             finally { form.Close(); }
         }
@@ -343,10 +350,15 @@ namespace dramenix.tests
                 Click(form, "btnQuery");
                 Assert.Equal(new[] { "BM20100" }, HostFixture.Messages);
 
+                Put(form, "dtTimeBegin", new DateTime(2026, 11, 15));
+                Put(form, "dtTimeEnd", new DateTime(2026, 11, 25));
+                Click(form, "btnQuery");
+                DataTable log = Table(form, "dsEDI", "EDI_OPERATION_LOG");
+                Assert.Equal(new[] { "2" }, Column(log, "OPERATION_LOG_ID"));
+
                 Put(form, "dtTimeBegin", new DateTime(2026, 11, 1));
                 Put(form, "dtTimeEnd", new DateTime(2026, 11, 30));
                 Click(form, "btnQuery");
-                DataTable log = Table(form, "dsEDI", "EDI_OPERATION_LOG");
                 Assert.Equal(new[] { "1", "2" }, Column(log, "OPERATION_LOG_ID"));
                 form.BindingContext[log].Position = 1;
                 GridRows(form, "grd").Position = 1;

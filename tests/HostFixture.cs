@@ -17,6 +17,8 @@ namespace dramenix.tests
     {
         public static readonly List<string> Messages = new List<string>();
         public static DialogResult Answer = DialogResult.OK;
+        /// <summary>Whether the print previews are printed from (else closed unprinted).</summary>
+        public static bool Print;
         public static readonly string Folder = Path.Combine(Path.GetTempPath(), "dramenix-tests-" + Guid.NewGuid().ToString("N"));
         static bool started;
 
@@ -38,6 +40,7 @@ namespace dramenix.tests
                 Messages.Add(args == null || args.Length == 0 ? text : text + ":" + string.Join(",", args));
                 return Answer;
             };
+            dramenix.client.common.Utils.Printer.Previewing += preview => preview.Shown += (s, e) => preview.DialogResult = Print ? DialogResult.OK : DialogResult.Cancel;
         }
 
         /// <summary>A screen's control or value held in a field of the given name (its own or a base class's).</summary>

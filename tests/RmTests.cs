@@ -38,9 +38,12 @@ namespace dramenix.tests
                 Enter(edit, "txtPayerBank", "中国银行上海分行");
                 Enter(edit, "txtPayerAcctNo", "4563 0001 2345");
                 Enter(edit, "numAmount", "800");
+                Put(edit, "cmbInvoiceType", "1");
+                Enter(edit, "txtRemark", "十一月港杂费");
                 Click(edit, "btnSave");
                 DataRow saved = Stored("T_CM_INVOICE_BILL", "PAYER_ACCTNO = '4563 0001 2345' AND AMOUNT = '800'").Single();
-                Assert.Equal("CNY", saved["CURRENCY_CD"]);
+                // every column the save sends is kept, those no stored slip held yet too
+                Assert.Equal(new object[] { "CNY", "1", "十一月港杂费" }, new[] { saved["CURRENCY_CD"], saved["INVOICE_TYPE"], saved["REMARK"] });
                 Assert.StartsWith("JZ", saved["INVOICE_NO"].ToString());
                 Assert.Contains(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows.Cast<DataRow>(), r => r["INVOICE_BILL_ID"].ToString() == saved["INVOICE_BILL_ID"].ToString());
             }

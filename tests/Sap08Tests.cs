@@ -148,14 +148,19 @@ namespace dramenix.tests
             try
             {
                 string[] first = null, second = null;
+                int unsaved = -1;
                 HostFixture.OnNextShown(edit =>
                 {
                     Put(edit, "cmbAccountType", "1");
                     Put(edit, "cmbCurrency", "CNY");
-                    Enter(edit, "numAmount", "5600");
                     Put(edit, "lkpCollecter", "C0002");
                     Put(edit, "lkpSubject", "100201");
                     Enter(edit, "txtRemark", "收宁波物流SAP运费");
+                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(-1));
+                    // the amount is required: with none the registration is not saved
+                    ClickAndPaint(edit, "btnSave");
+                    unsaved = Stored("T_CM_BANKACCT", "DESCRIPTION = '收宁波物流SAP运费'").Length;
+                    Enter(edit, "numAmount", "5600");
                     Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(1));
                     HostFixture.Messages.Clear();
                     ClickAndPaint(edit, "btnSave");
@@ -167,6 +172,7 @@ namespace dramenix.tests
                     edit.Close();
                 });
                 ClickAndPaint(register, "btnNew");
+                Assert.Equal(0, unsaved);
                 // a collection date after today is refused
                 Assert.Equal(new[] { "CM00631" }, first);
                 Assert.Equal(new string[0], second);

@@ -214,16 +214,17 @@ namespace dramenix.tests
             Enter(form, end, to);
         }
 
-        /// <summary>The data set the print preview shows for what act prints (the preview is closed).</summary>
-        public static DataSet Preview(Action act)
+        /// <summary>The data set the print preview shows for what act prints (closed unprinted, or printed from
+        /// when print).</summary>
+        public static DataSet Preview(Action act, bool print = false)
         {
             System.Windows.Forms.Form preview = null;
             Action<System.Windows.Forms.Form> seen = f => preview = f;
             Printer.Previewing += seen;
+            HostFixture.Print = print;
             try { act(); }
-            finally { Printer.Previewing -= seen; }
+            finally { Printer.Previewing -= seen; HostFixture.Print = false; }
             Assert.NotNull(preview);
-            preview.Close();
             return (DataSet)preview.Tag;
         }
     }

@@ -11,6 +11,8 @@
 //             TABLE? takes only the rows of that table that the request's conditions pick
 //   KEYS      "COL;..."           the only columns of the request's condition rows that pick source rows
 //   FILTER    an expression the source rows must also meet
+//   CONDITIONS "NAME=COLUMN;..." conditions the screen names otherwise than the source (HTTP.cs); "NAME=#NAME" is read
+//             by the expressions only, and picks no source rows
 //   PART      the request's query_flag this table answers (a request naming another part leaves it empty)
 //   HAVING    an expression the answer rows must meet (after grouping); with GROUP "COL+COL" it may read the answer
 //             rows that share those columns as Child(GROUP).X, e.g. Sum(Child(GROUP).AMOUNT) <> 0
@@ -71,7 +73,8 @@ namespace COSCOCFW.Utils.HTTP
                         if (t.Constraints.Cast<Constraint>().All(k => !(k is UniqueConstraint u) || !u.Columns.Contains(c)) && c.Expression == "") t.Columns.Remove(c);
                         else c.ColumnName = "#" + c.ColumnName;
             }
-            DataTable src = Working(work, source, source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)), numbers);
+            DataSet conditions = Conditions(rule, input, result, null);
+            DataTable src = Working(work, source, source.Rows.Cast<DataRow>().Where(r => Matches(r, conditions, result)), numbers);
             foreach (string relation in Text(rule, "RELATIONS").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 Match m = Regex.Match(relation, @"^\s*(\w+)\s*([<>])\s*(\w+)(\??)\.([\w+]+)\s*=\s*([\w+]+)\s*$");

@@ -9,7 +9,10 @@
 //   reverse  for each voucher sent, a reversing voucher (its lines with debit and credit swapped) under a new
 //            number; the original's lines hold that number in BACK_VOUCHER_NO and are the answer
 //   post     the orders the input picks, and their fee lines, are marked posted (FEE_ACCOUNT_TAG "Y"); the answer
-//            is the request's read of the orders
+//            is the orders marked
+//   printed  the stored rows that share the KEYS column's value with a row sent are marked printed (those of
+//            PRINT_TIMES raised by one, PRINT_TAG "Y", PRINT_DT now, PRINT_NM the user, UPD_DATE now that the sent
+//            table holds) and are the answer
 //   putbill, putbillout, auditbatch, releasebatch  the bill-release notes: audit and release tags with checker,
 //            releaser and time, sign-out, and the batch audit / release of what the list picks (HTTP.SaveWork.fd.cs)
 //   register, unregister, writeoff, unverify, close, open, vouch  receipt and payment registration and write-off
@@ -70,7 +73,10 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (DataRow r in orders.Concat(Store.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().Where(f => ids.Contains(f["ORDER_ID"].ToString())) ?? new DataRow[0]))
                         r["FEE_ACCOUNT_TAG"] = "Y";
                     Persist();
-                    Query(result, header, input, param);
+                    BcAnswer(result, Store.Tables[table], orders);
+                    break;
+                case "printed":
+                    Printed(input.Tables[table], Text(work, "KEYS"), result);
                     break;
                 case "putbill":
                     PutBill(input.Tables[table]?.Rows.Count > 0 ? input.Tables[table] : input.Tables["T_CO_ORDER"], param);
@@ -238,6 +244,23 @@ namespace COSCOCFW.Utils.HTTP
             }
             answer.AcceptChanges();
             Persist();
+        }
+
+        static void Printed(DataTable sent, string key, DataSet result)
+        {
+            DataTable stored = Store.Tables[sent.TableName];
+            string[] ids = sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r[key])).ToArray();
+            DataRow[] rows = stored.Rows.Cast<DataRow>().Where(r => ids.Contains(Convert.ToString(r[key]))).ToArray();
+            foreach (DataRow r in rows)
+            {
+                if (sent.Columns.Contains("PRINT_TIMES")) Put(r, "PRINT_TIMES", ToInt(r.Table.Columns.Contains("PRINT_TIMES") ? r["PRINT_TIMES"] : null) + 1);
+                if (sent.Columns.Contains("PRINT_TAG")) Put(r, "PRINT_TAG", "Y");
+                if (sent.Columns.Contains("PRINT_DT")) Put(r, "PRINT_DT", DateTime.Now);
+                if (sent.Columns.Contains("PRINT_NM")) Put(r, "PRINT_NM", User());
+                if (sent.Columns.Contains("UPD_DATE")) Put(r, "UPD_DATE", DateTime.Now);
+            }
+            Persist();
+            BcAnswer(result, stored, rows);
         }
 
         /// <summary>Sets a column of a store row, adding the column to the store table where it has none.</summary>

@@ -134,6 +134,11 @@ namespace COSCOCFW.Utils.HTTP
                     target.Constraints.Clear();
                     data.Tables.Add(target);
                 }
+                // a column the store's table does not hold yet is kept (a true/false column is the screen's own
+                // mark, such as a row's tick: the database holds no such type)
+                foreach (DataColumn col in table.Columns)
+                    if (!target.Columns.Contains(col.ColumnName) && col.Expression == "" && col.DataType != typeof(bool))
+                        target.Columns.Add(col.ColumnName, col.DataType);
                 DataColumn[] key = target.PrimaryKey.Length > 0 ? target.PrimaryKey : new[] { target.Columns[0] };
                 foreach (DataRow row in table.Rows.Cast<DataRow>().ToArray())
                 {
@@ -200,7 +205,8 @@ namespace COSCOCFW.Utils.HTTP
                 }
                 DataTable source = data.Tables[table.TableName];
                 if (source == null || table.TableName == "parameter") continue;
-                DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
+                DataSet conditions = Conditions(ActionTable(header, table.TableName), input, result, param);
+                DataRow[] rows = source.Rows.Cast<DataRow>().Where(r => Matches(r, conditions, result)).ToArray();
                 count = Math.Max(count, rows.Length);
                 if (page > 0 && size > 0) rows = rows.Skip((page - 1) * size).Take(size).ToArray();
                 table.Clear();
@@ -237,10 +243,45 @@ namespace COSCOCFW.Utils.HTTP
             }
         }
 
+        /// <summary>The conditions a table's rows are picked by: the input's condition rows and, where given, the
+        /// request's parameters (as one more condition row), each condition named as the table's ACTION_TABLES row's
+        /// CONDITIONS "NAME=COLUMN;..." says where the screen names it otherwise than the store (NAME_BEGIN then reads
+        /// COLUMN_BEGIN; a COLUMN starting with # is no condition on the rows).</summary>
+        static DataSet Conditions(DataRow rule, DataSet input, DataSet result, HTTPRequestParameter param)
+        {
+            var aliases = rule == null ? new System.Collections.Generic.KeyValuePair<string, string>[0] : Items(rule, "CONDITIONS").ToArray();
+            if (input == null || (param == null || param.Count == 0) && aliases.Length == 0) return input;
+            // the condition rows as they read now (a row being edited with its proposed values)
+            DataSet conditions = new DataSet { EnforceConstraints = false };
+            foreach (DataTable cond in input.Tables)
+                if (!(ReferenceEquals(input, result) && Store.Tables.Contains(cond.TableName)))
+                {
+                    DataTable t = conditions.Tables.Add(cond.TableName);
+                    foreach (DataColumn col in cond.Columns) t.Columns.Add(col.ColumnName, col.DataType);
+                    foreach (DataRow r in cond.Rows) if (r.RowState != DataRowState.Deleted) t.Rows.Add(r.ItemArray);
+                }
+            if (param != null && param.Count > 0)
+            {
+                DataTable p = conditions.Tables.Add("#PARAMETER");
+                foreach (DictionaryEntry entry in param) p.Columns.Add(entry.Key.ToString());
+                p.Rows.Add(param.Values.Cast<object>().Select(v => v is DateTime d ? Iso(d) : Convert.ToString(v)).ToArray());
+            }
+            foreach (var alias in aliases)
+                foreach (DataColumn col in conditions.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()).Where(c => c.ColumnName.StartsWith(alias.Key)).ToArray())
+                    col.ColumnName = alias.Value + col.ColumnName.Substring(alias.Key.Length);
+            return conditions;
+        }
+
+        /// <summary>The ACTION_TABLES row of the request's answer table.</summary>
+        static DataRow ActionTable(HttpRequestHeader header, string table)
+        {
+            return Store.Tables["ACTION_TABLES"]?.Rows.Cast<DataRow>().FirstOrDefault(m => m["ACTION_ID"].ToString() == header?.ActionId && m["OPERATION"].ToString() == header.Operation && m["TABLE_NAME"].ToString() == table);
+        }
+
         /// <summary>A store row matches when, for every input table, one of its rows holds only conditions the
         /// store row meets: each non-empty value whose column the store row has is equal (LIKE where it holds %),
-        /// and X_BEGIN (or X_START) / X_END bound column X. Where the input is the result itself, the tables being filled from
-        /// the store are no conditions.</summary>
+        /// and X_BEGIN (or X_BENGIN, X_START, X_FROM) / X_END (or X_TO) bound column X (XNO bounds X_NO). Where the
+        /// input is the result itself, the tables being filled from the store are no conditions.</summary>
         static bool Matches(DataRow row, DataSet input, DataSet result)
         {
             if (input == null) return true;
@@ -261,14 +302,16 @@ namespace COSCOCFW.Utils.HTTP
                 object v = c[col];
                 if (v == DBNull.Value || v.ToString().Trim() == "") continue;
                 string name = col.ColumnName;
-                if ((name.EndsWith("_BEGIN") || name.EndsWith("_START") || name.EndsWith("_END")) && !cols.Contains(name))
+                string lower = new[] { "_BEGIN", "_BENGIN", "_START", "_FROM" }.FirstOrDefault(name.EndsWith), upper = new[] { "_END", "_TO" }.FirstOrDefault(name.EndsWith);
+                if ((lower ?? upper) != null && !cols.Contains(name))
                 {
-                    string field = name.Substring(0, name.LastIndexOf('_'));
-                    if (!cols.Contains(field)) continue;
+                    string bound = name.Substring(0, name.Length - (lower ?? upper).Length);
+                    DataColumn field = cols[bound] ?? cols.Cast<DataColumn>().FirstOrDefault(k => k.ColumnName.Replace("_", "") == bound.Replace("_", ""));
+                    if (field == null) continue;
                     object f = row[field];
-                    if (f == DBNull.Value) return false;
+                    if (f == DBNull.Value || f.ToString() == "") return false;
                     int cmp = Compare(f, v);
-                    if (name.EndsWith("_END") ? cmp > 0 : cmp < 0) return false;
+                    if (upper != null ? cmp > 0 : cmp < 0) return false;
                     continue;
                 }
                 // a new row's placeholder key (0 or negative) is no condition
@@ -286,15 +329,18 @@ namespace COSCOCFW.Utils.HTTP
 
         static int Compare(object have, object want)
         {
-            if (have is DateTime || want is DateTime)
+            string x = have.ToString(), y = want.ToString();
+            System.Text.RegularExpressions.Regex date = new System.Text.RegularExpressions.Regex(@"^\d{4}-\d{1,2}-\d{1,2}");
+            if (have is DateTime || want is DateTime || date.IsMatch(x) && date.IsMatch(y))
             {
                 DateTime a = Convert.ToDateTime(have), b = Convert.ToDateTime(want);
                 // a date without time bounds the whole day
                 return a.Date.CompareTo(b.Date);
             }
-            if (IsNumeric(have.GetType()) && decimal.TryParse(want.ToString(), out decimal d))
-                return Convert.ToDecimal(have).CompareTo(d);
-            return string.CompareOrdinal(have.ToString(), want.ToString());
+            // numbers, stored as text or not, compare as numbers
+            if (decimal.TryParse(x, out decimal m) && decimal.TryParse(y, out decimal d))
+                return m.CompareTo(d);
+            return string.CompareOrdinal(x, y);
         }
 
         static DataRow Find(DataTable target, DataColumn[] key, DataRow row, DataRowVersion version)

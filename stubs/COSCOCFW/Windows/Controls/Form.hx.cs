@@ -1,5 +1,6 @@
 // Stand-in for the COSCOCFW framework's screen base (members the hx screens call): the check of the required
 // inputs of a screen or panel.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,8 +26,8 @@ namespace COSCOCFW.Windows.Controls
             {
                 bool empty = false;
                 if (control is TextBox text) empty = !text.AllowNull && text.Text.Trim() == "";
-                else if (control is DateTimeBox date) empty = !date.AllowNull && date.Value == null;
-                else if (control is NumericBox number) empty = !number.AllowNull && number.Value == null;
+                else if (control is DateTimeBox date) empty = !date.AllowNull && (date.Value == null || date.Value == DBNull.Value);
+                else if (control is NumericBox number) empty = !number.AllowNull && (number.Value == null || number.Value == DBNull.Value);
                 else if (control is ComboBox combo) empty = !combo.AllowNull && (combo.SelectedIndex < 0 || combo.Text == "");
                 else if (control is LookupBox lookup) empty = !lookup.AllowNull && (lookup.Value == null || lookup.Value.ToString() == "");
                 else if (!ValidateData(control)) ok = false;

@@ -18,7 +18,8 @@ namespace dramenix.client.common.Utils
 			DoCommonPrint(owner, item, data, title, null, null, null, null, null);
 		}
 
-		/// <summary>Shows the preview; the outcome is 0, as nothing is printed (2 would be a finished print).</summary>
+		/// <summary>Shows the preview, which stands in for the printer: the outcome is 2 (a finished print) when the
+		/// user prints from it, else 0.</summary>
 		public static int DoCommonPrint(Form owner, COSCOCFW.Utils.Print.CategoryItem item, DataSet data, string title, COSCOCFW.Utils.Mail mail, string rightView, string rightPrint, string rightExport, string rightMail)
 		{
 			Form preview = new Form();
@@ -38,13 +39,17 @@ namespace dramenix.client.common.Utils
 				tabs.TabPages.Add(page);
 			}
 			preview.Controls.Add(tabs);
+			Button print = new Button();
+			print.Text = "打印";
+			print.Dock = DockStyle.Bottom;
+			print.DialogResult = DialogResult.OK;
+			preview.Controls.Add(print);
 			preview.Tag = data;
 			if (Previewing != null)
 			{
 				Previewing(preview);
 			}
-			preview.Show(owner);
-			return 0;
+			return preview.ShowDialog(owner) == DialogResult.OK ? 2 : 0;
 		}
 	}
 }
