@@ -293,58 +293,64 @@ namespace dramenix.tests
             finally { form.Close(); }
         }
             [Fact]
-        public void Manual_voucher_U8_opens_a_new_voucher_adds_a_line_and_checks_it_before_saving()
+        public void Manual_voucher_U8_is_made_from_its_list_checked_before_saving_found_and_changed()
         {
-            Opener opener = new Opener();
-            dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT subjects = new dramenix.client.cm.dataschema.dsU8T_CM_SUBJECT();
-            foreach (string[] s in new[] { new[] { "1001", "0", "2" }, new[] { "1122", "2", "1" } })
-            {
-                DataRow subject = subjects.T_CM_SUBJECT.NewRow();
-                subject["SUBJECT_ID"] = s[0]; subject["SUBJECT_CD"] = s[0]; subject["BASUBJECT_TYPE"] = s[1]; subject["IF_GROUP"] = s[2];
-                subjects.T_CM_SUBJECT.Rows.Add(subject);
-            }
-            object[] args = { subjects, new dramenix.client.cm.dataschema.dsExchangeRate(),
-                new dramenix.client.cm.dataschema.dsU8CreateHandcraftVoucher(), "New", new DateTime(2026, 11, 30),
-                new dramenix.client.cm.dataschema.dsU8CreateHandcraftVoucher(), "202611" };
-            HostFixture.Messages.Clear();
-            Form form = Host.Open(opener, "cm.u8.frmU8CreateHandcraftVoucher", args, ActionMode.Normal);
+            Form list = Open("cm.u8.frmU8CreateHandcraftVoucherQuery");
             try
             {
-                DataTable head = Table(form, "dsU8CreateHeadVoucher1", "T_CM_VOUCHER");
-                Assert.Equal("202611", head.Rows[0]["WORKYYYYMM"]);
-                Assert.Equal(new DateTime(2026, 11, 30), head.Rows[0]["VOUCHER_DT"]);
+                DataTable heads = Table(list, "dsU8CreateHandcraftVoucher1", "T_CM_VOUCHER");
+                Form form = OpenedAndPainted(() => Click(list, "bntNew"));
+                try
+                {
+                    // the list hands the voucher the working period and its subjects and rates
+                    Assert.Equal("2026-12", Table(form, "dsU8CreateHeadVoucher1", "T_CM_VOUCHER").Rows[0]["WORKYYYYMM"]);
+                    Click(form, "bntNew");
+                    DataTable lines = Table(form, "dsU8MakeCreateVoucherList1", "T_CM_VOUCHER");
+                    Assert.Equal(new[] { "D" }, Column(lines, "CHECK"));
 
-                Click(form, "bntNew");
-                DataTable lines = Table(form, "dsU8MakeCreateVoucherList1", "T_CM_VOUCHER");
-                Assert.Equal(new[] { "D" }, Column(lines, "CHECK"));
+                    // a line without its currency is refused
+                    HostFixture.Messages.Clear();
+                    Click(form, "bntSave");
+                    Assert.Equal(new[] { "CM01808" }, HostFixture.Messages);
 
-                // a line without its currency is refused
-                Click(form, "bntSave");
-                Assert.Equal(new[] { "CM01808" }, HostFixture.Messages);
-
-                // a balanced voucher is saved under a new number with the user as maker, and a new query lists it
-                Click(form, "bntNew");
-                EditLine(form, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
-                EditLine(form, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "EXCHANGE_RATE", 1m, "AMOUNT", 350m, "FAMOUNT", 350m);
-                Put(form, "txtVOUCHER_DESC", "现金收U8杂费");
-                HostFixture.Messages.Clear();
-                Click(form, "bntSave");
-                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                    // a balanced voucher is saved under a new number with the user as maker, and the list shows it
+                    Click(form, "bntNew");
+                    EditLine(form, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "FAMOUNT", 350m);
+                    EditLine(form, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收U8杂费", "FAMOUNT", 350m);
+                    Put(form, "txtVOUCHER_DESC", "现金收U8杂费");
+                    HostFixture.Messages.Clear();
+                    Click(form, "bntSave");
+                    Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                }
+                finally { form.Close(); }
                 DataRow[] saved = Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收U8杂费'");
                 Assert.Equal(2, saved.Length);
                 string number = saved[0]["VOUCHER_NO"].ToString();
                 Assert.All(saved, r => Assert.Equal(new object[] { number, "系统管理员" }, new[] { r["VOUCHER_NO"], r["MAKER"] }));
-                Assert.StartsWith("2611", number);
-                Form query = Host.Open(null, "cm.cw.frmMakeCreateVoucherQuery", null, ActionMode.Normal);
+                Assert.StartsWith("2612", number);
+                Assert.Equal(new[] { number }, Column(heads, "VOUCHER_NO"));
+
+                // found again by its number, its lines shown, and changed by its maker
+                Put(list, "txtVoucher", number);
+                Click(list, "bntQuery");
+                heads.Rows[0]["ISELECT"] = true;
+                ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
+                Assert.Equal(new[] { "1001", "1122" }, SortedColumn(Table(list, "dsU8CreateHandcraftVoucher1", "T_CM_VOUCHERLIST"), "SUBJECT_CD"));
+                form = OpenedAndPainted(() => Click(list, "bntUpdate"));
                 try
                 {
-                    Put(query, "txtVOUCHER_NO", number);
-                    Click(query, "bntQuery");
-                    Assert.Equal(new[] { number, number }, Column(Table(query, "dsMakeCreateVoucher1", "T_CM_VOUCHER"), "VOUCHER_NO"));
+                    DataTable lines = Table(form, "dsU8MakeCreateVoucherList1", "T_CM_VOUCHER");
+                    EditLine(form, "dataGrid1", lines, 0, "FAMOUNT", 420m);
+                    EditLine(form, "dataGrid1", lines, 1, "FAMOUNT", 420m);
+                    HostFixture.Messages.Clear();
+                    Click(form, "bntSave");
+                    Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
                 }
-                finally { query.Close(); }
+                finally { form.Close(); }
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(new object[] { 420m, "现金收U8杂费", "系统管理员" },
+                    new[] { Convert.ToDecimal(r["DEBIT_AMT"]) + Convert.ToDecimal(r["CREDIT_AMT"]), r["VOUCHER_DESC"], r["MAKER"] }));
             }
-            finally { form.Close(); }
+            finally { list.Close(); }
         }
             [Fact]
         public void Custom_invoice_is_made_from_the_ticked_fee_lines_of_a_bl_at_the_invoice_rate()
