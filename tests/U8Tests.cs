@@ -268,7 +268,7 @@ namespace dramenix.tests
                 DataTable payables = Table(form, "dsPaymentPreaccountToIncome1", "T_CM_PREACCOUNT");
                 Assert.Equal(new[] { "8201" }, Column(payables, "PREACCOUNT_ID"));
 
-                Put(form, "textBox1", "代理费转收入");
+                Put(form, "textBox1", "汉堡贸易代理费转收入");
                 Put(form, "cmbOrderType", "1");
                 Put(form, "cmbBizType", "20");
                 Put(form, "txtSubjectCode", "6051");
@@ -276,14 +276,24 @@ namespace dramenix.tests
                 Click(form, "btnSave");
                 Assert.Equal(new[] { "PB00006" }, HostFixture.Messages);
 
+                // two saves, each with its own header, kept under the voucher each makes
                 DataRow payable = payables.Rows[0];
-                payable["IsSelected"] = true;
-                payable["CANCEL_AMOUNT"] = payable["BALANCE"];
-                payable.EndEdit();
-                HostFixture.Messages.Clear();
-                Click(form, "btnSave");
-                Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
-                Assert.Equal("20", Stored("INCOME", "DESCRIPTION = '代理费转收入'").Single()["BIZ_TYPE"]);
+                foreach (string description in new[] { "汉堡贸易代理费转收入", "汉堡贸易佣金转收入" })
+                {
+                    Put(form, "textBox1", description);
+                    payable["IsSelected"] = true;
+                    payable["CANCEL_AMOUNT"] = 300m;
+                    payable.EndEdit();
+                    HostFixture.Messages.Clear();
+                    Click(form, "btnSave");
+                    Assert.Equal(new[] { "CM02701" }, HostFixture.Messages);
+                }
+                foreach (string description in new[] { "汉堡贸易代理费转收入", "汉堡贸易佣金转收入" })
+                {
+                    DataRow income = Stored("INCOME", "DESCRIPTION = '" + description + "'").Single();
+                    Assert.Equal("20", income["BIZ_TYPE"]);
+                    Assert.Equal(new[] { "2202", "6051" }, Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + income["VOUCHER_NO"] + "'").Select(v => v["SUBJECT_CD"].ToString()).OrderBy(c => c).ToArray());
+                }
                 Assert.Equal(0m, payable["BALANCE"]);
                 // the store writes the payable off: a new query shows nothing left of it
                 Assert.Equal("Y", Stored("T_CM_PREACCOUNT", "PREACCOUNT_ID = '8201'").Single()["CANCEL_STS"]);

@@ -103,6 +103,7 @@ namespace COSCOCFW.Utils.HTTP
                     PrebankClose(input.Tables[table], result);
                     break;
                 case "toincome":
+                    KeepIncome(input.Tables["INCOME"]);
                     Save(result, input);
                     ToIncome(input);
                     break;
