@@ -356,6 +356,8 @@ namespace COSCOCFW.Utils.HTTP
             {
                 if (!from.Table.Columns.Contains(col.ColumnName) || col.ReadOnly && col.AutoIncrement) continue;
                 object v = from[col.ColumnName, version];
+                // an empty text is no value, as the database holds it
+                if (v is string t && t == "") v = DBNull.Value;
                 // a date kept as text is written as the store's XML holds dates
                 if (v is DateTime d && col.DataType == typeof(string)) v = Iso(d);
                 try { to[col] = v == DBNull.Value || col.DataType == v.GetType() ? v : Convert.ChangeType(v, col.DataType); }
