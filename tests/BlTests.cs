@@ -78,6 +78,11 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
                 Assert.Equal(2, result.Tables["TO"].Rows.Count);
                 Assert.EndsWith("CNY(900.00),USD(1500.00)", F<Control>(form, "labTotal").Text);
+                // and start at the sailing start date
+                Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-15", "2026-11-25");
+                ClickAndPaint(form, "bntQuery");
+                Assert.Equal(new[] { "COSU6261100003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.EndsWith("USD(300.00)", F<Control>(form, "labTotal").Text);
 
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 ClickAndPaint(form, "bntQuery");
@@ -135,6 +140,14 @@ namespace dramenix.tests
                 Assert.Equal("OF,THC,DOC", parameter["PARM_VALUE"]);
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal("文件费", F<DataGridColumnStyle>(form, "dataGridTextBoxColumn15").HeaderText);
+
+                // the lines are made from the fee lines as the totals are: each party's lines add up to its total
+                Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-12-01", "2026-12-31");
+                ClickAndPaint(form, "bntQuery");
+                Func<DataRow, string, decimal> fee = (r, c) => r[c] is decimal d ? d : 0m;
+                foreach (DataRow total in shown.Tables["TO"].Rows)
+                    Assert.Equal(total["AMOUNT"], shown.Tables["T_CO_ORDER"].Select("COLLECTER_CD = '" + total["PATN_CD"] + "'").Sum(r => fee(r, "FEE7")));
+                Assert.Equal(500m, fee(Row(shown.Tables["T_CO_ORDER"], "BL_NO", "COSU6261200103"), "FEE0"));
             }
             finally
             {
@@ -205,6 +218,7 @@ namespace dramenix.tests
 
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("CM02501", HostFixture.Messages.Last());
+                Assert.Equal("Y", Row(orders, "ORDER_NO", "BL26110002")["FEE_ACCOUNT_TAG"]);
                 // posted with its fee lines: a new query of unposted orders no longer lists it
                 Assert.Equal("Y", Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '70021'")[0]["FEE_ACCOUNT_TAG"]);
                 ClickAndPaint(form, "btnQuery");
