@@ -67,8 +67,17 @@ namespace dramenix.tests
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
                 Assert.IsType<dramenix.client.cm.sap08.frmSAP08CreateHandcraftVoucher>(editor);
+                // changed, the voucher keeps its number, dates, description, maker and subject fields, and its version count rises
+                DataRow before = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "' AND SUBJECT_CD = '1122'")[0];
+                object[] header = { before["VOUCHER_DT"], before["ACTUAL_DT"], before["VOUCHER_DESC"], "系统管理员", "C0003" };
+                foreach (DataRow line in Table(editor, "dsSAP08MakeCreateVoucherList1", "T_CM_VOUCHER").Rows) line["FAMOUNT"] = 460m;
+                Assert.Equal("PB00001", LastMessage(() => Click(editor, "bntSave")));
                 editor.Close();
-                foreach (DataRow line in Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")) line["OPR_TIMES"] = "3";
+                DataRow after = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "' AND SUBJECT_CD = '1122'")[0];
+                Assert.Equal(header.Concat(new object[] { "1", "460" }), new[] { after["VOUCHER_DT"], after["ACTUAL_DT"], after["VOUCHER_DESC"], after["MAKER"],
+                    after["CONSIGNER_CD"], after["OPR_TIMES"].ToString(), Convert.ToDecimal(after["AMOUNT"]).ToString("0") });
+                // the list's copy is older than the stored voucher now
+                heads.Rows[0]["ISELECT"] = true;
                 Assert.Equal("CM01826", LastMessage(() => Click(list, "bntUpdate")));
 
             }
