@@ -240,6 +240,15 @@ namespace dramenix.tests
                 Assert.Contains("PB00004", HostFixture.Messages);
                 Assert.Empty(rows.Select("OUTER_FEE_CD = 'WT05'"));
                 Assert.Empty(Stored("T_CD_CODE_MAPPING", "OUTER_FEE_CD = 'WT05'"));
+
+                // deleted from its edit dialog, which then closes without asking to save it again
+                Put(list, "cmbType", "N2");
+                Click(list, "btnQuery");
+                dialog = Opened(() => Click(list, "btnEdit"));
+                HostFixture.Messages.Clear();
+                Click(dialog, "btnDelete");
+                Assert.Equal(new[] { "PB00003", "PB00004" }, HostFixture.Messages);
+                Assert.Empty(Stored("T_CD_CODE_MAPPING", "OUTER_FEE_CD = 'BT10'"));
             }
             finally { list.Close(); }
         }
