@@ -70,6 +70,13 @@ namespace dramenix.tests
                 DataSet attachment = Preview(() => Output(form, "凭证附件"));
                 Assert.Equal(new[] { "12000", "500" }, Column(attachment.Tables["T_CM_PREACCOUNT"], "amount"));
                 Assert.Equal(new[] { "12500.00" }, Column(attachment.Tables["SUM"], "AMOUNT"));
+
+                // printed from the preview: the voucher's print count rises, in the store and on screen
+                int times = Convert.ToInt32(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000001'")[0]["PRINT_TIMES"]);
+                vouchers.Rows[0]["ISELECT"] = true;
+                Preview(() => Output(form, "凭证"), print: true);
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000001'"), r => Assert.Equal(times + 1, Convert.ToInt32(r["PRINT_TIMES"])));
+                Assert.Equal(times + 1, Convert.ToInt32(vouchers.Rows[0]["PRINT_TIMES"]));
             }
             finally { form.Close(); }
         }
@@ -137,7 +144,9 @@ namespace dramenix.tests
                 Put(list, "txtVOUCHER_NO", "2612000002");
                 Click(list, "bntQuery");
                 DataTable vouchers = Table(list, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
-                Assert.Equal(new[] { "2612000002", "2612000002" }, Column(vouchers, "VOUCHER_NO"));
+                // one row per voucher, with its debit and credit totals
+                Assert.Equal(new[] { "2612000002" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(new[] { "500/500" }, vouchers.Rows.Cast<DataRow>().Select(r => r["DEBIT_AMT"] + "/" + r["CREDIT_AMT"]).ToArray());
                 Form editor = OpenedAndPainted(() => Click(list, "bntUpate"));
                 try
                 {
@@ -153,9 +162,10 @@ namespace dramenix.tests
                 }
                 finally { editor.Close(); }
 
+                // the voucher is deleted with all its lines
                 Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
-                Assert.Empty(Stored("T_CM_VOUCHER", "VOUCHER_ID = '7'"));
-                Assert.Single(Column(vouchers, "VOUCHER_NO"));
+                Assert.Empty(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2612000002'"));
+                Assert.Empty(Column(vouchers, "VOUCHER_NO"));
             }
             finally { list.Close(); }
         }
@@ -191,7 +201,7 @@ namespace dramenix.tests
                 Assert.All(saved, r => Assert.Equal(new object[] { number, "系统管理员", "0" }, new[] { r["VOUCHER_NO"], r["MAKER"], r["OPR_TIMES"].ToString() }));
                 editor.Close();
 
-                // the same user then modifies it (its version count rises) and deletes a line
+                // the same user then modifies it (its version count rises) and deletes it
                 Put(list, "txtVOUCHER_NO", number);
                 Click(list, "bntQuery");
                 editor = OpenedAndPainted(() => Click(list, "bntUpate"));
@@ -204,7 +214,7 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
                 Assert.DoesNotContain("CM01924", HostFixture.Messages);
-                Assert.Single(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"));
+                Assert.Empty(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"));
             }
             finally { editor.Close(); list.Close(); }
         }
@@ -232,8 +242,32 @@ namespace dramenix.tests
                     Click(dialog, "bntOK");
                 });
                 Click(form, "bntQuery");
-                Assert.Equal(new[] { "2612000001", "2612000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(new[] { "2612000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(new[] { "122101", "1122" }, Column(lines, "SUBJECT_CD"));
                 Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_single_form_saves_a_new_voucher_once_a_type_is_chosen()
+        {
+            Form form = Open("cm.cw.frmMakeHandcraftVoucher");
+            try
+            {
+                DataTable lines = Table(form, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                Click(form, "bntNewAdd");
+                Click(form, "bntadd");
+                Click(form, "bntadd");
+                EditLine(form, "dgrDEBIT_AMT", lines, 0, "SUBJECT_CD", "1122", "PAYER_CD", "C0001", "CHECK", "Y", "CURRENCY_CD", "CNY", "DESCRIPTION", "上海远代代垫运杂费", "AMOUNT", 275m);
+                EditLine(form, "dgrDEBIT_AMT", lines, 1, "SUBJECT_CD", "1001", "PAYER_CD", "C0001", "CHECK", "N", "CURRENCY_CD", "CNY", "DESCRIPTION", "上海远代代垫运杂费", "AMOUNT", 275m);
+                // the type box shows the type of the current line, which the new lines do not have yet
+                Assert.Equal("CM02807", LastMessage(() => Click(form, "bntSave")));
+                Put(form, "cmbVOUCHER_TYPE", "0");
+                Assert.Equal("PB00001", LastMessage(() => Click(form, "bntSave")));
+                DataRow[] saved = Stored("T_CM_VOUCHER", "DESCRIPTION = '上海远代代垫运杂费'");
+                Assert.Equal(new[] { "0/275", "275/0" }, saved.Select(r => Convert.ToDecimal(r["DEBIT_AMT"]).ToString("0") + "/" + Convert.ToDecimal(r["CREDIT_AMT"]).ToString("0")).OrderBy(a => a).ToArray());
+                Assert.All(saved, r => Assert.Equal(new object[] { F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text, "0", "系统管理员" }, new[] { r["VOUCHER_NO"], r["VOUCHER_TYPE"], r["MAKER"] }));
             }
             finally { form.Close(); }
         }
@@ -248,7 +282,7 @@ namespace dramenix.tests
                 Click(list, "bntQuery");
                 Application.DoEvents();
                 DataTable heads = Table(list, "dsCreateHandcraftVoucher1", "T_CM_VOUCHER");
-                Assert.Contains("2612000001", Column(heads, "VOUCHER_NO"));
+                Assert.Equal(new[] { "2612000001" }, Column(heads, "VOUCHER_NO"));
                 heads.Rows[0]["ISELECT"] = true;
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 Assert.Equal(new[] { "122101", "1122" }, Column(Table(list, "dsCreateHandcraftVoucher1", "T_CM_VOUCHERLIST"), "SUBJECT_CD"));
@@ -278,11 +312,17 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
                 Assert.IsType<dramenix.client.cm.cw.frmCreateHandcraftVoucher>(editor);
+                // changed, the voucher keeps its number, dates, description and maker, and its version count rises
+                DataRow before = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")[0];
+                object[] header = { before["VOUCHER_DT"], before["ACTUAL_DT"], before["VOUCHER_DESC"], "系统管理员" };
+                foreach (DataRow line in Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER").Rows) line["FAMOUNT"] = 360m;
+                Assert.Equal("PB00001", LastMessage(() => Click(editor, "bntSave")));
                 editor.Close();
-                foreach (DataRow line in Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")) line["OPR_TIMES"] = "3";
-                HostFixture.Messages.Clear();
-                Click(list, "bntUpdate");
-                Assert.Equal(new[] { "CM01826" }, HostFixture.Messages);
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(header.Concat(new object[] { "1", "360" }),
+                    new[] { r["VOUCHER_DT"], r["ACTUAL_DT"], r["VOUCHER_DESC"], r["MAKER"], r["OPR_TIMES"].ToString(), Convert.ToDecimal(r["AMOUNT"]).ToString("0") }));
+                // the list's copy is older than the stored voucher now
+                heads.Rows[0]["ISELECT"] = true;
+                Assert.Equal("CM01826", LastMessage(() => Click(list, "bntUpdate")));
             }
             finally { list.Close(); }
         }
@@ -303,8 +343,10 @@ namespace dramenix.tests
                 try
                 {
                     DataTable list = Table(lines, "dsFinanceInterfaceFileList1", "T_CM_VOUCHER");
-                    Assert.Contains("100201", Column(list, "SUBJECT_CD"));
+                    // every line of the voucher of the ticked row, and the totals of both sides
+                    Assert.Equal(new[] { "100201", "1122", "" }, Column(list, "SUBJECT_CD"));
                     Assert.Equal("合计", Column(list, "DESCRIPTION").Last());
+                    Assert.Equal(new object[] { 12500m, 12500m }, new[] { list.Rows[2]["DEBIT_AMT"], list.Rows[2]["CREDIT_AMT"] });
                 }
                 finally { lines.Close(); }
                 Assert.False((bool)vouchers.Rows[0]["SELECT"]);
@@ -316,7 +358,9 @@ namespace dramenix.tests
                 try
                 {
                     Assert.Equal(new[] { "CM02010", "CM02014" }, HostFixture.Messages);
-                    Assert.Equal(new[] { "1", "2" }, Column(Table(log, "dsEDI", "EDI_OPERATION_LOG"), "OPERATION_LOG_ID"));
+                    // the package's log shows its own entry, by the user, with the packaged voucher
+                    Assert.Equal(new[] { "ADMIN" }, Column(Table(log, "dsEDI", "EDI_OPERATION_LOG"), "OPERATOR_CD"));
+                    Assert.Equal(new[] { "2611000001" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(log, "dataGrid1").DataSource, "VOUCHER_NO"));
                 }
                 finally { log.Close(); }
 
@@ -343,10 +387,15 @@ namespace dramenix.tests
                 Click(form, "btnQuery");
                 Assert.Equal(new[] { "BM20100" }, HostFixture.Messages);
 
+                Put(form, "dtTimeBegin", new DateTime(2026, 11, 15));
+                Put(form, "dtTimeEnd", new DateTime(2026, 11, 25));
+                Click(form, "btnQuery");
+                DataTable log = Table(form, "dsEDI", "EDI_OPERATION_LOG");
+                Assert.Equal(new[] { "2" }, Column(log, "OPERATION_LOG_ID"));
+
                 Put(form, "dtTimeBegin", new DateTime(2026, 11, 1));
                 Put(form, "dtTimeEnd", new DateTime(2026, 11, 30));
                 Click(form, "btnQuery");
-                DataTable log = Table(form, "dsEDI", "EDI_OPERATION_LOG");
                 Assert.Equal(new[] { "1", "2" }, Column(log, "OPERATION_LOG_ID"));
                 form.BindingContext[log].Position = 1;
                 GridRows(form, "grd").Position = 1;

@@ -9,12 +9,15 @@
 //   reverse  for each voucher sent, a reversing voucher (its lines with debit and credit swapped) under a new
 //            number; the original's lines hold that number in BACK_VOUCHER_NO and are the answer
 //   post     the orders the input picks, and their fee lines, are marked posted (FEE_ACCOUNT_TAG "Y"); the answer
-//            is the request's read of the orders
+//            is the orders marked
+//   printed  the stored rows that share the KEYS column's value with a row sent are marked printed (those of
+//            PRINT_TIMES raised by one, PRINT_TAG "Y", PRINT_DT now, PRINT_NM the user, UPD_DATE now that the sent
+//            table holds) and are the answer
 //   putbill, putbillout, auditbatch, releasebatch  the bill-release notes: audit and release tags with checker,
 //            releaser and time, sign-out, and the batch audit / release of what the list picks (HTTP.SaveWork.fd.cs)
 //   register, unregister, writeoff, unverify, close, open, vouch  receipt and payment registration and write-off
 //            (HTTP.SaveWork.wo.cs)
-//   the other kinds are described where they are done: HTTP.SaveWork.hx2.cs, .us2.cs, .rm.cs and .yhtspzgl.cs
+//   the other kinds are described where they are done: HTTP.SaveWork.hx2.cs, .us2.cs, .rm.cs, .yhtspzgl.cs and .i23-26.cs
 using System;
 using System.Data;
 using System.Linq;
@@ -47,6 +50,12 @@ namespace COSCOCFW.Utils.HTTP
                     Save(result, input);
                     ReadBack(result.Tables[table]);
                     break;
+                case "voucherdelete":
+                    DeleteVouchers(input.Tables[table]);
+                    break;
+                case "package":
+                    Package(input, param);
+                    break;
                 case "invoicenew":
                     NumberInvoice(input.Tables[table], input.Tables["T_CO_FEEDTL"]);
                     Save(result, input);
@@ -70,7 +79,10 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (DataRow r in orders.Concat(Store.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().Where(f => ids.Contains(f["ORDER_ID"].ToString())) ?? new DataRow[0]))
                         r["FEE_ACCOUNT_TAG"] = "Y";
                     Persist();
-                    Query(result, header, input, param);
+                    BcAnswer(result, Store.Tables[table], orders);
+                    break;
+                case "printed":
+                    Printed(input.Tables[table], Text(work, "KEYS"), result);
                     break;
                 case "putbill":
                     PutBill(input.Tables[table]?.Rows.Count > 0 ? input.Tables[table] : input.Tables["T_CO_ORDER"], param);
@@ -103,6 +115,7 @@ namespace COSCOCFW.Utils.HTTP
                     PrebankClose(input.Tables[table], result);
                     break;
                 case "toincome":
+                    KeepIncome(input.Tables["INCOME"]);
                     Save(result, input);
                     ToIncome(input);
                     break;
@@ -157,6 +170,21 @@ namespace COSCOCFW.Utils.HTTP
                 case "taxranges":
                     SaveTaxRanges(result, input, table);
                     break;
+                case "remove":
+                    Remove(table, param);
+                    break;
+                case "audit":
+                    Audit(result, input, param);
+                    break;
+                case "correct":
+                    Correct(work, input, param);
+                    break;
+                case "feecodes":
+                    FeeCodes(result, header, input, param);
+                    break;
+                case "daily":
+                    Daily(work, result, input, param);
+                    break;
                 default:
                     CollectionWork(work, result, input, param);
                     break;
@@ -168,13 +196,19 @@ namespace COSCOCFW.Utils.HTTP
             string number = null;
             foreach (DataRow row in lines.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
             {
-                // a line entered as an amount with its side (CHECK "Y"/"D" debit, "N"/"C" credit) is booked on that side
+                // a line's amount with its side (CHECK "Y"/"D" debit, "N"/"C" credit) is booked on that side: the AMOUNT
+                // entered (on a new line, or where it or the side changed), else the amount the line holds on its side
                 string side = lines.Columns.Contains("CHECK") ? Convert.ToString(row["CHECK"]) : "";
                 foreach (string[] amounts in new[] { new[] { "AMOUNT", "DEBIT_AMT", "CREDIT_AMT" }, new[] { "FAMOUNT", "FDEBIT_AMT", "FCREDIT_AMT" } })
-                    if ("YDNC".Contains(side) && side != "" && amounts.All(lines.Columns.Contains) && row[amounts[0]] != DBNull.Value)
+                    if ("YDNC".Contains(side) && side != "" && amounts.All(lines.Columns.Contains))
                     {
-                        row[amounts[1]] = "YD".Contains(side) ? row[amounts[0]] : 0m;
-                        row[amounts[2]] = "YD".Contains(side) ? 0m : row[amounts[0]];
+                        bool debit = "YD".Contains(side), entered = row[amounts[0]] != DBNull.Value && (row.RowState == DataRowState.Added
+                            || !Equals(row[amounts[0], DataRowVersion.Original], row[amounts[0]]) || !Equals(row["CHECK", DataRowVersion.Original], row["CHECK"]));
+                        object amount = entered ? row[amounts[0]] : row[amounts[debit ? 1 : 2]];
+                        if (amount == DBNull.Value) continue;
+                        row[amounts[0]] = amount;
+                        row[amounts[1]] = debit ? amount : 0m;
+                        row[amounts[2]] = debit ? 0m : amount;
                     }
                 if (Convert.ToString(row["VOUCHER_NO"]).Trim() == "")
                 {
@@ -238,6 +272,23 @@ namespace COSCOCFW.Utils.HTTP
             }
             answer.AcceptChanges();
             Persist();
+        }
+
+        static void Printed(DataTable sent, string key, DataSet result)
+        {
+            DataTable stored = Store.Tables[sent.TableName];
+            string[] ids = sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r[key])).ToArray();
+            DataRow[] rows = stored.Rows.Cast<DataRow>().Where(r => ids.Contains(Convert.ToString(r[key]))).ToArray();
+            foreach (DataRow r in rows)
+            {
+                if (sent.Columns.Contains("PRINT_TIMES")) Put(r, "PRINT_TIMES", ToInt(r.Table.Columns.Contains("PRINT_TIMES") ? r["PRINT_TIMES"] : null) + 1);
+                if (sent.Columns.Contains("PRINT_TAG")) Put(r, "PRINT_TAG", "Y");
+                if (sent.Columns.Contains("PRINT_DT")) Put(r, "PRINT_DT", DateTime.Now);
+                if (sent.Columns.Contains("PRINT_NM")) Put(r, "PRINT_NM", User());
+                if (sent.Columns.Contains("UPD_DATE")) Put(r, "UPD_DATE", DateTime.Now);
+            }
+            Persist();
+            BcAnswer(result, stored, rows);
         }
 
         /// <summary>Sets a column of a store row, adding the column to the store table where it has none.</summary>
