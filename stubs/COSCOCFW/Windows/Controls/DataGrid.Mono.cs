@@ -12,8 +12,9 @@
 //   it takes the focus (Mono's grid tries one), and a click on a cell of a read-only grid makes its row the
 //   current one (Mono's read-only grid keeps the old row; the screens toggle ticks on the current row).
 // - Mono's DataView does not announce the rows a DataTable.Merge adds, so Mono's grid neither shows nor counts
-//   them; before it paints or counts its rows, and after its table has gained rows, a grid that has built fewer
-//   rows than its list holds takes the list again.
+//   them; before it paints or counts its rows, before the screen reaches its table styles (a style's change ends the
+//   edit of the current row), and after its table has gained rows, a grid that has built fewer rows than its list
+//   holds takes the list again.
 // - BeginEdit of a row the grid does not have edits no cell (Mono's grid fails on it). CurrentRowIndex is kept
 //   within the grid's rows and may be set on a grid that has no window yet (a hidden one), as on the .NET grid.
 // - A cell read through the grid's indexer is the cell's value, also for a combo column (which shows the text of
@@ -179,6 +180,17 @@ namespace COSCOCFW.Windows.Controls
             {
                 Resume();
                 return base.VisibleRowCount;
+            }
+        }
+
+        /// <summary>The table styles. A style the screen changes makes Mono's grid end its edit of the current row,
+        /// which may be one of the rows a merge added that the grid has not built yet: it takes its list again first.</summary>
+        public new GridTableStylesCollection TableStyles
+        {
+            get
+            {
+                Resume();
+                return base.TableStyles;
             }
         }
 
