@@ -102,6 +102,11 @@ namespace dramenix.tests
                 Form prepay = OpenedAndPainted(() => Click(form, "button_prepay"));
                 try
                 {
+                    // a bill with no lines: no lines and no total
+                    Put(prepay, "textBox_BL_NO", "COSU6999");
+                    HostFixture.Messages.Clear();
+                    Click(prepay, "button_Query");
+                    Assert.Equal(new[] { "PB00008" }, HostFixture.Messages);
                     Put(prepay, "textBox_BL_NO", "COSU6101");
                     Click(prepay, "button_Query");
                     DataTable lines = Table(prepay, "dsCancel", "T_CM_PREACCOUNT");
@@ -176,7 +181,9 @@ namespace dramenix.tests
             {
                 Click(form, "btnQuery");
                 Row(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO", "FT2611-0003")["SELECT"] = true;
+                HostFixture.Messages.Clear();
                 DataSet shown = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "付款通知书明细清单_费用名称").PerformClick());
+                Assert.Empty(HostFixture.Messages);
                 DataRow fee = shown.Tables["T_CM_VERIFYACCT"].Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "THC", 500m }, new[] { fee["FEE_CD"], Convert.ToDecimal(fee["AMOUNT"]) });
             }
@@ -228,12 +235,19 @@ namespace dramenix.tests
             {
                 Assert.IsType<dramenix.client.cm.hx.frmCreateVoucher>(create);
                 DataTable batches = Table(create, "dsCreateVoucher1", "T_CM_BANKACCT");
+                // closed receipts only: no open receipt (SK2611-0001), no payment (FK2611-0001)
+                Assert.Contains("R2611002", Column(batches, "BATCH_NO"));
+                Assert.DoesNotContain("SK2611-0001", Column(batches, "BATCH_NO"));
+                Assert.DoesNotContain("FK2611-0001", Column(batches, "BATCH_NO"));
                 DataRow batch = Row(batches, "BATCH_NO", "SK2610-0009");
                 batch["IsSelected"] = true;
                 HostFixture.Messages.Clear();
                 Click(create, "btnView");
                 Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
                 Assert.Equal("Y", batch["IF_VOUCHER"]);
+                DataRow stored = Stored("T_CM_BANKACCT", "BATCH_NO = 'SK2610-0009'").Single();
+                Assert.Equal("Y", stored["IF_VOUCHER"]);
+                Assert.Matches(@"^\d{10}$", stored["VOUCHER_NO"].ToString());
             }
             finally { create.Close(); manage.Close(); }
         }
@@ -356,7 +370,11 @@ namespace dramenix.tests
                 Put(form, "OU2", "OU02");
                 Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
                 Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 30));
+                // nothing is written off yet; the grids, emptied, take the next query's rows
+                Put<ComboBox>(form, "comboBoxHX", c => c.SelectedIndex = 1);
+                Assert.Equal("PB00008", LastMessage(() => ClickAndPaint(form, "bnt_Find")));
                 Put<ComboBox>(form, "comboBoxHX", c => c.SelectedIndex = 0);
+                HostFixture.Messages.Clear();
                 ClickAndPaint(form, "bnt_Find");
                 Assert.Empty(HostFixture.Messages);
                 DataTable matched = Table(form, "dsOuCancel1", "PREACCOUNT_EQUAL");
@@ -482,9 +500,11 @@ namespace dramenix.tests
             {
                 Form picker = OpenedAndPainted(() => Click(voucher, "bntControlPay"));
                 Assert.IsType<dramenix.client.cm.hx.frmTempCollectNew>(picker);
+                HostFixture.Messages.Clear();
                 Click(picker, "btnQuery");
                 DataTable receipts = Table(picker, "dsVerifyData1", "TEMP_BANKACCT");
                 Row(receipts, "BATCH_NO", "ZS2611-0001")["IsSelected"] = true;
+                Assert.Empty(HostFixture.Messages);
                 Click(picker, "btnConfirm");
                 Assert.Contains("221", Column(Table(voucher, "dsMakeCreateVoucherList1", "T_CM_VOUCHER"), "BANKACCTDTL_ID"));
             }

@@ -186,16 +186,45 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Payment_register_U8_has_no_verification_to_modify_before_a_payment_is_verified()
+        public void Payment_register_U8_modifies_the_verification_of_a_payment_once_it_is_verified()
         {
             Form register = Open("cm.u8.frmU8PaymentRegister");
             try
             {
-                QueryRegister(register, "P2611001");
-
+                QueryRegister(register, "P2612099");
                 HostFixture.Messages.Clear();
                 Click(register, "btnVerifyDetail");
                 Assert.Equal(new[] { "CM00503" }, HostFixture.Messages);
+
+                HostFixture.OnNextShown(verify =>
+                {
+                    try
+                    {
+                        Put(verify, "txtBlNo", "WOMOD0002");
+                        Click(verify, "btnQuery");
+                        Table(verify, "dsVerifyData1", "PREACCOUNT").Rows[0]["IsSelected"] = true;
+                        Click(verify, "btnSave");
+                    }
+                    finally { verify.Close(); }
+                });
+                Answering(DialogResult.No, () => Click(register, "btnVerify"));
+                QueryRegister(register, "P2612099");
+                object[] shown = null;
+                HostFixture.OnNextShown(modify =>
+                {
+                    try
+                    {
+                        DataRow line = Table(modify, "dsVerifyAcct1", "T_CM_VERIFYACCT").Rows.Cast<DataRow>().Single();
+                        shown = new[] { line["PREACCOUNT_ID"], line["AMOUNT"], line["PREACCOUNT_BALANCE"], line["DCMARK"] };
+                        line["AMOUNT"] = 300m;
+                        Answering(DialogResult.Yes, () => Click(modify, "btnSave"));
+                    }
+                    finally { modify.Close(); }
+                });
+                Click(register, "btnVerifyDetail");
+                Assert.Equal(new object[] { 9914m, 500m, 0m, "0" }, shown);
+                Assert.Equal(300m, Convert.ToDecimal(Stored("T_CM_VERIFYACCT", "BATCH_NO = 'P2612099'").Single()["CANCEL_AMOUNT"]));
+                Assert.Equal(200m, QueryRegister(register, "P2612099").Rows[0]["BALANCE"]);
             }
             finally { register.Close(); }
         }

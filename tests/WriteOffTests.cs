@@ -50,15 +50,15 @@ namespace dramenix.tests
             return row;
         }
 
-        /// <summary>The ticked registration written off on the posting of the bill, not closed on saving.</summary>
-        static void WriteOff(Form register, string bill, string posting)
+        /// <summary>The ticked registration written off on the postings of the bill, not closed on saving.</summary>
+        static void WriteOff(Form register, string bill, params string[] postings)
         {
             Form verify = OpenedAndPainted(() => Click(register, "btnVerify"));
             try
             {
                 Put(verify, "txtBlNo", bill);
                 Click(verify, "btnQuery");
-                Row(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID", posting)["IsSelected"] = true;
+                foreach (string posting in postings) Row(Table(verify, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID", posting)["IsSelected"] = true;
                 HostFixture.Messages.Clear();
                 Answering(DialogResult.No, () => Click(verify, "btnSave"));
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
@@ -198,7 +198,7 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 Answering(DialogResult.No, () => Click(register, "btnCloseDoor"));
                 Assert.Equal(new[] { "CM00615" }, HostFixture.Messages);
-                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Equal("PB00003", LastMessage(() => Answering(DialogResult.OK, () => Click(register, "btnDelete"))));
                 Assert.Empty(Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'"));
 
                 batch = Register(register, "收宁波物流核销后删除测试")["BATCH_NO"].ToString();
@@ -211,6 +211,102 @@ namespace dramenix.tests
                 Assert.Single(Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'"));
             }
             finally { register.Close(); }
+        }
+
+        [Fact]
+        public void A_written_off_receipt_has_a_line_changed_and_another_deleted_and_its_balance_follows()
+        {
+            Form register = Open("cm.hx.frmGatheringRegister");
+            try
+            {
+                string batch = Register(register, "收宁波物流修改核销测试")["BATCH_NO"].ToString();
+                Query(register, batch);
+                WriteOff(register, "WOMOD0001", "9911", "9912");
+                Query(register, batch);
+                object[] shown = null, changed = null;
+                HostFixture.OnNextShown(modify =>
+                {
+                    try
+                    {
+                        DataTable lines = Table(modify, "dsVerifyAcct1", "T_CM_VERIFYACCT");
+                        DataRow line = Row(lines, "PREACCOUNT_ID", "9911");
+                        shown = new[] { line["AMOUNT"], line["PREACCOUNT_AMOUNT"], line["PREACCOUNT_BALANCE"], line["CANCEL_RESOURCE"], line["DCMARK"] };
+                        line["AMOUNT"] = 450m;
+                        changed = new[] { line["PREACCOUNT_BALANCE"], line["TOTAL_BALANCE"] };
+                        Answering(DialogResult.Yes, () => Click(modify, "btnSave"));
+                        Row(lines, "PREACCOUNT_ID", "9912")["IS_SELECTED"] = true;
+                        Click(modify, "btnDelete");
+                    }
+                    finally { modify.Close(); }
+                });
+                HostFixture.Messages.Clear();
+                Click(register, "btnVerifyDetail");
+                Assert.Equal(new object[] { 600m, 600m, 0m, "2", "1" }, shown);
+                Assert.Equal(new object[] { 150m, 150m }, changed);
+                Assert.Equal(new[] { "CM00629", "PB00001", "PB00003", "PB00004" }, HostFixture.Messages);
+                DataRow kept = Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'").Single();
+                Assert.Equal(new object[] { "9911", 450m, 450m }, new[] { kept["PREACCOUNT_ID"], Convert.ToDecimal(kept["AMOUNT"]), Convert.ToDecimal(kept["CANCEL_AMOUNT"]) });
+                Assert.Equal(550m, Convert.ToDecimal(Query(register, batch)["BALANCE"]));
+            }
+            finally { register.Close(); }
+        }
+
+        [Fact]
+        public void A_payable_offset_and_a_temporary_receipt_raise_a_receipt_and_leave_their_remainders()
+        {
+            Form receipts = Open("cm.hx.frmGatheringRegister");
+            Form payments = Open("cm.hx.frmPaymentRegister");
+            try
+            {
+                string batch = Register(receipts, "收宁波物流抵扣暂收测试")["BATCH_NO"].ToString();
+                Query(receipts, batch);
+                Form verify = OpenedAndPainted(() => Click(receipts, "btnVerify"));
+                try
+                {
+                    Form offset = OpenedAndPainted(() => Click(verify, "btnMortagage"));
+                    Put(offset, "txtBlNo", "WOOFF0001");
+                    Click(offset, "btnQuery");
+                    DataRow payable = Row(Table(offset, "dsVerifyData1", "PREACCOUNT_COUNTERACT"), "PREACCOUNT_ID", "9913");
+                    Assert.Equal(300m, payable["ALLOWED_BALANCE"]);
+                    payable["IsSelected"] = true;
+                    payable["CANCEL_AMOUNT"] = 100m;
+                    payable.EndEdit();
+                    Click(offset, "btnConfirm");
+                    Form temp = OpenedAndPainted(() => Click(verify, "btnTempCollect"));
+                    Click(temp, "btnQuery");
+                    Row(Table(temp, "dsVerifyData1", "TEMP_BANKACCT"), "BATCH_NO", "ZS2612-0099")["IsSelected"] = true;
+                    Click(temp, "btnConfirm");
+                    Answering(DialogResult.No, () => Click(verify, "btnSave"));
+                    Assert.Equal("PB00001", HostFixture.Messages.Last());
+                    temp = OpenedAndPainted(() => Click(verify, "btnTempCollect"));
+                    Click(temp, "btnQuery");
+                    Assert.Equal(0m, Row(Table(temp, "dsVerifyData1", "TEMP_BANKACCT"), "BATCH_NO", "ZS2612-0099")["BALANCE"]);
+                    temp.Close();
+                }
+                finally { verify.Close(); }
+                Assert.Equal(1300m, Convert.ToDecimal(Query(receipts, batch)["BALANCE"]));
+                Assert.Equal(new[] { "3:100:0", "5:200:0" }, Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'")
+                    .Select(l => l["CANCEL_RESOURCE"] + ":" + Convert.ToDecimal(l["CANCEL_AMOUNT"]) + ":" + l["DCMARK"]).OrderBy(l => l).ToArray());
+
+                // paying the payable: a plain payment (21) fills what the offset left
+                Query(payments, Register(payments, "付宁波物流抵扣余额测试", "21")["BATCH_NO"].ToString());
+                object[] left = null;
+                HostFixture.OnNextShown(pay =>
+                {
+                    try
+                    {
+                        Put(pay, "txtBlNo", "WOOFF0001");
+                        Click(pay, "btnQuery");
+                        DataRow line = Row(Table(pay, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID", "9913");
+                        line["IsSelected"] = true;
+                        left = new[] { line["PREBANK_BALANCE"], line["CANCEL_AMOUNT"] };
+                    }
+                    finally { pay.Close(); }
+                });
+                Click(payments, "btnVerify");
+                Assert.Equal(new object[] { 200m, 200m }, left);
+            }
+            finally { receipts.Close(); payments.Close(); }
         }
     }
 }
