@@ -650,5 +650,27 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void Handcraft_invoices_of_a_date_range_are_counted_by_currency_and_status()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            string[] counted = null;
+            try
+            {
+                RmScreens.OnNextDialog<dramenix.client.cm.rm.frmCountHandInvoice>(count =>
+                {
+                    Put(count, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 3));
+                    Put(count, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
+                    Click(count, "btnQuery");
+                    counted = F<DataTable>(count, "dtCount").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).OrderBy(r => r).ToArray();
+                    count.Close();
+                });
+                F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票统计").PerformClick();
+                Assert.Empty(HostFixture.Messages);
+                Assert.Equal(new[] { "CNY 0 1 1200.00", "CNY 1 1 80.00", "USD 0 1 350.00" }, counted);
+            }
+            finally { form.Close(); }
+        }
     }
 }

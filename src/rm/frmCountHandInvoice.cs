@@ -7,8 +7,8 @@ using dramenix.client.cm.dataschema;
 namespace dramenix.client.cm.rm
 {
 	/// <summary>
-	/// 发票统计: counts the invoices made in a date range (ManageInvoiceCmd query) and shows, for each currency and
-	/// status, how many there are and their total amount.
+	/// 发票统计: counts the handcraft invoices (INVOICE_TYPE 1) made in a date range (ManageInvoiceCmd query) and shows,
+	/// for each currency and status, how many there are and their total amount.
 	/// </summary>
 	public class frmCountHandInvoice : COSCOCFW.Windows.Controls.Form
 	{
@@ -27,6 +27,7 @@ namespace dramenix.client.cm.rm
 		{
 			InitializeComponent();
 			dsInvoiceListQuery1.QUERYCON.AddQUERYCONRow(dsInvoiceListQuery1.QUERYCON.NewQUERYCONRow());
+			dsInvoiceListQuery1.QUERYCON[0].INVOICE_TYPE = "1";
 			dtCount = new DataTable("COUNT");
 			dtCount.Columns.Add("CURRENCY_CD", typeof(string));
 			dtCount.Columns.Add("INVOICE_STS", typeof(string));
@@ -132,7 +133,10 @@ namespace dramenix.client.cm.rm
 			dsInvoiceListQuery1.QUERYCON[0]["INVOICE_DT_END"] = Convert.ToDateTime(dtbINVOICE_DT_END.Text);
 			dsInvoice1.Clear();
 			dtCount.Clear();
-			dramenix.client.cm.common.CommonCode.HttpRequest("cm.rm.ManageInvoiceCmd", "cm.rm.hdim.slt", dsInvoiceListQuery1, dsInvoice1, dsInvoice1.T_CM_INVOICE.TableName, dramenix.client.cm.common.CommonCode.PageNum(), null, "query", new COSCOCFW.Utils.HTTP.HTTPRequestParameter(), null);
+			DataSet ds = new DataSet();
+			dramenix.client.cm.common.CommonCode.HttpRequest("cm.rm.ManageInvoiceCmd", "cm.rm.hdim.slt", dsInvoiceListQuery1, ds, dsInvoice1.T_CM_INVOICE.TableName, dramenix.client.cm.common.CommonCode.PageNum(), null, "query", new COSCOCFW.Utils.HTTP.HTTPRequestParameter(), null);
+			// merged as the invoice lists merge their page: the answer's columns are untyped
+			dsInvoice1.Merge(ds, false, MissingSchemaAction.Ignore);
 			foreach (dsInvoice.T_CM_INVOICERow row in dsInvoice1.T_CM_INVOICE.Rows)
 			{
 				string currency = row.IsNull("CURRENCY_CD") ? "" : row["CURRENCY_CD"].ToString();
