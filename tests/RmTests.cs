@@ -672,5 +672,40 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void Business_invoices_are_output_merged_by_tax_number()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                foreach (string no in new[] { "BI2611009", "BI2611010" }) Row(list, "INVOICE_NO", no)["ISSELECT"] = true;
+                DataSet merged = Preview(() => Click(form, "bntUniteExport"));
+                Assert.Empty(HostFixture.Messages);
+                Assert.Equal(new[] { "18001003", "18001004" }, SortedColumn(merged.Tables["T_CM_INVOICE"], "TAX_INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_handcraft_invoice_is_output_merged_under_its_consigner()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9101");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                DataSet merged = Preview(() => Click(form, "bnt_unite"));
+                Assert.Empty(HostFixture.Messages);
+                DataRow invoice = merged.Tables["T_CM_INVOICE"].Rows.Cast<DataRow>().Single();
+                Assert.Equal("上海远洋船务代理有限公司", invoice["CONSIGNER"]);
+                Assert.Equal(1200m, System.Convert.ToDecimal(invoice["AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
     }
 }

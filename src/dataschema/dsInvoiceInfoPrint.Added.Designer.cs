@@ -1922,6 +1922,8 @@ namespace dramenix.client.cm.dataschema {
             
             private global::System.Data.DataColumn columnAMOUNT;
             
+            private global::System.Data.DataColumn columnINVOICEDTL_ID;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_CM_INVOICEDTLDataTable() {
                 this.TableName = "T_CM_INVOICEDTL";
@@ -2071,6 +2073,7 @@ namespace dramenix.client.cm.dataschema {
                 this.columnUNIT_PRICE = base.Columns["UNIT_PRICE"];
                 this.columnQUANTITY = base.Columns["QUANTITY"];
                 this.columnAMOUNT = base.Columns["AMOUNT"];
+                this.columnINVOICEDTL_ID = base.Columns["INVOICEDTL_ID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2089,6 +2092,8 @@ namespace dramenix.client.cm.dataschema {
                 base.Columns.Add(this.columnQUANTITY);
                 this.columnAMOUNT = new global::System.Data.DataColumn("AMOUNT", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAMOUNT);
+                this.columnINVOICEDTL_ID = new global::System.Data.DataColumn("INVOICEDTL_ID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVOICEDTL_ID);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
