@@ -707,5 +707,32 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void A_handcraft_invoice_ticked_in_the_list_is_opened_for_change_and_its_new_account_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9102");
+                ClickAndPaint(form, "btnQuery");
+                RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", "HI2611002");
+                HostFixture.OnNextShown(edit =>
+                {
+                    Enter(edit, "txtBank", "中国银行上海市分行外汇部");
+                    Enter(edit, "txtBankAccount", "436758209999");
+                    Click(edit, "btnSave");
+                    edit.Close();
+                });
+                Click(form, "bntUpate");
+                Assert.Contains("PB00001", HostFixture.Messages);
+                DataRow stored = Stored("T_CM_INVOICE", "INVOICE_NO = 'HI2611002'").Single();
+                Assert.Equal("436758209999", stored["BANK_ACCOUNT"]);
+                Assert.Equal("中国银行上海市分行外汇部", stored["BANK"]);
+                Assert.Equal("C0001", stored["CONSIGNER_CD"]);
+                Assert.Equal(350m, System.Convert.ToDecimal(stored["AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
     }
 }
