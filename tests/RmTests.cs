@@ -734,5 +734,57 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        /// <summary>Opens the fee selection of the handcraft invoice list, ticks the fees of a bill of lading there
+        /// and runs act on it (the selection is modal).</summary>
+        static void FromSelectedFees(COSCOCFW.Windows.Controls.Form list, string blNo, System.Action<COSCOCFW.Windows.Controls.Form> act)
+        {
+            HostFixture.OnNextShown(select =>
+            {
+                Enter(select, "txtBlNo", blNo);
+                ClickAndPaint(select, "btnQuery");
+                foreach (DataRow fee in Table(select, "dsFreightList1", "T_CO_FEEDTL").Rows) fee["IsSelected"] = true;
+                act(select);
+                select.Close();
+            });
+            Click(list, "btnSelectFee");
+        }
+
+        [Fact]
+        public void Handcraft_invoices_generated_from_selected_fees_are_one_per_payer_and_currency_numbered_with_their_lines()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                FromSelectedFees(form, "COSU6261109940", select => Click(select, "btnInvoice"));
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                DataRow[] invoices = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109940'").OrderBy(r => r["CURRENCY_CD"].ToString()).ToArray();
+                Assert.Equal(new[] { "CNY 900 C0003", "USD 1800 C0001" }, invoices.Select(r => r["CURRENCY_CD"] + " " + System.Convert.ToDecimal(r["AMOUNT"]) + " " + r["PAYER_CD"]));
+                Assert.All(invoices, r => { Assert.StartsWith("INV", r["INVOICE_NO"].ToString()); Assert.Equal("1", r["INVOICE_TYPE"]); });
+                Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoices[1]["INVOICE_ID"] + "'").Select(l => l["FEE_CD"].ToString()).OrderBy(c => c));
+                Assert.Equal(invoices[0]["INVOICE_NO"], Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '79942'").Single()["INVOICE_NO"]);
+                Assert.Equal(SortedColumn(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"), invoices.Select(r => r["INVOICE_NO"].ToString()).OrderBy(n => n));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Selected_fees_merged_into_one_handcraft_invoice_are_saved_numbered_with_linked_lines_and_made_out()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                FromSelectedFees(form, "COSU6261109941", select => { Click(select, "btncombination"); Click(select, "btnSave"); });
+                Assert.Empty(HostFixture.Messages);
+                DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109941'").Single();
+                Assert.StartsWith("INV", invoice["INVOICE_NO"].ToString());
+                Assert.Equal(750m, System.Convert.ToDecimal(invoice["AMOUNT"]));
+                Assert.Equal(new[] { "DOC", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'").Select(l => l["FEE_CD"].ToString()).OrderBy(c => c));
+                DataRow fee = Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '79943'").Single();
+                Assert.Equal(new object[] { "700", "Y", "1", invoice["INVOICE_NO"] }, new[] { fee["MAKEOUT_AMT"].ToString().Split('.')[0], fee["IS_MAKEOUT"], fee["INVOICEMADE"], fee["INVOICE_NO"] });
+                Assert.Equal(new[] { invoice["INVOICE_NO"].ToString() }, Column(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
     }
 }

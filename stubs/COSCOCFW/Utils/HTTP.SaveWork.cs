@@ -14,7 +14,7 @@
 //            releaser and time, sign-out, and the batch audit / release of what the list picks (HTTP.SaveWork.fd.cs)
 //   register, unregister, writeoff, unverify, close, open, vouch  receipt and payment registration and write-off
 //            (HTTP.SaveWork.wo.cs)
-//   the other kinds are described where they are done: HTTP.SaveWork.hx2.cs, .us2.cs, .rm.cs and .yhtspzgl.cs
+//   the other kinds are described where they are done: HTTP.SaveWork.hx2.cs, .us2.cs, .rm.cs, .i25.cs and .yhtspzgl.cs
 using System;
 using System.Data;
 using System.Linq;
@@ -123,6 +123,12 @@ namespace COSCOCFW.Utils.HTTP
                     break;
                 case "invoice":
                     SaveReceipts(result, input, param, "INV");
+                    break;
+                case "autoinvoice":
+                    AutoInvoices(result, input, param);
+                    break;
+                case "handinvoice":
+                    HandInvoices(result, input, param);
                     break;
                 case "revoketax":
                     ChangeInvoices(result, input, r => SetHeld(r, "TAX_INVOICE_NO", ""));

@@ -37,16 +37,16 @@ namespace COSCOCFW.Utils.HTTP
 {
     public static partial class ServiceHandler
     {
-        static void ReceiptPreview(DataSet result, DataSet input, HTTPRequestParameter param)
+        static void ReceiptPreview(DataSet result, DataSet input, HTTPRequestParameter param, params string[] more)
         {
             DataTable fees = input.Tables["T_CO_FEEDTL"], heads = result.Tables["T_CM_INVOICE"], lines = result.Tables["T_CM_INVOICEDTL"];
-            string[] by = new[] { Convert.ToString(param?["COMBINEFLAG"]), "COLLECTER", "CURRENCY_CD" }.Where(fees.Columns.Contains).ToArray();
+            string[] by = new[] { Convert.ToString(param?["COMBINEFLAG"]), "COLLECTER", "CURRENCY_CD" }.Concat(more).Where(fees.Columns.Contains).ToArray();
             int id = 0, line = 0;
             foreach (var g in fees.Rows.Cast<DataRow>().Where(f => f.RowState != DataRowState.Deleted).GroupBy(f => string.Join("\u0001", by.Select(c => Convert.ToString(f[c])))))
             {
                 DataRow first = g.First(), head = heads.NewRow();
                 SetHeld(head, "INVOICE_ID", --id);
-                foreach (string c in new[] { "BL_NO", "VOYAGE", "VESSEL_NM", "SAILING_DT", "CURRENCY_CD", "OPER_OU_CD" })
+                foreach (string c in new[] { "BL_NO", "VOYAGE", "VESSEL_NM", "SAILING_DT", "CURRENCY_CD", "OPER_OU_CD", "CONSIGNER_CD", "CONSIGNER" })
                     if (fees.Columns.Contains(c)) SetHeld(head, c, first[c]);
                 SetHeld(head, "PAYER", first["COLLECTER"]);
                 SetHeld(head, "PAYER_CD", first["COLLECTER_CD"]);
