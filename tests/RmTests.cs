@@ -388,7 +388,8 @@ namespace dramenix.tests
                 Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows[0]["IsSelected"] = true;
                 Click(form, "btnInvoice");
                 DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109902'").Single();
-                Assert.StartsWith("INV", invoice["INVOICE_NO"].ToString());
+                Assert.Equal(System.DateTime.Today, System.Convert.ToDateTime(invoice["INVOICE_DT"]));
+                Assert.StartsWith("INV" + System.DateTime.Today.ToString("yyMM"), invoice["INVOICE_NO"].ToString());
                 Assert.Equal("0", invoice["INVOICE_TYPE"]);
                 Assert.Equal(800m, System.Convert.ToDecimal(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'").Single()["AMOUNT"]));
             }

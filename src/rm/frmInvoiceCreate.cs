@@ -1380,7 +1380,7 @@ namespace dramenix.client.cm.rm
 						invoice.BIZ_REG_CD = _BIZ_REG_CD;
 						invoice.TAX_REG_CD = _TAX_REG_CD;
 						invoice["ORDER_NO"] = dr["ORDER_NO"];
-						invoice["INVOICE_DT"] = DateTime.Parse("2005-11-4");
+						invoice["INVOICE_DT"] = DateTime.Today;
 						invoice["CONSIGNER_CD"] = dr["CONSIGNER_CD"];
 						invoice["CONSIGNER"] = dr["CONSIGNER"];
 						invoice["CURRENCY_CD"] = dr["CURRENCY_CD"];
