@@ -33,7 +33,7 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form edit = OpenedAndPainted(() => Click(form, "bntNew"));
             try
             {
-                Enter(edit, "cmbCurrency", "CNY");
+                Put(edit, "cmbCurrency", "CNY");
                 Enter(edit, "txtPayer", "上海远洋船务代理有限公司");
                 Enter(edit, "txtPayerBank", "中国银行上海分行");
                 Enter(edit, "txtPayerAcctNo", "4563 0001 2345");
@@ -43,6 +43,28 @@ namespace dramenix.tests
                 Assert.Equal("CNY", saved["CURRENCY_CD"]);
                 Assert.StartsWith("JZ", saved["INVOICE_NO"].ToString());
                 Assert.Contains(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows.Cast<DataRow>(), r => r["INVOICE_BILL_ID"].ToString() == saved["INVOICE_BILL_ID"].ToString());
+            }
+            finally { edit.Close(); form.Close(); }
+        }
+
+        [Fact]
+        public void A_bank_deposit_slip_in_US_dollars_needs_the_payer_account_and_keeps_the_currency_code()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            COSCOCFW.Windows.Controls.Form edit = OpenedAndPainted(() => Click(form, "bntNew"));
+            try
+            {
+                Put(edit, "cmbCurrency", "USD");
+                Enter(edit, "txtPayer", "汉堡贸易有限公司");
+                Enter(edit, "numAmount", "640");
+                Click(edit, "btnSave");
+                Assert.Equal(new[] { "CM01023" }, HostFixture.Messages);
+                Assert.Empty(Stored("T_CM_INVOICE_BILL", "PAYER = '汉堡贸易有限公司'"));
+                Enter(edit, "txtPayerBank", "德意志银行汉堡分行");
+                Enter(edit, "txtPayerAcctNo", "DE44 2007 0000 0123");
+                Click(edit, "btnSave");
+                DataRow saved = Stored("T_CM_INVOICE_BILL", "PAYER = '汉堡贸易有限公司'").Single();
+                Assert.Equal(new object[] { "USD", "436758209876" }, new[] { saved["CURRENCY_CD"], saved["COLLECTER_ACCTNO"] });
             }
             finally { edit.Close(); form.Close(); }
         }

@@ -1147,10 +1147,7 @@ namespace dramenix.client.cm.rm
 
             this.cmbCollectBank.DataBindings.Add(new Binding("Text", this.dsInvoice1, "T_CM_INVOICE_BILL.COLLECTER_BANK", true));
             
-            // Currency is bound through Text, which is the displayed name, while the currency
-            // handler writes SelectedValue, which is the code, into CURRENCY_CD. The two stay
-            // consistent only where the name and code of a currency are the same string.
-            this.cmbCurrency.DataBindings.Add(new Binding("Text", this.dsInvoice1, "T_CM_INVOICE_BILL.CURRENCY_CD", true));
+            this.cmbCurrency.DataBindings.Add(new Binding("SelectedValue", this.dsInvoice1, "T_CM_INVOICE_BILL.CURRENCY_CD", true));
             // These two combos bind SelectedValue, so the stored INVOICE_TYPE and IS_FROM_MARK
             // values must match the "value" column of the local tables, for example "0", "1" or
             // "2".
