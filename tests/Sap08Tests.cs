@@ -26,7 +26,8 @@ namespace dramenix.tests
                 Click(list, "bntQuery");
                 Application.DoEvents();
                 DataTable heads = Table(list, "dsSAP08CreateHandcraftVoucher1", "T_CM_VOUCHER");
-                Assert.Contains("2612000001", Column(heads, "VOUCHER_NO"));
+                // one row per voucher, its amount the voucher's
+                Assert.Equal(new[] { "2612000001/7100" }, heads.Rows.Cast<DataRow>().Select(r => r["VOUCHER_NO"] + "/" + r["AMOUNT"]).ToArray());
                 heads.Rows[0]["ISELECT"] = true;
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 Assert.Equal(new[] { "122101", "1122" }, Column(Table(list, "dsSAP08CreateHandcraftVoucher1", "T_CM_VOUCHERLIST"), "SUBJECT_CD"));
@@ -60,14 +61,23 @@ namespace dramenix.tests
                 Click(list, "bntQuery");
                 Application.DoEvents();
                 // the saved voucher shows on a new query under its number, made by the user
-                Assert.Equal(new[] { number }, Column(heads, "VOUCHER_NO").Distinct().ToArray());
+                Assert.Equal(new[] { number }, Column(heads, "VOUCHER_NO"));
                 Assert.Equal("系统管理员", heads.Rows[0]["MAKER"]);
                 heads.Rows[0]["ISELECT"] = true;
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
                 Assert.IsType<dramenix.client.cm.sap08.frmSAP08CreateHandcraftVoucher>(editor);
+                // changed, the voucher keeps its number, dates, description, maker and subject fields, and its version count rises
+                DataRow before = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "' AND SUBJECT_CD = '1122'")[0];
+                object[] header = { before["VOUCHER_DT"], before["ACTUAL_DT"], before["VOUCHER_DESC"], "系统管理员", "C0003" };
+                foreach (DataRow line in Table(editor, "dsSAP08MakeCreateVoucherList1", "T_CM_VOUCHER").Rows) line["FAMOUNT"] = 460m;
+                Assert.Equal("PB00001", LastMessage(() => Click(editor, "bntSave")));
                 editor.Close();
-                foreach (DataRow line in Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")) line["OPR_TIMES"] = "3";
+                DataRow after = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "' AND SUBJECT_CD = '1122'")[0];
+                Assert.Equal(header.Concat(new object[] { "1", "460" }), new[] { after["VOUCHER_DT"], after["ACTUAL_DT"], after["VOUCHER_DESC"], after["MAKER"],
+                    after["CONSIGNER_CD"], after["OPR_TIMES"].ToString(), Convert.ToDecimal(after["AMOUNT"]).ToString("0") });
+                // the list's copy is older than the stored voucher now
+                heads.Rows[0]["ISELECT"] = true;
                 Assert.Equal("CM01826", LastMessage(() => Click(list, "bntUpdate")));
 
             }
@@ -148,14 +158,19 @@ namespace dramenix.tests
             try
             {
                 string[] first = null, second = null;
+                int unsaved = -1;
                 HostFixture.OnNextShown(edit =>
                 {
                     Put(edit, "cmbAccountType", "1");
                     Put(edit, "cmbCurrency", "CNY");
-                    Enter(edit, "numAmount", "5600");
                     Put(edit, "lkpCollecter", "C0002");
                     Put(edit, "lkpSubject", "100201");
                     Enter(edit, "txtRemark", "收宁波物流SAP运费");
+                    Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(-1));
+                    // the amount is required: with none the registration is not saved
+                    ClickAndPaint(edit, "btnSave");
+                    unsaved = Stored("T_CM_BANKACCT", "DESCRIPTION = '收宁波物流SAP运费'").Length;
+                    Enter(edit, "numAmount", "5600");
                     Put(edit, "dtFactCollectDate", DateTime.Today.AddDays(1));
                     HostFixture.Messages.Clear();
                     ClickAndPaint(edit, "btnSave");
@@ -167,6 +182,7 @@ namespace dramenix.tests
                     edit.Close();
                 });
                 ClickAndPaint(register, "btnNew");
+                Assert.Equal(0, unsaved);
                 // a collection date after today is refused
                 Assert.Equal(new[] { "CM00631" }, first);
                 Assert.Equal(new string[0], second);

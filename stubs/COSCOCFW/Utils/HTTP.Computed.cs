@@ -5,12 +5,15 @@
 //             row, omitted when the source column has the target's name); without SUMS every source row gives one
 //             answer row (same-named columns come as they are), with SUMS the rows are grouped by these columns
 //   SUMS      "TARGET=EXPR;..."  columns summed over each group
+//   BY        "COL;..."           the COLUMNS that group the rows, if not all (the others: the group's first row's)
 //   NUMBERS   "COL;..."           the columns of the source and related tables that hold numbers
 //   RELATIONS "NAME<TABLE.COL+COL=SRCCOL+SRCCOL;NAME>TABLE.COL=SRCCOL"  other store tables the expressions read,
 //             as Parent(NAME).X (<, the table's row the source row points at) or Child(NAME).X (>, its rows);
 //             TABLE? takes only the rows of that table that the request's conditions pick
 //   KEYS      "COL;..."           the only columns of the request's condition rows that pick source rows
 //   FILTER    an expression the source rows must also meet
+//   CONDITIONS "NAME=COLUMN;..." conditions the screen names otherwise than the source (HTTP.cs); "NAME=#NAME" is read
+//             by the expressions only, and picks no source rows
 //   PART      the request's query_flag this table answers (a request naming another part leaves it empty)
 //   HAVING    an expression the answer rows must meet (after grouping); with GROUP "COL+COL" it may read the answer
 //             rows that share those columns as Child(GROUP).X, e.g. Sum(Child(GROUP).AMOUNT) <> 0
@@ -71,7 +74,8 @@ namespace COSCOCFW.Utils.HTTP
                         if (t.Constraints.Cast<Constraint>().All(k => !(k is UniqueConstraint u) || !u.Columns.Contains(c)) && c.Expression == "") t.Columns.Remove(c);
                         else c.ColumnName = "#" + c.ColumnName;
             }
-            DataTable src = Working(work, source, source.Rows.Cast<DataRow>().Where(r => Matches(r, input, result)), numbers);
+            DataSet conditions = Conditions(rule, input, result, null);
+            DataTable src = Working(work, source, source.Rows.Cast<DataRow>().Where(r => Matches(r, conditions, result)), numbers);
             foreach (string relation in Text(rule, "RELATIONS").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 Match m = Regex.Match(relation, @"^\s*(\w+)\s*([<>])\s*(\w+)(\??)\.([\w+]+)\s*=\s*([\w+]+)\s*$");
@@ -85,6 +89,7 @@ namespace COSCOCFW.Utils.HTTP
             DataRow[] rows = filter == "" ? src.Select() : src.Select(filter);
             var columns = Items(rule, "COLUMNS").ToList();
             var sums = Items(rule, "SUMS").ToList();
+            string[] by = Items(rule, "BY").Select(i => i.Key).ToArray();
             foreach (var c in columns.Concat(sums).Where(c => c.Value != "ROW_NUMBER" && !(c.Key == c.Value && src.Columns.Contains(c.Key))))
                 src.Columns.Add("#" + c.Key, c.Value.Contains("Sum(") || sums.Contains(c) ? typeof(decimal) : typeof(object), Literals(c.Value, input, param));
             foreach (var c in columns.Concat(sums))
@@ -101,7 +106,7 @@ namespace COSCOCFW.Utils.HTTP
                     table.Rows.Add(n);
                 }
             else
-                foreach (var group in rows.GroupBy(r => string.Join("\u0001", columns.Where(c => c.Value != "ROW_NUMBER").Select(c => Convert.ToString(value(r, c.Key))))))
+                foreach (var group in rows.GroupBy(r => string.Join("\u0001", columns.Where(c => c.Value != "ROW_NUMBER" && (by.Length == 0 || by.Contains(c.Key))).Select(c => Convert.ToString(value(r, c.Key))))))
                 {
                     DataRow n = table.NewRow();
                     foreach (var c in columns) Set(n, c.Key, c.Value == "ROW_NUMBER" ? (object)table.Rows.Count : value(group.First(), c.Key));
