@@ -27,6 +27,49 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void A_printed_bank_deposit_slip_keeps_its_print_date_and_printer()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9102");
+                Click(form, "btnQuery");
+                DataTable bills = Table(form, "dsInvoice1", "T_CM_INVOICE_BILL");
+                bills.Rows[0]["ISSELECT"] = true;
+                GridRows(form, "dgrInvoiceBill").EndCurrentEdit();
+                Answering(DialogResult.Yes, () => Preview(() => Click(form, "btnPrint"), true));
+                Assert.Equal(new[] { "CM01032" }, HostFixture.Messages);
+                DataRow stored = Stored("T_CM_INVOICE_BILL", "INVOICE_NO = 'JZ2611002'").Single();
+                Assert.Equal(new object[] { System.DateTime.Today, "系统管理员", "5600" }, new object[] { System.Convert.ToDateTime(stored["PRINT_DT"]).Date, stored["PRINT_NM"], stored["AMOUNT"].ToString().Split('.')[0] });
+                Click(form, "btnQuery");
+                Assert.Equal(System.DateTime.Today, ((System.DateTime)bills.Rows[0]["PRINT_DT"]).Date);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_new_bank_deposit_slip_printed_from_its_form_is_marked_printed_in_the_store_and_the_list()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            COSCOCFW.Windows.Controls.Form edit = OpenedAndPainted(() => Click(form, "bntNew"));
+            try
+            {
+                Put(edit, "cmbCurrency", "CNY");
+                Enter(edit, "txtPayer", "宁波集团物流有限公司");
+                Enter(edit, "txtPayerBank", "宁波银行江东支行");
+                Enter(edit, "txtPayerAcctNo", "3301 6666 0003");
+                Enter(edit, "numAmount", "2750");
+                Click(edit, "btnSave");
+                Preview(() => Click(edit, "btnPrint"), true);
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                DataRow stored = Stored("T_CM_INVOICE_BILL", "PAYER_ACCTNO = '3301 6666 0003'").Single();
+                Assert.Equal(new object[] { "1", "系统管理员" }, new[] { stored["BILL_MARK"], stored["PRINT_NM"] });
+                Assert.Equal("1", Row(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL"), "PAYER_ACCTNO", "3301 6666 0003")["BILL_MARK"]);
+            }
+            finally { edit.Close(); form.Close(); }
+        }
+
+        [Fact]
         public void A_new_bank_deposit_slip_is_saved_and_listed()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");

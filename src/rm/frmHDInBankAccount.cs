@@ -3002,10 +3002,10 @@ namespace dramenix.client.cm.rm
                             foreach (dsInvoiceInfoPrint.T_CM_INVOICE_BILLRow row in dsRet.T_CM_INVOICE_BILL.Rows)
                             {
                                 DataRow[] temprows = dsInvoice1.T_CM_INVOICE_BILL.Select("INVOICE_BILL_ID = '" + row.INVOICE_BILL_ID + "'");
-                                // Assumes each returned id is present locally; the ItemArray copy
-                                // needs matching column layouts between dsInvoiceInfoPrint and
-                                // dsInvoice.
-                                temprows[0].ItemArray = row.ItemArray;
+                                // Assumes each returned id is present locally; the two tables lay
+                                // out their columns differently, so the copy goes by column name.
+                                foreach (DataColumn column in row.Table.Columns)
+                                    if (temprows[0].Table.Columns.Contains(column.ColumnName)) temprows[0][column.ColumnName] = row[column];
                                 temprows[0]["ISSELECT"] = false;
                             }
                             break;

@@ -1856,10 +1856,11 @@ namespace dramenix.client.cm.rm
                         foreach (dsInvoiceInfoPrint.T_CM_INVOICE_BILLRow row in dsInvoiceInfoPrint.T_CM_INVOICE_BILL.Rows)
                         {
                             // Each returned row is matched by its id, and the local row takes the
-                            // server values column by column. The code assumes both tables have
-                            // the same column order, and it throws if no local row matches.
+                            // server values column by column, by name (the two tables lay out
+                            // their columns differently); it throws if no local row matches.
                             rows = dsInvoice1.T_CM_INVOICE_BILL.Select("INVOICE_BILL_ID = '" + row.INVOICE_BILL_ID + "'");
-                            rows[0].ItemArray = row.ItemArray;
+                            foreach (DataColumn column in row.Table.Columns)
+                                if (rows[0].Table.Columns.Contains(column.ColumnName)) rows[0][column.ColumnName] = row[column];
                         }
                         dsInvoice dsInvoice = new dsInvoice();
                         dsInvoice.Merge(dsInvoiceInfoPrint, true, MissingSchemaAction.Ignore);

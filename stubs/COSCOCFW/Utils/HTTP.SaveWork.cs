@@ -143,6 +143,9 @@ namespace COSCOCFW.Utils.HTTP
                 case "handinvoice":
                     HandInvoices(result, input, param);
                     break;
+                case "billprinted":
+                    BillsPrinted(input.Tables[table], Text(work, "KEYS"), result);
+                    break;
                 case "revoketax":
                     ChangeInvoices(result, input, r => SetHeld(r, "TAX_INVOICE_NO", ""));
                     break;

@@ -1,5 +1,5 @@
-// Stand-in for the application server's part of the handcraft invoices made from selected fees (part of COSCOCFW's
-// ServiceHandler stand-in, the WORK kinds of these ACTION_TABLES rows):
+// Stand-in for the application server's part of the handcraft invoices made from selected fees and of the bank deposit
+// slips' printed mark (part of COSCOCFW's ServiceHandler stand-in, the WORK kinds of these ACTION_TABLES rows):
 //   autoinvoice  cm.rm.CustomizeInvRecCmd autoCreateInvoice: the fees sent (T_CO_FEEDTL) made into invoices, one per
 //                vessel, voyage, bill of lading, payer and currency, as the receipt preview makes receipts (lines per
 //                fee code), dated today with the user as maker, then numbered and saved with their lines as under
@@ -10,6 +10,8 @@
 //   In both, the fees invoiced (those sent, or named in the FEEDETAIL_ID parameter "id,id,") take the new invoices'
 //   amounts in MAKEOUT_AMT, each fee up to its BIZ_AMT in turn, with the invoice that reached it, IS_MAKEOUT "Y" and
 //   INVOICEMADE "1", and are answered in T_CO_FEEDTL.
+//   billprinted  cm.rm.CustomizeInvoiceCmd InvBillsavePrintDate: the slips sent (by the KEYS column) are marked printed,
+//                BILL_MARK "1", and take the print date and printer as under "printed"
 using System;
 using System.Data;
 using System.Linq;
@@ -101,6 +103,14 @@ namespace COSCOCFW.Utils.HTTP
             }
             Persist();
             result.AcceptChanges();
+        }
+
+        static void BillsPrinted(DataTable sent, string key, DataSet result)
+        {
+            string[] ids = sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r[key])).ToArray();
+            foreach (DataRow r in Store.Tables[sent.TableName].Rows.Cast<DataRow>().Where(r => ids.Contains(Convert.ToString(r[key]))))
+                Put(r, "BILL_MARK", "1");
+            Printed(sent, key, result);
         }
     }
 }
