@@ -473,16 +473,16 @@ namespace dramenix.client.cm.fd
 			// Both GetData handlers write into QUERYCON[0], so that row must exist.
 			dsFreightQuery1.QUERYCON[0].PUTBILL_TYPE=Convert.ToString(this.tabControl1.SelectedTabPageIndex+1);
 			dsFreightQuery1.QUERYCON[0].PUTBILL_SPECIAL_TAG="N";
-			DoGetData(e);
+			DoGetData(e,"B",dsCheckDischarging2);
 		}
 
-		private void DoGetData(COSCOCFW.Windows.Controls.Interface.GetDataEventArgs e)
+		private void DoGetData(COSCOCFW.Windows.Controls.Interface.GetDataEventArgs e, string tag, dsCheckDischarging shown)
 		{
 			HTTPRequestParameter para=new HTTPRequestParameter();
 			para.Add("FLAG","AUDIT");
-			// TAG "B" selects bills of lading. DoGetData1 sends "H" for verification forms. Both
-			// use the same service and criteria row.
-			para.Add("TAG","B");
+			// TAG "B" selects bills of lading, "H" verification forms. Both use the same service
+			// and criteria row.
+			para.Add("TAG",tag);
 			para.Add("next_page",e.NextPage);
 			para.Add("page_count",e.PageCount);
 			HttpRequestHeader header=new HttpRequestHeader();
@@ -496,7 +496,7 @@ namespace dramenix.client.cm.fd
 				result=ServiceHandler.Request(tempds,header,dsFreightQuery1,para);
 				// The reply is merged into the bound dataset before its code is checked, so
 				// whatever arrived is shown even on an error reply.
-				dsCheckDischarging2.Merge(tempds);
+				shown.Merge(tempds);
 				switch(result.Code)
 				{
 					case "00":
@@ -533,13 +533,11 @@ namespace dramenix.client.cm.fd
 							e.RecordCount=0;
 						}
 						// When the AuditBlBelieveCustomer parameter is "Y", every fetched bill row
-						// starts ticked; otherwise every row starts unticked.
+						// starts ticked; otherwise, and on the verification form tab, every row
+						// starts unticked.
 						foreach (DataRow dr in tempds.QUERYRESULT.Rows)
 						{
-							if (AuditBlBelieveCustomer=="Y")
-								dr["ISSELECT"]=true;
-							else
-								dr["ISSELECT"]=false;
+							dr["ISSELECT"]=tag=="B"&&AuditBlBelieveCustomer=="Y";
 							// Blank or null LOCKED_TAG is normalised to "N". The lock column's
 							// NullValue and the "Y" test in btnCheck then see a definite value.
 							if ((dr["LOCKED_TAG"]==DBNull.Value)||(dr["LOCKED_TAG"].ToString().Trim()==""))
@@ -567,82 +565,7 @@ namespace dramenix.client.cm.fd
 			dsCheckDischarging1.Clear();
 			dsFreightQuery1.QUERYCON[0].PUTBILL_TYPE=Convert.ToString(this.tabControl1.SelectedTabPageIndex+1);
 			dsFreightQuery1.QUERYCON[0].PUTBILL_SPECIAL_TAG="N";
-			DoGetData1(e);
-		}
-
-		private void DoGetData1(COSCOCFW.Windows.Controls.Interface.GetDataEventArgs e)
-		{
-			HTTPRequestParameter para=new HTTPRequestParameter();
-			para.Add("FLAG","AUDIT");
-			para.Add("TAG","H");
-			para.Add("next_page",e.NextPage);
-			para.Add("page_count",e.PageCount);
-			HttpRequestHeader header=new HttpRequestHeader();
-			header.FuncCode = "cm.fd.csd.slt";
-			header.ActionId = ActionIdQuery;
-			header.Operation = "query";
-			try
-			{
-				HTTPRequestResult result=null;
-				dsCheckDischarging tempds=new dsCheckDischarging();
-				result=ServiceHandler.Request(tempds,header,dsFreightQuery1,para);
-				dsCheckDischarging1.Merge(tempds);
-				switch(result.Code)
-				{
-					case "00":
-						if (tempds.QUERYRESULT.Rows.Count == 0)
-						{
-							DramenixApplication.ShowMessage("PB00008");
-						}
-						DataTable dt= tempds.QUERYRESULT;
-						dsCheckDischarging.parameterDataTable pdt=tempds.parameter;
-						if (dt!=null)
-						{
-							e.DataTable=dt;
-							if (pdt==null||pdt.Count==0)
-							{
-								e.CurrentPage=1;
-								e.RecordCount=dt.Rows.Count;
-							}
-							else
-							{
-								dsCheckDischarging.parameterRow prow=pdt.Rows[0] as dsCheckDischarging.parameterRow;
-								if (prow!=null)
-								{
-									e.CurrentPage=prow.current_page;
-									e.RecordCount=prow.record_count;
-								}
-							}
-						}
-						else
-						{
-							e.DataTable=null;
-							e.CurrentPage=1;
-							e.RecordCount=0;
-						}
-						// Verification form rows always start unticked, whatever
-						// AuditBlBelieveCustomer holds.
-						foreach (DataRow dr in dt.Rows)
-						{
-							dr["ISSELECT"]=false;
-							if ((dr["LOCKED_TAG"]==DBNull.Value)||(dr["LOCKED_TAG"].ToString().Trim()==""))
-							{
-								dr["LOCKED_TAG"]="N";
-							}
-						}
-						break;
-					case "40":
-						DramenixApplication.ShowCustError(result.Error_Message);
-						break;
-					default:
-						DramenixApplication.ShowCustError(result.Message);
-						break;
-				}
-			}
-			catch(Exception ee)
-			{
-				DramenixApplication.ShowCustError(ee.Message);
-			}
+			DoGetData(e,"H",dsCheckDischarging1);
 		}
 
 		private void InitFuncCode()
