@@ -610,47 +610,10 @@ namespace dramenix.client.cm.fd
 						{
 							// Tab index 1 is the verification form tab (pagedDataTable1). Any
 							// other index uses the bill of lading tab (pdtParent).
-							if (this.tabControl1.SelectedTabPageIndex==1)
+							bool form=this.tabControl1.SelectedTabPageIndex==1;
+							foreach (DataTable shown in new DataTable[] { form ? pagedDataTable1.CacheTable : pdtParent.CacheTable, form ? dsCheckDischarging1.QUERYRESULT : dsCheckDischarging2.QUERYRESULT })
 							{
-								foreach (dsCheckDischarging.QUERYRESULTRow drrr in pagedDataTable1.CacheTable.Rows)
-								{
-									foreach (dsCheckDischargingOutcome.T_CO_ORDERRow dredp in dsOutCome.T_CO_ORDER.Rows)
-									{
-										if (drrr.ORDER_ID==dredp.ORDER_ID)
-										{
-											drrr.COLOR="Y";
-											drrr.ISSELECT=false;
-										}
-									}
-								}
-
-								foreach (dsCheckDischarging.QUERYRESULTRow drrr in dsCheckDischarging1.QUERYRESULT.Rows)
-								{
-									foreach (dsCheckDischargingOutcome.T_CO_ORDERRow dredp in dsOutCome.T_CO_ORDER.Rows)
-									{
-										if (drrr.ORDER_ID==dredp.ORDER_ID)
-										{
-											drrr.COLOR="Y";
-											drrr.ISSELECT=false;
-										}
-									}
-								}
-							}
-							else
-							{
-								foreach (dsCheckDischarging.QUERYRESULTRow drrr in pdtParent.CacheTable.Rows)
-								{
-									foreach (dsCheckDischargingOutcome.T_CO_ORDERRow dredp in dsOutCome.T_CO_ORDER.Rows)
-									{
-										if (drrr.ORDER_ID==dredp.ORDER_ID)
-										{
-											drrr.COLOR="Y";
-											drrr.ISSELECT=false;
-										}
-									}
-								}
-
-								foreach (dsCheckDischarging.QUERYRESULTRow drrr in dsCheckDischarging2.QUERYRESULT.Rows)
+								foreach (dsCheckDischarging.QUERYRESULTRow drrr in shown.Rows)
 								{
 									foreach (dsCheckDischargingOutcome.T_CO_ORDERRow dredp in dsOutCome.T_CO_ORDER.Rows)
 									{
