@@ -27,13 +27,56 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void A_printed_bank_deposit_slip_keeps_its_print_date_and_printer()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9102");
+                Click(form, "btnQuery");
+                DataTable bills = Table(form, "dsInvoice1", "T_CM_INVOICE_BILL");
+                bills.Rows[0]["ISSELECT"] = true;
+                GridRows(form, "dgrInvoiceBill").EndCurrentEdit();
+                Answering(DialogResult.Yes, () => Preview(() => Click(form, "btnPrint"), true));
+                Assert.Equal(new[] { "CM01032" }, HostFixture.Messages);
+                DataRow stored = Stored("T_CM_INVOICE_BILL", "INVOICE_NO = 'JZ2611002'").Single();
+                Assert.Equal(new object[] { System.DateTime.Today, "系统管理员", "5600" }, new object[] { System.Convert.ToDateTime(stored["PRINT_DT"]).Date, stored["PRINT_NM"], stored["AMOUNT"].ToString().Split('.')[0] });
+                Click(form, "btnQuery");
+                Assert.Equal(System.DateTime.Today, ((System.DateTime)bills.Rows[0]["PRINT_DT"]).Date);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_new_bank_deposit_slip_printed_from_its_form_is_marked_printed_in_the_store_and_the_list()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            COSCOCFW.Windows.Controls.Form edit = OpenedAndPainted(() => Click(form, "bntNew"));
+            try
+            {
+                Put(edit, "cmbCurrency", "CNY");
+                Enter(edit, "txtPayer", "宁波集团物流有限公司");
+                Enter(edit, "txtPayerBank", "宁波银行江东支行");
+                Enter(edit, "txtPayerAcctNo", "3301 6666 0003");
+                Enter(edit, "numAmount", "2750");
+                Click(edit, "btnSave");
+                Preview(() => Click(edit, "btnPrint"), true);
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                DataRow stored = Stored("T_CM_INVOICE_BILL", "PAYER_ACCTNO = '3301 6666 0003'").Single();
+                Assert.Equal(new object[] { "1", "系统管理员" }, new[] { stored["BILL_MARK"], stored["PRINT_NM"] });
+                Assert.Equal("1", Row(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL"), "PAYER_ACCTNO", "3301 6666 0003")["BILL_MARK"]);
+            }
+            finally { edit.Close(); form.Close(); }
+        }
+
+        [Fact]
         public void A_new_bank_deposit_slip_is_saved_and_listed()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
             COSCOCFW.Windows.Controls.Form edit = OpenedAndPainted(() => Click(form, "bntNew"));
             try
             {
-                Enter(edit, "cmbCurrency", "CNY");
+                Put(edit, "cmbCurrency", "CNY");
                 Enter(edit, "txtPayer", "上海远洋船务代理有限公司");
                 Enter(edit, "txtPayerBank", "中国银行上海分行");
                 Enter(edit, "txtPayerAcctNo", "4563 0001 2345");
@@ -46,6 +89,28 @@ namespace dramenix.tests
                 Assert.Equal(new object[] { "CNY", "1", "十一月港杂费" }, new[] { saved["CURRENCY_CD"], saved["INVOICE_TYPE"], saved["REMARK"] });
                 Assert.StartsWith("JZ", saved["INVOICE_NO"].ToString());
                 Assert.Contains(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL").Rows.Cast<DataRow>(), r => r["INVOICE_BILL_ID"].ToString() == saved["INVOICE_BILL_ID"].ToString());
+            }
+            finally { edit.Close(); form.Close(); }
+        }
+
+        [Fact]
+        public void A_bank_deposit_slip_in_US_dollars_needs_the_payer_account_and_keeps_the_currency_code()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHDInBankAccount");
+            COSCOCFW.Windows.Controls.Form edit = OpenedAndPainted(() => Click(form, "bntNew"));
+            try
+            {
+                Put(edit, "cmbCurrency", "USD");
+                Enter(edit, "txtPayer", "汉堡贸易有限公司");
+                Enter(edit, "numAmount", "640");
+                Click(edit, "btnSave");
+                Assert.Equal(new[] { "CM01023" }, HostFixture.Messages);
+                Assert.Empty(Stored("T_CM_INVOICE_BILL", "PAYER = '汉堡贸易有限公司'"));
+                Enter(edit, "txtPayerBank", "德意志银行汉堡分行");
+                Enter(edit, "txtPayerAcctNo", "DE44 2007 0000 0123");
+                Click(edit, "btnSave");
+                DataRow saved = Stored("T_CM_INVOICE_BILL", "PAYER = '汉堡贸易有限公司'").Single();
+                Assert.Equal(new object[] { "USD", "436758209876" }, new[] { saved["CURRENCY_CD"], saved["COLLECTER_ACCTNO"] });
             }
             finally { edit.Close(); form.Close(); }
         }
@@ -391,7 +456,8 @@ namespace dramenix.tests
                 Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows[0]["IsSelected"] = true;
                 Click(form, "btnInvoice");
                 DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109902'").Single();
-                Assert.StartsWith("INV", invoice["INVOICE_NO"].ToString());
+                Assert.Equal(System.DateTime.Today, System.Convert.ToDateTime(invoice["INVOICE_DT"]));
+                Assert.StartsWith("INV" + System.DateTime.Today.ToString("yyMM"), invoice["INVOICE_NO"].ToString());
                 Assert.Equal("0", invoice["INVOICE_TYPE"]);
                 Assert.Equal(800m, System.Convert.ToDecimal(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'").Single()["AMOUNT"]));
             }
@@ -650,6 +716,142 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 Click(form, "btnRevoke");
                 Assert.Equal(new[] { "CM01031" }, HostFixture.Messages);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Handcraft_invoices_of_a_date_range_are_counted_by_currency_and_status()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            string[] counted = null;
+            try
+            {
+                RmScreens.OnNextDialog<dramenix.client.cm.rm.frmCountHandInvoice>(count =>
+                {
+                    Put(count, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 3));
+                    Put(count, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
+                    Click(count, "btnQuery");
+                    counted = F<DataTable>(count, "dtCount").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).OrderBy(r => r).ToArray();
+                    count.Close();
+                });
+                F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票统计").PerformClick();
+                Assert.Empty(HostFixture.Messages);
+                Assert.Equal(new[] { "CNY 0 1 1200.00", "CNY 1 1 80.00", "USD 0 1 350.00" }, counted);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Business_invoices_are_output_merged_by_tax_number()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                foreach (string no in new[] { "BI2611009", "BI2611010" }) Row(list, "INVOICE_NO", no)["ISSELECT"] = true;
+                DataSet merged = Preview(() => Click(form, "bntUniteExport"));
+                Assert.Empty(HostFixture.Messages);
+                Assert.Equal(new[] { "18001003", "18001004" }, SortedColumn(merged.Tables["T_CM_INVOICE"], "TAX_INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_handcraft_invoice_is_output_merged_under_its_consigner()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9101");
+                Click(form, "btnQuery");
+                Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
+                DataSet merged = Preview(() => Click(form, "bnt_unite"));
+                Assert.Empty(HostFixture.Messages);
+                DataRow invoice = merged.Tables["T_CM_INVOICE"].Rows.Cast<DataRow>().Single();
+                Assert.Equal("上海远洋船务代理有限公司", invoice["CONSIGNER"]);
+                Assert.Equal(1200m, System.Convert.ToDecimal(invoice["AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void A_handcraft_invoice_ticked_in_the_list_is_opened_for_change_and_its_new_account_saved()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Enter(form, "txtBL_NO", "BL9102");
+                ClickAndPaint(form, "btnQuery");
+                RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", "HI2611002");
+                HostFixture.OnNextShown(edit =>
+                {
+                    Enter(edit, "txtBank", "中国银行上海市分行外汇部");
+                    Enter(edit, "txtBankAccount", "436758209999");
+                    Click(edit, "btnSave");
+                    edit.Close();
+                });
+                Click(form, "bntUpate");
+                Assert.Contains("PB00001", HostFixture.Messages);
+                DataRow stored = Stored("T_CM_INVOICE", "INVOICE_NO = 'HI2611002'").Single();
+                Assert.Equal("436758209999", stored["BANK_ACCOUNT"]);
+                Assert.Equal("中国银行上海市分行外汇部", stored["BANK"]);
+                Assert.Equal("C0001", stored["CONSIGNER_CD"]);
+                Assert.Equal(350m, System.Convert.ToDecimal(stored["AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
+
+        /// <summary>Opens the fee selection of the handcraft invoice list, ticks the fees of a bill of lading there
+        /// and runs act on it (the selection is modal).</summary>
+        static void FromSelectedFees(COSCOCFW.Windows.Controls.Form list, string blNo, System.Action<COSCOCFW.Windows.Controls.Form> act)
+        {
+            HostFixture.OnNextShown(select =>
+            {
+                Enter(select, "txtBlNo", blNo);
+                ClickAndPaint(select, "btnQuery");
+                foreach (DataRow fee in Table(select, "dsFreightList1", "T_CO_FEEDTL").Rows) fee["IsSelected"] = true;
+                act(select);
+                select.Close();
+            });
+            Click(list, "btnSelectFee");
+        }
+
+        [Fact]
+        public void Handcraft_invoices_generated_from_selected_fees_are_one_per_payer_and_currency_numbered_with_their_lines()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                FromSelectedFees(form, "COSU6261109940", select => Click(select, "btnInvoice"));
+                Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                DataRow[] invoices = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109940'").OrderBy(r => r["CURRENCY_CD"].ToString()).ToArray();
+                Assert.Equal(new[] { "CNY 900 C0003", "USD 1800 C0001" }, invoices.Select(r => r["CURRENCY_CD"] + " " + System.Convert.ToDecimal(r["AMOUNT"]) + " " + r["PAYER_CD"]));
+                Assert.All(invoices, r => { Assert.StartsWith("INV", r["INVOICE_NO"].ToString()); Assert.Equal("1", r["INVOICE_TYPE"]); });
+                Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoices[1]["INVOICE_ID"] + "'").Select(l => l["FEE_CD"].ToString()).OrderBy(c => c));
+                Assert.Equal(invoices[0]["INVOICE_NO"], Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '79942'").Single()["INVOICE_NO"]);
+                Assert.Equal(SortedColumn(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"), invoices.Select(r => r["INVOICE_NO"].ToString()).OrderBy(n => n));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Selected_fees_merged_into_one_handcraft_invoice_are_saved_numbered_with_linked_lines_and_made_out()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                FromSelectedFees(form, "COSU6261109941", select => { Click(select, "btncombination"); Click(select, "btnSave"); });
+                Assert.Empty(HostFixture.Messages);
+                DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109941'").Single();
+                Assert.StartsWith("INV", invoice["INVOICE_NO"].ToString());
+                Assert.Equal(750m, System.Convert.ToDecimal(invoice["AMOUNT"]));
+                Assert.Equal(new[] { "DOC", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'").Select(l => l["FEE_CD"].ToString()).OrderBy(c => c));
+                DataRow fee = Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '79943'").Single();
+                Assert.Equal(new object[] { "700", "Y", "1", invoice["INVOICE_NO"] }, new[] { fee["MAKEOUT_AMT"].ToString().Split('.')[0], fee["IS_MAKEOUT"], fee["INVOICEMADE"], fee["INVOICE_NO"] });
+                Assert.Equal(new[] { invoice["INVOICE_NO"].ToString() }, Column(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"));
             }
             finally { form.Close(); }
         }

@@ -1147,10 +1147,7 @@ namespace dramenix.client.cm.rm
 
             this.cmbCollectBank.DataBindings.Add(new Binding("Text", this.dsInvoice1, "T_CM_INVOICE_BILL.COLLECTER_BANK", true));
             
-            // Currency is bound through Text, which is the displayed name, while the currency
-            // handler writes SelectedValue, which is the code, into CURRENCY_CD. The two stay
-            // consistent only where the name and code of a currency are the same string.
-            this.cmbCurrency.DataBindings.Add(new Binding("Text", this.dsInvoice1, "T_CM_INVOICE_BILL.CURRENCY_CD", true));
+            this.cmbCurrency.DataBindings.Add(new Binding("SelectedValue", this.dsInvoice1, "T_CM_INVOICE_BILL.CURRENCY_CD", true));
             // These two combos bind SelectedValue, so the stored INVOICE_TYPE and IS_FROM_MARK
             // values must match the "value" column of the local tables, for example "0", "1" or
             // "2".
@@ -1859,10 +1856,11 @@ namespace dramenix.client.cm.rm
                         foreach (dsInvoiceInfoPrint.T_CM_INVOICE_BILLRow row in dsInvoiceInfoPrint.T_CM_INVOICE_BILL.Rows)
                         {
                             // Each returned row is matched by its id, and the local row takes the
-                            // server values column by column. The code assumes both tables have
-                            // the same column order, and it throws if no local row matches.
+                            // server values column by column, by name (the two tables lay out
+                            // their columns differently); it throws if no local row matches.
                             rows = dsInvoice1.T_CM_INVOICE_BILL.Select("INVOICE_BILL_ID = '" + row.INVOICE_BILL_ID + "'");
-                            rows[0].ItemArray = row.ItemArray;
+                            foreach (DataColumn column in row.Table.Columns)
+                                if (rows[0].Table.Columns.Contains(column.ColumnName)) rows[0][column.ColumnName] = row[column];
                         }
                         dsInvoice dsInvoice = new dsInvoice();
                         dsInvoice.Merge(dsInvoiceInfoPrint, true, MissingSchemaAction.Ignore);
