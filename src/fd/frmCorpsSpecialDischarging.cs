@@ -319,80 +319,46 @@ namespace dramenix.client.cm.fd
 		{
 			ArrayList AL=new ArrayList();
 			dsCheckDischarging dsCheckDischargings=new dsCheckDischarging();
-			if (this.tabControl1.SelectedTabPageIndex==0)
+			// CHECK tells the result screen which tab the batch came from: "1" for bills of lading,
+			// "2" for verification forms.
+			bool form=this.tabControl1.SelectedTabPageIndex!=0;
+			if ((form ? dsCheckDischarging1 : dsCheckDischarging2).QUERYRESULT.Rows.Count == 0)
+				return;
+			// Selection is read from the pager's CacheTable, not from the visible page, so rows
+			// ticked on earlier pages are submitted too.
+			DataRow[] row=(form ? this.pagedDataTable1 : this.pdtParent).CacheTable.Select("ISSELECT = true");
+			if (row.Length==0)
 			{
-				if (dsCheckDischarging2.QUERYRESULT.Rows.Count == 0)
-					return;
-				// Selection is read from the pager's CacheTable, not from the visible page, so
-				// rows ticked on earlier pages are submitted too.
-				DataRow[] row=this.pdtParent.CacheTable.Select("ISSELECT = true");
-				if (row.Length==0)
-					return;
-				// Every selected row must be unaudited (COLOR not "Y"), unlocked and share the
-				// first row's consigner. One bad row cancels the whole audit and sends nothing.
-				for (int i=0;i<row.Length;i++)
+				// only the verification form tab says that nothing is ticked
+				if (form)
+					DramenixApplication.ShowMessage("PB00006");
+				return;
+			}
+			// Every selected row must be unaudited (COLOR not "Y"), unlocked and share the first
+			// row's consigner. One bad row cancels the whole audit and sends nothing.
+			for (int i=0;i<row.Length;i++)
+			{
+				if (row[i]["COLOR"].ToString()=="Y")
 				{
-					if (row[i]["COLOR"].ToString()=="Y")
-					{
-						DramenixApplication.ShowMessage("CM01009");
-						return;
-					}
-					if (row[i]["LOCKED_TAG"].ToString()=="Y")
-					{
-						DramenixApplication.ShowMessage("CM01012");
-						return;
-					}
-					
-					if (row[i]["CONSIGNER_CD"].ToString()!=row[0]["CONSIGNER_CD"].ToString())
-					{
-						DramenixApplication.ShowMessage("CM01017");
-						//select不同的委托人
-						return;
-					}
+					DramenixApplication.ShowMessage("CM01009");
+					return;
 				}
-				if (row.Length!=0)
+				if (row[i]["LOCKED_TAG"].ToString()=="Y")
 				{
-					// CHECK tells the result screen which tab the batch came from: "1" for bills
-					// of lading, "2" for verification forms.
-					CHECK="1";
-					for (int i=0;i<row.Length;i++)
-					{
-						dsCheckDischargings.QUERYRESULT.ImportRow(row[i]);
-					}
+					DramenixApplication.ShowMessage("CM01012");
+					return;
+				}
+				if (row[i]["CONSIGNER_CD"].ToString()!=row[0]["CONSIGNER_CD"].ToString())
+				{
+					DramenixApplication.ShowMessage("CM01017");
+					//select不同的委托人
+					return;
 				}
 			}
-			else
+			CHECK=form ? "2" : "1";
+			for (int i=0;i<row.Length;i++)
 			{
-				if (dsCheckDischarging1.QUERYRESULT.Rows.Count == 0)
-					return;
-				DataRow[] row=this.pagedDataTable1.CacheTable.Select("ISSELECT = true");
-				if (row.Length==0)
-				{
-					DramenixApplication.ShowMessage("PB00006");
-					return;
-				}
-				for (int i=0;i<row.Length;i++)
-				{
-					if (row[i]["COLOR"].ToString()=="Y")
-					{
-						DramenixApplication.ShowMessage("CM01009");
-						return;
-					}
-					if (row[i]["LOCKED_TAG"].ToString()=="Y")
-					{
-						DramenixApplication.ShowMessage("CM01012");
-						return;
-					}
-					if (row[i]["CONSIGNER_CD"].ToString()!=row[0]["CONSIGNER_CD"].ToString())
-					{
-						DramenixApplication.ShowMessage("CM01017");
-						//select不同的委托人
-						return;
-					}
-					dsCheckDischargings.QUERYRESULT.ImportRow(row[i]);
-
-				}
-				CHECK="2";
+				dsCheckDischargings.QUERYRESULT.ImportRow(row[i]);
 			}
 			try
 			{
