@@ -83,6 +83,11 @@ namespace dramenix.tests
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new[] { "COSU6261100003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
                 Assert.EndsWith("USD(300.00)", F<Control>(form, "labTotal").Text);
+                // the bill lines are the stored fee lines of any range, as the detail's are
+                Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-12-01", "2026-12-31");
+                ClickAndPaint(form, "bntQuery");
+                Assert.Equal(new[] { "COSU6261200101", "COSU6261200102", "COSU6261200103" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.EndsWith("USD(1500.00)", F<Control>(form, "labTotal").Text);
 
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 ClickAndPaint(form, "bntQuery");

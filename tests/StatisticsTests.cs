@@ -60,6 +60,12 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "C0001", "C0003" }, income.Rows.Cast<DataRow>().Select(r => r["COLLECTER_CD"].ToString()));
                 Assert.Equal(new object[] { 1500m, 300m }, new[] { income.Rows[0]["S2026-11-26"], income.Rows[1]["S2026-11-18"] });
                 Assert.Equal("实际收入查询结果", grid.CaptionText);
+                // the sample USD write-offs of a receipt count as well
+                Put(form, "txtCURRENCY_CD", "USD");
+                Enter(form, "dtbSTAT_DAY_DATE", "2026-12");
+                Click(form, "bntStat");
+                income = ((DataSet)grid.DataSource).Tables["ListRecord"];
+                Assert.Equal(200m, income.Rows.Cast<DataRow>().Single(r => r["COLLECTER_CD"].ToString() == "C0001")["S2026-12-01"]);
                 Assert.Empty(HostFixture.Messages);
             }
             finally { form.Close(); }

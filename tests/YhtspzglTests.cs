@@ -149,6 +149,8 @@ namespace dramenix.tests
                     Put(hand, "numAmount", "2800");
                     Click(hand, "btnSave");
                     Assert.Equal("2800", StoredVoucher(code)["AMOUNT"]);
+                    // the recorder stamp of the new voucher stays through both saves
+                    Assert.Equal(new object[] { DateTime.Today.ToString("yyyy-MM-dd"), "ADMIN" }, new[] { StoredVoucher(code)["RECORD_DT"].ToString().Substring(0, 10), StoredVoucher(code)["RECORDER_CD"] });
                     Assert.Single(Screens.Stored("T_CM_BANKCOLLECTION", "COLLECTION_CD = '" + code + "'"));
                 }
                 finally { hand.Close(); }

@@ -5,7 +5,7 @@
 //                 one per payer and currency (1), with their invoice lines; when an invoice sent is on a voucher
 //                 that is not void, nothing is made and the answer is Code "50" with the row's CONFIRM code,
 //                 unless the parameter IGNOREALL is "Y"
-//   collecthand   the voucher sent is stored as a new manual one (COLLECTION_TYPE 2)
+//   collecthand   the voucher sent is stored as a new manual one (COLLECTION_TYPE 2), keeping the recorder stamp
 //   collectedit   the voucher sent replaces the stored voucher of its COLLECTION_ID
 //   collectvoid   the vouchers sent become void (COLLECTION_STS 3, CANCEL_DATA today)
 //   overdraft     the voucher sent keeps its OVERDRAFT_AMT and OWE_DAY and is marked IS_OVERDRAFT "Y"
@@ -47,7 +47,7 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (DataRow row in BcLive(sent))
                     {
                         DataRow added = BcNewVoucher(vouchers);
-                        BcCopy(row, added, "COLLECTION_ID", "COLLECTION_CD");
+                        BcCopy(row, added, "COLLECTION_ID", "COLLECTION_CD", "CREATE_DATA", "RECORD_DT", "RECORDER_CD", "RECORDER_NM", "OPER_BU_CD", "OPER_OU_CD");
                         Put(added, "COLLECTION_TYPE", "2");
                         answer.Add(added);
                     }
