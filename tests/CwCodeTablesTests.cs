@@ -268,6 +268,13 @@ namespace dramenix.tests
                 Click(form, "bntSave");
                 Assert.Contains("PB00001", HostFixture.Messages);
                 Assert.Equal("SH26B000000000000000000", Stored("DT_VOUCHER_OCEANORDER", "ORDER_ID = '900001'")[0]["INNERDELNO"]);
+
+                // by amount range
+                Put(form, "txtVOUCHER_NO", "");
+                Put(form, "txtAMOUNT_FROM", "500");
+                Put(form, "txtAMOUNT_TO", "900");
+                Click(form, "bntQuery");
+                Assert.Equal(new object[] { "900002" }, rows.Rows.Cast<DataRow>().Select(r => r["ORDER_ID"]));
             }
             finally { form.Close(); }
         }

@@ -25,7 +25,9 @@ namespace dramenix.tests
                 Put(form, "txtVOUCHER_NO", "2611000001");
                 Click(form, "bntQuery");
                 DataTable vouchers = Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
-                Assert.Equal(new[] { "2611000001", "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+                // one row per voucher, with its debit total
+                Assert.Equal(new[] { "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(12500d, vouchers.Rows[0]["DEBIT_AMT"]);
                 Assert.Empty(HostFixture.Messages);
 
                 vouchers.Rows[0]["ISELECT"] = true;
@@ -295,7 +297,13 @@ namespace dramenix.tests
                     Click(editor, "bntNew");
                     Click(editor, "bntNew");
                     EditLine(editor, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易单证费", "FAMOUNT", 350m);
-                    EditLine(editor, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易单证费", "FAMOUNT", 350m);
+                    EditLine(editor, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0002", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易单证费", "FAMOUNT", 350m);
+                    // a partner the subject refuses is cleared, and then missing
+                    Assert.Equal("CM01819", LastMessage(() => Click(editor, "bntSave")));
+                    // a group subject of the client database's takes that partner
+                    EditLine(editor, "dataGrid1", lines, 1, "SUBJECT_CD", "224101", "PAYER_CD", "C0002");
+                    Assert.Equal("C0002", lines.Rows[1]["PAYER_CD"]);
+                    EditLine(editor, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003");
                     HostFixture.Messages.Clear();
                     Click(editor, "bntSave");
                     Assert.Equal(2, Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收汉堡贸易单证费'").Length);
@@ -336,7 +344,8 @@ namespace dramenix.tests
                 Put(form, "txtWORKYYYYMM", "2026-11");
                 Click(form, "bntquery");
                 DataTable vouchers = Table(form, "dsFinanceInterfaceFile1", "T_CM_VOUCHER");
-                Assert.Equal(new[] { "2611000001", "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(new[] { "2611000001" }, Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(12500m, vouchers.Rows[0]["AMOUNT"]);
 
                 vouchers.Rows[0]["SELECT"] = true;
                 Form lines = OpenedAndPainted(() => Click(form, "bntList"));
@@ -351,7 +360,7 @@ namespace dramenix.tests
                 finally { lines.Close(); }
                 Assert.False((bool)vouchers.Rows[0]["SELECT"]);
 
-                vouchers.Rows[1]["SELECT"] = true;
+                vouchers.Rows[0]["SELECT"] = true;
                 HostFixture.Messages.Clear();
                 Form log = null;
                 Answering(DialogResult.Yes, () => log = OpenedAndPainted(() => Click(form, "bntSave")));
@@ -401,6 +410,12 @@ namespace dramenix.tests
                 GridRows(form, "grd").Position = 1;
                 Assert.Equal(new[] { "2611000002" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1").DataSource, "VOUCHER_NO"));
                 Assert.Equal(new[] { "currency" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid2").DataSource, "MESSAGE_FIELD_NAME"));
+
+                // the entries whose packaged vouchers fall in the voucher number range
+                Put(form, "txtVOUCHERNO_FROM", "2611000001");
+                Put(form, "txtVOUCHERNO_TO", "2611000001");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "1" }, Column(log, "OPERATION_LOG_ID"));
             }
             finally { form.Close(); }
         }

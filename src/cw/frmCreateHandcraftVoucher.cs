@@ -593,7 +593,7 @@ namespace dramenix.client.cm.cw
             {
                 if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState != DataRowState.Deleted)
                 {
-                    if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["PAYER_CD"] != System.DBNull.Value)
+                    if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["PAYER_CD"] != System.DBNull.Value && this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["PAYER_CD"].ToString() != string.Empty)
                     {
                         if (!dramenix.client.cm.common.CommonCode.IsAccord_GroupOfSubjectAndPatner(this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["SUBJECT_CD"].ToString(), this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["PAYER_CD"].ToString()))
                         {

@@ -246,7 +246,8 @@ namespace COSCOCFW.Utils.HTTP
         /// <summary>The conditions a table's rows are picked by: the input's condition rows and, where given, the
         /// request's parameters (as one more condition row), each condition named as the table's ACTION_TABLES row's
         /// CONDITIONS "NAME=COLUMN;..." says where the screen names it otherwise than the store (NAME_BEGIN then reads
-        /// COLUMN_BEGIN; a COLUMN starting with # is no condition on the rows).</summary>
+        /// COLUMN_BEGIN; a COLUMN starting with # is no condition on the rows; TABLE.COLUMN.X one on the rows of another
+        /// table that point at the row, see Meets).</summary>
         static DataSet Conditions(DataRow rule, DataSet input, DataSet result, HTTPRequestParameter param)
         {
             var aliases = rule == null ? new System.Collections.Generic.KeyValuePair<string, string>[0] : Items(rule, "CONDITIONS").ToArray();
@@ -302,6 +303,17 @@ namespace COSCOCFW.Utils.HTTP
                 object v = c[col];
                 if (v == DBNull.Value || v.ToString().Trim() == "") continue;
                 string name = col.ColumnName;
+                // TABLE.COLUMN.X (CONDITIONS "NAME=TABLE.COLUMN.X"): one of the rows of TABLE whose COLUMN holds the
+                // row's id (its first column) meets condition X
+                string[] link = name.Split('.');
+                if (link.Length == 3)
+                {
+                    DataTable one = new DataTable();
+                    one.Columns.Add(link[2]);
+                    DataRow cond = one.Rows.Add(v);
+                    if (!Store.Tables[link[0]].Rows.Cast<DataRow>().Any(o => Convert.ToString(o[link[1]]) == Convert.ToString(row[0]) && Meets(o, cond))) return false;
+                    continue;
+                }
                 string lower = new[] { "_BEGIN", "_BENGIN", "_START", "_FROM" }.FirstOrDefault(name.EndsWith), upper = new[] { "_END", "_TO" }.FirstOrDefault(name.EndsWith);
                 if ((lower ?? upper) != null && !cols.Contains(name))
                 {
