@@ -193,10 +193,27 @@ namespace COSCOCFW.Windows.Controls
             base.SetColumnValueAtRow(source, rowNum, value);
         }
 
+        object editValue;
+
         protected override void Edit(CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string displayText, bool cellIsVisible)
         {
             if (GridCheckBoxBeforeChange == null || GridCheckBoxBeforeChange(this, new GridCheckBoxCheckedChangedEventArgs(rowNum)))
+            {
+                editValue = GetColumnValueAtRow(source, rowNum);
                 base.Edit(source, rowNum, bounds, readOnly, displayText, cellIsVisible);
+            }
+        }
+
+        /// <summary>A tick the screen wrote to the row while its cell was edited (a click handler's) stays: the
+        /// column's own edit value, taken when the edit began, is not written back over it.</summary>
+        protected override bool Commit(CurrencyManager dataSource, int rowNum)
+        {
+            if (rowNum < dataSource.Count && !Equals(GetColumnValueAtRow(dataSource, rowNum), editValue))
+            {
+                Abort(rowNum);
+                return true;
+            }
+            return base.Commit(dataSource, rowNum);
         }
     }
 
