@@ -783,9 +783,15 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
             try
             {
-                Enter(form, "txtBL_NO", "BL9102");
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 4));
+                Put(form, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
                 ClickAndPaint(form, "btnQuery");
-                RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", "HI2611002");
+                // ticks made by clicking stay until clicked again: two invoices are refused
+                foreach (string no in new[] { "HI2611002", "HI2611003", "HI2611003", "HI2611003" }) RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", no);
+                Assert.Equal(2, GridRows(form, "dgrT_CM_INVOICE").List.Cast<DataRowView>().Count(r => true.Equals(r["ISSELECT"])));
+                Click(form, "bntUpate");
+                Assert.Equal(new[] { "CM00006" }, HostFixture.Messages);
+                RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", "HI2611003");
                 HostFixture.OnNextShown(edit =>
                 {
                     Enter(edit, "txtBank", "中国银行上海市分行外汇部");
@@ -833,6 +839,12 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoices[1]["INVOICE_ID"] + "'").Select(l => l["FEE_CD"].ToString()).OrderBy(c => c));
                 Assert.Equal(invoices[0]["INVOICE_NO"], Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '79942'").Single()["INVOICE_NO"]);
                 Assert.Equal(SortedColumn(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"), invoices.Select(r => r["INVOICE_NO"].ToString()).OrderBy(n => n));
+                // the invoice opened for change shows its lines, with their fee lines' bill, quantity and unit price
+                RmScreens.Tick(form, "dgrT_CM_INVOICE", "CURRENCY_CD", "USD");
+                DataTable lines = null;
+                HostFixture.OnNextShown(edit => { lines = Table(edit, "dsInvoiceCreate1", "T_CM_INVOICEDTL").Copy(); edit.Close(); });
+                Click(form, "bntUpate");
+                Assert.Equal(new[] { "BAF COSU6261109940 2 150", "OF COSU6261109940 2 750" }, lines.Rows.Cast<DataRow>().Select(l => l["FEE_CD"] + " " + l["BL_NO"] + " " + System.Convert.ToDecimal(l["QUANTITY"]) + " " + System.Convert.ToDecimal(l["UNIT_PRICE"])).OrderBy(l => l));
             }
             finally { form.Close(); }
         }

@@ -2,9 +2,10 @@
 // slips' printed mark (part of COSCOCFW's ServiceHandler stand-in, the WORK kinds of these ACTION_TABLES rows):
 //   autoinvoice  cm.rm.CustomizeInvRecCmd autoCreateInvoice: the fees sent (T_CO_FEEDTL) made into invoices, one per
 //                vessel, voyage, bill of lading, payer and currency, as the receipt preview makes receipts (lines per
-//                fee code), dated today with the user as maker, then numbered and saved with their lines as under
-//                "invoice"; with another currency and its rate asked (makeoutcurrency_cd, exchangerate) each invoice
-//                also holds its amount in that currency (USD to CNY multiplied by the rate, else divided)
+//                fee code, with their fee lines' bill of lading, summed quantity and unit price), dated today with
+//                the user as maker, then numbered and saved with their lines as under "invoice"; with another
+//                currency and its rate asked (makeoutcurrency_cd, exchangerate) each invoice also holds its amount in
+//                that currency (USD to CNY multiplied by the rate, else divided)
 //   handinvoice  cm.rm.CustomizeInvoiceCmd save_handInvoice: the merged or split invoices sent numbered and saved with
 //                their lines as under "invoice"
 //   In both, the fees invoiced (those sent, or named in the FEEDETAIL_ID parameter "id,id,") take the new invoices'
@@ -37,6 +38,15 @@ namespace COSCOCFW.Utils.HTTP
             string currency = Convert.ToString(param?["makeoutcurrency_cd"]);
             decimal rate = Amount(param?["exchangerate"]);
             var user = COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo;
+            foreach (DataRow line in made.Tables["T_CM_INVOICEDTL"].Rows)
+            {
+                // its bill of lading, quantity and unit price from its fee lines, as the merged lines take them
+                DataRow[] of = made.Tables["T_CO_FEEDTL"].Rows.Cast<DataRow>().Where(f => Convert.ToString(f["INVOICE_ID"]) == Convert.ToString(line["INVOICE_ID"]) && Convert.ToString(f["FEE_CD"]) == Convert.ToString(line["FEE_CD"])).ToArray();
+                SetHeld(line, "BL_NO", of[0]["BL_NO"]);
+                SetHeld(line, "QUANTITY", of.Sum(f => Amount(f["QUANTITY"])));
+                if (of.Select(f => Amount(f["UNIT_PRICE"])).Distinct().Count() == 1) SetHeld(line, "UNIT_PRICE", of[0]["UNIT_PRICE"]);
+                line.AcceptChanges();
+            }
             foreach (DataRow line in made.Tables["T_CM_INVOICEDTL"].Rows) line.SetAdded();
             foreach (DataRow head in made.Tables["T_CM_INVOICE"].Rows)
             {
