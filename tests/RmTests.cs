@@ -810,6 +810,24 @@ namespace dramenix.tests
             finally { form.Close(); }
         }
 
+        [Fact]
+        public void The_attachment_of_handcraft_invoices_lists_one_without_a_tax_number_under_its_invoice_number()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 3));
+                Put(form, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                foreach (string no in new[] { "HI2611001", "HI2611003" }) Row(list, "INVOICE_NO", no)["ISSELECT"] = true;
+                DataSet attachment = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票附件").PerformClick());
+                Assert.Empty(HostFixture.Messages);
+                Assert.Equal(new[] { "18001001", "HI2611003" }, SortedColumn(attachment.Tables["T_CM_INVOICE"], "TAX_INVOICE_NO"));
+            }
+            finally { form.Close(); }
+        }
+
         /// <summary>Opens the fee selection of the handcraft invoice list, ticks the fees of a bill of lading there
         /// and runs act on it (the selection is modal).</summary>
         static void FromSelectedFees(COSCOCFW.Windows.Controls.Form list, string blNo, System.Action<COSCOCFW.Windows.Controls.Form> act)

@@ -728,6 +728,11 @@ namespace dramenix.client.cm.rm
                             {
                                 Ro["INVOICE_DT"] = DateTime.Today;
                             }
+                            // An invoice without a tax invoice number goes under its invoice number, as its fee rows do.
+                            if (Ro["TAX_INVOICE_NO"] == System.DBNull.Value)
+                            {
+                                Ro["TAX_INVOICE_NO"] = Ro["INVOICE_NO"];
+                            }
                             DataRow[] row = dsPrint.QUERYRESULT.Select("INVOICE_ID = '" + Ro["INVOICE_ID"].ToString() + "'");
                             foreach (DataRow SQU in row)
                             {
