@@ -27,7 +27,8 @@ namespace dramenix.host
         {
             ActionMode.Modal, ActionMode.Dialog, ActionMode.DIALOG, ActionMode.DialogMode, ActionMode.ShowModal,
             ActionMode.ShowModalForm, ActionMode.SHOW_MODAL, ActionMode.SHOW_DIALOG, ActionMode.FormModal,
-            ActionMode.NewModal, ActionMode.Modal_FormID, ActionMode.Return, ActionMode.Lookup, ActionMode.Pick, ActionMode.SELECT
+            ActionMode.NewModal, ActionMode.Modal_FormID, ActionMode.Return, ActionMode.Lookup, ActionMode.Pick, ActionMode.SELECT,
+            ActionMode.Eidit
         };
 
         static readonly ActionMode[] CloseModes =

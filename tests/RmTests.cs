@@ -607,10 +607,13 @@ namespace dramenix.tests
                 foreach (string number in new[] { "18001001", "18001060" })
                 {
                     list.Rows[0]["ISSELECT"] = true;
-                    COSCOCFW.Windows.Controls.Form revenue = OpenedAndPainted(() => F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "修改税务发票号").PerformClick());
-                    Enter(revenue, "txtInvoiceno", number);
-                    Click(revenue, "btnConfirm");
-                    revenue.Close();
+                    HostFixture.OnNextShown(revenue =>
+                    {
+                        Enter(revenue, "txtInvoiceno", number);
+                        Click(revenue, "btnConfirm");
+                        revenue.Close();
+                    });
+                    F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "修改税务发票号").PerformClick();
                 }
                 Assert.Contains(HostFixture.Messages, m => m.StartsWith("18001001"));
                 Assert.Equal("18001060", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611009'").Single()["TAX_INVOICE_NO"]);
@@ -755,6 +758,12 @@ namespace dramenix.tests
                 DataSet merged = Preview(() => Click(form, "bntUniteExport"));
                 Assert.Empty(HostFixture.Messages);
                 Assert.Equal(new[] { "18001003", "18001004" }, SortedColumn(merged.Tables["T_CM_INVOICE"], "TAX_INVOICE_NO"));
+                // invoices without a tax number get one from the dialog (modal), then print merged under it
+                foreach (string no in new[] { "BI2611006", "BI2611007" }) Row(list, "INVOICE_NO", no)["ISSELECT"] = true;
+                RmScreens.OnNextDialog<dramenix.client.cm.rm.frmInvoiceRevenue>(revenue => { Enter(revenue, "txtInvoiceno", "18001097"); Click(revenue, "btnConfirm"); revenue.Close(); });
+                merged = Preview(() => Click(form, "bntUniteExport"));
+                Assert.Equal(new[] { "18001097 750" }, merged.Tables["T_CM_INVOICE"].Rows.Cast<DataRow>().Select(r => r["TAX_INVOICE_NO"] + " " + System.Convert.ToDecimal(r["AMOUNT"])));
+                Assert.Equal(new[] { "18001097", "18001097" }, Stored("T_CM_INVOICE", "BL_NO = 'BL9206'").Select(r => r["TAX_INVOICE_NO"].ToString()));
             }
             finally { form.Close(); }
         }
