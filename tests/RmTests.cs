@@ -607,10 +607,13 @@ namespace dramenix.tests
                 foreach (string number in new[] { "18001001", "18001060" })
                 {
                     list.Rows[0]["ISSELECT"] = true;
-                    COSCOCFW.Windows.Controls.Form revenue = OpenedAndPainted(() => F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "修改税务发票号").PerformClick());
-                    Enter(revenue, "txtInvoiceno", number);
-                    Click(revenue, "btnConfirm");
-                    revenue.Close();
+                    HostFixture.OnNextShown(revenue =>
+                    {
+                        Enter(revenue, "txtInvoiceno", number);
+                        Click(revenue, "btnConfirm");
+                        revenue.Close();
+                    });
+                    F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "修改税务发票号").PerformClick();
                 }
                 Assert.Contains(HostFixture.Messages, m => m.StartsWith("18001001"));
                 Assert.Equal("18001060", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611009'").Single()["TAX_INVOICE_NO"]);
@@ -755,6 +758,12 @@ namespace dramenix.tests
                 DataSet merged = Preview(() => Click(form, "bntUniteExport"));
                 Assert.Empty(HostFixture.Messages);
                 Assert.Equal(new[] { "18001003", "18001004" }, SortedColumn(merged.Tables["T_CM_INVOICE"], "TAX_INVOICE_NO"));
+                // invoices without a tax number get one from the dialog (modal), then print merged under it
+                foreach (string no in new[] { "BI2611006", "BI2611007" }) Row(list, "INVOICE_NO", no)["ISSELECT"] = true;
+                RmScreens.OnNextDialog<dramenix.client.cm.rm.frmInvoiceRevenue>(revenue => { Enter(revenue, "txtInvoiceno", "18001097"); Click(revenue, "btnConfirm"); revenue.Close(); });
+                merged = Preview(() => Click(form, "bntUniteExport"));
+                Assert.Equal(new[] { "18001097 750" }, merged.Tables["T_CM_INVOICE"].Rows.Cast<DataRow>().Select(r => r["TAX_INVOICE_NO"] + " " + System.Convert.ToDecimal(r["AMOUNT"])));
+                Assert.Equal(new[] { "18001097", "18001097" }, Stored("T_CM_INVOICE", "BL_NO = 'BL9206'").Select(r => r["TAX_INVOICE_NO"].ToString()));
             }
             finally { form.Close(); }
         }
@@ -783,9 +792,15 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
             try
             {
-                Enter(form, "txtBL_NO", "BL9102");
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 4));
+                Put(form, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
                 ClickAndPaint(form, "btnQuery");
-                RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", "HI2611002");
+                // ticks made by clicking stay until clicked again: two invoices are refused
+                foreach (string no in new[] { "HI2611002", "HI2611003", "HI2611003", "HI2611003" }) RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", no);
+                Assert.Equal(2, GridRows(form, "dgrT_CM_INVOICE").List.Cast<DataRowView>().Count(r => true.Equals(r["ISSELECT"])));
+                Click(form, "bntUpate");
+                Assert.Equal(new[] { "CM00006" }, HostFixture.Messages);
+                RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", "HI2611003");
                 HostFixture.OnNextShown(edit =>
                 {
                     Enter(edit, "txtBank", "中国银行上海市分行外汇部");
@@ -800,6 +815,24 @@ namespace dramenix.tests
                 Assert.Equal("中国银行上海市分行外汇部", stored["BANK"]);
                 Assert.Equal("C0001", stored["CONSIGNER_CD"]);
                 Assert.Equal(350m, System.Convert.ToDecimal(stored["AMOUNT"]));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void The_attachment_of_handcraft_invoices_lists_one_without_a_tax_number_under_its_invoice_number()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 3));
+                Put(form, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                foreach (string no in new[] { "HI2611001", "HI2611003" }) Row(list, "INVOICE_NO", no)["ISSELECT"] = true;
+                DataSet attachment = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票附件").PerformClick());
+                Assert.Empty(HostFixture.Messages);
+                Assert.Equal(new[] { "18001001", "HI2611003" }, SortedColumn(attachment.Tables["T_CM_INVOICE"], "TAX_INVOICE_NO"));
             }
             finally { form.Close(); }
         }
@@ -833,6 +866,12 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoices[1]["INVOICE_ID"] + "'").Select(l => l["FEE_CD"].ToString()).OrderBy(c => c));
                 Assert.Equal(invoices[0]["INVOICE_NO"], Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '79942'").Single()["INVOICE_NO"]);
                 Assert.Equal(SortedColumn(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"), invoices.Select(r => r["INVOICE_NO"].ToString()).OrderBy(n => n));
+                // the invoice opened for change shows its lines, with their fee lines' bill, quantity and unit price
+                RmScreens.Tick(form, "dgrT_CM_INVOICE", "CURRENCY_CD", "USD");
+                DataTable lines = null;
+                HostFixture.OnNextShown(edit => { lines = Table(edit, "dsInvoiceCreate1", "T_CM_INVOICEDTL").Copy(); edit.Close(); });
+                Click(form, "bntUpate");
+                Assert.Equal(new[] { "BAF COSU6261109940 2 150", "OF COSU6261109940 2 750" }, lines.Rows.Cast<DataRow>().Select(l => l["FEE_CD"] + " " + l["BL_NO"] + " " + System.Convert.ToDecimal(l["QUANTITY"]) + " " + System.Convert.ToDecimal(l["UNIT_PRICE"])).OrderBy(l => l));
             }
             finally { form.Close(); }
         }
