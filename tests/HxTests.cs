@@ -164,6 +164,7 @@ namespace dramenix.tests
                 Assert.Equal("FT" + DateTime.Today.ToString("yyMM") + "-0001", notice["PAY_NOTIFY_NO"]);
                 Assert.Equal(new object[] { "700", "C0003", "N" }, new[] { notice["AMOUNT"], notice["TOLLYKEEPER_CD"], notice["IF_VOUCHER"] });
 
+                Put(form, "cmbPRINT_TAG", "N");
                 Click(form, "btnQuery");
                 Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "BATCH_NO", "FK2611-0004")["SELECT"] = true;
                 Click(form, "bntNewV");

@@ -224,7 +224,12 @@ namespace dramenix.tests
                 Click(register, "btnVerifyDetail");
                 Assert.Equal(new object[] { 9914m, 500m, 0m, "0" }, shown);
                 Assert.Equal(300m, Convert.ToDecimal(Stored("T_CM_VERIFYACCT", "BATCH_NO = 'P2612099'").Single()["CANCEL_AMOUNT"]));
-                Assert.Equal(200m, QueryRegister(register, "P2612099").Rows[0]["BALANCE"]);
+                DataRow left = QueryRegister(register, "P2612099").Rows[0];
+                Assert.Equal(new object[] { 200m, "P" }, new[] { left["BALANCE"], left["CANCEL_STS"] });
+                HostFixture.Messages.Clear();
+                HostFixture.OnNextShown(modify => modify.Close());
+                Click(register, "btnVerifyDetail");
+                Assert.Empty(HostFixture.Messages);
             }
             finally { register.Close(); }
         }

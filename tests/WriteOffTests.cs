@@ -95,6 +95,8 @@ namespace dramenix.tests
                 DataRow vouchered = Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'").Single();
                 Assert.Equal("Y", vouchered["IF_VOUCHER"]);
                 Assert.Matches(@"^\d{10}$", vouchered["VOUCHER_NO"].ToString());
+                Assert.Equal(new[] { "100201:1000:0", "1122:0:1000" }, Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + vouchered["VOUCHER_NO"] + "'")
+                    .Select(v => v["SUBJECT_CD"] + ":" + Convert.ToDecimal(v["DEBIT_AMT"]).ToString("0") + ":" + Convert.ToDecimal(v["CREDIT_AMT"]).ToString("0")).ToArray());
             }
             finally { register.Close(); }
         }
@@ -246,7 +248,12 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM00629", "PB00001", "PB00003", "PB00004" }, HostFixture.Messages);
                 DataRow kept = Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'").Single();
                 Assert.Equal(new object[] { "9911", 450m, 450m }, new[] { kept["PREACCOUNT_ID"], Convert.ToDecimal(kept["AMOUNT"]), Convert.ToDecimal(kept["CANCEL_AMOUNT"]) });
-                Assert.Equal(550m, Convert.ToDecimal(Query(register, batch)["BALANCE"]));
+                DataRow left = Query(register, batch);
+                Assert.Equal(new object[] { 550m, "P" }, new[] { Convert.ToDecimal(left["BALANCE"]), left["CANCEL_STS"] });
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Equal(new[] { "CM00607" }, HostFixture.Messages);
+                Assert.Single(Stored("T_CM_BANKACCT", "BATCH_NO = '" + batch + "'"));
             }
             finally { register.Close(); }
         }
@@ -289,22 +296,31 @@ namespace dramenix.tests
                     .Select(l => l["CANCEL_RESOURCE"] + ":" + Convert.ToDecimal(l["CANCEL_AMOUNT"]) + ":" + l["DCMARK"]).OrderBy(l => l).ToArray());
 
                 // paying the payable: a plain payment (21) fills what the offset left
-                Query(payments, Register(payments, "付宁波物流抵扣余额测试", "21")["BATCH_NO"].ToString());
+                string payment = Register(payments, "付宁波物流抵扣余额测试", "21")["BATCH_NO"].ToString();
+                Query(payments, payment);
                 object[] left = null;
-                HostFixture.OnNextShown(pay =>
+                Action<bool> pay9913 = save => HostFixture.OnNextShown(pay =>
                 {
                     try
                     {
                         Put(pay, "txtBlNo", "WOOFF0001");
                         Click(pay, "btnQuery");
                         DataRow line = Row(Table(pay, "dsVerifyData1", "PREACCOUNT"), "PREACCOUNT_ID", "9913");
-                        line["IsSelected"] = true;
-                        left = new[] { line["PREBANK_BALANCE"], line["CANCEL_AMOUNT"] };
+                        object status = line["CANCEL_STS"];
+                        line["IsSelected"] = save;
+                        left = new[] { line["PREBANK_BALANCE"], line["CANCEL_AMOUNT"], status };
+                        if (save) Answering(DialogResult.No, () => Click(pay, "btnSave"));
                     }
                     finally { pay.Close(); }
                 });
+                pay9913(true);
                 Click(payments, "btnVerify");
-                Assert.Equal(new object[] { 200m, 200m }, left);
+                Assert.Equal(new object[] { 200m, 200m, "P" }, left);
+                // paid in full, the payable is answered as written off to the next write-off
+                pay9913(false);
+                Query(payments, payment);
+                Click(payments, "btnVerify");
+                Assert.Equal(new object[] { 0m, DBNull.Value, "Y" }, left);
             }
             finally { receipts.Close(); payments.Close(); }
         }

@@ -60,7 +60,7 @@ namespace COSCOCFW.Utils.HTTP
                 Put(n, "TOLLYKEEPER_CD", pay["FACT_COLLECTER_CD"]);
                 Put(n, "TOLLYKEEPER", pay["FACT_COLLECTER_NM"]);
                 Put(n, "APPL_PAY_DT", Iso(DateTime.Today));
-                foreach (string[] v in new[] { new[] { "IF_VOUCHER", "N" }, new[] { "CHECK_STS", "0" }, new[] { "CLOSE_STS", "N" }, new[] { "PRINT_TIMES", "0" }, new[] { "DELETE_STS", "N" }, new[] { "DIFFER_CANCEL_TAG", "N" } })
+                foreach (string[] v in new[] { new[] { "IF_VOUCHER", "N" }, new[] { "CHECK_STS", "0" }, new[] { "CLOSE_STS", "N" }, new[] { "PRINT_TIMES", "0" }, new[] { "PRINT_TAG", "N" }, new[] { "DELETE_STS", "N" }, new[] { "DIFFER_CANCEL_TAG", "N" } })
                     Put(n, v[0], v[1]);
                 Put(n, "OPER_BU_CD", user.BU_CD);
                 Put(n, "RECORDER_CD", user.USER_CD);

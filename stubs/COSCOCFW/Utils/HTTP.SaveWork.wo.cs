@@ -17,8 +17,8 @@
 //   unverify   the write-off lines sent are removed
 //   close      the registrations sent are closed (CLOSE_TAG "Y"); with AUTOVOUCHER "Y" they get their voucher
 //   open       the registrations sent are opened (CLOSE_TAG "N")
-//   vouch      the registrations sent get their voucher: IF_VOUCHER "Y" and a new VOUCHER_NO (yyMM of today and the
-//              first six-digit sequence the registrations do not hold, as the voucher numbers are formed)
+//   vouch      the registrations sent get their voucher: IF_VOUCHER "Y" and the VOUCHER_NO of a new voucher made
+//              from the registration and its write-off lines (HTTP.SaveWork.i31.cs)
 // The registration is the one the input's T_CM_BANKACCT rows or the parameter BANKACCTDTL_ID names.
 using System;
 using System.Collections.Generic;
@@ -104,10 +104,7 @@ namespace COSCOCFW.Utils.HTTP
                 case "vouch":
                     foreach (DataRow row in ids.Select(bank).Where(r => r != null && Convert.ToString(r["IF_VOUCHER"]) != "Y"))
                     {
-                        if (!banks.Columns.Contains("VOUCHER_NO")) banks.Columns.Add("VOUCHER_NO");
-                        string number = Enumerable.Range(1, 999999).Select(i => DateTime.Today.ToString("yyMM") + i.ToString("000000"))
-                            .First(n => !banks.Rows.Cast<DataRow>().Any(r => Convert.ToString(r["VOUCHER_NO"]) == n));
-                        Put(row, "VOUCHER_NO", number);
+                        Put(row, "VOUCHER_NO", RegistrationVoucher(row, lines));
                         Put(row, "IF_VOUCHER", "Y");
                     }
                     break;
