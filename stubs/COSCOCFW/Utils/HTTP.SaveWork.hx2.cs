@@ -131,9 +131,7 @@ namespace COSCOCFW.Utils.HTTP
         static void ToIncome(DataSet sent)
         {
             DataRow income = sent.Tables["INCOME"].Rows[0];
-            DataTable vouchers = Store.Tables["T_CM_VOUCHER"];
             string number = NewVoucherNo("T_CM_VOUCHER", DateTime.Today);
-            UserInfo user = DramenixApplication.AppInstance.SessionContext.UserInfo;
             foreach (DataRow s in sent.Tables["T_CM_PREACCOUNT"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
             {
                 DataRow line = StoredBy("T_CM_PREACCOUNT", "PREACCOUNT_ID", s["PREACCOUNT_ID"]);
@@ -145,28 +143,8 @@ namespace COSCOCFW.Utils.HTTP
                 Put(line, "IF_VOUCHER", "Y");
                 Put(line, "VOUCHER_NO", number);
                 foreach (bool debit in new[] { true, false })
-                {
-                    DataRow v = vouchers.NewRow();
-                    v["VOUCHER_ID"] = NextId(vouchers, vouchers.Columns["VOUCHER_ID"]);
-                    vouchers.Rows.Add(v);
-                    Put(v, "VOUCHER_NO", number);
-                    Put(v, "WORKYYYYMM", DateTime.Today.ToString("yyyy-MM"));
-                    Put(v, "VOUCHER_DT", Iso(DateTime.Today));
-                    Put(v, "DESCRIPTION", income["DESCRIPTION"]);
-                    Put(v, "VOUCHER_DESC", income["DESCRIPTION"]);
-                    Put(v, "SUBJECT_CD", debit ? line["SUBJECT_CD"] : income["SUBJECT_CD"]);
-                    Put(v, "PAYER_CD", debit ? line["COLLECTER_CD"] : income["COLLECTER_CD"]);
-                    Put(v, "CURRENCY_CD", line["CURRENCY_CD"]);
-                    Put(v, "AMOUNT", amount);
-                    Put(v, "DEBIT_AMT", debit ? amount : 0m);
-                    Put(v, "CREDIT_AMT", debit ? 0m : amount);
-                    Put(v, "BATCH_NO", line["BATCH_NO"]);
-                    Put(v, "BUS_TYPE", income["BIZ_TYPE"]);
-                    Put(v, "MAKER", user.USER_NAME_CN);
-                    Put(v, "OPR_TIMES", 0);
-                    Put(v, "DELETE_STS", "N");
-                    Put(v, "COMPANY_CD", user.BU_CD);
-                }
+                    Put(NewVoucherLine(number, income["DESCRIPTION"], debit ? line["SUBJECT_CD"] : income["SUBJECT_CD"], debit ? line["COLLECTER_CD"] : income["COLLECTER_CD"],
+                        line["CURRENCY_CD"], amount, debit, line["BATCH_NO"]), "BUS_TYPE", income["BIZ_TYPE"]);
             }
             Persist();
         }

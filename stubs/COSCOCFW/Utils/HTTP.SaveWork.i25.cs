@@ -46,8 +46,8 @@ namespace COSCOCFW.Utils.HTTP
                 SetHeld(line, "QUANTITY", of.Sum(f => Amount(f["QUANTITY"])));
                 if (of.Select(f => Amount(f["UNIT_PRICE"])).Distinct().Count() == 1) SetHeld(line, "UNIT_PRICE", of[0]["UNIT_PRICE"]);
                 line.AcceptChanges();
+                line.SetAdded();
             }
-            foreach (DataRow line in made.Tables["T_CM_INVOICEDTL"].Rows) line.SetAdded();
             foreach (DataRow head in made.Tables["T_CM_INVOICE"].Rows)
             {
                 // made today by the user, as the screen stamps the invoices it merges or splits

@@ -15,46 +15,56 @@ namespace COSCOCFW.Utils.HTTP
     {
         static string RegistrationVoucher(DataRow bank, DataTable lines)
         {
-            DataTable vouchers = Store.Tables["T_CM_VOUCHER"];
             string number = NewVoucherNo("T_CM_VOUCHER", DateTime.Today);
             bool receipt = !Convert.ToString(bank["COLLECT_TYP"]).StartsWith("2");
-            UserInfo user = DramenixApplication.AppInstance.SessionContext.UserInfo;
             var sides = new[] { Tuple.Create(bank, receipt, Amount(bank["AMOUNT"])) }.Concat(lines.Rows.Cast<DataRow>()
                 .Where(l => Id(l["BANKACCTDTL_ID"]) == Id(bank["BANKACCTDTL_ID"])).Select(l => Tuple.Create(l, Convert.ToString(l["DCMARK"]) != "1", Amount(l["CANCEL_AMOUNT"])))).ToArray();
             for (int i = 0; i < sides.Length; i++)
             {
-                DataRow from = sides[i].Item1, v = vouchers.NewRow();
+                DataRow from = sides[i].Item1;
                 decimal rate = Amount(from["EXCHANGE_RATE"]) == 0 ? 1 : Amount(from["EXCHANGE_RATE"]), amount = decimal.Round(sides[i].Item3 * rate, 2);
-                v["VOUCHER_ID"] = NextId(vouchers, vouchers.Columns["VOUCHER_ID"]);
-                vouchers.Rows.Add(v);
-                Put(v, "VOUCHER_NO", number);
+                DataRow v = NewVoucherLine(number, bank["DESCRIPTION"], from["SUBJECT_CD"], Text(from, "COLLECTER_CD") != "" ? from["COLLECTER_CD"] : bank["COLLECTER_CD"],
+                    Text(from, "CURRENCY_CD") != "" ? from["CURRENCY_CD"] : bank["CURRENCY_CD"], amount, sides[i].Item2, bank["BATCH_NO"]);
                 Put(v, "RECORD_NO", i + 1);
-                Put(v, "WORKYYYYMM", DateTime.Today.ToString("yyyy-MM"));
-                Put(v, "VOUCHER_DT", Iso(DateTime.Today));
                 Put(v, "ACTUAL_DT", Iso(DateTime.Today));
                 Put(v, "VOUCHER_TYPE", Text(bank, "VOUCHER_TYPE"));
                 Put(v, "ACCOUNT_TYPE", Text(bank, "ACCOUNT_TYPE"));
                 Put(v, "VOUCHER_MARK", receipt ? "1" : "2");
-                Put(v, "VOUCHER_DESC", bank["DESCRIPTION"]);
-                Put(v, "DESCRIPTION", bank["DESCRIPTION"]);
-                Put(v, "SUBJECT_CD", from["SUBJECT_CD"]);
-                Put(v, "PAYER_CD", Text(from, "COLLECTER_CD") != "" ? from["COLLECTER_CD"] : bank["COLLECTER_CD"]);
                 Put(v, "PAYER_CN_NM", Text(from, "COLLECTER") != "" ? from["COLLECTER"] : bank["COLLECTER"]);
-                Put(v, "CURRENCY_CD", Text(from, "CURRENCY_CD") != "" ? from["CURRENCY_CD"] : bank["CURRENCY_CD"]);
                 Put(v, "EXCHANGE_RATE", rate);
-                Put(v, "AMOUNT", amount);
-                Put(v, "DEBIT_AMT", sides[i].Item2 ? amount : 0m);
-                Put(v, "CREDIT_AMT", sides[i].Item2 ? 0m : amount);
                 Put(v, sides[i].Item2 ? "FDEBIT_AMT" : "FCREDIT_AMT", decimal.Round(sides[i].Item3, 2));
-                Put(v, "BATCH_NO", bank["BATCH_NO"]);
-                Put(v, "MAKER", user.USER_NAME_CN);
-                Put(v, "OPR_TIMES", 0);
                 Put(v, "PRINT_TIMES", 0);
-                Put(v, "DELETE_STS", "N");
                 Put(v, "IF_REVERT", "N");
-                Put(v, "COMPANY_CD", user.BU_CD);
             }
             return number;
+        }
+
+        /// <summary>A new line of T_CM_VOUCHER under the voucher number, dated today with the user as maker: its subject,
+        /// partner and currency, the amount booked on its side (the registration vouchers, ToIncome's).</summary>
+        static DataRow NewVoucherLine(string number, object description, object subject, object payer, object currency, decimal amount, bool debit, object batch)
+        {
+            DataTable vouchers = Store.Tables["T_CM_VOUCHER"];
+            UserInfo user = DramenixApplication.AppInstance.SessionContext.UserInfo;
+            DataRow v = vouchers.NewRow();
+            v["VOUCHER_ID"] = NextId(vouchers, vouchers.Columns["VOUCHER_ID"]);
+            vouchers.Rows.Add(v);
+            Put(v, "VOUCHER_NO", number);
+            Put(v, "WORKYYYYMM", DateTime.Today.ToString("yyyy-MM"));
+            Put(v, "VOUCHER_DT", Iso(DateTime.Today));
+            Put(v, "DESCRIPTION", description);
+            Put(v, "VOUCHER_DESC", description);
+            Put(v, "SUBJECT_CD", subject);
+            Put(v, "PAYER_CD", payer);
+            Put(v, "CURRENCY_CD", currency);
+            Put(v, "AMOUNT", amount);
+            Put(v, "DEBIT_AMT", debit ? amount : 0m);
+            Put(v, "CREDIT_AMT", debit ? 0m : amount);
+            Put(v, "BATCH_NO", batch);
+            Put(v, "MAKER", user.USER_NAME_CN);
+            Put(v, "OPR_TIMES", 0);
+            Put(v, "DELETE_STS", "N");
+            Put(v, "COMPANY_CD", user.BU_CD);
+            return v;
         }
     }
 }
