@@ -249,6 +249,9 @@ namespace dramenix.tests
                 DataRow stored = Stored("T_CM_BANKACCT", "BATCH_NO = 'SK2610-0009'").Single();
                 Assert.Equal("Y", stored["IF_VOUCHER"]);
                 Assert.Matches(@"^\d{10}$", stored["VOUCHER_NO"].ToString());
+                // the bank debited, the receivable of its write-off line credited
+                Assert.Equal(new[] { "100201:3000:0", "1122:0:3000" }, Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + stored["VOUCHER_NO"] + "'")
+                    .Select(v => v["SUBJECT_CD"] + ":" + Convert.ToDecimal(v["DEBIT_AMT"]).ToString("0") + ":" + Convert.ToDecimal(v["CREDIT_AMT"]).ToString("0")).ToArray());
             }
             finally { create.Close(); manage.Close(); }
         }

@@ -268,6 +268,8 @@ namespace dramenix.tests
                 Assert.Equal("CM00619", LastMessage(() => ClickAndPaint(register, "btnVerify")));
 
                 Put(register, "cmbCloseTag", "N");
+                // 未全部核销 goes by the status computed from the write-off lines (this one's stored status is empty)
+                Put(register, "cmbCancelStatus", "N");
                 Receipt(register, "SK2612-0006");
                 Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
                 try
@@ -310,8 +312,9 @@ namespace dramenix.tests
                     postings = Column(rows, "PREACCOUNT_ID");
                     foreach (DataRow posting in rows.Rows) posting["IsSelected"] = true;
                     amounts = Column(rows, "CANCEL_AMOUNT");
+                    rows.Rows[0]["CANCEL_AMOUNT"] = 1000m;
                     HostFixture.Messages.Clear();
-                    Answering(DialogResult.Yes, () => ClickAndPaint(verify, "btnSave"));
+                    Answering(DialogResult.No, () => ClickAndPaint(verify, "btnSave"));
                     asked = HostFixture.Messages.ToArray();
                     verify.Close();
                 });
@@ -320,6 +323,22 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "9201" }, postings);
                 Assert.Equal(new[] { "3000" }, amounts.Select(a => decimal.Parse(a).ToString("0")).ToArray());
                 Assert.Equal("PB00001", asked.Last());
+
+                // the next write-off is offered the 2000 left, and takes no more
+                ClickAndPaint(register, "btnQuery");
+                payments.Rows[0]["IsSelected"] = true;
+                object[] offered = null;
+                HostFixture.OnNextShown(verify =>
+                {
+                    Enter(verify, "txtBlNo", "COSU6261200002");
+                    ClickAndPaint(verify, "btnQuery");
+                    DataRow posting = Table(verify, "dsVerifyData1", "PREACCOUNT").Rows[0];
+                    posting["IsSelected"] = true;
+                    offered = new[] { posting["PREBANK_BALANCE"], posting["CANCEL_STS"], LastMessage(() => posting["CANCEL_AMOUNT"] = 2500m), posting["CANCEL_AMOUNT"] };
+                    verify.Close();
+                });
+                ClickAndPaint(register, "btnVerify");
+                Assert.Equal(new object[] { 2000m, "P", "CM00501", 2000m }, offered);
             }
             finally { register.Close(); }
         }

@@ -143,6 +143,8 @@ namespace dramenix.tests
                     finally { verify.Close(); }
                 });
                 Click(register, "btnVerify");
+                // 全部核销 lists it by the status computed from its write-off lines (stored N)
+                Put(register, "cmbCancelStatus", "Y");
                 Assert.Equal(0m, Convert.ToDecimal(Query(register, batch)["BALANCE"]));
                 Assert.Equal("9905", Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'").Single()["PREACCOUNT_ID"]);
 
