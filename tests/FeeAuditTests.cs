@@ -55,8 +55,9 @@ namespace dramenix.tests
                 DataRow fee = Rows(shown.T_CO_FEEDTL, "FEEDETAIL_ID", "91011").First();
                 Assert.Equal("Y", fee["BIZ_AUDIT_TAG"]);
                 Assert.Equal("Y", fee["FEE_ACCOUNT_TAG"]);
-                // the pass is recorded on the order and its fee lines, which keep what they held
-                Assert.Equal(new object[] { "FM0001", "Y", "系统管理员" }, StoredValues("T_CO_ORDER", "ORDER_ID = '9101'", "ORDER_NO", "BIZ_AUDIT_TAG", "BIZ_AUDIT_NM"));
+                // the pass is recorded on the order and its fee lines, which keep what they held; the order stays
+                // unaudited and unposted while its CNY payable is
+                Assert.Equal(new object[] { "FM0001", "N", "系统管理员", "N" }, StoredValues("T_CO_ORDER", "ORDER_ID = '9101'", "ORDER_NO", "BIZ_AUDIT_TAG", "BIZ_AUDIT_NM", "FEE_ACCOUNT_TAG"));
                 Assert.Equal(new object[] { "FM0001", "OFT", "USD", "Y" }, StoredValues("T_CO_FEEDTL", "FEEDETAIL_ID = '91011'", "ORDER_NO", "FEE_CD", "CURRENCY_CD", "BIZ_AUDIT_TAG"));
                 // the posting posts the passed fee lines sent, not the CNY payable left unaudited
                 Assert.Equal(new object[] { "Y", "N" }, new[] { "91011", "91012" }.Select(i => StoredValues("T_CO_FEEDTL", "FEEDETAIL_ID = '" + i + "'", "FEE_ACCOUNT_TAG")[0]));

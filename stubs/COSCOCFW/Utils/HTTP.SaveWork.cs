@@ -8,8 +8,9 @@
 //            the stored one, else "N", and the stored OPR_TIMES
 //   reverse  for each voucher sent, a reversing voucher (its lines with debit and credit swapped) under a new
 //            number; the original's lines hold that number in BACK_VOUCHER_NO and are the answer
-//   post     the orders the input picks, and their fee lines (only those sent, where the input sends fee lines),
-//            are marked posted (FEE_ACCOUNT_TAG "Y"); the answer is the orders marked
+//   post     the fee lines of the orders the input picks (only those sent, where the input sends fee lines) are
+//            marked posted (FEE_ACCOUNT_TAG "Y"), and each order once none of its fee lines is left "N"; the
+//            answer is the orders picked
 //   printed  the stored rows that share the KEYS column's value with a row sent are marked printed (those of
 //            PRINT_TIMES raised by one, PRINT_TAG "Y", PRINT_DT now, PRINT_NM the user, UPD_DATE now that the sent
 //            table holds) and are the answer
@@ -77,9 +78,10 @@ namespace COSCOCFW.Utils.HTTP
                     DataRow[] orders = Store.Tables[table].Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
                     string[] ids = orders.Select(o => o["ORDER_ID"].ToString()).ToArray();
                     string[] fees = input.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().Select(f => f["FEEDETAIL_ID"].ToString()).ToArray() ?? new string[0];
-                    foreach (DataRow r in orders.Concat(Store.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().Where(f => ids.Contains(f["ORDER_ID"].ToString())
-                        && (fees.Length == 0 || fees.Contains(f["FEEDETAIL_ID"].ToString()))) ?? new DataRow[0]))
+                    foreach (DataRow r in Store.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().Where(f => ids.Contains(f["ORDER_ID"].ToString())
+                        && (fees.Length == 0 || fees.Contains(f["FEEDETAIL_ID"].ToString()))) ?? new DataRow[0])
                         r["FEE_ACCOUNT_TAG"] = "Y";
+                    TagByLines(orders, "FEE_ACCOUNT_TAG");
                     Persist();
                     BcAnswer(result, Store.Tables[table], orders);
                     break;

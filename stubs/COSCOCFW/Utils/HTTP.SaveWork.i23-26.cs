@@ -6,7 +6,8 @@
 //            amounts; the decision travels as parameters: AUDIT_TYPE (B business, O operation), AUDIT_PASS ("Y"
 //            pass, else reject) and AUDIT_DESC (the reason). The stored orders and fee lines the request names
 //            (T_CO_ORDER by ORDER_ID, T_CO_FEEDTL by FEEDETAIL_ID) get it as BIZ_AUDIT_ or OPER_AUDIT_ + TAG ("Y"
-//            or "N"), DESC (the reason), NM and DT (the session user and time). A business rejection also reopens
+//            or "N"; a pass turns an order's TAG "Y" only when none of its fee lines is left "N"), DESC (the reason),
+//            NM and DT (the session user and time). A business rejection also reopens
 //            them (FEE_CLOSE_TAG "N") and gives the fee lines the business price and amount sent (their original
 //            unit price and sale amount). Nothing else is changed; the stored orders are the answer
 //   correct  fm's fee-correction request (cm.fm.FeeCorrApplCmd modify) and approval (cm.fm.FeeCorrAuditCmd
@@ -21,6 +22,7 @@
 //            (HTTP.Computed.cs; COLUMNS COLLECTER_CD, COLLECTER and DAY, SUMS AMOUNT) become one answer row per
 //            client with the AMOUNT of each day of the month in a column named S + yyyy-MM-dd; paged
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
@@ -46,6 +48,14 @@ namespace COSCOCFW.Utils.HTTP
             return Store.Tables[table]?.Rows.Cast<DataRow>().Where(r => ids.Contains(Id(r[key]))).ToArray() ?? new DataRow[0];
         }
 
+        /// <summary>Each order's tag: "Y" when none of its stored fee lines is left "N" in it, else "N".</summary>
+        static void TagByLines(IEnumerable<DataRow> orders, string tag)
+        {
+            DataRow[] lines = Store.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().ToArray() ?? new DataRow[0];
+            foreach (DataRow o in orders)
+                Put(o, tag, lines.Any(f => Id(f["ORDER_ID"]) == Id(o["ORDER_ID"]) && Convert.ToString(f[tag]) == "N") ? "N" : "Y");
+        }
+
         static void Audit(DataSet result, DataSet input, HTTPRequestParameter param)
         {
             string prefix = Convert.ToString(param?["AUDIT_TYPE"]) == "O" ? "OPER_AUDIT_" : "BIZ_AUDIT_";
@@ -59,6 +69,7 @@ namespace COSCOCFW.Utils.HTTP
                 Put(r, prefix + "DT", Iso(DateTime.Now));
                 if (reopen) Put(r, "FEE_CLOSE_TAG", "N");
             }
+            if (pass) TagByLines(orders, prefix + "TAG");
             if (reopen)
                 foreach (DataRow sent in input.Tables["T_CO_FEEDTL"].Rows.Cast<DataRow>().Where(s => s.RowState != DataRowState.Deleted))
                     foreach (DataRow r in Store.Tables["T_CO_FEEDTL"].Rows.Cast<DataRow>().Where(r => Id(r["FEEDETAIL_ID"]) == Id(sent["FEEDETAIL_ID"])))
