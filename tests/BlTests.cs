@@ -75,32 +75,40 @@ namespace dramenix.tests
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
                 DataSet result = F<DataSet>(form, "dsClientReckoning3");
                 // the detail lines end at the sailing end date: XIN HAI FENG sails on 2026-11-20; the totals are theirs
-                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
-                Assert.Equal(2, result.Tables["TO"].Rows.Count);
-                Assert.EndsWith("CNY(900.00),USD(1500.00)", F<Control>(form, "labTotal").Text);
+                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004", "FMBL0004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.Equal(3, result.Tables["TO"].Rows.Count);
+                Assert.EndsWith("CNY(900.00),USD(2100.00)", F<Control>(form, "labTotal").Text);
+                // the write-off state and the posting flag are its receivable lines': 600 of 1000 written off shows "*",
+                // and 已登帐 lists the bills whose receivables are all posted
+                Assert.Equal("*", Row(result.Tables["QUERYRESULT"], "BL_NO", "COSU6261100001")["CANCEL_STS"]);
+                Put<System.Windows.Forms.ComboBox>(form, "cmbFEE_ACCOUNT_TAG", c => c.SelectedIndex = 2);
+                ClickAndPaint(form, "bntQuery");
+                Assert.Contains("COSU6261100001", SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.All(Column(result.Tables["QUERYRESULT"], "FEE_ACCOUNT_TAG"), tag => Assert.Equal("Y", tag));
+                Put<System.Windows.Forms.ComboBox>(form, "cmbFEE_ACCOUNT_TAG", c => c.SelectedIndex = 0);
                 // and start at the sailing start date
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-15", "2026-11-25");
                 ClickAndPaint(form, "bntQuery");
-                Assert.Equal(new[] { "COSU6261100003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
-                Assert.EndsWith("USD(300.00)", F<Control>(form, "labTotal").Text);
+                Assert.Equal(new[] { "COSU6261100003", "FMBL0001", "FMBL0002", "FMBL0008", "FMBL0011", "FMBL0012", "FMBL0012", "FMBL0013" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.EndsWith("CNY(300.00),USD(6300.00)", F<Control>(form, "labTotal").Text);
                 // the bill lines are the stored fee lines of any range, as the detail's are
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-12-01", "2026-12-31");
                 ClickAndPaint(form, "bntQuery");
-                Assert.Equal(new[] { "COSU6261200101", "COSU6261200102", "COSU6261200103" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
-                Assert.EndsWith("USD(1500.00)", F<Control>(form, "labTotal").Text);
+                Assert.Equal(new[] { "COSU6261200101", "COSU6261200102", "COSU6261200103", "FMBL0003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.EndsWith("USD(1800.00)", F<Control>(form, "labTotal").Text);
 
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 ClickAndPaint(form, "bntQuery");
-                Assert.Equal(4, result.Tables["QUERYRESULT"].Rows.Count);
-                Assert.Equal(3, result.Tables["TO"].Rows.Count);
-                Assert.EndsWith("CNY(900.00),USD(1800.00)", F<Control>(form, "labTotal").Text);
+                Assert.Equal(13, result.Tables["QUERYRESULT"].Rows.Count);
+                Assert.Equal(5, result.Tables["TO"].Rows.Count);
+                Assert.EndsWith("CNY(1200.00),USD(8800.00)", F<Control>(form, "labTotal").Text);
 
                 DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
-                Assert.Equal(new[] { "C0001", "C0002" }, SortedColumn(printed.Tables["TO"], "PATN_CD"));
+                Assert.Equal(new[] { "C0001", "C0002", "C001" }, SortedColumn(printed.Tables["TO"], "PATN_CD"));
                 Assert.Contains(printed.Tables["SUM"].Rows.Cast<DataRow>(), r => r["CURRENCY_CD"].ToString() == "USD" && (decimal)r["BIZ_AMT"] == 1500m && (decimal)r["OWN_TOTAL"] == 10650m);
 
                 var files = Export(form, "PrintClientReckoning.xls", "导出客户对帐单汇总");
-                Assert.Equal(2, files.Count);
+                Assert.Equal(3, files.Count);
                 Assert.Equal("CM00013", HostFixture.Messages.Last());
                 Dictionary<string, List<string[]>> book = files.Single(f => f.Key.Contains("上海远洋")).Value;
                 Assert.Equal("5", book["配置数据"][0][1]);
@@ -123,6 +131,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "海运费", "码头操作费", "" }, new[] { 13, 14, 15 }.Select(i => F<DataGridColumnStyle>(form, "dataGridTextBoxColumn" + i).HeaderText));
                 DataSet shown = F<DataSet>(form, "dsClientReckoningDetail1");
                 Assert.Equal(new[] { "COSU6261100001", "COSU6261100002" }, SortedColumn(shown.Tables["T_CO_ORDER"], "BL_NO"));
+                Assert.Equal("*", Row(shown.Tables["T_CO_ORDER"], "BL_NO", "COSU6261100001")["CANCEL_STS"]);
                 // the totals of the orders shown, all of 上海远洋
                 Assert.Equal(new[] { "C0001" }, SortedColumn(shown.Tables["TO"], "PATN_CD"));
                 Assert.Equal(1500m, shown.Tables["TO"].Rows.Cast<DataRow>().Where(r => r["CURRENCY_CD"].ToString() == "USD").Sum(r => (decimal)r["AMOUNT"]));

@@ -10,13 +10,14 @@
 //   RELATIONS "NAME<TABLE.COL+COL=SRCCOL+SRCCOL;NAME>TABLE.COL=SRCCOL"  other store tables the expressions read,
 //             as Parent(NAME).X (<, the table's row the source row points at) or Child(NAME).X (>, its rows);
 //             TABLE? takes only the rows of that table that the request's conditions pick; TABLE! all its rows
-//             in a copy of its own (named NAME), also where TABLE is the source itself
+//             in a copy of its own (named NAME), also where TABLE is the source itself; a SRCCOL written
+//             OTHER.COL joins a table named before (OTHER) instead of the source
 //   ADD       "TABLE.COL=EXPR;..." number columns added to a working copy (the source or a related table) that
 //             the other expressions read, e.g. a signed amount to be summed as Sum(Child(NAME).COL)
 //   KEYS      "COL;..."           the only columns of the request's condition rows that pick source rows
 //   FILTER    an expression the source rows must also meet
 //   CONDITIONS "NAME=COLUMN;..." conditions the screen names otherwise than the source (HTTP.cs); "NAME=#NAME" is read
-//             by the expressions only, and picks no source rows
+//             by the expressions only, and picks no source rows (nor rows of a TABLE?)
 //   PART      the request's query_flag this table answers (a request naming another part leaves it empty)
 //   HAVING    an expression the answer rows must meet (after grouping); with GROUP "COL+COL" it may read the answer
 //             rows that share those columns as Child(GROUP).X, e.g. Sum(Child(GROUP).AMOUNT) <> 0
@@ -81,12 +82,12 @@ namespace COSCOCFW.Utils.HTTP
             DataTable src = Working(work, source, source.Rows.Cast<DataRow>().Where(r => Matches(r, conditions, result)), numbers);
             foreach (string relation in Text(rule, "RELATIONS").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                Match m = Regex.Match(relation, @"^\s*(\w+)\s*([<>])\s*(\w+)([?!]?)\.([\w+]+)\s*=\s*([\w+]+)\s*$");
+                Match m = Regex.Match(relation, @"^\s*(\w+)\s*([<>])\s*(\w+)([?!]?)\.([\w+]+)\s*=\s*([\w.+]+)\s*$");
                 DataTable other = Store.Tables[m.Groups[3].Value] ?? new DataTable(m.Groups[3].Value);
                 DataTable copy = m.Groups[4].Value == "!" ? Working(work, other, other.Rows.Cast<DataRow>(), numbers, m.Groups[1].Value)
-                    : work.Tables[m.Groups[3].Value] ?? Working(work, other, other.Rows.Cast<DataRow>().Where(r => m.Groups[4].Value == "" || Matches(r, input, result)), numbers);
+                    : work.Tables[m.Groups[3].Value] ?? Working(work, other, other.Rows.Cast<DataRow>().Where(r => m.Groups[4].Value == "" || Matches(r, conditions, result)), numbers);
                 DataColumn[] theirs = m.Groups[5].Value.Split('+').Select(c => Column(copy, c)).ToArray();
-                DataColumn[] ours = m.Groups[6].Value.Split('+').Select(c => Column(src, c)).ToArray();
+                DataColumn[] ours = m.Groups[6].Value.Split('+').Select(c => c.Contains(".") ? Column(work.Tables[c.Split('.')[0]], c.Split('.')[1]) : Column(src, c)).ToArray();
                 work.Relations.Add(m.Groups[1].Value, m.Groups[2].Value == "<" ? theirs : ours, m.Groups[2].Value == "<" ? ours : theirs, false);
             }
             foreach (var a in Items(rule, "ADD"))
