@@ -203,7 +203,7 @@ namespace dramenix.tests
                 Assert.All(saved, r => Assert.Equal(new object[] { number, "系统管理员", "0" }, new[] { r["VOUCHER_NO"], r["MAKER"], r["OPR_TIMES"].ToString() }));
                 editor.Close();
 
-                // the same user then modifies it (its version count rises) and deletes it
+                // the same user then modifies it (its packaging count stays 0) and deletes it
                 Put(list, "txtVOUCHER_NO", number);
                 Click(list, "bntQuery");
                 editor = OpenedAndPainted(() => Click(list, "bntUpate"));
@@ -211,7 +211,7 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 Click(editor, "bntSave");
                 Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
-                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal("1", r["OPR_TIMES"].ToString()));
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal("0", r["OPR_TIMES"].ToString()));
                 editor.Close();
                 HostFixture.Messages.Clear();
                 Answering(DialogResult.Yes, () => Click(list, "bntDelect"));
@@ -320,15 +320,24 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
                 Assert.IsType<dramenix.client.cm.cw.frmCreateHandcraftVoucher>(editor);
-                // changed, the voucher keeps its number, dates, description and maker, and its version count rises
+                // changed, the voucher keeps its number, dates, description, maker and packaging count
                 DataRow before = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")[0];
                 object[] header = { before["VOUCHER_DT"], before["ACTUAL_DT"], before["VOUCHER_DESC"], "系统管理员" };
                 foreach (DataRow line in Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER").Rows) line["FAMOUNT"] = 360m;
                 Assert.Equal("PB00001", LastMessage(() => Click(editor, "bntSave")));
                 editor.Close();
-                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(header.Concat(new object[] { "1", "360" }),
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(header.Concat(new object[] { "0", "360" }),
                     new[] { r["VOUCHER_DT"], r["ACTUAL_DT"], r["VOUCHER_DESC"], r["MAKER"], r["OPR_TIMES"].ToString(), Convert.ToDecimal(r["AMOUNT"]).ToString("0") }));
-                // the list's copy is older than the stored voucher now
+                // packaged into the finance interface file, it may no longer be changed
+                Form file = Open("cm.cw.frmFinanceInterfaceFile");
+                Put(file, "txtVOUCHERNO_FROM", number);
+                Put(file, "txtVOUCHERNO_TO", number);
+                Click(file, "bntquery");
+                Table(file, "dsFinanceInterfaceFile1", "T_CM_VOUCHER").Rows[0]["SELECT"] = true;
+                Answering(DialogResult.No, () => Click(file, "bntSave"));
+                file.Close();
+                Click(list, "bntQuery");
+                Application.DoEvents();
                 heads.Rows[0]["ISELECT"] = true;
                 Assert.Equal("CM01826", LastMessage(() => Click(list, "bntUpdate")));
             }
@@ -344,8 +353,10 @@ namespace dramenix.tests
                 Put(form, "txtWORKYYYYMM", "2026-11");
                 Click(form, "bntquery");
                 DataTable vouchers = Table(form, "dsFinanceInterfaceFile1", "T_CM_VOUCHER");
-                Assert.Equal(new[] { "2611000001" }, Column(vouchers, "VOUCHER_NO"));
-                Assert.Equal(12500m, vouchers.Rows[0]["AMOUNT"]);
+                // not yet packaged: 2611000001 was packaged on 2026-11-06, 2611000002's packaging failed
+                Assert.Equal("2611000002", vouchers.Rows[0]["VOUCHER_NO"]);
+                Assert.DoesNotContain("2611000001", Column(vouchers, "VOUCHER_NO"));
+                Assert.Equal(3000m, vouchers.Rows[0]["AMOUNT"]);
 
                 vouchers.Rows[0]["SELECT"] = true;
                 Form lines = OpenedAndPainted(() => Click(form, "bntList"));
@@ -353,9 +364,9 @@ namespace dramenix.tests
                 {
                     DataTable list = Table(lines, "dsFinanceInterfaceFileList1", "T_CM_VOUCHER");
                     // every line of the voucher of the ticked row, and the totals of both sides
-                    Assert.Equal(new[] { "100201", "1122", "" }, Column(list, "SUBJECT_CD"));
+                    Assert.Equal(new[] { "1122", "6051", "" }, Column(list, "SUBJECT_CD"));
                     Assert.Equal("合计", Column(list, "DESCRIPTION").Last());
-                    Assert.Equal(new object[] { 12500m, 12500m }, new[] { list.Rows[2]["DEBIT_AMT"], list.Rows[2]["CREDIT_AMT"] });
+                    Assert.Equal(new object[] { 3000m, 3000m }, new[] { list.Rows[2]["DEBIT_AMT"], list.Rows[2]["CREDIT_AMT"] });
                 }
                 finally { lines.Close(); }
                 Assert.False((bool)vouchers.Rows[0]["SELECT"]);
@@ -369,13 +380,17 @@ namespace dramenix.tests
                     Assert.Equal(new[] { "CM02010", "CM02014" }, HostFixture.Messages);
                     // the package's log shows its own entry, by the user, with the packaged voucher
                     Assert.Equal(new[] { "ADMIN" }, Column(Table(log, "dsEDI", "EDI_OPERATION_LOG"), "OPERATOR_CD"));
-                    Assert.Equal(new[] { "2611000001" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(log, "dataGrid1").DataSource, "VOUCHER_NO"));
+                    Assert.Equal(new[] { "2611000002" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(log, "dataGrid1").DataSource, "VOUCHER_NO"));
                 }
                 finally { log.Close(); }
 
                 HostFixture.Messages.Clear();
                 Click(form, "bntSave");
                 Assert.Equal(new[] { "PB00006" }, HostFixture.Messages);
+                // packaged once now, it is no longer listed as not packaged
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000002'"), r => Assert.Equal("1", r["OPR_TIMES"].ToString()));
+                Click(form, "bntquery");
+                Assert.DoesNotContain("2611000002", Column(vouchers, "VOUCHER_NO"));
             }
             finally { form.Close(); }
         }

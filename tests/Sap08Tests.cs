@@ -39,8 +39,11 @@ namespace dramenix.tests
                     DataTable lines = Table(editor, "dsSAP08MakeCreateVoucherList1", "T_CM_VOUCHER");
                     Click(editor, "bntNew");
                     Click(editor, "bntNew");
+                    EditLine(editor, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易SAP单证费", "FAMOUNT", 420m);
                     EditLine(editor, "dataGrid1", lines, 0, "SUBJECT_CD", "1001", "CHECK", "D", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易SAP单证费", "FAMOUNT", 420m);
-                    EditLine(editor, "dataGrid1", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0003", "CHECK", "C", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收汉堡贸易SAP单证费", "FAMOUNT", 420m);
+                    // the partner is judged by its own line's subject, not by the one picked last
+                    EditLine(editor, "dataGrid1", lines, 1, "PAYER_CD", "C0003");
+                    Assert.Equal("C0003", lines.Rows[1]["PAYER_CD"]);
                     // a subject whose flags ask for reversal, seizor and consigner needs them, another must not have them
                     Assert.Equal("CM01069", LastMessage(() => Click(editor, "bntSave")));
                     EditLine(editor, "dataGrid1", lines, 1, "IF_REVERT", "N", "SEIZOR", "C0003");
@@ -67,19 +70,15 @@ namespace dramenix.tests
                 ClickCell(list, "dgrVoucher", "dgrVoucher_MouseDown", 0, 0);
                 editor = OpenedAndPainted(() => Click(list, "bntUpdate"));
                 Assert.IsType<dramenix.client.cm.sap08.frmSAP08CreateHandcraftVoucher>(editor);
-                // changed, the voucher keeps its number, dates, description, maker and subject fields, and its version count rises
+                // changed, the voucher keeps its number, dates, description, maker, subject fields and packaging count
                 DataRow before = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "' AND SUBJECT_CD = '1122'")[0];
                 object[] header = { before["VOUCHER_DT"], before["ACTUAL_DT"], before["VOUCHER_DESC"], "系统管理员", "C0003" };
                 foreach (DataRow line in Table(editor, "dsSAP08MakeCreateVoucherList1", "T_CM_VOUCHER").Rows) line["FAMOUNT"] = 460m;
                 Assert.Equal("PB00001", LastMessage(() => Click(editor, "bntSave")));
                 editor.Close();
                 DataRow after = Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "' AND SUBJECT_CD = '1122'")[0];
-                Assert.Equal(header.Concat(new object[] { "1", "460" }), new[] { after["VOUCHER_DT"], after["ACTUAL_DT"], after["VOUCHER_DESC"], after["MAKER"],
+                Assert.Equal(header.Concat(new object[] { "0", "460" }), new[] { after["VOUCHER_DT"], after["ACTUAL_DT"], after["VOUCHER_DESC"], after["MAKER"],
                     after["CONSIGNER_CD"], after["OPR_TIMES"].ToString(), Convert.ToDecimal(after["AMOUNT"]).ToString("0") });
-                // the list's copy is older than the stored voucher now
-                heads.Rows[0]["ISELECT"] = true;
-                Assert.Equal("CM01826", LastMessage(() => Click(list, "bntUpdate")));
-
             }
             finally { list.Close(); }
         }

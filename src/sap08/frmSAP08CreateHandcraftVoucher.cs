@@ -1151,9 +1151,11 @@ namespace dramenix.client.cm.sap08
                             }
                         }
                     }
-                    // A partner whose class does not match the current subject's IF_GROUP is
+                    // A partner whose class does not match its line's subject's IF_GROUP is
                     // rejected and the field is cleared. Setting PAYER_CD to empty re-enters this
                     // handler, and it stops at the empty check.
+                    ds = Subject_cd_ClientDB(curRow["SUBJECT_CD"].ToString());
+                    siga = ds == null ? string.Empty : ds.Tables[0].Rows[0]["IF_GROUP"].ToString();
                     if (siga1 != siga)
                     {
                         curRow["PAYER_CD"] = string.Empty;
@@ -1175,9 +1177,6 @@ namespace dramenix.client.cm.sap08
                     }
                     else
                     {
-                        // siga keeps the IF_GROUP of the last subject chosen on any row, not per
-                        // row. The PAYER_CD case below compares the partner's INNER_PATN class
-                        // against this shared value.
                         siga = ds1.Tables[0].Rows[0]["IF_GROUP"].ToString();
                         // For IF_GROUP "2" the partner is cleared whenever the subject changes.
                         if(siga == "2")

@@ -3,9 +3,9 @@
 // work done:
 //   voucher  a manual voucher save: each line's amount is booked on its side (CHECK); lines without a number get one new VOUCHER_NO (yyMM of VOUCHER_DT and the first
 //            sequence of that month the store does not hold), MAKER the session user's Chinese name, OPR_TIMES 0;
-//            lines of a stored voucher get its OPR_TIMES raised by one; then the lines are saved and answered
-//   times    whether a voucher may be changed: a "parameter" table with times "Y" when the OPR_TIMES sent equals
-//            the stored one, else "N", and the stored OPR_TIMES
+//            lines of a stored voucher keep its OPR_TIMES (the times it was packaged); then the lines are saved and answered
+//   times    whether a voucher may be changed: a "parameter" table with times "Y" when the stored OPR_TIMES is 0
+//            (never packaged), else "N", and the stored OPR_TIMES
 //   reverse  for each voucher sent, a reversing voucher (its lines with debit and credit swapped) under a new
 //            number; the original's lines hold that number in BACK_VOUCHER_NO and are the answer
 //   post     the orders the input picks, and their fee lines (only those sent, where the input sends fee lines),
@@ -68,7 +68,7 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (string c in new[] { "times", "OPR_TIMES" }) if (!p.Columns.Contains(c)) p.Columns.Add(c);
                     DataRow sent = input.Tables[table].Rows[0];
                     string stored = Times(table, sent["VOUCHER_NO"].ToString()).ToString();
-                    p.Rows.Add(Convert.ToString(sent["OPR_TIMES"]) == stored ? "Y" : "N", stored);
+                    p.Rows.Add(stored == "0" ? "Y" : "N", stored);
                     break;
                 case "reverse":
                     Reverse(table, input.Tables[table], result.Tables[table] ?? result.Tables.Add(table));
@@ -228,7 +228,7 @@ namespace COSCOCFW.Utils.HTTP
                     row["OPR_TIMES"] = 0;
                 }
                 else if (row["VOUCHER_NO"].ToString() != number)
-                    row["OPR_TIMES"] = Times(lines.TableName, row["VOUCHER_NO"].ToString()) + 1;
+                    row["OPR_TIMES"] = Times(lines.TableName, row["VOUCHER_NO"].ToString());
             }
         }
 

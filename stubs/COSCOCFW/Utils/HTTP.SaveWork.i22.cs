@@ -4,7 +4,8 @@
 //   voucherdelete  each voucher a deleted row sent names (VOUCHER_NO) is removed from TABLE_NAME with all its lines
 //   package        the vouchers sent (QUERYCON rows) are packaged under the request's parameter MSG_NO: one new entry
 //                  of the operation log (EDI_OPERATION_LOG: MSG_NO and MESSAGE_SEQ_NO that number, a voucher
-//                  packing done by the session user now) and, under its id, one SAP_LOG row per voucher
+//                  packing done by the session user now) and, under its id, one SAP_LOG row per voucher; each voucher's
+//                  lines (T_CM_VOUCHER) get its OPR_TIMES, the times it was packaged, raised by one
 using System;
 using System.Data;
 using System.Linq;
@@ -44,6 +45,9 @@ namespace COSCOCFW.Utils.HTTP
                 Put(line, "ID", id);
                 Put(line, "OPERATOR", user.USER_NAME_CN);
                 Put(line, "VOUCHER_NO", voucher);
+                int times = Times("T_CM_VOUCHER", voucher) + 1;
+                foreach (DataRow packed in Store.Tables["T_CM_VOUCHER"].Rows.Cast<DataRow>().Where(r => Convert.ToString(r["VOUCHER_NO"]) == voucher))
+                    Put(packed, "OPR_TIMES", times);
             }
             Persist();
         }
