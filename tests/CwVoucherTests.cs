@@ -310,7 +310,7 @@ namespace dramenix.tests
                 }
                 finally { editor.Close(); }
 
-                // its maker may update it while no one else has changed it since it was read
+                // its maker may update it while it is not packaged
                 string number = Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收汉堡贸易单证费'")[0]["VOUCHER_NO"].ToString();
                 Put(list, "txtVoucher", number);
                 Click(list, "bntQuery");
@@ -328,18 +328,6 @@ namespace dramenix.tests
                 editor.Close();
                 Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(header.Concat(new object[] { "0", "360" }),
                     new[] { r["VOUCHER_DT"], r["ACTUAL_DT"], r["VOUCHER_DESC"], r["MAKER"], r["OPR_TIMES"].ToString(), Convert.ToDecimal(r["AMOUNT"]).ToString("0") }));
-                // packaged into the finance interface file, it may no longer be changed
-                Form file = Open("cm.cw.frmFinanceInterfaceFile");
-                Put(file, "txtVOUCHERNO_FROM", number);
-                Put(file, "txtVOUCHERNO_TO", number);
-                Click(file, "bntquery");
-                Table(file, "dsFinanceInterfaceFile1", "T_CM_VOUCHER").Rows[0]["SELECT"] = true;
-                Answering(DialogResult.No, () => Click(file, "bntSave"));
-                file.Close();
-                Click(list, "bntQuery");
-                Application.DoEvents();
-                heads.Rows[0]["ISELECT"] = true;
-                Assert.Equal("CM01826", LastMessage(() => Click(list, "bntUpdate")));
             }
             finally { list.Close(); }
         }
@@ -391,6 +379,19 @@ namespace dramenix.tests
                 Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000002'"), r => Assert.Equal("1", r["OPR_TIMES"].ToString()));
                 Click(form, "bntquery");
                 Assert.DoesNotContain("2611000002", Column(vouchers, "VOUCHER_NO"));
+
+                // a packaged manual voucher may no longer be changed by its maker
+                Put(form, "txtWORKYYYYMM", "2026-12");
+                Click(form, "bntquery");
+                Row(vouchers, "VOUCHER_NO", "2612000003")["SELECT"] = true;
+                Answering(DialogResult.No, () => Click(form, "bntSave"));
+                Form manual = Open("cm.cw.frmCreateHandcraftVoucherQuery");
+                Put(manual, "txtVoucher", "2612000003");
+                Click(manual, "bntQuery");
+                Application.DoEvents();
+                Table(manual, "dsCreateHandcraftVoucher1", "T_CM_VOUCHER").Rows[0]["ISELECT"] = true;
+                Assert.Equal("CM01826", LastMessage(() => Click(manual, "bntUpdate")));
+                manual.Close();
             }
             finally { form.Close(); }
         }
