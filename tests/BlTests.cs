@@ -130,18 +130,19 @@ namespace dramenix.tests
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
                 Assert.Equal(new[] { "海运费", "码头操作费", "" }, new[] { 13, 14, 15 }.Select(i => F<DataGridColumnStyle>(form, "dataGridTextBoxColumn" + i).HeaderText));
                 DataSet shown = F<DataSet>(form, "dsClientReckoningDetail1");
-                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002" }, SortedColumn(shown.Tables["T_CO_ORDER"], "BL_NO"));
+                // the currency picks the fee lines, not the orders (the FM orders hold none)
+                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "FMBL0004" }, SortedColumn(shown.Tables["T_CO_ORDER"], "BL_NO"));
                 Assert.Equal("*", Row(shown.Tables["T_CO_ORDER"], "BL_NO", "COSU6261100001")["CANCEL_STS"]);
-                // the totals of the orders shown, all of 上海远洋
-                Assert.Equal(new[] { "C0001" }, SortedColumn(shown.Tables["TO"], "PATN_CD"));
-                Assert.Equal(1500m, shown.Tables["TO"].Rows.Cast<DataRow>().Where(r => r["CURRENCY_CD"].ToString() == "USD").Sum(r => (decimal)r["AMOUNT"]));
+                // the totals of the orders shown
+                Assert.Equal(new[] { "C0001", "C001" }, SortedColumn(shown.Tables["TO"], "PATN_CD"));
+                Assert.Equal(2100m, shown.Tables["TO"].Rows.Cast<DataRow>().Where(r => r["CURRENCY_CD"].ToString() == "USD").Sum(r => (decimal)r["AMOUNT"]));
 
                 DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
                 Assert.Equal(new[] { "OF", "THC" }, SortedColumn(printed.Tables["T_CM_FEE"], "FEE_CD"));
                 Assert.Equal(2, printed.Tables["TO"].Rows.Cast<DataRow>().Single(r => r["PATN_CD"].ToString() == "C0001")["NUMBER"]);
 
                 var files = Export(form, "PrintClientReckoningDetail.xls", "导出客户对帐单明细");
-                Assert.Single(files);
+                Assert.Equal(2, files.Count);
                 Assert.Contains(files.Single(f => f.Key.Contains("上海远洋")).Value["原始数据"], cells => cells.Contains("COSU6261100002"));
 
                 // 费用项目: the dialog adds a third fee column for USD; the next query shows it

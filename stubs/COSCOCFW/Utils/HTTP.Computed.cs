@@ -9,7 +9,8 @@
 //   NUMBERS   "COL;..."           the columns of the source and related tables that hold numbers
 //   RELATIONS "NAME<TABLE.COL+COL=SRCCOL+SRCCOL;NAME>TABLE.COL=SRCCOL"  other store tables the expressions read,
 //             as Parent(NAME).X (<, the table's row the source row points at) or Child(NAME).X (>, its rows);
-//             TABLE? takes only the rows of that table that the request's conditions pick; TABLE! all its rows
+//             TABLE? takes only the rows of that table that the request's conditions on columns the source lacks
+//             pick (the others pick the source rows only); TABLE! all its rows
 //             in a copy of its own (named NAME), also where TABLE is the source itself; a SRCCOL written
 //             OTHER.COL joins a table named before (OTHER) instead of the source
 //   ADD       "TABLE.COL=EXPR;..." number columns added to a working copy (the source or a related table) that
@@ -80,12 +81,15 @@ namespace COSCOCFW.Utils.HTTP
             }
             DataSet conditions = Conditions(rule, input, result, null);
             DataTable src = Working(work, source, source.Rows.Cast<DataRow>().Where(r => Matches(r, conditions, result)), numbers);
+            DataSet unheld = conditions?.Copy();
+            foreach (DataColumn c in unheld?.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()).Where(c => source.Columns.Contains(c.ColumnName)).ToArray() ?? new DataColumn[0])
+                c.ColumnName = "#" + c.ColumnName;
             foreach (string relation in Text(rule, "RELATIONS").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 Match m = Regex.Match(relation, @"^\s*(\w+)\s*([<>])\s*(\w+)([?!]?)\.([\w+]+)\s*=\s*([\w.+]+)\s*$");
                 DataTable other = Store.Tables[m.Groups[3].Value] ?? new DataTable(m.Groups[3].Value);
                 DataTable copy = m.Groups[4].Value == "!" ? Working(work, other, other.Rows.Cast<DataRow>(), numbers, m.Groups[1].Value)
-                    : work.Tables[m.Groups[3].Value] ?? Working(work, other, other.Rows.Cast<DataRow>().Where(r => m.Groups[4].Value == "" || Matches(r, conditions, result)), numbers);
+                    : work.Tables[m.Groups[3].Value] ?? Working(work, other, other.Rows.Cast<DataRow>().Where(r => m.Groups[4].Value == "" || Matches(r, unheld, result)), numbers);
                 DataColumn[] theirs = m.Groups[5].Value.Split('+').Select(c => Column(copy, c)).ToArray();
                 DataColumn[] ours = m.Groups[6].Value.Split('+').Select(c => c.Contains(".") ? Column(work.Tables[c.Split('.')[0]], c.Split('.')[1]) : Column(src, c)).ToArray();
                 work.Relations.Add(m.Groups[1].Value, m.Groups[2].Value == "<" ? theirs : ours, m.Groups[2].Value == "<" ? ours : theirs, false);
