@@ -792,11 +792,14 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
             try
             {
-                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 4));
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 3));
                 Put(form, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
                 ClickAndPaint(form, "btnQuery");
-                // ticks made by clicking stay until clicked again: two invoices are refused
-                foreach (string no in new[] { "HI2611002", "HI2611003", "HI2611003", "HI2611003" }) RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", no);
+                // all ticked in the header are counted; ticks made by clicking stay until clicked again: two invoices are refused
+                F<COSCOCFW.Windows.Controls.DataGridCheckAllBoolColumn>(form, "dgcISSELECT").ChkSelectAll.Checked = true;
+                Assert.Equal(3, Table(form, "dsInvoice1", "T_CM_INVOICE").Select("ISSELECT = true").Length);
+                F<COSCOCFW.Windows.Controls.DataGridCheckAllBoolColumn>(form, "dgcISSELECT").ChkSelectAll.Checked = false;
+                foreach (string no in new[] { "HI2611003", "HI2611002", "HI2611003", "HI2611003" }) RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", no);
                 Assert.Equal(2, GridRows(form, "dgrT_CM_INVOICE").List.Cast<DataRowView>().Count(r => true.Equals(r["ISSELECT"])));
                 Click(form, "bntUpate");
                 Assert.Equal(new[] { "CM00006" }, HostFixture.Messages);

@@ -7,6 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 
@@ -164,7 +165,13 @@ namespace COSCOCFW.Windows.Controls
     {
         public delegate bool DataGridCheckBoxBeforeChange(object sender, GridCheckBoxCheckedChangedEventArgs e);
 
-        public DataGridCheckAllBoolColumn() { ChkSelectAll.CheckedChanged += (s, e) => OnCheckAll(); }
+        public DataGridCheckAllBoolColumn()
+        {
+            ChkSelectAll.CheckedChanged += (s, e) => OnCheckAll();
+            // Mono's column starts as if it edited row 0: until it edits a cell, it shows that row unticked and writes
+            // it so when the grid leaves the row
+            typeof(System.Windows.Forms.DataGridBoolColumn).GetField("editing_row", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(this, -1);
+        }
 
         public bool AllowNull { get; set; } = true;
         public bool AllowCheckAll { get; set; }
@@ -189,31 +196,59 @@ namespace COSCOCFW.Windows.Controls
         {
             if (IsRadioChecked && Equals(value, TrueValue))
                 for (int i = 0; i < source.Count; i++)
-                    if (i != rowNum) base.SetColumnValueAtRow(source, i, FalseValue);
-            base.SetColumnValueAtRow(source, rowNum, value);
+                    if (i != rowNum) Write(source, i, FalseValue);
+            Write(source, rowNum, value);
         }
 
-        object editValue;
+        /// <summary>A tick the column writes is stored at once, and only where it changes the row: Mono's column also
+        /// writes back a value the user did not change, into an edit of the row that it begins and leaves open, where the
+        /// screen's own writes to the row then go too, unseen by its buttons, which count stored values.</summary>
+        void Write(CurrencyManager source, int rowNum, object value)
+        {
+            if (Equals(GetColumnValueAtRow(source, rowNum), value)) return;
+            DataRowView row = source.List[rowNum] as DataRowView;
+            bool editing = row != null && row.Row.HasVersion(DataRowVersion.Proposed);
+            base.SetColumnValueAtRow(source, rowNum, value);
+            if (row != null && !editing) row.EndEdit();
+        }
+
+        CurrencyManager editSource;
+        int editRow = -1;
+        DataTable watched;
 
         protected override void Edit(CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string displayText, bool cellIsVisible)
         {
             if (GridCheckBoxBeforeChange == null || GridCheckBoxBeforeChange(this, new GridCheckBoxCheckedChangedEventArgs(rowNum)))
             {
-                editValue = GetColumnValueAtRow(source, rowNum);
+                Watch(source, rowNum);
                 base.Edit(source, rowNum, bounds, readOnly, displayText, cellIsVisible);
             }
         }
 
-        /// <summary>A tick the screen wrote to the row while its cell was edited (a click handler's) stays: the
-        /// column's own edit value, taken when the edit began, is not written back over it.</summary>
-        protected override bool Commit(CurrencyManager dataSource, int rowNum)
+        /// <summary>A tick the screen writes to the row whose cell the column edits (a click handler's) is the cell's
+        /// value from then on: the column edits the cell anew from it, so it shows that tick and writes none of its own
+        /// over it.</summary>
+        void Watch(CurrencyManager source, int rowNum)
         {
-            if (rowNum < dataSource.Count && !Equals(GetColumnValueAtRow(dataSource, rowNum), editValue))
+            editSource = source;
+            editRow = rowNum;
+            DataTable table = (source.List as DataView)?.Table;
+            if (table == watched) return;
+            if (watched != null) watched.ColumnChanged -= RowWritten;
+            watched = table;
+            if (watched != null) watched.ColumnChanged += RowWritten;
+        }
+
+        void RowWritten(object sender, DataColumnChangeEventArgs e)
+        {
+            DataGridCell cell = DataGridTableStyle?.DataGrid?.CurrentCell ?? new DataGridCell(-1, -1);
+            if (e.Column.ColumnName == MappingName && cell.RowNumber == editRow && cell.ColumnNumber == DataGridTableStyle.GridColumnStyles.IndexOf(this)
+                && editRow < editSource.Count && (editSource.List[editRow] as DataRowView)?.Row == e.Row)
             {
-                Abort(rowNum);
-                return true;
+                // Mono's column takes the value, then repaints the cell, which a grid that has not built its rows cannot find
+                try { base.Edit(editSource, editRow, Rectangle.Empty, false, null, true); }
+                catch (IndexOutOfRangeException) { }
             }
-            return base.Commit(dataSource, rowNum);
         }
     }
 
