@@ -875,6 +875,10 @@ namespace dramenix.tests
                 HostFixture.OnNextShown(edit => { lines = Table(edit, "dsInvoiceCreate1", "T_CM_INVOICEDTL").Copy(); edit.Close(); });
                 Click(form, "bntUpate");
                 Assert.Equal(new[] { "BAF COSU6261109940 2 150", "OF COSU6261109940 2 750" }, lines.Rows.Cast<DataRow>().Select(l => l["FEE_CD"] + " " + l["BL_NO"] + " " + System.Convert.ToDecimal(l["QUANTITY"]) + " " + System.Convert.ToDecimal(l["UNIT_PRICE"])).OrderBy(l => l));
+                // printed (its tax number asked first), it comes with its lines
+                HostFixture.OnNextShown(tax => { Enter(tax, "txtInvoiceno", "18001088"); Click(tax, "btnConfirm"); });
+                DataSet printed = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票").PerformClick());
+                Assert.Equal(new[] { "BAF", "OF" }, SortedColumn(printed.Tables["T_CM_INVOICEDTL"], "FEE_CD"));
             }
             finally { form.Close(); }
         }

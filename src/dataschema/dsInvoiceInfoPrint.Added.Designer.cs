@@ -1924,6 +1924,10 @@ namespace dramenix.client.cm.dataschema {
             
             private global::System.Data.DataColumn columnINVOICEDTL_ID;
             
+            private global::System.Data.DataColumn columnFEE_CD;
+            
+            private global::System.Data.DataColumn columnMAKEOUTAMOUNT;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_CM_INVOICEDTLDataTable() {
                 this.TableName = "T_CM_INVOICEDTL";
@@ -2074,6 +2078,8 @@ namespace dramenix.client.cm.dataschema {
                 this.columnQUANTITY = base.Columns["QUANTITY"];
                 this.columnAMOUNT = base.Columns["AMOUNT"];
                 this.columnINVOICEDTL_ID = base.Columns["INVOICEDTL_ID"];
+                this.columnFEE_CD = base.Columns["FEE_CD"];
+                this.columnMAKEOUTAMOUNT = base.Columns["MAKEOUTAMOUNT"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2094,6 +2100,10 @@ namespace dramenix.client.cm.dataschema {
                 base.Columns.Add(this.columnAMOUNT);
                 this.columnINVOICEDTL_ID = new global::System.Data.DataColumn("INVOICEDTL_ID", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnINVOICEDTL_ID);
+                this.columnFEE_CD = new global::System.Data.DataColumn("FEE_CD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFEE_CD);
+                this.columnMAKEOUTAMOUNT = new global::System.Data.DataColumn("MAKEOUTAMOUNT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMAKEOUTAMOUNT);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
