@@ -221,9 +221,12 @@ namespace dramenix.tests
             try
             {
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-10-15", "2026-11-30");
+                Put(form, "cmbCurrency", "USD");
                 ClickAndPaint(form, "btnQuery");
                 DataTable orders = F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"];
                 Assert.Contains("BL26110002", SortedColumn(orders, "ORDER_NO"));
+                // an FM order holds no currency: its USD fee line picks it
+                Assert.Contains("FM0001", SortedColumn(orders, "ORDER_NO"));
                 Assert.DoesNotContain("BL26110004", SortedColumn(orders, "ORDER_NO"));
 
                 Row(orders, "ORDER_NO", "BL26110002")["IsSelected"] = true;
@@ -231,11 +234,18 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "70021" }, SortedColumn(F<DataSet>(fees, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
                 fees.Close();
 
+                Row(orders, "ORDER_NO", "BL26110001")["IsSelected"] = true;
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("CM02501", HostFixture.Messages.Last());
                 Assert.Equal("Y", Row(orders, "ORDER_NO", "BL26110002")["FEE_ACCOUNT_TAG"]);
-                // posted with its fee lines: a new query of unposted orders no longer lists it
-                Assert.Equal("Y", Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '70021'")[0]["FEE_ACCOUNT_TAG"]);
+                // posted with its fee lines, each with its posting: a new query of unposted orders no longer lists it
+                DataRow line = Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '70021'")[0];
+                Assert.Equal("Y", line["FEE_ACCOUNT_TAG"]);
+                DataRow posting = Stored("PREACCOUNT", "PREACCOUNT_ID = '" + line["PREACCOUNT_ID"] + "'").Single();
+                Assert.Equal(new object[] { "BL26110002", "COSU6261100002", "C0001", "OF", "USD", "500", "500", "0", "1122" },
+                    new[] { "ORDER_NO", "BL_NO", "COLLECTER_CD", "FEE_CD", "CURRENCY_CD", "AMOUNT", "BALANCE", "COLLECT_TAG", "SUBJECT_CD" }.Select(c => posting[c]).ToArray());
+                // posted in USD: BL26110001's CNY payable is left unposted, and so the order
+                Assert.Equal(new object[] { "N", "N" }, new[] { Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '70012'")[0]["FEE_ACCOUNT_TAG"], Row(orders, "ORDER_NO", "BL26110001")["FEE_ACCOUNT_TAG"] });
                 ClickAndPaint(form, "btnQuery");
                 Assert.DoesNotContain("BL26110002", SortedColumn(orders, "ORDER_NO"));
 

@@ -8,9 +8,10 @@
 //            (never packaged), else "N", and the stored OPR_TIMES
 //   reverse  for each voucher sent, a reversing voucher (its lines with debit and credit swapped) under a new
 //            number; the original's lines hold that number in BACK_VOUCHER_NO and are the answer
-//   post     the fee lines of the orders the input picks (only those sent, where the input sends fee lines) are
-//            marked posted (FEE_ACCOUNT_TAG "Y"), and each order once none of its fee lines is left "N"; the
-//            answer is the orders picked
+//   post     the unposted fee lines of the orders the input picks (only those sent, where the input sends fee lines;
+//            only those of the parameter CURRENCY_CD, where given) are marked posted (FEE_ACCOUNT_TAG "Y") and each
+//            gets its posting (PREACCOUNT_ID, see Posting), and each order is marked once none of its fee lines is left
+//            "N"; the answer is the orders picked
 //   printed  the stored rows that share the KEYS column's value with a row sent are marked printed (those of
 //            PRINT_TIMES raised by one, PRINT_TAG "Y", PRINT_DT now, PRINT_NM the user, UPD_DATE now that the sent
 //            table holds) and are the answer
@@ -78,9 +79,14 @@ namespace COSCOCFW.Utils.HTTP
                     DataRow[] orders = Store.Tables[table].Rows.Cast<DataRow>().Where(r => Matches(r, input, result)).ToArray();
                     string[] ids = orders.Select(o => o["ORDER_ID"].ToString()).ToArray();
                     string[] fees = input.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().Select(f => f["FEEDETAIL_ID"].ToString()).ToArray() ?? new string[0];
+                    string currency = Convert.ToString(param?["CURRENCY_CD"]);
                     foreach (DataRow r in Store.Tables["T_CO_FEEDTL"]?.Rows.Cast<DataRow>().Where(f => ids.Contains(f["ORDER_ID"].ToString())
-                        && (fees.Length == 0 || fees.Contains(f["FEEDETAIL_ID"].ToString()))) ?? new DataRow[0])
+                        && (fees.Length == 0 || fees.Contains(f["FEEDETAIL_ID"].ToString())) && (currency == "" || Convert.ToString(f["CURRENCY_CD"]) == currency)
+                        && Convert.ToString(f["FEE_ACCOUNT_TAG"]) != "Y") ?? new DataRow[0])
+                    {
                         r["FEE_ACCOUNT_TAG"] = "Y";
+                        Put(r, "PREACCOUNT_ID", Posting(r));
+                    }
                     TagByLines(orders, "FEE_ACCOUNT_TAG");
                     Persist();
                     BcAnswer(result, Store.Tables[table], orders);
@@ -302,6 +308,23 @@ namespace COSCOCFW.Utils.HTTP
             }
             Persist();
             BcAnswer(result, stored, rows);
+        }
+
+        /// <summary>A fee line's posting, one per line as the write-off screens read postings (PREACCOUNT), numbered as
+        /// the store numbers new rows: its order, bill, vessel, voyage, sailing date, payer, fee, currency and side, its
+        /// amount as amount and balance, the receivable (1122) or payable (2202) subject. Its id.</summary>
+        static object Posting(DataRow line)
+        {
+            DataTable postings = Store.Tables["PREACCOUNT"];
+            DataRow p = postings.NewRow();
+            p["PREACCOUNT_ID"] = NextId(postings, postings.Columns["PREACCOUNT_ID"]);
+            postings.Rows.Add(p);
+            foreach (string c in new[] { "ORDER_NO", "BL_NO", "VESSEL_NM", "VOYAGE", "SAILING_DT", "COLLECTER_CD", "COLLECTER", "FEE_CD", "FEE_NM", "CURRENCY_CD", "COLLECT_TAG" })
+                Put(p, c, line[c]);
+            foreach (string c in new[] { "AMOUNT", "BALANCE" }) Put(p, c, line["BIZ_AMT"]);
+            Put(p, "CANCEL_STS", "N");
+            Put(p, "SUBJECT_CD", Convert.ToString(line["COLLECT_TAG"]) == "1" ? "2202" : "1122");
+            return p["PREACCOUNT_ID"];
         }
 
         /// <summary>Sets a column of a store row, adding the column to the store table where it has none.</summary>
