@@ -310,21 +310,24 @@ namespace COSCOCFW.Utils.HTTP
             BcAnswer(result, stored, rows);
         }
 
-        /// <summary>A fee line's posting, one per line as the write-off screens read postings (PREACCOUNT), numbered as
-        /// the store numbers new rows: its order, bill, vessel, voyage, sailing date, payer, fee, currency and side, its
-        /// amount as amount and balance, the receivable (1122) or payable (2202) subject. Its id.</summary>
+        /// <summary>A fee line's posting, one per line, in the write-off screens' postings (PREACCOUNT) and the client's
+        /// (T_CM_PREACCOUNT), numbered as the store numbers new rows: its order, bill, vessel, voyage, sailing date, payer,
+        /// fee, currency and side, its amount as amount and balance, the receivable (1122) or payable (2202) subject. Its id.</summary>
         static object Posting(DataRow line)
         {
-            DataTable postings = Store.Tables["PREACCOUNT"];
-            DataRow p = postings.NewRow();
-            p["PREACCOUNT_ID"] = NextId(postings, postings.Columns["PREACCOUNT_ID"]);
-            postings.Rows.Add(p);
-            foreach (string c in new[] { "ORDER_NO", "BL_NO", "VESSEL_NM", "VOYAGE", "SAILING_DT", "COLLECTER_CD", "COLLECTER", "FEE_CD", "FEE_NM", "CURRENCY_CD", "COLLECT_TAG" })
-                Put(p, c, line[c]);
-            foreach (string c in new[] { "AMOUNT", "BALANCE" }) Put(p, c, line["BIZ_AMT"]);
-            Put(p, "CANCEL_STS", "N");
-            Put(p, "SUBJECT_CD", Convert.ToString(line["COLLECT_TAG"]) == "1" ? "2202" : "1122");
-            return p["PREACCOUNT_ID"];
+            object id = NextId(Store.Tables["PREACCOUNT"], Store.Tables["PREACCOUNT"].Columns["PREACCOUNT_ID"]);
+            foreach (DataTable postings in new[] { Store.Tables["PREACCOUNT"], Store.Tables["T_CM_PREACCOUNT"] })
+            {
+                DataRow p = postings.NewRow();
+                postings.Rows.Add(p);
+                foreach (string c in new[] { "ORDER_ID", "ORDER_NO", "BL_NO", "VESSEL_NM", "VOYAGE", "SAILING_DT", "COLLECTER_CD", "COLLECTER", "FEE_CD", "FEE_NM", "CURRENCY_CD", "COLLECT_TAG" })
+                    Put(p, c, line[c]);
+                foreach (string c in new[] { "AMOUNT", "BALANCE" }) Put(p, c, line["BIZ_AMT"]);
+                Put(p, "PREACCOUNT_ID", id);
+                Put(p, "CANCEL_STS", "N");
+                Put(p, "SUBJECT_CD", Convert.ToString(line["COLLECT_TAG"]) == "1" ? "2202" : "1122");
+            }
+            return id;
         }
 
         /// <summary>Sets a column of a store row, adding the column to the store table where it has none.</summary>
