@@ -381,6 +381,14 @@ namespace dramenix.tests
                 Assert.DoesNotContain("2611000002", Column(vouchers, "VOUCHER_NO"));
 
                 // a packaged manual voucher may no longer be changed by its maker
+                // packaged again from 已打包, it is listed there with every other packaged voucher
+                Put(form, "cmbOPR_TIMES", "1");
+                Click(form, "bntquery");
+                Row(vouchers, "VOUCHER_NO", "2611000002")["SELECT"] = true;
+                Answering(DialogResult.No, () => Click(form, "bntSave"));
+                Click(form, "bntquery");
+                Assert.Equal(new[] { "2611000001", "2611000002" }, SortedColumn(vouchers, "VOUCHER_NO"));
+                Put(form, "cmbOPR_TIMES", "0");
                 Put(form, "txtWORKYYYYMM", "2026-12");
                 Click(form, "bntquery");
                 Row(vouchers, "VOUCHER_NO", "2612000003")["SELECT"] = true;
