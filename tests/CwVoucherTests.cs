@@ -153,9 +153,11 @@ namespace dramenix.tests
                 try
                 {
                     DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
-                    Assert.Equal(new[] { "1001", "1122" }, Column(lines, "SUBJECT_CD"));
+                    Assert.Equal(new[] { "1001", "224101" }, Column(lines, "SUBJECT_CD"));
                     // edited lines are loaded unchanged (the edit mode arguments all arrive)
                     Assert.False(F<DataSet>(editor, "dsMakeCreateVoucherList1").HasChanges());
+                    // this screen asks a customer on the cash line too
+                    lines.Rows[0]["PAYER_CD"] = "C0001";
                     foreach (DataRow line in lines.Rows) line["AMOUNT"] = 600m;
                     HostFixture.Messages.Clear();
                     Click(editor, "bntSave");
@@ -379,8 +381,6 @@ namespace dramenix.tests
                 Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2611000002'"), r => Assert.Equal("1", r["OPR_TIMES"].ToString()));
                 Click(form, "bntquery");
                 Assert.DoesNotContain("2611000002", Column(vouchers, "VOUCHER_NO"));
-
-                // a packaged manual voucher may no longer be changed by its maker
                 // packaged again from 已打包, it is listed there with every other packaged voucher
                 Put(form, "cmbOPR_TIMES", "1");
                 Click(form, "bntquery");
@@ -389,6 +389,8 @@ namespace dramenix.tests
                 Click(form, "bntquery");
                 Assert.Equal(new[] { "2611000001", "2611000002" }, SortedColumn(vouchers, "VOUCHER_NO"));
                 Put(form, "cmbOPR_TIMES", "0");
+
+                // a packaged manual voucher may no longer be changed by its maker
                 Put(form, "txtWORKYYYYMM", "2026-12");
                 Click(form, "bntquery");
                 Row(vouchers, "VOUCHER_NO", "2612000003")["SELECT"] = true;

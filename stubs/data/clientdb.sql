@@ -60,7 +60,7 @@ INSERT INTO T_CM_SUBJECT VALUES ('100201', '银行存款-人民币', '1', 'CNY',
 INSERT INTO T_CM_SUBJECT VALUES ('100202', '银行存款-美元', '1', 'USD', '0', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', '2', '2', '90', 'N', 'N', 'N', 'BU01', 'N');
 INSERT INTO T_CM_SUBJECT VALUES ('1122', '应收账款', '2', NULL, '0', 'N', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', '0', '1', '10', 'Y', 'N', 'Y', 'BU01', 'N');
 INSERT INTO T_CM_SUBJECT VALUES ('224101', '其他应付款-暂收款', '3', NULL, '1', 'N', 'N', 'Y', 'N', 'N', 'N', 'N', '0', '0', '10', 'N', 'N', 'N', 'BU01', NULL);
-INSERT INTO T_CM_SUBJECT VALUES ('122101', '其他应收款-暂付款', '3', 'USD', '2', 'N', 'N', 'Y', 'N', 'N', 'N', 'N', '1', '0', '21', 'N', 'Y', 'N', 'BU01', 'N');
+INSERT INTO T_CM_SUBJECT VALUES ('122101', '其他应收款-暂付款', '3', 'USD', '2', 'N', 'N', 'Y', 'N', 'N', 'N', 'N', '1', '1', '21', 'N', 'Y', 'N', 'BU01', 'N');
 INSERT INTO T_CM_SUBJECT VALUES ('6051', '代理业务收入', '5', NULL, '0', 'N', 'Y', 'N', 'N', 'Y', 'Y', 'N', '2', '2', '90', 'N', 'Y', 'N', 'BU01', 'N');
 INSERT INTO T_CM_SUBJECT VALUES ('1012', '其他货币资金', '0', 'CNY', '0', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', '2', '2', '90', 'N', 'N', 'N', 'BU01', 'Y');
 
