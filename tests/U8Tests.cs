@@ -301,6 +301,12 @@ namespace dramenix.tests
                 Click(form, "btnQuery");
                 DataTable payables = Table(form, "dsPaymentPreaccountToIncome1", "T_CM_PREACCOUNT");
                 Assert.Equal(new[] { "8201" }, Column(payables, "PREACCOUNT_ID"));
+                // the payee is a condition too
+                Put(form, "lkpCollecter", "C0002");
+                Click(form, "btnQuery");
+                Assert.Empty(payables.Rows);
+                Put(form, "lkpCollecter", "C0003");
+                Click(form, "btnQuery");
 
                 Put(form, "textBox1", "汉堡贸易代理费转收入");
                 Put(form, "cmbOrderType", "1");

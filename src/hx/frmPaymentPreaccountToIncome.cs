@@ -1104,6 +1104,7 @@ namespace dramenix.client.cm.hx
 			this.lkpCollecter.Size = new System.Drawing.Size(120, 21);
 			this.lkpCollecter.TabIndex = 3;
 			this.lkpCollecter.Value = null;
+			this.lkpCollecter.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dsFreightQuery1, "QUERYCON.COLLECTER_CD", true));
 			// 
 			// label2
 			// 
