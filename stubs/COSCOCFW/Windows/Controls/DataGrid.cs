@@ -168,10 +168,18 @@ namespace COSCOCFW.Windows.Controls
         public DataGridCheckAllBoolColumn()
         {
             ChkSelectAll.CheckedChanged += (s, e) => OnCheckAll();
-            // Mono's column starts as if it edited row 0: until it edits a cell, it shows that row unticked and writes
-            // it so when the grid leaves the row
+            Forget(this, EventArgs.Empty);
+        }
+
+        /// <summary>Drops the edit Mono's column holds: it starts as if it edited row 0, and keeps the edit of a list
+        /// cleared for a new query or no longer bound (the grid gives up the cell then); until it edits a cell, it shows
+        /// that row of the list with the held tick and writes it so when the grid leaves the row.</summary>
+        void Forget(object sender, EventArgs e)
+        {
             typeof(System.Windows.Forms.DataGridBoolColumn).GetField("editing_row", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(this, -1);
         }
+
+        protected override void ConcedeFocus() { Forget(this, EventArgs.Empty); }
 
         public bool AllowNull { get; set; } = true;
         public bool AllowCheckAll { get; set; }
@@ -234,9 +242,9 @@ namespace COSCOCFW.Windows.Controls
             editRow = rowNum;
             DataTable table = (source.List as DataView)?.Table;
             if (table == watched) return;
-            if (watched != null) watched.ColumnChanged -= RowWritten;
+            if (watched != null) { watched.ColumnChanged -= RowWritten; watched.TableCleared -= Forget; }
             watched = table;
-            if (watched != null) watched.ColumnChanged += RowWritten;
+            if (watched != null) { watched.ColumnChanged += RowWritten; watched.TableCleared += Forget; }
         }
 
         void RowWritten(object sender, DataColumnChangeEventArgs e)
