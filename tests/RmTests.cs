@@ -219,6 +219,25 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Business_invoices_are_ticked_by_click_and_counted_and_a_new_query_comes_unticked()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+            try
+            {
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 6));
+                ClickAndPaint(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                foreach (string no in new[] { "BI2611003", "BI2611005", "BI2611003", "BI2611002" }) RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", no);
+                Assert.Equal(new[] { "BI2611002", "BI2611005" }, list.Select("ISSELECT = true", "INVOICE_NO").Select(r => r["INVOICE_NO"].ToString()));
+                Assert.Equal("CM00006", LastMessage(() => F<ContextMenu>(form, "cMenu_Update").MenuItems[2].PerformClick()));
+                Enter(form, "txtBL_NO", "BL9206");
+                ClickAndPaint(form, "btnQuery");
+                Assert.Empty(list.Select("ISSELECT = true"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Customised_invoices_start_from_the_fees_of_a_bill_of_lading()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");

@@ -890,6 +890,7 @@ namespace dramenix.client.cm.rm
             DataGridTableStyle[] styles = new DataGridTableStyle[] { this.dataGridTableStyle1 };
             this.dgrT_CM_INVOICE.TableStyles.AddRange(styles);
             this.dgrT_CM_INVOICE.GetBrush += new GetBrushEventHandler(this.dgrT_CM_INVOICE_GetBrush);
+            this.dgrT_CM_INVOICE.MouseUp += new MouseEventHandler(this.dgrT_CM_INVOICE_MouseUp);
             this.dsInvoice1.DataSetName = "dsInvoice";
             this.dsInvoice1.Locale = new CultureInfo("en-US");
             this.dsInvoice1.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
