@@ -176,8 +176,10 @@ namespace COSCOCFW.Windows.Controls
         /// that row of the list with the held tick and writes it so when the grid leaves the row.</summary>
         void Forget(object sender, EventArgs e)
         {
-            typeof(System.Windows.Forms.DataGridBoolColumn).GetField("editing_row", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(this, -1);
+            EditingRow?.SetValue(this, -1);
         }
+
+        static readonly FieldInfo EditingRow = typeof(System.Windows.Forms.DataGridBoolColumn).GetField("editing_row", BindingFlags.Instance | BindingFlags.NonPublic);
 
         protected override void ConcedeFocus() { Forget(this, EventArgs.Empty); }
 
