@@ -157,7 +157,7 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void Handcraft_invoice_query_needs_an_ordered_amount_range()
+        public void Handcraft_invoice_query_needs_an_ordered_amount_range_and_lists_the_invoices_within_it()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
             try
@@ -168,6 +168,15 @@ namespace dramenix.tests
                 Click(form, "btnQuery");
                 Assert.Equal(new[] { "CM01403" }, HostFixture.Messages);
                 Assert.Empty(Table(form, "dsInvoice1", "T_CM_INVOICE").Rows);
+                // a range lists the invoices within it, either bound included
+                Enter(form, "txtBL_NO", "");
+                Put(form, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 1));
+                Enter(form, "txtBEGIN", "100");
+                Enter(form, "txtEND", "1200");
+                Click(form, "btnQuery");
+                DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
+                Assert.Subset(new System.Collections.Generic.HashSet<string>(Column(list, "INVOICE_NO")), new System.Collections.Generic.HashSet<string> { "HI2611001", "HI2611002" });
+                Assert.All(list.Rows.Cast<DataRow>(), r => Assert.InRange(System.Convert.ToDecimal(r["AMOUNT"]), 100m, 1200m));
             }
             finally { form.Close(); }
         }
