@@ -210,6 +210,47 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "DOC", "THC" }, SortedColumn(list.Tables["T_C0_FEEDTL"], "FEE_CD"));
                 Assert.Equal(900m, list.Tables["SUM"].Rows.Cast<DataRow>().Single()["SALE_AMT"]);
                 Assert.Equal("系统管理员", list.Tables["QUERYCON"].Rows[0]["OPER_NM"]);
+
+                // a line reads its posting's write-offs: FM0003's USD line posted, then 100 of it written off by a receipt
+                COSCOCFW.Windows.Controls.Form posting = Open("cm.bl.frmPreAccount");
+                Dates(posting, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-01", "2026-12-10");
+                Put(posting, "cmbCurrency", "USD");
+                ClickAndPaint(posting, "btnQuery");
+                Row(F<DataSet>(posting, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO", "FM0003")["IsSelected"] = true;
+                ClickAndPaint(posting, "btnAccount");
+                posting.Close();
+                COSCOCFW.Windows.Controls.Form register = Open("cm.hx.frmGatheringRegister");
+                HostFixture.OnNextShown(edit =>
+                {
+                    Put(edit, "lkpCollecter", "C001");
+                    Put(edit, "lkpFactCollecter", "C001");
+                    Put(edit, "cmbCurrency", "USD");
+                    Put(edit, "numAmount", "100");
+                    Put(edit, "cmbCollectType", "11");
+                    Put(edit, "cmbAccountType", "1");
+                    Put(edit, "lkpSubject", "100202");
+                    Put(edit, "dtFactCollectDate", new DateTime(2026, 12, 10));
+                    Enter(edit, "txtRemark", "收上海货主FMBL0003运费");
+                    Click(edit, "btnSave");
+                    edit.Close();
+                });
+                Click(register, "btnNew");
+                Put(register, "txtBatchNo", Stored("T_CM_BANKACCT", "DESCRIPTION = '收上海货主FMBL0003运费'").Single()["BATCH_NO"].ToString());
+                ClickAndPaint(register, "btnQuery");
+                F<DataSet>(register, "dsBankAcct1").Tables["T_CM_BANKACCT"].Rows[0]["IsSelected"] = true;
+                COSCOCFW.Windows.Controls.Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
+                Enter(verify, "txtBlNo", "FMBL0003");
+                ClickAndPaint(verify, "btnQuery");
+                F<DataSet>(verify, "dsVerifyData1").Tables["PREACCOUNT"].Rows[0]["IsSelected"] = true;
+                F<DataSet>(verify, "dsVerifyData1").Tables["PREACCOUNT"].Rows[0]["CANCEL_AMOUNT"] = 100m;
+                Answering(DialogResult.No, () => ClickAndPaint(verify, "btnSave"));
+                verify.Close();
+                register.Close();
+                Vessel(form, "lkpVoyage", "COSCO ASIA", "101E");
+                Put(form, "cmbCancelStatus", "N");
+                ClickAndPaint(form, "btnQuery");
+                DataRow written = Row(lines, "FEEDETAIL_ID", "91031");
+                Assert.Equal("100:N", Convert.ToDecimal(written["CANCEL_AMOUNT"]).ToString("0") + ":" + written["CANCEL_STS"]);
             }
             finally { form.Close(); }
         }
@@ -234,7 +275,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "70021" }, SortedColumn(F<DataSet>(fees, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
                 fees.Close();
 
-                Row(orders, "ORDER_NO", "BL26110001")["IsSelected"] = true;
+                Row(orders, "ORDER_NO", "FM0011")["IsSelected"] = true;
                 ClickAndPaint(form, "btnAccount");
                 Assert.Equal("CM02501", HostFixture.Messages.Last());
                 Assert.Equal("Y", Row(orders, "ORDER_NO", "BL26110002")["FEE_ACCOUNT_TAG"]);
@@ -244,10 +285,11 @@ namespace dramenix.tests
                 DataRow posting = Stored("PREACCOUNT", "PREACCOUNT_ID = '" + line["PREACCOUNT_ID"] + "'").Single();
                 Assert.Equal(new object[] { "BL26110002", "COSU6261100002", "C0001", "OF", "USD", "500", "500", "0", "1122" },
                     new[] { "ORDER_NO", "BL_NO", "COLLECTER_CD", "FEE_CD", "CURRENCY_CD", "AMOUNT", "BALANCE", "COLLECT_TAG", "SUBJECT_CD" }.Select(c => posting[c]).ToArray());
-                // posted in USD: BL26110001's CNY payable is left unposted, and so the order
-                Assert.Equal(new object[] { "N", "N" }, new[] { Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '70012'")[0]["FEE_ACCOUNT_TAG"], Row(orders, "ORDER_NO", "BL26110001")["FEE_ACCOUNT_TAG"] });
+                // posted in USD: FM0011's CNY payable is left unposted, and so the order
+                Assert.Equal(new object[] { "Y", "N", "N" }, new[] { Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '91111'")[0]["FEE_ACCOUNT_TAG"], Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '91113'")[0]["FEE_ACCOUNT_TAG"], Row(orders, "ORDER_NO", "FM0011")["FEE_ACCOUNT_TAG"] });
                 ClickAndPaint(form, "btnQuery");
                 Assert.DoesNotContain("BL26110002", SortedColumn(orders, "ORDER_NO"));
+                Assert.DoesNotContain("FM0011", SortedColumn(orders, "ORDER_NO"));
 
                 F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
                 Vessel(form, "lkpVoyage", "XIN HAI FENG", "105W");
