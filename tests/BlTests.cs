@@ -180,7 +180,8 @@ namespace dramenix.tests
                 Vessel(form, "lkpVoyage", "COSCO PRIDE", "012E");
                 ClickAndPaint(form, "btnQuery");
                 DataTable lines = F<DataSet>(form, "dsFreightList1").Tables["T_CO_FEEDTL"];
-                Assert.Equal(new[] { "70011", "70012", "70021", "70041", "70042" }, SortedColumn(lines, "FEEDETAIL_ID"));
+                // in their stored order, as a page of them is cut from it
+                Assert.Equal(new[] { "70011", "70012", "70021", "70041", "70042" }, Column(lines, "FEEDETAIL_ID"));
                 Assert.Equal("*2", lines.Rows.Cast<DataRow>().Single(r => r["FEEDETAIL_ID"].ToString() == "70011")["VERIFYRECORDCOUNT"]);
                 Assert.Contains("USD 收 1500.00", F<Control>(form, "lblSum").Text);
 

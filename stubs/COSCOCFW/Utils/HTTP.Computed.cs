@@ -97,7 +97,8 @@ namespace COSCOCFW.Utils.HTTP
             foreach (var a in Items(rule, "ADD"))
                 work.Tables[a.Key.Split('.')[0]].Columns.Add(a.Key.Split('.')[1], typeof(decimal), Literals(a.Value, input, param));
             string filter = Literals(Text(rule, "FILTER"), input, param);
-            DataRow[] rows = filter == "" ? src.Select() : src.Select(filter);
+            // Select answers in the order of an index where a relation made one: the rows keep their stored order
+            DataRow[] rows = src.Rows.Cast<DataRow>().Intersect(filter == "" ? src.Select() : src.Select(filter)).ToArray();
             var columns = Items(rule, "COLUMNS").ToList();
             var sums = Items(rule, "SUMS").ToList();
             string[] by = Items(rule, "BY").Select(i => i.Key).ToArray();
