@@ -94,8 +94,8 @@ namespace dramenix.tests
                 // the bill lines are the stored fee lines of any range, as the detail's are
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-12-01", "2026-12-31");
                 ClickAndPaint(form, "bntQuery");
-                Assert.Equal(new[] { "COSU6261200101", "COSU6261200102", "COSU6261200103", "FMBL0003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
-                Assert.EndsWith("USD(1800.00)", F<Control>(form, "labTotal").Text);
+                Assert.Equal(new[] { "COSU6261200101", "COSU6261200102", "COSU6261200103", "FDBL0001", "FDBL0001", "FDBL0002", "FDBL0003", "FDBL0004", "FMBL0003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.EndsWith("CNY(1700.00),USD(3400.00)", F<Control>(form, "labTotal").Text);
 
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 ClickAndPaint(form, "bntQuery");
@@ -247,6 +247,10 @@ namespace dramenix.tests
                 Answering(DialogResult.No, () => ClickAndPaint(verify, "btnSave"));
                 verify.Close();
                 register.Close();
+                // the totals come by currency, receivable before payable, as the label joins them
+                Vessel(form, "lkpVoyage", "中远晨星", "099W");
+                ClickAndPaint(form, "btnQuery");
+                Assert.EndsWith("CNY 收 900.00 付 4150.00;USD 收 4950.00", F<Control>(form, "lblSum").Text);
                 Vessel(form, "lkpVoyage", "COSCO ASIA", "101E");
                 Put(form, "cmbCancelStatus", "N");
                 ClickAndPaint(form, "btnQuery");

@@ -163,6 +163,11 @@ namespace dramenix.tests
                     Click(editor, "bntSave");
                     Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
                     Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2612000002'"), r => Assert.Equal("600", Convert.ToDecimal(r["AMOUNT"]).ToString("0")));
+                    // the saved lines are shown once, and a second save in the window is stored too
+                    Assert.Equal(2, lines.Rows.Count);
+                    foreach (DataRow line in lines.Rows) line["AMOUNT"] = 650m;
+                    Click(editor, "bntSave");
+                    Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2612000002'"), r => Assert.Equal("650", Convert.ToDecimal(r["AMOUNT"]).ToString("0")));
                 }
                 finally { editor.Close(); }
 
@@ -240,6 +245,7 @@ namespace dramenix.tests
                 Assert.Equal(vouchers.Rows[0]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
                 Assert.NotEmpty(lines.Rows);
 
+                Click(form, "btnLast");
                 HostFixture.OnNextShown(dialog =>
                 {
                     Put(dialog, "txtVOUCHER_NO", "2612000001");
@@ -248,6 +254,9 @@ namespace dramenix.tests
                 Click(form, "bntQuery");
                 Assert.Equal(new[] { "2612000001" }, Column(vouchers, "VOUCHER_NO"));
                 Assert.Equal(new[] { "122101", "1122" }, Column(lines, "SUBJECT_CD"));
+                Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                // the grid had scrolled to the last voucher of the longer list
+                Click(form, "btnFirst");
                 Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
             }
             finally { form.Close(); }

@@ -330,6 +330,10 @@ namespace dramenix.tests
                 Enter(form, "txtBL_NO", "FDBL0002");
                 Click(form, "bntQuery");
                 Assert.Equal(new[] { "FDBL0002:C0001:CNY:500:300" }, payments.Rows.Cast<DataRow>().Select(r => r["BL_NO"] + ":" + r["CONSIGNER_CD"] + ":" + r["CURRENCY_CD"] + ":" + r["AMOUNT"] + ":" + r["GATHERING_AMOUNT"]));
+                // the receivables alone: the bill's CNY lines are payables
+                Enter(form, "txtBL_NO", "COSU6261109901");
+                Click(form, "bntQuery");
+                Assert.Equal(new[] { "USD" }, payments.Rows.Cast<DataRow>().Select(r => r["CURRENCY_CD"].ToString()));
                 Enter(form, "txtBL_NO", "NOSUCHBL");
                 Click(form, "bntQuery");
                 Assert.Equal("PB00008", HostFixture.Messages.Last());

@@ -155,6 +155,8 @@ namespace dramenix.tests
                 Row(Table(create, "dsPaymentList1", "T_CM_BANKACCT"), "BATCH_NO", "FK2611-0004")["SELECT"] = true;
                 Click(create, "bntSave");
                 Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                // a new notice is listed as not yet printed
+                Assert.Equal("N", Row(Table(create, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "BATCH_NO", "FK2611-0004")["PRINT_TAG"]);
             }
             finally { create.Close(); }
             Form form = Open("cm.hx.frmCreatePaymentApplication");

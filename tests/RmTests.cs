@@ -287,17 +287,20 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "RC2611002" }, Column(list, "INVOICE_NO"));
                 list.Rows[0]["ISSELECT"] = true;
                 GridRows(form, "dgrT_CM_INVOICE").EndCurrentEdit();
+                int shown = 0;
                 HostFixture.OnNextShown(view =>
                 {
                     Enter(view, "txtRemark", "拼箱运费");
-                    // the screen ends no edit before saving: moving off the receipt does
-                    ((CurrencyManager)view.BindingContext[F<DataSet>(view, "dsInvoiceCreate1"), "T_CM_INVOICE"]).EndCurrentEdit();
                     Click(view, "btnSave");
+                    shown = Table(view, "dsInvoiceCreate1", "T_CM_INVOICEDTL").Rows.Count;
                     view.Close();
                 });
                 Click(form, "bntUpdate");
                 Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
-                Assert.Equal("拼箱运费", Stored("T_CM_INVOICE", "INVOICE_NO = 'RC2611002'").Single()["REMARK"]);
+                DataRow receipt = Stored("T_CM_INVOICE", "INVOICE_NO = 'RC2611002'").Single();
+                Assert.Equal("拼箱运费", receipt["REMARK"]);
+                // the saved receipt stays on screen with its lines
+                Assert.Equal(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Length, shown);
             }
             finally { form.Close(); }
         }
@@ -445,6 +448,8 @@ namespace dramenix.tests
                 DataRow receipt = Stored("T_CM_INVOICE", "INVOICE_NO = '" + fees.Single(f => f["FEE_CD"].ToString() == "BAF")["INVOICE_NO"] + "'").Single();
                 Assert.Equal(1200m, System.Convert.ToDecimal(receipt["AMOUNT"]));
                 Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Select(r => r["FEE_CD"].ToString()).OrderBy(c => c));
+                // each line under an id of its own, not the screen's counter
+                Assert.All(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'"), r => Assert.True(System.Convert.ToDecimal(r["INVOICEDTL_ID"]) > 0));
                 list = OpenAnsweringOk("cm.rm.frmReceiptManage");
                 Enter(list, "txtBL_NO", "COSU6261109901");
                 ClickAndPaint(list, "btnQuery");

@@ -15,6 +15,7 @@
 //             OTHER.COL joins a table named before (OTHER) instead of the source
 //   ADD       "TABLE.COL=EXPR;..." number columns added to a working copy (the source or a related table) that
 //             the other expressions read, e.g. a signed amount to be summed as Sum(Child(NAME).COL)
+//   ORDER     "COL;..."           the answer columns its rows are sorted by (else the source rows' stored order)
 //   KEYS      "COL;..."           the only columns of the request's condition rows that pick source rows
 //   FILTER    an expression the source rows must also meet
 //   CONDITIONS "NAME=COLUMN;..." conditions the screen names otherwise than the source (HTTP.cs); "NAME=#NAME" is read
@@ -108,6 +109,8 @@ namespace COSCOCFW.Utils.HTTP
                 if (!table.Columns.Contains(c.Key))
                     table.Columns.Add(c.Key, sums.Contains(c) ? typeof(decimal) : c.Value == "ROW_NUMBER" ? typeof(int) : typeof(string));
             Func<DataRow, string, object> value = (r, c) => r.Table.Columns.Contains("#" + c) ? r["#" + c] : r[c];
+            foreach (string o in Items(rule, "ORDER").Select(i => i.Key).Reverse())
+                rows = rows.OrderBy(r => Convert.ToString(value(r, o)), StringComparer.Ordinal).ToArray();
             table.BeginLoadData();
             if (sums.Count == 0)
                 foreach (DataRow r in rows)

@@ -5,8 +5,9 @@
 //              DES_OU) get CANCEL_STS "Y", so a new query of the written-off state lists them
 //   paynotify  new payment notices (cm.hx.PaymentApplyCmd createPayNotify): one T_CM_PAYNOTIFY per payment sent, numbered
 //              "FT" + yyMM + "-" + the month's next sequence, the user as recorder, not yet vouchered, approved or
-//              printed; the new notices are the answer (the payment list, queryPayNotifyDetail, is computed: a payment
-//              whose batch has a notice shows its number and counts as notified)
+//              printed; the new notices are the answer, with no print tag (the screen reads any as printed) (the
+//              payment list, queryPayNotifyDetail, is computed: a payment whose batch has a notice shows its number
+//              and counts as notified)
 //   payvoucher a notice's voucher (cm.hx.PaymentApplyCmd createVoucher): each notice sent gets IF_VOUCHER "Y", a new
 //              VOUCHER_NO (yyMM + sequence, as manual vouchers) and VOUCHER_DT today; the notices are the answer
 //   approve    approval or rejection of notices (cm.hx.CheckPaymentCmd modify): CLOSE_STS (and OPINION) as sent, the
@@ -69,6 +70,7 @@ namespace COSCOCFW.Utils.HTTP
                 notices.Rows.Add(n);
                 DataRow shown = answer.NewRow();
                 Copy(n, shown, DataRowVersion.Current);
+                if (answer.Columns.Contains("PRINT_TAG")) shown["PRINT_TAG"] = DBNull.Value;
                 answer.Rows.Add(shown);
             }
             answer.AcceptChanges();

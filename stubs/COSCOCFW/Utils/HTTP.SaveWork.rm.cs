@@ -4,11 +4,12 @@
 //                   request's COMBINEFLAG names (BL_NO, VOYAGE or COLLECTER), payer and currency, under a placeholder
 //                   INVOICE_ID (-1, -2, ...), its AMOUNT the fees' BIZ_AMT summed; one T_CM_INVOICEDTL per fee code of
 //                   it, amounts summed; the fees themselves carry the receipt's INVOICE_ID; nothing is stored
-//   receipt, invoice  a receipt / invoice save: each T_CM_INVOICE not yet stored (added, or under a placeholder id)
-//                   gets a new INVOICE_ID and INVOICE_NO ("RC" / "INV", yyMM of INVOICE_DT, the first sequence of that
-//                   month the store does not hold), INVOICE_TYPE and INVOICE_STS from the request's parameters (a
-//                   receipt: 2 and 0), its lines (new INVOICEDTL_IDs) and fees that id and number (the fees marked
-//                   INVOICEMADE 1 in the store); the invoices and lines are saved and answered with the fees
+//   receipt, invoice  a receipt / invoice save (also a receipt's update): each T_CM_INVOICE not yet stored (added,
+//                   or under a placeholder id) gets a new INVOICE_ID and INVOICE_NO ("RC" / "INV", yyMM of INVOICE_DT,
+//                   the first sequence of that month the store does not hold), INVOICE_TYPE and INVOICE_STS from the
+//                   request's parameters (a receipt: 2 and 0), its lines and fees that id and number (the fees marked
+//                   INVOICEMADE 1 in the store); new lines get new INVOICEDTL_IDs; the invoices and lines are saved
+//                   and answered whole, with the fees
 //   answer          the invoices and lines sent are answered as they are, nothing stored (a customised invoice's create)
 //   revoketax       the stored invoices sent lose their tax number (TAX_INVOICE_NO empty) and are answered
 //   transform       the invoices sent are voided (INVOICE_STS 2) and each made a receipt: a copy with its lines saved
@@ -101,9 +102,10 @@ namespace COSCOCFW.Utils.HTTP
                 foreach (DataTable t in new[] { heads, input.Tables["T_CM_INVOICEDTL"], input.Tables["T_CO_FEEDTL"] })
                     foreach (DataRow r in t?.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Equals(Convert.ToString(r["INVOICE_ID"]), Convert.ToString(old))).ToArray() ?? new DataRow[0])
                     {
+                        if (t.TableName != "T_CO_FEEDTL" && r.RowState == DataRowState.Unchanged) r.SetAdded();
                         Set(r, "INVOICE_ID", id);
                         SetHeld(r, "INVOICE_NO", number);
-                        if (t.TableName != "T_CO_FEEDTL") { if (r.RowState == DataRowState.Unchanged) r.SetAdded(); continue; }
+                        if (t.TableName != "T_CO_FEEDTL") continue;
                         // the fee itself is marked in the store (only these columns: the fee sent holds fewer than the store's)
                         SetHeld(r, "INVOICEMADE", "1");
                         r.AcceptChanges();
@@ -117,8 +119,8 @@ namespace COSCOCFW.Utils.HTTP
             decimal line = lines == null ? 1 : Convert.ToDecimal(NextId(lines, lines.Columns["INVOICEDTL_ID"]));
             foreach (DataRow r in sentLines?.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added).ToArray() ?? new DataRow[0])
                 SetHeld(r, "INVOICEDTL_ID", line++);
-            Save(result, input);
-            if (input.Tables["T_CO_FEEDTL"] != null) result.Merge(input.Tables["T_CO_FEEDTL"], false, result.Tables.Contains("T_CO_FEEDTL") ? MissingSchemaAction.Ignore : MissingSchemaAction.Add);
+            Save(null, input);
+            AnswerInvoices(result, input);
         }
 
         /// <summary>The invoices and lines sent, answered as they are (nothing stored).</summary>

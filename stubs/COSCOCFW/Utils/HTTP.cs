@@ -72,12 +72,8 @@ namespace COSCOCFW.Utils.HTTP
             return Request(result, header, input, param);
         }
 
-        /// <summary>A data set sent with no result goes as it stands (rows still being edited are ended).</summary>
         public static HTTPRequestResult Request(HttpRequestHeader header, DataSet input)
         {
-            foreach (DataTable table in input.Tables)
-                foreach (DataRow row in table.Rows)
-                    if (row.HasVersion(DataRowVersion.Proposed)) row.EndEdit();
             return Request(new DataSet(), header, input, null);
         }
 
@@ -86,10 +82,13 @@ namespace COSCOCFW.Utils.HTTP
             return Request(result, header, input, null);
         }
 
+        /// <summary>A data set sent goes as it stands, whatever the request (rows still being edited are ended).</summary>
         public static HTTPRequestResult Request(DataSet result, HttpRequestHeader header, DataSet input, HTTPRequestParameter param)
         {
             try
             {
+                foreach (DataRow row in input?.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()) ?? new DataRow[0])
+                    if (row.HasVersion(DataRowVersion.Proposed)) row.EndEdit();
                 DataRow work = SaveWork(header);
                 if (work != null && input != null)
                     DoWork(work, result, header, input, param);

@@ -14,7 +14,8 @@
 // - Mono's DataView does not announce the rows a DataTable.Merge adds, so Mono's grid neither shows nor counts
 //   them; before it paints or counts its rows, before the screen reaches its table styles (a style's change ends the
 //   edit of the current row), and after its table has gained rows, a grid that has built fewer rows than its list
-//   holds takes the list again.
+//   holds takes the list again. Its first shown row is kept within the list (Mono's grid keeps the one it had
+//   scrolled to when its list is emptied and filled with fewer rows, and fails on it).
 // - BeginEdit of a row the grid does not have edits no cell (Mono's grid fails on it). CurrentRowIndex is kept
 //   within the grid's rows and may be set on a grid that has no window yet (a hidden one), as on the .NET grid.
 // - A cell read through the grid's indexer is the cell's value, also for a combo column (which shows the text of
@@ -214,6 +215,10 @@ namespace COSCOCFW.Windows.Controls
                 return;
             CurrencyManager list = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
             System.Array shown = built.GetValue(this) as System.Array;
+            // a list emptied and filled with fewer rows than the grid had scrolled past is shown from its top
+            FieldInfo first = grid.GetField("first_visible_row", Inside);
+            if (list != null && first != null && (int)first.GetValue(this) >= list.Count)
+                first.SetValue(this, 0);
             if (list != null && shown != null && shown.Length < list.Count)
             {
                 // Mono's grid moves to the current row before it has built the rows, fails there and is left
