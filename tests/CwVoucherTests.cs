@@ -189,8 +189,10 @@ namespace dramenix.tests
                 DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
                 Click(editor, "bntadd");
                 Click(editor, "bntadd");
+                Click(editor, "bntadd");
                 EditLine(editor, "dgrDEBIT_AMT", lines, 0, "SUBJECT_CD", "1001", "CHECK", "Y", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收宁波物流杂费", "AMOUNT", 900m);
                 EditLine(editor, "dgrDEBIT_AMT", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0002", "CHECK", "N", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收宁波物流杂费", "AMOUNT", 700m);
+                EditLine(editor, "dgrDEBIT_AMT", lines, 2, "SUBJECT_CD", "1122", "PAYER_CD", "C0002", "CHECK", "N", "CURRENCY_CD", "CNY", "DESCRIPTION", "现金收宁波物流杂费", "AMOUNT", 100m);
                 HostFixture.Messages.Clear();
                 Click(editor, "bntSave");
                 Assert.Equal(new[] { "CM01819" }, HostFixture.Messages);
@@ -200,6 +202,11 @@ namespace dramenix.tests
                 Click(editor, "bntSave");
                 Assert.Equal(new[] { "CM01802" }, HostFixture.Messages);
 
+                EditLine(editor, "dgrDEBIT_AMT", lines, 1, "AMOUNT", 800m);
+                Assert.Equal("PB00001", LastMessage(() => Click(editor, "bntSave")));
+                // a line deleted after a save goes with the next one
+                GridRows(editor, "dgrDEBIT_AMT").Position = 2;
+                Answering(DialogResult.Yes, () => Click(editor, "bntDelect"));
                 EditLine(editor, "dgrDEBIT_AMT", lines, 1, "AMOUNT", 900m);
                 Click(editor, "bntSave");
                 DataRow[] saved = Stored("T_CM_VOUCHER", "DESCRIPTION = '现金收宁波物流杂费'");

@@ -1075,6 +1075,7 @@ namespace dramenix.client.cm.cw
 				dsMakeCreateVoucherList ds1= new dsMakeCreateVoucherList();                
 				foreach (dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow dataRow in dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows )
 				{		
+					if (dataRow.RowState == DataRowState.Deleted) { ds1.T_CM_VOUCHER.ImportRow(dataRow); continue; }
 					// For a CNY voucher the foreign amount is sent equal to the local amount.
 					// After a successful save it is cleared again, so CHECK's rule that CNY rows
 					// have no FAMOUNT still holds on the next save.

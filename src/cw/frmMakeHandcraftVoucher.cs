@@ -1271,6 +1271,7 @@ namespace dramenix.client.cm.cw
 
 			foreach(dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow r in dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows)
 			{
+				if(r.RowState==System.Data.DataRowState.Deleted) { ds.T_CM_VOUCHER.ImportRow(r); continue; }
 				// For a CNY voucher the voucher-currency amount is cleared on every line before
 				// sending.
 				if(CURRENCYCD.Equals(CNY))
