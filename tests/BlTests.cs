@@ -96,6 +96,11 @@ namespace dramenix.tests
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new[] { "COSU6261200101", "COSU6261200102", "COSU6261200103", "FDBL0001", "FDBL0001", "FDBL0002", "FDBL0003", "FDBL0004", "FMBL0003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
                 Assert.EndsWith("CNY(1700.00),USD(3400.00)", F<Control>(form, "labTotal").Text);
+                // of the fd bills, only FDBL0002's receivable is posted
+                Put<System.Windows.Forms.ComboBox>(form, "cmbFEE_ACCOUNT_TAG", c => c.SelectedIndex = 2);
+                ClickAndPaint(form, "bntQuery");
+                Assert.Equal(new[] { "FDBL0002" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO").Where(b => b.StartsWith("FDBL")));
+                Put<System.Windows.Forms.ComboBox>(form, "cmbFEE_ACCOUNT_TAG", c => c.SelectedIndex = 0);
 
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 ClickAndPaint(form, "bntQuery");
@@ -247,10 +252,16 @@ namespace dramenix.tests
                 Answering(DialogResult.No, () => ClickAndPaint(verify, "btnSave"));
                 verify.Close();
                 register.Close();
+                COSCOCFW.Windows.Controls.Form payments = Open("cm.fd.frmPaymentCommunication");
+                Enter(payments, "txtBL_NO", "FMBL0003");
+                ClickAndPaint(payments, "bntQuery");
+                DataRow paid = F<DataSet>(payments, "dsPaymentCommunication1").Tables["QUERYRESULT"].Rows.Cast<DataRow>().Single();
+                Assert.Equal("300:100", Convert.ToDecimal(paid["AMOUNT"]).ToString("0") + ":" + Convert.ToDecimal(paid["GATHERING_AMOUNT"]).ToString("0"));
+                payments.Close();
                 // the totals come by currency, receivable before payable, as the label joins them
                 Vessel(form, "lkpVoyage", "中远晨星", "099W");
                 ClickAndPaint(form, "btnQuery");
-                Assert.EndsWith("CNY 收 900.00 付 4150.00;USD 收 4950.00", F<Control>(form, "lblSum").Text);
+                Assert.EndsWith("CNY 收 900.00 付 4150.00;USD 收 2550.00", F<Control>(form, "lblSum").Text);
                 Vessel(form, "lkpVoyage", "COSCO ASIA", "101E");
                 Put(form, "cmbCancelStatus", "N");
                 ClickAndPaint(form, "btnQuery");

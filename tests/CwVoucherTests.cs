@@ -265,6 +265,11 @@ namespace dramenix.tests
                 // the grid had scrolled to the last voucher of the longer list
                 Click(form, "btnFirst");
                 Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                // a longer list again: the browse buttons follow it
+                HostFixture.OnNextShown(dialog => Click(dialog, "bntOK"));
+                Click(form, "bntQuery");
+                Click(form, "btnLast");
+                Assert.Equal(vouchers.Rows[vouchers.Rows.Count - 1]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
             }
             finally { form.Close(); }
         }

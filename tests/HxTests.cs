@@ -311,6 +311,46 @@ namespace dramenix.tests
             finally { list.Close(); }
         }
             [Fact]
+        public void A_new_manual_voucher_is_numbered_from_its_work_month_and_saved_again_without_its_deleted_lines()
+        {
+            Form list = Open("cm.hx.frmMakeCreateVoucherQuery");
+            Form editor = OpenedAndPainted(() => Click(list, "bntNew"));
+            try
+            {
+                DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                Func<string, string, decimal, DataRow> add = (button, side, amount) =>
+                {
+                    Click(editor, button);
+                    DataRow line = lines.Rows.Cast<DataRow>().Last(r => r.RowState != DataRowState.Deleted);
+                    line["WORKYYYYMM"] = "2026-12";
+                    line["CURRENCY_CD"] = "CNY";
+                    line[side] = amount;
+                    return line;
+                };
+                Action<string, string, DataRow> delete = (grid, button, line) =>
+                {
+                    CurrencyManager rows = GridRows(editor, grid);
+                    rows.Position = Enumerable.Range(0, rows.Count).First(i => ((DataRowView)rows.List[i]).Row == line);
+                    Answering(DialogResult.Yes, () => Click(editor, button));
+                };
+                DataRow debit = add("bntadd", "DEBIT_AMT", 880m);
+                add("bntNew", "CREDIT_AMT", 500m);
+                DataRow credit = add("bntNew", "CREDIT_AMT", 380m);
+                // the editor has no date: the voucher is numbered from its work month
+                Assert.Null(LastMessage(() => Click(editor, "bntSave")));
+                string number = debit["VOUCHER_NO"].ToString();
+                Assert.Matches(@"^2612\d{6}$", number);
+                // stored lines deleted (the first one too), a new one added to the voucher
+                delete("dgrDEBIT_AMT", "bntDelect", debit);
+                delete("dgrCREDIT_AMT", "bntRemove", credit);
+                add("bntadd", "DEBIT_AMT", 500m);
+                Assert.Null(LastMessage(() => Click(editor, "bntSave")));
+                Assert.Equal(new[] { "0/500", "500/0" }, Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")
+                    .Select(r => Convert.ToDecimal(r["DEBIT_AMT"]).ToString("0") + "/" + Convert.ToDecimal(r["CREDIT_AMT"]).ToString("0")).OrderBy(a => a).ToArray());
+            }
+            finally { editor.Close(); list.Close(); }
+        }
+            [Fact]
         public void A_payable_line_is_turned_into_income_and_its_balance_cleared()
         {
             Form form = Open("cm.hx.frmPaymentPreaccountToIncome");

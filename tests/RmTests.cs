@@ -450,6 +450,9 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "BAF", "OF" }, Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Select(r => r["FEE_CD"].ToString()).OrderBy(c => c));
                 // each line under an id of its own, not the screen's counter
                 Assert.All(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'"), r => Assert.True(System.Convert.ToDecimal(r["INVOICEDTL_ID"]) > 0));
+                // a fee on a receipt comes back made: it can be ticked no more
+                Click(form, "btnQuery");
+                Assert.All(Column(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "ACCOUNTMADE"), made => Assert.Equal("1", made));
                 list = OpenAnsweringOk("cm.rm.frmReceiptManage");
                 Enter(list, "txtBL_NO", "COSU6261109901");
                 ClickAndPaint(list, "btnQuery");

@@ -1424,7 +1424,7 @@ namespace dramenix.client.cm.cw
 					{r.ISELECT=false;}
 
 					if(dsMakeCreateVoucher1.T_CM_VOUCHER.Rows.Count!=0)
-					{Query_Row();
+					{SetButton(); // loads the first voucher, and sets the browse buttons for the new list
 					}
 					else
 					{dsMakeCreateVoucherList1.Clear();

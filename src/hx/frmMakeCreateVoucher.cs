@@ -83,7 +83,7 @@ namespace dramenix.client.cm.hx
         {
             // A row with CHECK "Y" passes the debit view's filter (CHECK='Y'), so this line shows
             // in the debit grid.
-            if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count == 0)
+            if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER.Select().Length == 0)
             {
                 // New lines get a decreasing negative VOUCHER_ID (-1, -2, ...) so each stays
                 // unique within the session.
@@ -99,9 +99,9 @@ namespace dramenix.client.cm.hx
                 dsMakeCreateVoucherList.T_CM_VOUCHERRow row2 = this.dsMakeCreateVoucherList1.T_CM_VOUCHER.NewT_CM_VOUCHERRow();
                 row2["VOUCHER_ID"] = this.ID;
                 row2["CHECK"] = "Y";
-                // Copies the first row's currency because CHECK rejects the voucher when any
-                // line's currency differs from row 0.
-                row2["CURRENCY_CD"] = this.dsMakeCreateVoucherList1.T_CM_VOUCHER[0]["CURRENCY_CD"];
+                // Copies the first line's currency (of the lines not deleted) because CHECK rejects
+                // the voucher when any line's currency differs from it.
+                row2["CURRENCY_CD"] = this.dsMakeCreateVoucherList1.T_CM_VOUCHER.Select()[0]["CURRENCY_CD"];
                 this.dsMakeCreateVoucherList1.T_CM_VOUCHER.AddT_CM_VOUCHERRow(row2);
             }
         }
@@ -137,7 +137,7 @@ namespace dramenix.client.cm.hx
         /// </summary>
         private void bntNew_Click(object sender, EventArgs e)
         {
-            if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count == 0)
+            if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER.Select().Length == 0)
             {
                 // The credit grid is made editable here, so it is editable from the first credit
                 // line on.
@@ -155,8 +155,8 @@ namespace dramenix.client.cm.hx
                 dsMakeCreateVoucherList.T_CM_VOUCHERRow row = this.dsMakeCreateVoucherList1.T_CM_VOUCHER.NewT_CM_VOUCHERRow();
                 row["CHECK"] = "N";
                 row["VOUCHER_ID"] = this.ID;
-                // Takes row 0's currency for the same reason as in bntadd_Click.
-                row["CURRENCY_CD"] = this.dsMakeCreateVoucherList1.T_CM_VOUCHER[0].CURRENCY_CD;
+                // Takes the first line's currency for the same reason as in bntadd_Click.
+                row["CURRENCY_CD"] = this.dsMakeCreateVoucherList1.T_CM_VOUCHER.Select()[0]["CURRENCY_CD"];
                 this.dsMakeCreateVoucherList1.T_CM_VOUCHER.AddT_CM_VOUCHERRow(row);
             }
         }
@@ -214,10 +214,14 @@ namespace dramenix.client.cm.hx
             int num = 0;
             int num2 = 0;
             int count = this.dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count;
+            dsMakeCreateVoucherList.T_CM_VOUCHERRow first = null;
             if (count != 0)
             {
                 for (int i = 0; i < count; i++)
                 {
+                    // A deleted line is not checked; the others are compared with the first line not deleted.
+                    if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState == DataRowState.Deleted) continue;
+                    first = first ?? this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i];
                     // A line must have a debit or a credit amount; only a line with both empty is
                     // rejected.
                     if ((this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["DEBIT_AMT"] == DBNull.Value) && (this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CREDIT_AMT"] == DBNull.Value))
@@ -235,14 +239,14 @@ namespace dramenix.client.cm.hx
                     {
                         num += Convert.ToInt32(this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CREDIT_AMT"]);
                     }
-                    // Every line's currency and work month must match row 0. Both sides are
+                    // Every line's currency and work month must match the first line. Both sides are
                     // trimmed, so trailing spaces don't cause a mismatch.
-                    if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER[0].CURRENCY_CD.Trim() != this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i].CURRENCY_CD.Trim())
+                    if (first.CURRENCY_CD.Trim() != this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i].CURRENCY_CD.Trim())
                     {
                         DramenixApplication.ShowMessage("CM01803");
                         return;
                     }
-                    if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER[0].WORKYYYYMM.ToString().Trim() != this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i].WORKYYYYMM.ToString().Trim())
+                    if (first.WORKYYYYMM.ToString().Trim() != this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i].WORKYYYYMM.ToString().Trim())
                     {
                         DramenixApplication.ShowMessage("CM01805");
                         return;

@@ -213,8 +213,11 @@ namespace COSCOCFW.Utils.HTTP
         static void NumberVoucher(DataTable lines)
         {
             string number = null;
+            // a line added to one voucher sent with its other lines (hx's editor leaves it unnumbered) takes its number
+            string[] sent = lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r["VOUCHER_NO"]).Trim()).Where(n => n != "").Distinct().ToArray();
             foreach (DataRow row in lines.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
             {
+                if (sent.Length == 1 && Convert.ToString(row["VOUCHER_NO"]).Trim() == "") row["VOUCHER_NO"] = sent[0];
                 // a line's amount with its side (CHECK "Y"/"D" debit, "N"/"C" credit) is booked on that side: the AMOUNT
                 // entered (on a new line, or where it or the side changed), else the amount the line holds on its side
                 string side = lines.Columns.Contains("CHECK") ? Convert.ToString(row["CHECK"]) : "";
@@ -231,7 +234,9 @@ namespace COSCOCFW.Utils.HTTP
                     }
                 if (Convert.ToString(row["VOUCHER_NO"]).Trim() == "")
                 {
-                    row["VOUCHER_NO"] = number = number ?? NewVoucherNo(lines.TableName, Convert.ToDateTime(row["VOUCHER_DT"]));
+                    // a voucher sent with no date (hx's editor has none) is numbered from its work month
+                    row["VOUCHER_NO"] = number = number ?? NewVoucherNo(lines.TableName, row["VOUCHER_DT"] != DBNull.Value ? Convert.ToDateTime(row["VOUCHER_DT"])
+                        : DateTime.ParseExact(Convert.ToString(row["WORKYYYYMM"]).Replace("-", "").Trim(), "yyyyMM", System.Globalization.CultureInfo.InvariantCulture));
                     row["MAKER"] = User();
                     row["OPR_TIMES"] = 0;
                 }
