@@ -75,9 +75,9 @@ namespace dramenix.tests
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
                 DataSet result = F<DataSet>(form, "dsClientReckoning3");
                 // the detail lines end at the sailing end date: XIN HAI FENG sails on 2026-11-20; the totals are theirs
-                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004", "FMBL0004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
+                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004", "COSU7004", "FMBL0004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
                 Assert.Equal(3, result.Tables["TO"].Rows.Count);
-                Assert.EndsWith("CNY(900.00),USD(2100.00)", F<Control>(form, "labTotal").Text);
+                Assert.EndsWith("CNY(900.00),USD(3000.00)", F<Control>(form, "labTotal").Text);
                 // the write-off state and the posting flag are its receivable lines': 600 of 1000 written off shows "*",
                 // and 已登帐 lists the bills whose receivables are all posted
                 Assert.Equal("*", Row(result.Tables["QUERYRESULT"], "BL_NO", "COSU6261100001")["CANCEL_STS"]);
@@ -101,16 +101,20 @@ namespace dramenix.tests
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new[] { "FDBL0002" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO").Where(b => b.StartsWith("FDBL")));
                 Put<System.Windows.Forms.ComboBox>(form, "cmbFEE_ACCOUNT_TAG", c => c.SelectedIndex = 0);
+                // the 099W bills, their orders held
+                Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-09-10", "2026-09-20");
+                ClickAndPaint(form, "bntQuery");
+                Assert.Contains("COSU6261109940", SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
 
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-30");
                 ClickAndPaint(form, "bntQuery");
-                Assert.Equal(13, result.Tables["QUERYRESULT"].Rows.Count);
+                Assert.Equal(14, result.Tables["QUERYRESULT"].Rows.Count);
                 Assert.Equal(5, result.Tables["TO"].Rows.Count);
-                Assert.EndsWith("CNY(1200.00),USD(8800.00)", F<Control>(form, "labTotal").Text);
+                Assert.EndsWith("CNY(1200.00),USD(9700.00)", F<Control>(form, "labTotal").Text);
 
                 DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
                 Assert.Equal(new[] { "C0001", "C0002", "C001" }, SortedColumn(printed.Tables["TO"], "PATN_CD"));
-                Assert.Contains(printed.Tables["SUM"].Rows.Cast<DataRow>(), r => r["CURRENCY_CD"].ToString() == "USD" && (decimal)r["BIZ_AMT"] == 1500m && (decimal)r["OWN_TOTAL"] == 10650m);
+                Assert.Contains(printed.Tables["SUM"].Rows.Cast<DataRow>(), r => r["CURRENCY_CD"].ToString() == "USD" && (decimal)r["BIZ_AMT"] == 2400m && (decimal)r["OWN_TOTAL"] == 17040m);
 
                 var files = Export(form, "PrintClientReckoning.xls", "导出客户对帐单汇总");
                 Assert.Equal(3, files.Count);
@@ -136,15 +140,15 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "海运费", "码头操作费", "" }, new[] { 13, 14, 15 }.Select(i => F<DataGridColumnStyle>(form, "dataGridTextBoxColumn" + i).HeaderText));
                 DataSet shown = F<DataSet>(form, "dsClientReckoningDetail1");
                 // the currency picks the fee lines, not the orders (the FM orders hold none)
-                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "FMBL0004" }, SortedColumn(shown.Tables["T_CO_ORDER"], "BL_NO"));
+                Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU7004", "FMBL0004" }, SortedColumn(shown.Tables["T_CO_ORDER"], "BL_NO"));
                 Assert.Equal("*", Row(shown.Tables["T_CO_ORDER"], "BL_NO", "COSU6261100001")["CANCEL_STS"]);
                 // the totals of the orders shown
                 Assert.Equal(new[] { "C0001", "C001" }, SortedColumn(shown.Tables["TO"], "PATN_CD"));
-                Assert.Equal(2100m, shown.Tables["TO"].Rows.Cast<DataRow>().Where(r => r["CURRENCY_CD"].ToString() == "USD").Sum(r => (decimal)r["AMOUNT"]));
+                Assert.Equal(3000m, shown.Tables["TO"].Rows.Cast<DataRow>().Where(r => r["CURRENCY_CD"].ToString() == "USD").Sum(r => (decimal)r["AMOUNT"]));
 
                 DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
                 Assert.Equal(new[] { "OF", "THC" }, SortedColumn(printed.Tables["T_CM_FEE"], "FEE_CD"));
-                Assert.Equal(2, printed.Tables["TO"].Rows.Cast<DataRow>().Single(r => r["PATN_CD"].ToString() == "C0001")["NUMBER"]);
+                Assert.Equal(3, printed.Tables["TO"].Rows.Cast<DataRow>().Single(r => r["PATN_CD"].ToString() == "C0001")["NUMBER"]);
 
                 var files = Export(form, "PrintClientReckoningDetail.xls", "导出客户对帐单明细");
                 Assert.Equal(2, files.Count);
@@ -308,9 +312,16 @@ namespace dramenix.tests
                 Assert.DoesNotContain("FM0011", SortedColumn(orders, "ORDER_NO"));
 
                 F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
-                Vessel(form, "lkpVoyage", "XIN HAI FENG", "105W");
+                // each voyage once, COSCO FORTUNE 001E of two unposted USD orders too
+                Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-05", "2026-12-06");
                 ClickAndPaint(form, "btnQuery");
                 DataTable voyages = F<DataSet>(form, "dsVesselVoyageList1").Tables["T_CO_ORDER"];
+                string[] listed = voyages.Rows.Cast<DataRow>().Select(r => r["VESSEL_NM"] + "/" + r["VOYAGE"]).ToArray();
+                Assert.Contains("COSCO FORTUNE/001E", listed);
+                Assert.Equal(listed.Distinct(), listed);
+                Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-10-15", "2026-11-30");
+                Vessel(form, "lkpVoyage", "XIN HAI FENG", "105W");
+                ClickAndPaint(form, "btnQuery");
                 Assert.Equal(new[] { "105W" }, SortedColumn(voyages, "VOYAGE"));
                 voyages.Rows[0]["IsSelected"] = true;
                 ClickAndPaint(form, "btnAccount");

@@ -334,19 +334,22 @@ namespace dramenix.tests
                     Answering(DialogResult.Yes, () => Click(editor, button));
                 };
                 DataRow debit = add("bntadd", "DEBIT_AMT", 880m);
-                add("bntNew", "CREDIT_AMT", 500m);
+                DataRow other = add("bntNew", "CREDIT_AMT", 500m);
                 DataRow credit = add("bntNew", "CREDIT_AMT", 380m);
-                // the editor has no date: the voucher is numbered from its work month
+                // the editor has no date: the voucher is numbered from its work month, and dated today
                 Assert.Null(LastMessage(() => Click(editor, "bntSave")));
                 string number = debit["VOUCHER_NO"].ToString();
                 Assert.Matches(@"^2612\d{6}$", number);
-                // stored lines deleted (the first one too), a new one added to the voucher
+                // every stored line deleted (the first one too), new ones added to the voucher
                 delete("dgrDEBIT_AMT", "bntDelect", debit);
                 delete("dgrCREDIT_AMT", "bntRemove", credit);
+                delete("dgrCREDIT_AMT", "bntRemove", other);
                 add("bntadd", "DEBIT_AMT", 500m);
+                add("bntNew", "CREDIT_AMT", 500m);
                 Assert.Null(LastMessage(() => Click(editor, "bntSave")));
                 Assert.Equal(new[] { "0/500", "500/0" }, Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")
                     .Select(r => Convert.ToDecimal(r["DEBIT_AMT"]).ToString("0") + "/" + Convert.ToDecimal(r["CREDIT_AMT"]).ToString("0")).OrderBy(a => a).ToArray());
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(DateTime.Today, Convert.ToDateTime(r["VOUCHER_DT"])));
             }
             finally { editor.Close(); list.Close(); }
         }

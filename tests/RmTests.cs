@@ -457,6 +457,12 @@ namespace dramenix.tests
                 Enter(list, "txtBL_NO", "COSU6261109901");
                 ClickAndPaint(list, "btnQuery");
                 Assert.Equal(fees.Select(f => f["INVOICE_NO"].ToString()).Distinct().OrderBy(n => n), SortedColumn(Table(list, "dsReceiptManage1", "T_CM_INVOICE"), "INVOICE_NO"));
+                // one click ticks a receipt; voided, its fees can be made again, the other receipt's cannot
+                RmScreens.Tick(list, "dgrT_CM_INVOICE", "INVOICE_NO", receipt["INVOICE_NO"].ToString());
+                Answering(DialogResult.Yes, () => Click(list, "btnRevoke"));
+                Assert.Equal("2", Stored("T_CM_INVOICE", "INVOICE_NO = '" + receipt["INVOICE_NO"] + "'").Single()["INVOICE_STS"]);
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "", "", "1" }, SortedColumn(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "ACCOUNTMADE"));
             }
             finally { form.Close(); list?.Close(); }
         }

@@ -436,9 +436,12 @@ namespace dramenix.tests
                 Put(form, "cmbAccountTag", "N");
 
                 F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
-                Vessel(form, "lkpVoyage", "XIN HAI FENG", "106W");
                 ClickAndPaint(form, "btnQuery");
                 DataTable voyages = Table(form, "dsVesselVoyageList1", "T_CO_ORDER");
+                string[] listed = voyages.Rows.Cast<DataRow>().Select(r => r["VESSEL_NM"] + "/" + r["VOYAGE"]).ToArray();
+                Assert.Equal(listed.Distinct(), listed);
+                Vessel(form, "lkpVoyage", "XIN HAI FENG", "106W");
+                ClickAndPaint(form, "btnQuery");
                 Assert.Equal(new[] { "106W" }, SortedColumn(voyages, "VOYAGE"));
                 voyages.Rows[0]["IsSelected"] = true;
                 ClickAndPaint(form, "btnAccount");

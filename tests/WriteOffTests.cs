@@ -17,14 +17,14 @@ namespace dramenix.tests
     public class WriteOffTests
     {
         /// <summary>A receipt (or payment) of 1000 registered in the register's edit dialog; its stored row.</summary>
-        static DataRow Register(Form register, string remark, string type = "11")
+        static DataRow Register(Form register, string remark, string type = "11", string payer = "C0002")
         {
             HostFixture.OnNextShown(edit =>
             {
                 try
                 {
-                    Put(edit, "lkpCollecter", "C0002");
-                    Put(edit, "lkpFactCollecter", "C0002");
+                    Put(edit, "lkpCollecter", payer);
+                    Put(edit, "lkpFactCollecter", payer);
                     Put(edit, "cmbCurrency", "CNY");
                     Put(edit, "numAmount", "1000");
                     Put(edit, "cmbCollectType", type);
@@ -189,6 +189,20 @@ namespace dramenix.tests
                 Assert.Single(Table(payments, "dsBankAcct1", "T_CM_BANKACCT").Rows);
             }
             finally { receipts.Close(); payments.Close(); }
+        }
+
+        [Fact]
+        public void The_balance_left_on_a_sample_posting_is_written_off()
+        {
+            Form register = Open("cm.hx.frmGatheringRegister");
+            try
+            {
+                string batch = Register(register, "收上海远代FD余额核销", payer: "C0001")["BATCH_NO"].ToString();
+                Query(register, batch);
+                WriteOff(register, "FDBL0002", "98103");
+                Assert.Equal(200m, Convert.ToDecimal(Stored("T_CM_VERIFYACCT", "BATCH_NO = '" + batch + "'").Single()["CANCEL_AMOUNT"]));
+            }
+            finally { register.Close(); }
         }
 
         [Fact]

@@ -1321,6 +1321,9 @@ namespace dramenix.client.cm.cw
 							dsMakeCreateVoucher1.Merge(dshistory);
 							a=1;
 							txtVOUCHER_NO.Text=dsMakeCreateVoucherList1.T_CM_VOUCHER[0]["VOUCHER_NO"].ToString();
+							// the grid stands on the new voucher, and the browse buttons are set for the longer list
+							dataGrid1.CurrentRowIndex=dsMakeCreateVoucher1.T_CM_VOUCHER.Rows.Count-1;
+							SetButton();
 						}
 
 						lblVoutcherCount.Text="手工凭证记录条数为:"+dsMakeCreateVoucher1.T_CM_VOUCHER.Rows.Count.ToString();

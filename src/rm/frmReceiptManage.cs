@@ -1300,6 +1300,7 @@ namespace dramenix.client.cm.rm
             this.dgrT_CM_INVOICE.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
             this.dataGridTableStyle1});
             this.dgrT_CM_INVOICE.GetBrush += new COSCOCFW.Windows.Controls.GetBrushEventHandler(this.dgrT_CM_INVOICE_GetBrush);
+            this.dgrT_CM_INVOICE.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dgrT_CM_INVOICE_MouseUp_1);
             // 
             // dsReceiptManage1
             // 

@@ -175,12 +175,12 @@ namespace COSCOCFW.Utils.HTTP
             return copy;
         }
 
-        /// <summary>A working column that relations join on, held as text on both sides.</summary>
+        /// <summary>A working column that relations join on, held as text on both sides (a date as the store writes it).</summary>
         static DataColumn Column(DataTable table, string name)
         {
             DataColumn col = table.Columns[name] ?? table.Columns.Add(name, typeof(string));
             if (col.DataType == typeof(string)) return col;
-            string[] values = table.Rows.Cast<DataRow>().Select(r => r[col] == DBNull.Value ? null : Convert.ToString(r[col], CultureInfo.InvariantCulture)).ToArray();
+            string[] values = table.Rows.Cast<DataRow>().Select(r => r[col] == DBNull.Value ? null : r[col] is DateTime d ? Iso(d) : Convert.ToString(r[col], CultureInfo.InvariantCulture)).ToArray();
             int ordinal = col.Ordinal;
             table.Columns.Remove(col);
             col = table.Columns.Add(name, typeof(string));

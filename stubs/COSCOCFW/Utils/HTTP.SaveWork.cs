@@ -213,8 +213,9 @@ namespace COSCOCFW.Utils.HTTP
         static void NumberVoucher(DataTable lines)
         {
             string number = null;
-            // a line added to one voucher sent with its other lines (hx's editor leaves it unnumbered) takes its number
-            string[] sent = lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r["VOUCHER_NO"]).Trim()).Where(n => n != "").Distinct().ToArray();
+            // a line added to one voucher sent with its other lines, deleted ones included (hx's editor leaves it
+            // unnumbered), takes its number
+            string[] sent = lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["VOUCHER_NO", r.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]).Trim()).Where(n => n != "").Distinct().ToArray();
             foreach (DataRow row in lines.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
             {
                 if (sent.Length == 1 && Convert.ToString(row["VOUCHER_NO"]).Trim() == "") row["VOUCHER_NO"] = sent[0];
@@ -242,6 +243,14 @@ namespace COSCOCFW.Utils.HTTP
                 }
                 else if (row["VOUCHER_NO"].ToString() != number)
                     row["OPR_TIMES"] = Times(lines.TableName, row["VOUCHER_NO"].ToString());
+                // a line sent with no date is dated as its voucher's other lines, else today (as 生成凭证 dates its vouchers)
+                if (lines.Columns.Contains("VOUCHER_DT") && row["VOUCHER_DT"] == DBNull.Value)
+                {
+                    DateTime date = lines.Rows.Cast<DataRow>().Concat(Store.Tables[lines.TableName]?.Rows.Cast<DataRow>() ?? new DataRow[0])
+                        .Where(r => r.RowState != DataRowState.Deleted && r["VOUCHER_NO"].ToString() == row["VOUCHER_NO"].ToString() && r["VOUCHER_DT"] != DBNull.Value)
+                        .Select(r => Convert.ToDateTime(r["VOUCHER_DT"])).DefaultIfEmpty(DateTime.Today).First();
+                    row["VOUCHER_DT"] = lines.Columns["VOUCHER_DT"].DataType == typeof(DateTime) ? (object)date : Iso(date);
+                }
             }
         }
 
