@@ -281,6 +281,14 @@ namespace dramenix.tests
             try
             {
                 DataTable lines = Table(form, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                // a list of one voucher: nothing to browse to
+                HostFixture.OnNextShown(dialog =>
+                {
+                    Put(dialog, "txtVOUCHER_NO", "2612000001");
+                    Click(dialog, "bntOK");
+                });
+                Click(form, "bntQuery");
+                Assert.All(new[] { "btnFirst", "btnPrevious", "btnNext", "btnLast" }, b => Assert.False(F<System.Windows.Forms.Button>(form, b).Enabled));
                 Click(form, "bntNewAdd");
                 Click(form, "bntadd");
                 Click(form, "bntadd");
@@ -294,9 +302,8 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "0/275", "275/0" }, saved.Select(r => Convert.ToDecimal(r["DEBIT_AMT"]).ToString("0") + "/" + Convert.ToDecimal(r["CREDIT_AMT"]).ToString("0")).OrderBy(a => a).ToArray());
                 Assert.All(saved, r => Assert.Equal(new object[] { F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text, "0", "系统管理员" }, new[] { r["VOUCHER_NO"], r["VOUCHER_TYPE"], r["MAKER"] }));
                 // the list stands on the new voucher: 上张 reaches the one before it, 末张 brings it back
-                DataTable vouchers = Table(form, "dsMakeCreateVoucher1", "T_CM_VOUCHER");
                 Click(form, "btnPrevious");
-                Assert.Equal(vouchers.Rows[vouchers.Rows.Count - 2]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
                 Click(form, "btnLast");
                 Assert.Equal(saved[0]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
             }

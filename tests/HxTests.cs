@@ -349,7 +349,7 @@ namespace dramenix.tests
                 Assert.Null(LastMessage(() => Click(editor, "bntSave")));
                 Assert.Equal(new[] { "0/500", "500/0" }, Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'")
                     .Select(r => Convert.ToDecimal(r["DEBIT_AMT"]).ToString("0") + "/" + Convert.ToDecimal(r["CREDIT_AMT"]).ToString("0")).OrderBy(a => a).ToArray());
-                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(DateTime.Today, Convert.ToDateTime(r["VOUCHER_DT"])));
+                Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '" + number + "'"), r => Assert.Equal(new object[] { DateTime.Today, "系统管理员" }, new[] { Convert.ToDateTime(r["VOUCHER_DT"]), r["MAKER"] }));
             }
             finally { editor.Close(); list.Close(); }
         }

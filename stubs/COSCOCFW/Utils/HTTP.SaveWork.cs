@@ -243,13 +243,14 @@ namespace COSCOCFW.Utils.HTTP
                 }
                 else if (row["VOUCHER_NO"].ToString() != number)
                     row["OPR_TIMES"] = Times(lines.TableName, row["VOUCHER_NO"].ToString());
-                // a line sent with no date is dated as its voucher's other lines, else today (as 生成凭证 dates its vouchers)
-                if (lines.Columns.Contains("VOUCHER_DT") && row["VOUCHER_DT"] == DBNull.Value)
+                // a line sent with no date or maker takes its voucher's other lines', else today (as 生成凭证 dates its
+                // vouchers) and the user
+                foreach (string c in new[] { "VOUCHER_DT", "MAKER" }.Where(c => lines.Columns.Contains(c) && Convert.ToString(row[c]) == ""))
                 {
-                    DateTime date = lines.Rows.Cast<DataRow>().Concat(Store.Tables[lines.TableName]?.Rows.Cast<DataRow>() ?? new DataRow[0])
-                        .Where(r => r.RowState != DataRowState.Deleted && r["VOUCHER_NO"].ToString() == row["VOUCHER_NO"].ToString() && r["VOUCHER_DT"] != DBNull.Value)
-                        .Select(r => Convert.ToDateTime(r["VOUCHER_DT"])).DefaultIfEmpty(DateTime.Today).First();
-                    row["VOUCHER_DT"] = lines.Columns["VOUCHER_DT"].DataType == typeof(DateTime) ? (object)date : Iso(date);
+                    object value = lines.Rows.Cast<DataRow>().Concat(Store.Tables[lines.TableName]?.Rows.Cast<DataRow>() ?? new DataRow[0])
+                        .Where(r => r.RowState != DataRowState.Deleted && r.Table.Columns.Contains(c) && r["VOUCHER_NO"].ToString() == row["VOUCHER_NO"].ToString() && Convert.ToString(r[c]) != "")
+                        .Select(r => r[c]).FirstOrDefault() ?? (c == "MAKER" ? (object)User() : DateTime.Today);
+                    row[c] = c == "MAKER" ? value : lines.Columns[c].DataType == typeof(DateTime) ? (object)Convert.ToDateTime(value) : Iso(Convert.ToDateTime(value));
                 }
             }
         }

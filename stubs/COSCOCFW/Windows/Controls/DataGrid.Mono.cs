@@ -17,7 +17,9 @@
 //   holds takes the list again. Its first shown row is kept within the list (Mono's grid keeps the one it had
 //   scrolled to when its list is emptied and filled with fewer rows, and fails on it).
 // - BeginEdit of a row the grid does not have edits no cell (Mono's grid fails on it). CurrentRowIndex is kept
-//   within the grid's rows and may be set on a grid that has no window yet (a hidden one), as on the .NET grid.
+//   within the grid's rows and may be set on a grid that has no window yet (a hidden one), as on the .NET grid; it
+//   reads the position of the grid's list, as on the .NET grid (Mono's grid gives the row of a current cell that a
+//   hidden grid does not move when its list is filled anew).
 // - A cell read through the grid's indexer is the cell's value, also for a combo column (which shows the text of
 //   the value's entry); a check column's cell reads as true or false, as its TrueValue or FalseValue (Mono's grid
 //   gives the stored value, "Y" or "N").
@@ -132,7 +134,11 @@ namespace COSCOCFW.Windows.Controls
 
         public new int CurrentRowIndex
         {
-            get { return base.CurrentRowIndex; }
+            get
+            {
+                CurrencyManager list = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+                return list == null ? base.CurrentRowIndex : list.Position;
+            }
             set
             {
                 CurrencyManager list = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
