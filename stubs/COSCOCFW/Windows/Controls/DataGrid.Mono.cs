@@ -132,16 +132,18 @@ namespace COSCOCFW.Windows.Controls
                 BindingContext[base.DataSource, base.DataMember].Position = hit.Row;
         }
 
+        /// <summary>The list the grid shows, once it has a data source and a binding context.</summary>
+        CurrencyManager BoundList
+        {
+            get { return DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager; }
+        }
+
         public new int CurrentRowIndex
         {
-            get
-            {
-                CurrencyManager list = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
-                return list == null ? base.CurrentRowIndex : list.Position;
-            }
+            get { return BoundList?.Position ?? base.CurrentRowIndex; }
             set
             {
-                CurrencyManager list = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+                CurrencyManager list = BoundList;
                 if (list == null || list.Count == 0)
                     return;
                 EndDeferral();
@@ -156,7 +158,7 @@ namespace COSCOCFW.Windows.Controls
         {
             get
             {
-                CurrencyManager list = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+                CurrencyManager list = BoundList;
                 string name = list == null ? null : (list.List as System.ComponentModel.ITypedList)?.GetListName(null);
                 DataGridTableStyle style = name == null ? null : TableStyles[name];
                 if (style != null && columnIndex >= 0 && columnIndex < style.GridColumnStyles.Count && style.GridColumnStyles[columnIndex] is DataGridComboBoxColumn)
@@ -174,7 +176,7 @@ namespace COSCOCFW.Windows.Controls
 
         public new bool BeginEdit(DataGridColumnStyle gridColumn, int rowNumber)
         {
-            CurrencyManager list = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+            CurrencyManager list = BoundList;
             if (list == null || rowNumber < 0 || rowNumber >= list.Count)
                 return false;
             return base.BeginEdit(gridColumn, rowNumber);
@@ -219,7 +221,7 @@ namespace COSCOCFW.Windows.Controls
             MethodInfo areas = grid.GetMethod("CalcAreasAndInvalidate", Inside);
             if (setting == null || editing == null || built == null || rows == null || areas == null)
                 return;
-            CurrencyManager list = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+            CurrencyManager list = BoundList;
             System.Array shown = built.GetValue(this) as System.Array;
             // a list emptied and filled with fewer rows than the grid had scrolled past is shown from its top
             FieldInfo first = grid.GetField("first_visible_row", Inside);
