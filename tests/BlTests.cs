@@ -451,6 +451,10 @@ namespace dramenix.tests
                 Assert.Equal("CM01603", LastMessage(() => ClickAndPaint(form, "btnCancelState")));
                 Select(form, "dgrDetail", "FEEDETAIL_ID", "70041");
                 Assert.Equal("CM01601", LastMessage(() => ClickAndPaint(form, "btnCancelState")));
+                Vessel(form, "lkpVoyage", "中远之星", "001E");
+                ClickAndPaint(form, "btnQuery");
+                Select(form, "dgrDetail", "FEEDETAIL_ID", "71041");
+                Assert.Equal("CM01601", LastMessage(() => ClickAndPaint(form, "btnCancelState")));
             }
             finally { form.Close(); }
         }

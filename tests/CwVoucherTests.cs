@@ -306,6 +306,14 @@ namespace dramenix.tests
                 Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
                 Click(form, "btnLast");
                 Assert.Equal(saved[0]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                // the CNY voucher edited: its totals follow its amounts, unbalanced it is refused, balanced saved
+                int debit = lines.Rows.IndexOf(lines.Select("CHECK = 'Y'").Single());
+                ClickCell(form, "dgrDEBIT_AMT", "dgrDEBIT_AMT_MouseDown", debit, 7);
+                EditLine(form, "dgrDEBIT_AMT", lines, debit, "AMOUNT", 285m);
+                Assert.Equal("CM01802", LastMessage(() => Click(form, "bntSave")));
+                EditLine(form, "dgrDEBIT_AMT", lines, 1 - debit, "AMOUNT", 285m);
+                Assert.Equal("PB00001", LastMessage(() => Click(form, "bntSave")));
+                Assert.All(Stored("T_CM_VOUCHER", "DESCRIPTION = '上海远代代垫运杂费'"), r => Assert.Equal(285m, Convert.ToDecimal(r["DEBIT_AMT"]) + Convert.ToDecimal(r["CREDIT_AMT"])));
             }
             finally { form.Close(); }
         }

@@ -488,9 +488,9 @@ namespace dramenix.tests
         }
 
         [Fact]
-        public void A_customised_invoice_made_from_a_ticked_fee_is_saved_under_a_new_number()
+        public void A_customised_invoice_made_from_a_ticked_fee_is_saved_under_a_new_number_and_voided_frees_its_fee()
         {
-            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView"), list = null;
             try
             {
                 Enter(form, "txtBlNo", "COSU6261109902");
@@ -502,8 +502,16 @@ namespace dramenix.tests
                 Assert.StartsWith("INV" + System.DateTime.Today.ToString("yyMM"), invoice["INVOICE_NO"].ToString());
                 Assert.Equal("0", invoice["INVOICE_TYPE"]);
                 Assert.Equal(800m, System.Convert.ToDecimal(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'").Single()["AMOUNT"]));
+                // voided in 业务发票管理, its fee is free to be invoiced again
+                list = OpenAnsweringOk("cm.rm.frmInvoiceQueryList");
+                Enter(list, "txtBL_NO", "COSU6261109902");
+                ClickAndPaint(list, "btnQuery");
+                RmScreens.Tick(list, "dgrT_CM_INVOICE", "INVOICE_NO", invoice["INVOICE_NO"].ToString());
+                Answering(DialogResult.Yes, () => Click(list, "btnRevoke"));
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "" }, Column(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "INVOICEMADE"));
             }
-            finally { form.Close(); }
+            finally { form.Close(); list?.Close(); }
         }
 
         [Fact]

@@ -1592,10 +1592,9 @@ namespace dramenix.client.cm.cw
 		//计算金额及检核
 		private void T_CM_VOUCHER_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
 		{
-			// The handler only reacts while the voucher currency is not CNY. CURRENCYCD is set
-			// from the last checked line in CHECK or from the loaded voucher, so for a new voucher
-			// it starts empty and the handler runs until a save or load sets it to CNY.
-			if(!CURRENCYCD.Equals(CNY))
+			// A CNY voucher (CURRENCYCD, set by CHECK or a load) carries no voucher-currency amount,
+			// so only its totals follow its amounts; any other voucher recalculates in full.
+			if(!CURRENCYCD.Equals(CNY)||e.Column.ColumnName=="AMOUNT")
 			{
 				switch(e.Column.ColumnName)
 				{

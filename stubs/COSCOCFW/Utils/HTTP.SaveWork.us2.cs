@@ -7,8 +7,8 @@
 //                it): an invoice without a number gets a new INVOICE_NO ("U8INV" and the first four-digit sequence
 //                the store does not hold, as the sample numbers are formed), its fee lines that number; then the
 //                invoice and the lines are saved and answered
-//   invoicevoid  the invoices sent become void (INVOICE_STS "2") and their fee lines free again (INVOICE_NO
-//                cleared); the stored invoices are the answer
+//   invoicevoid  the invoices sent become void (INVOICE_STS "2") and their fee lines free again (INVOICE_ID,
+//                INVOICE_NO and INVOICEMADE cleared); the stored invoices are the answer (u8's and rm's void)
 using System;
 using System.Data;
 using System.Linq;
@@ -43,8 +43,9 @@ namespace COSCOCFW.Utils.HTTP
                 if (invoice == null) continue;
                 invoice["INVOICE_STS"] = "2";
                 if (fees != null && fees.Columns.Contains("INVOICE_NO"))
-                    foreach (DataRow fee in fees.Rows.Cast<DataRow>().Where(f => f["INVOICE_NO"].ToString() == invoice["INVOICE_NO"].ToString()))
-                        fee["INVOICE_NO"] = DBNull.Value;
+                    foreach (DataRow fee in fees.Rows.Cast<DataRow>().Where(f => f["INVOICE_NO"].ToString() == invoice["INVOICE_NO"].ToString()).ToArray())
+                        foreach (string c in new[] { "INVOICE_ID", "INVOICE_NO", "INVOICEMADE" }.Where(fees.Columns.Contains))
+                            fee[c] = DBNull.Value;
                 DataRow shown = answer.NewRow();
                 Copy(invoice, shown, DataRowVersion.Current);
                 answer.Rows.Add(shown);
