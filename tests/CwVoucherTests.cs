@@ -201,6 +201,10 @@ namespace dramenix.tests
                 HostFixture.Messages.Clear();
                 Click(editor, "bntSave");
                 Assert.Equal(new[] { "CM01802" }, HostFixture.Messages);
+                // a line turned to 借 moves its amount between the totals: 1600 / 100 is refused
+                EditLine(editor, "dgrDEBIT_AMT", lines, 1, "CHECK", "Y");
+                Assert.Equal("CM01802", LastMessage(() => Click(editor, "bntSave")));
+                EditLine(editor, "dgrDEBIT_AMT", lines, 1, "CHECK", "N");
 
                 EditLine(editor, "dgrDEBIT_AMT", lines, 1, "AMOUNT", 800m);
                 Assert.Equal("PB00001", LastMessage(() => Click(editor, "bntSave")));
@@ -314,6 +318,10 @@ namespace dramenix.tests
                 EditLine(form, "dgrDEBIT_AMT", lines, 1 - debit, "AMOUNT", 285m);
                 Assert.Equal("PB00001", LastMessage(() => Click(form, "bntSave")));
                 Assert.All(Stored("T_CM_VOUCHER", "DESCRIPTION = '上海远代代垫运杂费'"), r => Assert.Equal(285m, Convert.ToDecimal(r["DEBIT_AMT"]) + Convert.ToDecimal(r["CREDIT_AMT"])));
+                // its credit line turned to 借 after the save: 570 / 0 is refused
+                ClickCell(form, "dgrDEBIT_AMT", "dgrDEBIT_AMT_MouseDown", 1 - debit, 0);
+                EditLine(form, "dgrDEBIT_AMT", lines, 1 - debit, "CHECK", "Y");
+                Assert.Equal("CM01802", LastMessage(() => Click(form, "bntSave")));
             }
             finally { form.Close(); }
         }

@@ -196,6 +196,16 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM01017", "CM01012" }, HostFixture.Messages);
             }
             finally { form.Close(); }
+            // an FM voyage's orders show their consignor's name
+            form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");
+            try
+            {
+                Vessel(form, "vesselVoyageLookUpBox1", "COSCO HOPE", "111E");
+                Put(form, "cmbPUTBILL", DBNull.Value);
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "上海货主", "上海货主", "上海货主" }, Column(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "CONSIGNER"));
+            }
+            finally { form.Close(); }
         }
 
         [Fact]

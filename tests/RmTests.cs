@@ -314,6 +314,8 @@ namespace dramenix.tests
                 Enter(form, "txtBlNo", "COSU6261100001");
                 Click(form, "btnQuery");
                 Assert.Equal(new[] { "OF", "THC" }, SortedColumn(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "FEE_CD"));
+                // the OF fee is on invoice INV2611001: it cannot be ticked for a receipt
+                Assert.Equal("1", Row(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "FEE_CD", "OF")["ACCOUNTMADE"]);
             }
             finally { form.Close(); }
         }
@@ -948,6 +950,14 @@ namespace dramenix.tests
                 DataRow fee = Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '79943'").Single();
                 Assert.Equal(new object[] { "700", "Y", "1", invoice["INVOICE_NO"] }, new[] { fee["MAKEOUT_AMT"].ToString().Split('.')[0], fee["IS_MAKEOUT"], fee["INVOICEMADE"], fee["INVOICE_NO"] });
                 Assert.Equal(new[] { invoice["INVOICE_NO"].ToString() }, Column(Table(form, "dsInvoice1", "T_CM_INVOICE"), "INVOICE_NO"));
+                // voided, its fees are merged again at their full amounts and made out to the new invoice
+                RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", invoice["INVOICE_NO"].ToString());
+                Answering(DialogResult.Yes, () => Click(form, "btnRevoke"));
+                FromSelectedFees(form, "COSU6261109941", select => { Click(select, "btncombination"); Click(select, "btnSave"); });
+                DataRow again = Stored("T_CM_INVOICE", "BL_NO = 'COSU6261109941' and INVOICE_STS <> '2'").Single();
+                Assert.Equal(750m, System.Convert.ToDecimal(again["AMOUNT"]));
+                fee = Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '79943'").Single();
+                Assert.Equal(new object[] { "700", "1", again["INVOICE_NO"] }, new[] { fee["MAKEOUT_AMT"].ToString().Split('.')[0], fee["INVOICEMADE"], fee["INVOICE_NO"] });
             }
             finally { form.Close(); }
         }

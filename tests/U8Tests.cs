@@ -468,6 +468,37 @@ namespace dramenix.tests
             finally { list.Close(); }
         }
             [Fact]
+        public void A_custom_invoice_edited_to_drop_a_fee_line_frees_that_line()
+        {
+            Form list = Open("cm.u8.frmU8InvoiceQuery");
+            try
+            {
+                HostFixture.OnNextShown(editor =>
+                {
+                    try
+                    {
+                        Put(editor, "txtBlNo", "FMBL0011");
+                        Click(editor, "btnQuery");
+                        DataTable lines = Table(editor, "dsFreightList1", "T_CO_FEEDTL");
+                        foreach (string fee in new[] { "91111", "91112" }) Tick(Row(lines, "FEEDETAIL_ID", fee), "IsSelected");
+                        F<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
+                        F<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
+                        Click(editor, "btnCreate");
+                        Row(lines, "FEEDETAIL_ID", "91112")["IsSelected"] = false;
+                        F<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
+                        F<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
+                        Click(editor, "btnCreate");
+                    }
+                    finally { editor.Close(); }
+                });
+                Click(list, "btnNew");
+                Assert.Matches("^U8INV[0-9]{4}$", Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '91111'").Single()["INVOICE_NO"].ToString());
+                Assert.Equal(DBNull.Value, Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '91112'").Single()["INVOICE_NO"]);
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
         public void Receipt_register_U8_registers_a_new_receipt_in_its_edit_dialog()
         {
             Form register = Open("cm.u8.frmU8GatheringRegister");

@@ -1342,7 +1342,7 @@ namespace dramenix.client.cm.cw
 					break;
 				case "CHECK"://借贷发生变化
 					Amount_Check();
-					break;
+					goto case "AMOUNT"; // the totals follow each line's amount under its new direction
 				case "CURRENCY_CD":	
 					
 					CurrencyManager cm = (CurrencyManager)this.BindingContext[dgrDEBIT_AMT.DataSource, dgrDEBIT_AMT.DataMember];                        
@@ -1790,8 +1790,7 @@ namespace dramenix.client.cm.cw
                 if (dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState != DataRowState.Deleted && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"] != System.DBNull.Value && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"].ToString() != string.Empty && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"] != System.DBNull.Value)
 				{
                     // Each write to AMOUNT raises ColumnChanged for "AMOUNT", and that handler
-                    // re-totals amount and Amount over all rows. So the labels set at the end of
-                    // this method show those totals even though the method cleared them first.
+                    // re-totals amount and Amount over all rows; a direction change re-totals after this method.
                     // Example: rate 7.1 × FAMOUNT 100 gives AMOUNT 710.
                     dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["AMOUNT"] = Convert.ToDecimal(Convert.ToDecimal(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].EXCHANGE_RATE) * Convert.ToDecimal(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].FAMOUNT));
                     // Famount collects the foreign amounts of debit rows ("Y") and FAmount those

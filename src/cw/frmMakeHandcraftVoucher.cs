@@ -1593,8 +1593,8 @@ namespace dramenix.client.cm.cw
 		private void T_CM_VOUCHER_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
 		{
 			// A CNY voucher (CURRENCYCD, set by CHECK or a load) carries no voucher-currency amount,
-			// so only its totals follow its amounts; any other voucher recalculates in full.
-			if(!CURRENCYCD.Equals(CNY)||e.Column.ColumnName=="AMOUNT")
+			// so only its totals follow its amounts and directions; any other voucher recalculates in full.
+			if(!CURRENCYCD.Equals(CNY)||e.Column.ColumnName=="AMOUNT"||e.Column.ColumnName=="CHECK")
 			{
 				switch(e.Column.ColumnName)
 				{
@@ -1626,7 +1626,7 @@ namespace dramenix.client.cm.cw
 						break;
 					case "CHECK":
 						Amount_Check();
-						break;
+						goto case "AMOUNT"; // the totals follow each line's amount under its new direction
 					case "CURRENCY_CD":
 						System.Windows.Forms.CurrencyManager currency=(System.Windows.Forms.CurrencyManager)this.BindingContext[dgrDEBIT_AMT.DataSource,dgrDEBIT_AMT.DataMember];
 
@@ -1957,12 +1957,12 @@ namespace dramenix.client.cm.cw
 
 			for(int i=0;i<dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count;i++)
 			{
-				if(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState!=DataRowState.Deleted&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"]!=System.DBNull.Value&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"].ToString()!=string.Empty&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"]!=System.DBNull.Value)
+				if(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState!=DataRowState.Deleted&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"]!=System.DBNull.Value&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"].ToString()!=string.Empty&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"]!=System.DBNull.Value&&!CNY.Equals(dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CURRENCY_CD"]))
 				{
 					// Home-currency amount is rate times voucher-currency amount. For example, a
-					// rate of 6.5 and FAMOUNT 100 give AMOUNT 650.00. Setting AMOUNT from inside
-					// the ColumnChanged handler raises ColumnChanged again for AMOUNT, and that
-					// call rebuilds the debit and credit totals.
+					// rate of 6.5 and FAMOUNT 100 give AMOUNT 650.00; a CNY line keeps its own. Setting
+					// AMOUNT from inside the ColumnChanged handler raises ColumnChanged again for AMOUNT,
+					// and that call rebuilds the debit and credit totals.
 					dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["AMOUNT"]=System.Convert.ToDecimal(System.Convert.ToDecimal(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].EXCHANGE_RATE)*System.Convert.ToDecimal(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].FAMOUNT));
 
 					if(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].CHECK=="N")
@@ -1976,9 +1976,8 @@ namespace dramenix.client.cm.cw
 				}
 			}
 
-			// amount and Amount are reset to zero above and are not summed in this loop. The
-			// labels show the totals left by the AMOUNT recalculation that the assignment above
-			// triggered.
+			// amount and Amount are not summed in this loop: the labels show the totals left by the
+			// AMOUNT recalculation above, and a direction change re-totals after this method.
 			label2.Text=System.Convert.ToDecimal(amount).ToString("0.00");
 			label4.Text=System.Convert.ToDecimal(Amount).ToString("0.00");			
 		}
@@ -2282,9 +2281,9 @@ namespace dramenix.client.cm.cw
 					dataGridTextBoxColumn8.LookupBox.DRowSelected+=new COSCOCFW.Windows.Controls.DRowSelectedEventHandler(LookupBox_DRowSelected);
 				}
 
-				if(hitTest.Column==4||hitTest.Column==5||hitTest.Column==6||hitTest.Column==7)
+				if(hitTest.Column==0||hitTest.Column==4||hitTest.Column==5||hitTest.Column==6||hitTest.Column==7)
 				{
-					// The handler is subscribed again on every click in the currency, rate or
+					// The handler is subscribed again on every click in the direction, currency, rate or
 					// amount columns, and each click adds one more subscription. Repeated clicks
 					// make a single column change run the recalculation several times, until
 					// SAVEXML removes one subscription.

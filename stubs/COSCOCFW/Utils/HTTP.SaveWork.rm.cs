@@ -8,8 +8,8 @@
 //                   or under a placeholder id) gets a new INVOICE_ID and INVOICE_NO ("RC" / "INV", yyMM of INVOICE_DT,
 //                   the first sequence of that month the store does not hold), INVOICE_TYPE and INVOICE_STS from the
 //                   request's parameters (a receipt: 2 and 0), its lines and fees that id and number (the fees marked
-//                   INVOICEMADE 1 in the store); new lines get new INVOICEDTL_IDs; the invoices and lines are saved
-//                   and answered whole, with the fees
+//                   INVOICEMADE 1 in the store, unless another invoice holds one); new lines get new INVOICEDTL_IDs;
+//                   the invoices and lines are saved and answered whole, with the fees
 //   answer          the invoices and lines sent are answered as they are, nothing stored (a customised invoice's create)
 //   revoketax       the stored invoices sent lose their tax number (TAX_INVOICE_NO empty) and are answered
 //   transform       the invoices sent are voided (INVOICE_STS 2) and each made a receipt: a copy with its lines saved
@@ -106,10 +106,11 @@ namespace COSCOCFW.Utils.HTTP
                         Set(r, "INVOICE_ID", id);
                         SetHeld(r, "INVOICE_NO", number);
                         if (t.TableName != "T_CO_FEEDTL") continue;
-                        // the fee itself is marked in the store (only these columns: the fee sent holds fewer than the store's)
+                        // the fee itself is marked in the store (only these columns: the fee sent holds fewer than the store's),
+                        // unless another live invoice or receipt holds it (a void frees the fees it holds)
                         SetHeld(r, "INVOICEMADE", "1");
                         r.AcceptChanges();
-                        foreach (DataRow f in Store.Tables["T_CO_FEEDTL"].Select("FEEDETAIL_ID = '" + r["FEEDETAIL_ID"] + "'"))
+                        foreach (DataRow f in Store.Tables["T_CO_FEEDTL"].Select("FEEDETAIL_ID = '" + r["FEEDETAIL_ID"] + "' AND ISNULL(INVOICE_NO, '') = ''"))
                             foreach (string c in new[] { "INVOICE_ID", "INVOICE_NO", "INVOICEMADE" })
                                 if (r.Table.Columns.Contains(c)) SetHeld(f, c, r[c]);
                     }
