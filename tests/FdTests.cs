@@ -196,7 +196,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM01017", "CM01012" }, HostFixture.Messages);
             }
             finally { form.Close(); }
-            // an FM voyage's orders show their consignor's name
+            // an FM voyage's orders show their consignor's name, and its audited orders after a batch
             form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");
             try
             {
@@ -204,6 +204,12 @@ namespace dramenix.tests
                 Put(form, "cmbPUTBILL", DBNull.Value);
                 Click(form, "btnQuery");
                 Assert.Equal(new[] { "上海货主", "上海货主", "上海货主" }, Column(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "CONSIGNER"));
+                // a batch that leaves orders out keeps their list in the window: the next query is not held to it
+                Row(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "ORDER_NO", "FM0012")["ISSELECT"] = true;
+                Click(form, "btnAutoCheck");
+                Put(form, "cmbPUTBILL", "Y");
+                Click(form, "btnQuery");
+                Assert.Equal(new[] { "FM0012" }, Column(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "ORDER_NO"));
             }
             finally { form.Close(); }
         }

@@ -17,6 +17,7 @@
 //             the other expressions read, e.g. a signed amount to be summed as Sum(Child(NAME).COL)
 //   ORDER     "COL;..."           the answer columns its rows are sorted by (else the source rows' stored order)
 //   KEYS      "COL;..."           the only columns of the request's condition rows that pick source rows
+//   LISTS     "TABLE;..."         tables of the request that are the screen's lists, not its conditions
 //   FILTER    an expression the source rows must also meet
 //   CONDITIONS "NAME=COLUMN;..." conditions the screen names otherwise than the source (HTTP.cs); "NAME=#NAME" is read
 //             by the expressions only, and picks no source rows (nor rows of a TABLE?)
@@ -71,6 +72,12 @@ namespace COSCOCFW.Utils.HTTP
             DataSet work = new DataSet();
             DataTable source = Store.Tables[Text(rule, "SOURCE_TABLE")];
             if (source == null) return;
+            foreach (var list in Items(rule, "LISTS").Where(l => input?.Tables[l.Key]?.Rows.Count > 0))
+            {
+                input = input.Copy();
+                input.EnforceConstraints = false;
+                input.Tables[list.Key].Clear();
+            }
             string[] keys = Items(rule, "KEYS").Select(i => i.Key).ToArray();
             if (keys.Length > 0 && input != null)
             {
