@@ -76,22 +76,20 @@ namespace COSCOCFW.Utils.HTTP
         /// <summary>Audits or releases the orders of the request's list, less the ones the request leaves out.</summary>
         static void PutBillBatch(HttpRequestHeader header, DataSet input, HTTPRequestParameter param, bool release)
         {
-            DataSet conditions = input.Copy();
             string[] left = Convert.ToString(param?["ORDER_ID"]).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim())
-                .Concat(conditions.Tables["QUERYRESULT"]?.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ORDER_ID"])) ?? new string[0]).ToArray();
-            if (conditions.Tables.Contains("QUERYRESULT")) conditions.Tables.Remove("QUERYRESULT");
+                .Concat(input.Tables["QUERYRESULT"]?.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ORDER_ID"])) ?? new string[0]).ToArray();
             DataRow rule = Computed(new HttpRequestHeader { ActionId = header.ActionId, Operation = "query" }, "QUERYRESULT");
             DataTable list = new DataTable("QUERYRESULT");
             list.Columns.Add("ORDER_ID");
             list.Columns.Add("CONSIGNER_CD");
             HTTPRequestParameter asked = new HTTPRequestParameter();
-            Compute(rule, list, conditions, null, asked);
+            Compute(rule, list, input, null, asked);
             DataTable orders = new DataTable("T_CO_ORDER");
             orders.Columns.Add("ORDER_ID");
             orders.Columns.Add("CONSIGNER_CD");
             foreach (DataRow r in list.Rows.Cast<DataRow>().Where(r => !left.Contains(Convert.ToString(r["ORDER_ID"]))))
                 orders.Rows.Add(r["ORDER_ID"], r["CONSIGNER_CD"]);
-            DataTable con = conditions.Tables["QUERYCON"];
+            DataTable con = input.Tables["QUERYCON"];
             asked["PUTBILL_TYPE"] = con != null && con.Columns.Contains("PUTBILL_TYPE") && con.Rows.Count > 0 ? Convert.ToString(con.Rows[0]["PUTBILL_TYPE"]) : "1";
             if (release)
             {
