@@ -424,6 +424,7 @@ namespace dramenix.client.cm.bl
 			// Layout for receivables: the invoice number is shown and the three pre-payment
 			// columns are left out.
 			this.dataGridTableStyle1.DataGrid = this.dgrDetail;
+			this.dataGridTableStyle1.GridColumnStyles.Clear();
 			this.dataGridTableStyle1.GridColumnStyles.AddRange(new DataGridColumnStyle[] {
 																							 this.dgcVesselName,
 																							 this.dgcVoyage,
@@ -451,6 +452,7 @@ namespace dramenix.client.cm.bl
 			// Layout for payables: the pre-payment amount, batch and handler are shown and the
 			// invoice number is left out.
 			this.dataGridTableStyle1.DataGrid = this.dgrDetail;
+			this.dataGridTableStyle1.GridColumnStyles.Clear();
 			this.dataGridTableStyle1.GridColumnStyles.AddRange(new DataGridColumnStyle[] {
 																							 this.dgcVesselName,
 																							 this.dgcVoyage,
