@@ -947,7 +947,7 @@ namespace dramenix.client.cm.bl
 					}
 					else
 					{
-						tortRow["OWN_TOTAL"] = null;
+						tortRow["OWN_TOTAL"] = System.DBNull.Value;
 					}
 					ds.SUM.AddSUMRow(tortRow);
 				}
@@ -1025,7 +1025,7 @@ namespace dramenix.client.cm.bl
 					}
 					else
 					{
-						tortRow["OWN_TOTAL"] = null;
+						tortRow["OWN_TOTAL"] = System.DBNull.Value;
 					}
 					ds.TOTAL.AddTOTALRow(tortRow);
 				}
