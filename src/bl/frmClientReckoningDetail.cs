@@ -2095,11 +2095,16 @@ namespace dramenix.client.cm.bl
                     {
                         // Single quotes are doubled before the code goes into the SQL literal.
                         DataSet ds =dramenix.client.clientdb.ClientDB.GetItemBySql("select FEE_CD,FEE_EN_NM,FEE_LC_NM from T_CD_FEE where FEE_CD = '" + p.ToString().Replace("'", "''") + "'");
-                        if (ds.Tables.Count > 0)
+                        if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                         {
                             ds.Tables[0].TableName = "T_CD_FEE";
                             // Only the first row of the lookup is taken for each code.
                             this.dsClientReckoningFEEOutput1.T_CM_FEE.ImportRow(ds.Tables[0].Rows[0]);
+                        }
+                        else
+                        {
+                            // A code the fee table lacks keeps its column, headed by the code.
+                            this.dsClientReckoningFEEOutput1.T_CM_FEE.AddT_CM_FEERow(p, p, p);
                         }
                     }
                 }
