@@ -591,7 +591,7 @@ namespace dramenix.client.cm.bl
 					if(FeeValueArray[i]!=string.Empty)
 					{
 						dataSet1 = ClientDB.GetItemBySql("select FEE_CD,FEE_EN_NM,FEE_LC_NM from T_CD_FEE where FEE_CD = '"+FeeValueArray[i].ToString().Replace("'", "''")+"'");
-						if(dataSet1.Tables.Count>0)
+						if(dataSet1.Tables.Count>0 && dataSet1.Tables[0].Rows.Count>0)
 						{
 							dataSet1.Tables[0].TableName = "T_CD_FEE";
 							dsClientReckoningFEEOutput1.T_CM_FEE.ImportRow(dataSet1.Tables[0].Rows[0]);
