@@ -1492,7 +1492,7 @@ namespace dramenix.client.cm.bl
         /// </summary>
         private void EndQueryCurrentEdit()
         {
-            BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         /// <summary>
