@@ -1162,11 +1162,6 @@ namespace dramenix.client.cm.bl
         //查询
         private void btnQuery_Click(object sender, System.EventArgs e)
         {
-            // Reset the record count and raise bReQuery before paging starts. GetData only reloads
-            // the record count and the sum tables while this flag is true, so a new query always
-            // replaces the totals left by the last one.
-            this.iRecordCount = 0;
-            this.bReQuery = true;
             // Commit any pending edit in the bound condition controls first. Otherwise the last
             // typed value would still sit in the control and not in QUERYCON when it is copied
             // below.
@@ -1174,18 +1169,29 @@ namespace dramenix.client.cm.bl
             // dsQuery is a snapshot of the conditions taken when Query is pressed. Later page
             // moves, export and the per-customer sum all send this copy, so editing the fields
             // afterwards does not change the result set until Query is pressed again.
+            DataTable dtPrevQuery = dsQuery.QUERYCON.Copy();
             dsQuery.QUERYCON.Clear();
             dsQuery.Merge(dsFreightQuery1.QUERYCON);
             if(this.ValidateQuery())
             {
+                // Reset the record count and raise bReQuery before paging starts. GetData only
+                // reloads the record count and the sum tables while this flag is true, so a new
+                // query always replaces the totals left by the last one.
+                this.iRecordCount = 0;
+                this.bReQuery = true;
                 // Clearing the page cache and moving to page one raises pdtPage.GetData, which
                 // runs the server request while bReQuery is still true.
                 pdtPage.ClearData();
                 pdtPage.MoveToFirstPage();
+                this.bReQuery = false;
             }
-            // The flag is cleared on both paths. When validation fails no request is made, and
-            // Export and Sum stay usable against the previous result.
-            this.bReQuery = false;
+            else
+            {
+                // When validation fails no request is made. The previous snapshot is put back, so
+                // Export and Sum stay usable against the previous result.
+                dsQuery.QUERYCON.Clear();
+                dsQuery.Merge(dtPrevQuery);
+            }
         }
     
         //查询
