@@ -1096,6 +1096,11 @@ namespace dramenix.client.cm.bl
 			System.Data.DataRowView dataRowView;
 			// The detail covers the current grid row only, whether or not it is ticked. Only
 			// ORDER_ID and ORDER_NO are sent.
+			if (currencyManager.Position < 0 || currencyManager.Count == 0)
+			{
+				DramenixApplication.ShowMessage("PB00006");
+				return;
+			}
 			dataRowView = (System.Data.DataRowView)currencyManager.Current;
 			orderRow = dsSelected.T_CO_ORDER.NewT_CO_ORDERRow();
 			orderRow["ORDER_ID"] = dataRowView.Row["ORDER_ID"];
