@@ -922,7 +922,7 @@ namespace dramenix.client.cm.bl
 		{
 			// Commits the current edit of the QUERYCON binding on this form's BindingContext,
 			// which is the same manager the designer bindings use.
-			BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 		
 		private void BindAccountTagList()
