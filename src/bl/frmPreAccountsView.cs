@@ -594,8 +594,8 @@ namespace dramenix.client.cm.bl
 
         /// <summary>
         /// Entry point used by the calling screen. With no parameters it only defers to the base
-        /// form. For the two view actions it expects the freight list at objParam[0] and the
-        /// combine flag at objParam[1], then loads the preview.
+        /// form. For the two view actions it expects the freight list at objParam[0] and, when the
+        /// caller gives one, the combine flag at objParam[1], then loads the preview.
         /// </summary>
         public override object Execute(string strAction, object[] objParam)
         {
@@ -614,12 +614,12 @@ namespace dramenix.client.cm.bl
                         dsFreightList1 = (dramenix.client.cm.dataschema.dsFreightList)objParam[0];
                         // Sent to the server as COMBINEFLAG. It stays "N" unless the caller
                         // supplies it.
-                        strCombineFlag = objParam[1].ToString();
+                        if (objParam.Length >= 2) strCombineFlag = objParam[1].ToString();
                         PreAccountView();
                         break;
                     case ACTION_VIEW_AFTER_BIZCHECK:
                         dsFreightList1 = (dramenix.client.cm.dataschema.dsFreightList)objParam[0];
-                        strCombineFlag = objParam[1].ToString();
+                        if (objParam.Length >= 2) strCombineFlag = objParam[1].ToString();
                         PreAccountView();
                         break;
                 }
