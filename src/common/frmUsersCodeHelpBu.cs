@@ -346,7 +346,8 @@ namespace dramenix.client.cm.common
 
 		protected override void DoSearch()
 		{
-			string strSql="SELECT U.*,O.ORG_NM FROM "+ this.TableName + " U LEFT JOIN T_SM_ORGANIZE O ON U.ORG_CD =O.ORG_CD  WHERE (U.IS_DELETED ='N' or U.IS_DELETED is null)";
+			string userBU = (COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD ?? string.Empty).Replace("'", "''");
+			string strSql="SELECT U.*,O.ORG_NM FROM "+ this.TableName + " U LEFT JOIN T_SM_ORGANIZE O ON U.ORG_CD =O.ORG_CD  WHERE (U.IS_DELETED ='N' or U.IS_DELETED is null) And U.oper_bu_cd = '" + userBU + "'";
 			//20050405 增加判断是否对部门帮助的实现,因为帮助弹出的判断是只要指定了部门名称，则认为是对部门的帮助
 			//由于调用该方法的都会传入用户上下本中部门信息，因此需要对部门帮助进行判断
 			if(Ctcd!=null && Ctcd!=string.Empty)
