@@ -771,6 +771,7 @@ namespace dramenix.client.cm.cw
 					}
 					row["MSG_DETAIL"] = MsghisArr[i]["MSG_DETAIL"];
 					row["MSG_DETALL_Y"] = MsghisArr[i]["MSG_DETALL_Y"];
+					row["MSG_SEND_STATUS"] = MsghisArr[i]["MSG_SEND_STATUS"];
 					row["FRONT_STATUS"] = MsghisArr[i]["FRONT_STATUS"];
 					row["EDI_PLATFORM_STATUS"] = MsghisArr[i]["EDI_PLATFORM_STATUS"];
 					row["INTERFACE_STATUS"] = MsghisArr[i]["INTERFACE_STATUS"];
