@@ -125,6 +125,10 @@ namespace dramenix.client.cm.cw
 				// The current row of the grid's binding is used, so the detail shows whichever row
 				// has focus, ticked or not.
 				CurrencyManager cm = (CurrencyManager)this.BindingContext[this.dgrList.DataSource,this.dgrList.DataMember];
+				if (cm.Count == 0)
+				{
+					return;
+				}
 				DataView gridView = (DataView)cm.List;
 				DataRowView gridrowView =(DataRowView)cm.Current;
 
