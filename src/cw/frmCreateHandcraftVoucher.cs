@@ -530,7 +530,7 @@ namespace dramenix.client.cm.cw
         }
         /// <summary>
         /// Validates every line, copies header fields into each one and posts the voucher.
-        /// Bool_Check is true only when validation passed and the request was sent; check_dataset
+        /// Bool_Check is true only when validation passed and the server accepted the save; check_dataset
         /// reads it to decide whether closing may go ahead.
         /// </summary>
         private void Save_Voucher_Condition()
@@ -770,9 +770,8 @@ namespace dramenix.client.cm.cw
                 }
             }
 
-            // Set just before sending. A server-side failure in Save_Xml still leaves it true, so
-            // the caller treats the voucher as handled.
-            Bool_Check = true;
+            // Save_Xml sets it only when the server reports success, so a failed request keeps
+            // the voucher open as unsaved.
             Save_Xml(this.dsMakeCreateVoucherList1);
         }
         /// <summary>
@@ -940,6 +939,7 @@ namespace dramenix.client.cm.cw
                             Subject_NM(dsCreateHandcraftVoucher3);
                             this.dsCreateHandcraftVoucher1.AcceptChanges();
                             this.dsCreateHandcraftVoucher3.AcceptChanges();
+                            Bool_Check = true;
                             DramenixApplication.ShowMessage("PB00001");
                             break;
                         }
