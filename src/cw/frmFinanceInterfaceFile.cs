@@ -1069,6 +1069,7 @@ namespace dramenix.client.cm.cw
 			dataGrid1.ShowConditionRowColor=true;
 			// This commits any pending edit in a filter control into QUERYCON. Otherwise the query
 			// would be sent with the previous value.
+			BindingContext[dsFinanceInterfaceFileQuery1, "QUERYCON"].EndCurrentEdit();
 			BindingContext[dsFinanceInterfaceFileQuery1.QUERYCON].EndCurrentEdit();
             // Clearing the cache and moving to page 1 raises GetData, which sends the query. Old
             // ticks are dropped with the cache.
