@@ -547,7 +547,7 @@ namespace dramenix.client.cm.cw
         /// </summary>
         private bool checkData()
         {
-            for (int i = 0; i < this.dsInsideBusinessNumberManage1.DT_VOUCHER_OCEANORDER.Rows.Count; i++)
+            for (int i = 0; i < this.BindingContext[this.dataGrid1.DataSource, this.dataGrid1.DataMember].Count; i++)
             {
                 // Column 0 is dgcInnerBusinessNumber (INNERDELNO), the first column style in
                 // dataGridTableStyle1. Moving that column changes which value is checked and
