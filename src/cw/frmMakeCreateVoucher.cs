@@ -944,7 +944,7 @@ namespace dramenix.client.cm.cw
 				Amount=0;
                 for (int i = 0; i < dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count; i++)
 				{
-                    if (dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState != DataRowState.Deleted)
+                    if (dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState != DataRowState.Deleted && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["AMOUNT"] != System.DBNull.Value)
 					{
                         if (dsMakeCreateVoucherList1.T_CM_VOUCHER[i].CHECK == "Y")
 						{
@@ -1058,8 +1058,8 @@ namespace dramenix.client.cm.cw
 			dramenix.client.cm.dataschema.dsMakeCreateVoucherList ds= new dsMakeCreateVoucherList();
 			dramenix.client.cm.dataschema.dsMakeCreateVoucherList newXml= new dsMakeCreateVoucherList(); 
             // The handler is detached while rows are rewritten for sending and reloaded, so those
-            // writes do not recompute the totals. It is attached again only in the "00" branch
-            // below.
+            // writes do not recompute the totals. It is attached again once the request has
+            // finished.
             dsMakeCreateVoucherList1.T_CM_VOUCHER.ColumnChanged -= new DataColumnChangeEventHandler(T_CM_VOUCHER_ColumnChanged);					
 			HttpRequestHeader HttpHeader= new HttpRequestHeader();
 			HttpHeader.ActionId="cm.cw.ManualVoucherCmd";
@@ -1070,6 +1070,7 @@ namespace dramenix.client.cm.cw
 			}
 			
 			HttpHeader.Operation  = "modify";
+			Pass=false;
 			try
 			{
 				dsMakeCreateVoucherList ds1= new dsMakeCreateVoucherList();                
@@ -1210,6 +1211,11 @@ namespace dramenix.client.cm.cw
 			{
 				COSCOCFW.Windows.DramenixApplication.ShowCustError(e.Message);
 			}			
+			finally
+			{
+				dsMakeCreateVoucherList1.T_CM_VOUCHER.ColumnChanged -= new DataColumnChangeEventHandler(T_CM_VOUCHER_ColumnChanged);
+				dsMakeCreateVoucherList1.T_CM_VOUCHER.ColumnChanged += new DataColumnChangeEventHandler(T_CM_VOUCHER_ColumnChanged);
+			}
 			
 		}
 		#endregion		
@@ -1358,8 +1364,8 @@ namespace dramenix.client.cm.cw
 					dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow drv1 = drv.Row as 
                         dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow;
 					if(drv1["CURRENCY_CD"]!=System.DBNull.Value){
-						// The rate is looked up in the table loaded once in the constructor. The
-						// currency needs a matching rate row there.
+						// The rate is looked up in the table loaded once in the constructor. Without
+						// a matching rate row there, the rate is left empty.
 						drv1.EXCHANGE_RATE=VOUCHER_EXCHANGE_RATE(drv1.CURRENCY_CD);
 					}
 					
@@ -1538,10 +1544,10 @@ namespace dramenix.client.cm.cw
 					}
 
 					// This local a hides the mode field a inside the loop. Every row that is not
-					// deleted must have the same currency as row i.
+					// deleted and has a currency must have the same currency as row i.
 					for(int a=0;a<dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count;a++)
 					{
-                        if (dsMakeCreateVoucherList1.T_CM_VOUCHER[a].RowState != DataRowState.Deleted)
+                        if (dsMakeCreateVoucherList1.T_CM_VOUCHER[a].RowState != DataRowState.Deleted && dsMakeCreateVoucherList1.T_CM_VOUCHER[a]["CURRENCY_CD"] != System.DBNull.Value)
 						{
                             if (dsMakeCreateVoucherList1.T_CM_VOUCHER[i].CURRENCY_CD.Trim() != dsMakeCreateVoucherList1.T_CM_VOUCHER[a].CURRENCY_CD.Trim())
 							{
@@ -1730,12 +1736,13 @@ namespace dramenix.client.cm.cw
 		//当时间发生变化的时候执行的事件！
 		private void dtbVOUCHER_DT_Validating(object sender, CancelEventArgs e)
 		{
-			// A non-empty date is pushed into every row, including deleted ones.
+			// A non-empty date is pushed into every row that is not deleted.
 			if(dtbVOUCHER_DT.Text.ToString().Trim()!=string.Empty)
 			{
                 foreach (dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow dataRow in dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows)
 				{
-					dataRow.VOUCHER_DT=Convert.ToDateTime(dtbVOUCHER_DT.Value);
+					if (dataRow.RowState != DataRowState.Deleted)
+						dataRow.VOUCHER_DT=Convert.ToDateTime(dtbVOUCHER_DT.Value);
 				}
 			}
 		}
@@ -1773,7 +1780,8 @@ namespace dramenix.client.cm.cw
 		{
             foreach (dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow dataRow in dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows)
 			{
-				dataRow.VOUCHER_DESC=txtVOUCHER_DESC.Text;
+				if (dataRow.RowState != DataRowState.Deleted)
+					dataRow.VOUCHER_DESC=txtVOUCHER_DESC.Text;
 			}
 		}
 		//根据汇率和外币金额计算本位币金额
@@ -1787,7 +1795,7 @@ namespace dramenix.client.cm.cw
             // recomputed. Other rows keep whatever AMOUNT they already hold.
             for (int i = 0; i < dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count; i++)
 			{
-                if (dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState != DataRowState.Deleted && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"] != System.DBNull.Value && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"].ToString() != string.Empty && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"] != System.DBNull.Value)
+                if (dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState != DataRowState.Deleted && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"] != System.DBNull.Value && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"].ToString() != string.Empty && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"] != System.DBNull.Value && dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"].ToString() != string.Empty)
 				{
                     // Each write to AMOUNT raises ColumnChanged for "AMOUNT", and that handler
                     // re-totals amount and Amount over all rows; a direction change re-totals after this method.
@@ -1808,6 +1816,7 @@ namespace dramenix.client.cm.cw
 			}			
 			label2.Text =amount.ToString("0.00");
 			label4.Text =Amount.ToString("0.00");
+			T_CM_VOUCHER_ColumnChanged(this, new DataColumnChangeEventArgs(null, dsMakeCreateVoucherList1.T_CM_VOUCHER.Columns["AMOUNT"], null));
 		}
 
 		//选择客户后填入客户别名
@@ -1957,6 +1966,10 @@ namespace dramenix.client.cm.cw
 		{
 			string EXCHANGE_RATE;
 			DataRow[] Rows = dsInvoiceExchangeRate1.T_CM_INVOICERATE.Select("CURRENCY_CD = '"+CURRENCY_CD+"'");
+			if (Rows.Length == 0)
+			{
+				return string.Empty;
+			}
 			EXCHANGE_RATE=Rows[0]["INVOICE_RATE"].ToString();				
 			return EXCHANGE_RATE;
 		}
