@@ -705,9 +705,11 @@ namespace dramenix.client.cm.cw
 							dsMakeCreateVoucher1.AcceptChanges();
 							break;
 						case "40":
+							_dr.RejectChanges();
 							DramenixApplication.ShowCustError(_result.Error_Message);
 							break;
 						default:
+							_dr.RejectChanges();
 							DramenixApplication.ShowCustError(_result.Message);
 							break;
 
@@ -715,6 +717,7 @@ namespace dramenix.client.cm.cw
 				}
 				catch (Exception ex)
 				{
+					_dr.RejectChanges();
 					DramenixApplication.ShowCustError(ex.Message);
 				}
             }
@@ -792,15 +795,15 @@ namespace dramenix.client.cm.cw
                         {
                             // Both checks run on every row. A row whose credit and debit are both
                             // empty or zero ends with CHECK = "N", because the debit test comes
-                            // second. The Int32 conversion rounds, so an amount such as 0.4
-                            // becomes 0 and counts as zero. DBNull yields an empty string, so the
+                            // second. The Decimal conversion keeps fractions, so an amount such as
+                            // 0.4 does not count as zero. DBNull yields an empty string, so the
                             // first test catches it before any conversion.
-                            if (_row["CREDIT_AMT"].ToString().Trim()==""||_row["CREDIT_AMT"]==System.DBNull.Value||Convert.ToInt32(_row["CREDIT_AMT"])==0)
+                            if (_row["CREDIT_AMT"].ToString().Trim()==""||_row["CREDIT_AMT"]==System.DBNull.Value||Convert.ToDecimal(_row["CREDIT_AMT"])==0)
                             {
                                 _row.CHECK="Y";
                                 _row.CREDIT_AMT=0;
                             }
-                            if (_row["DEBIT_AMT"].ToString().Trim() == ""||_row["DEBIT_AMT"]==System.DBNull.Value||Convert.ToInt32(_row["DEBIT_AMT"])==0)
+                            if (_row["DEBIT_AMT"].ToString().Trim() == ""||_row["DEBIT_AMT"]==System.DBNull.Value||Convert.ToDecimal(_row["DEBIT_AMT"])==0)
                             {
                                 _row.CHECK="N";
                                 _row.DEBIT_AMT=0;
