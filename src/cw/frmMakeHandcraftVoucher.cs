@@ -1332,18 +1332,21 @@ namespace dramenix.client.cm.cw
 						COSCOCFW.Windows.DramenixApplication.ShowMessage("PB00001");
 						break;
 					case "40":
+						Pass=false;
 						COSCOCFW.Windows.DramenixApplication.ShowCustError(hr.Error_Message);
 						break;
 					case "100":
+						Pass=false;
 						COSCOCFW.Windows.DramenixApplication.ShowMessage("CM01815");
 						break;
 					default:
+						Pass=false;
 						COSCOCFW.Windows.DramenixApplication.ShowCustError(hr.Message);
 						break;
 				}
 			}
 			catch(System.Exception ex)
-			{COSCOCFW.Windows.DramenixApplication.ShowCustError(ex.Message);}
+			{Pass=false;COSCOCFW.Windows.DramenixApplication.ShowCustError(ex.Message);}
 		}
 
 		//查询会计年份及月份
@@ -1554,9 +1557,8 @@ namespace dramenix.client.cm.cw
 		}
 
 		/// <summary>
-		/// Save is attempted on Yes, and the form stays open when CHECK cleared Pass. Pass is only
-		/// ever set to false in the code shown, so after one failed check the form stays open on
-		/// every later Yes. No lets the form close and discards the edits.
+		/// Save is attempted on Yes, and the form stays open when CHECK or the save cleared Pass.
+		/// No lets the form close and discards the edits.
 		/// </summary>
 		private void frmMakeCreateVoucher_Closing(object sender, CancelEventArgs e)
 		{
@@ -1671,7 +1673,8 @@ namespace dramenix.client.cm.cw
 		private void CHECK()
 		{
 			// count includes deleted rows. The loop below skips them, so a voucher whose lines are
-			// all deleted still reaches the balance checks with the existing totals.
+			// all deleted still reaches the balance checks, with totals of zero.
+			Pass=true;
 			int count=dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count;
 
 			if(count==0)
@@ -1815,7 +1818,7 @@ namespace dramenix.client.cm.cw
 					//检核币制是否一致
 					for(int j=0;j<dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count;j++)
 					{
-						if(dsMakeCreateVoucherList1.T_CM_VOUCHER[j].RowState!=DataRowState.Deleted)
+						if(dsMakeCreateVoucherList1.T_CM_VOUCHER[j].RowState!=DataRowState.Deleted&&dsMakeCreateVoucherList1.T_CM_VOUCHER[j]["CURRENCY_CD"]!=System.DBNull.Value)
 						{
 							if(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].CURRENCY_CD.Trim()!=dsMakeCreateVoucherList1.T_CM_VOUCHER[j].CURRENCY_CD.Trim())
 							{
@@ -1827,6 +1830,27 @@ namespace dramenix.client.cm.cw
 					}
 
 					CURRENCYCD=dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CURRENCY_CD"].ToString();
+				}
+			}
+
+			amount=0;
+			Amount=0;
+			Famount=0;
+			FAmount=0;
+			foreach(dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow r in dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows)
+			{
+				if(r.RowState!=DataRowState.Deleted)
+				{
+					if(r["CHECK"].ToString()=="Y")
+					{
+						amount+=System.Convert.ToDecimal(r["AMOUNT"]);
+						if(r["FAMOUNT"]!=System.DBNull.Value){Famount+=System.Convert.ToDecimal(r["FAMOUNT"]);}
+					}
+					else
+					{
+						Amount+=System.Convert.ToDecimal(r["AMOUNT"]);
+						if(r["FAMOUNT"]!=System.DBNull.Value){FAmount+=System.Convert.ToDecimal(r["FAMOUNT"]);}
+					}
 				}
 			}
 
@@ -1920,7 +1944,7 @@ namespace dramenix.client.cm.cw
 			if(dtbVOUCHER_DT.Text.ToString().Trim()!=string.Empty)
 			{
 				foreach(dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow r in dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows)
-				{r.VOUCHER_DT=System.Convert.ToDateTime(dtbVOUCHER_DT.Value);}
+				{if(r.RowState!=DataRowState.Deleted){r.VOUCHER_DT=System.Convert.ToDateTime(dtbVOUCHER_DT.Value);}}
 			}
 		}
 
@@ -2185,7 +2209,7 @@ namespace dramenix.client.cm.cw
 			if(txtVOUCHER_DESC.Text.ToString().Trim()!=string.Empty&&txtVOUCHER_DESC.Text.ToString().Trim()!=VOUCHER_DESC.ToString().Trim())
 			{
 				foreach(dramenix.client.cm.dataschema.dsMakeCreateVoucherList.T_CM_VOUCHERRow r in dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows)
-				{r.VOUCHER_DESC=txtVOUCHER_DESC.Text;}
+				{if(r.RowState!=DataRowState.Deleted){r.VOUCHER_DESC=txtVOUCHER_DESC.Text;}}
 			}
 		}
 
