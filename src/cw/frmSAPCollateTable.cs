@@ -791,16 +791,20 @@ namespace dramenix.client.cm.cw
 			{
 				// A failed open, a null workbook, no sheets or a failed save all return with
 				// importedTable unchanged.
+				excelApp.Quit();
 				return;
 			}
 
 			if (workBook==null) 
 			{
+				excelApp.Quit();
 				return ;
 			}
 			Excel.Sheets sheets = workBook.Worksheets;
 			if(sheets.Count==0)
 			{
+				workBook.Close(false,miss,miss);
+				excelApp.Quit();
 				return ;
 			}
 			Excel.Worksheet worksheet = sheets[(Object)1] as Excel.Worksheet;
@@ -1031,12 +1035,15 @@ namespace dramenix.client.cm.cw
 				finally
 				{
 					if (this.m_CurrentProcess != null)
+					{
 						m_CurrentProcess.Kill();
+						m_CurrentProcess = null;
+					}
 
 				}
 						 
 				//如果数据量为0，返回
-				if (importedTable.Rows.Count == 0)
+				if (importedTable == null || importedTable.Rows.Count == 0)
 				{
 					DramenixApplication.ShowMessage("CM03301");
 					return ;
