@@ -565,7 +565,7 @@ namespace dramenix.client.cm.cw
 		{
 			// Pushes any pending text-box edit into the QUERYCON row, so a value typed without
 			// leaving the box still goes into the request.
-			BindingContext[dsT_CD_FEEKIND_SAPQuery1.QUERYCON].EndCurrentEdit();
+			BindingContext[dsT_CD_FEEKIND_SAPQuery1, "QUERYCON"].EndCurrentEdit();
 			
 			
 				HTTPRequestParameter requestParam = new HTTPRequestParameter();
