@@ -639,13 +639,13 @@ namespace dramenix.client.cm.en
         {
             if (dsCompensateDisposalList1.HasChanges())
             {//如果改变
-                // Yes saves and then lets the form close even if SAVE refused or failed. No throws
+                // Yes saves and keeps the form open if SAVE refused or failed. No throws
                 // away the edits. Cancel keeps the form open.
                 DialogResult dr = DramenixApplication.ShowMessage("CM01804", MessageBoxButtons.YesNoCancel);
                 if (dr == DialogResult.Yes)
                 {//如果保存
                     SAVE();
-                    e.Cancel = false;
+                    e.Cancel = dsCompensateDisposalList1.HasChanges();
                 }
                 if (dr == DialogResult.No)
                 {
@@ -836,7 +836,7 @@ namespace dramenix.client.cm.en
                     // If the user changes the suggested name, the original extension is appended.
                     // For "A" with ccc "PDF", the file is saved as "A.PDF". A name typed with its
                     // own extension still gets another one.
-                    if (!ressa.Equals(dsCompensateDisposalList1.T_CM_COMPENSATION[0].FILE_OLD_NM))
+                    if (!System.IO.Path.GetFileName(ressa).Equals(dsCompensateDisposalList1.T_CM_COMPENSATION[0].FILE_OLD_NM))
                     {
                         ressa = ressa +"."+ ccc;
                     }
@@ -861,10 +861,6 @@ namespace dramenix.client.cm.en
                     
                      ccc= ccc+txtTake.Text[m];
                 }
-                // The name is stored before the size check, so an oversized file still leaves its
-                // name in the row while ATTACHMENT keeps its earlier value.
-                dsCompensateDisposalList1.T_CM_COMPENSATION[0].FILE_OLD_NM = ccc;
-                txtFILE_OLD_NM.Text = ccc;
                 System.IO.FileStream file = System.IO.File.OpenRead(txtTake.Text);
                 long fileLength = file.Length;
                 file.Close();
@@ -878,6 +874,10 @@ namespace dramenix.client.cm.en
                     return;
                 }
                 
+                // The name is stored only after the size check, so an oversized file leaves both
+                // the name and ATTACHMENT at their earlier values.
+                dsCompensateDisposalList1.T_CM_COMPENSATION[0].FILE_OLD_NM = ccc;
+                txtFILE_OLD_NM.Text = ccc;
                 dsCompensateDisposalList1.T_CM_COMPENSATION[0].ATTACHMENT = Utility.EncodingFromFile(txtTake.Text);
             }
         }
