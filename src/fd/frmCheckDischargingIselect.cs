@@ -270,7 +270,7 @@ namespace dramenix.client.cm.fd
 		}
 
 		/// <summary>
-		/// Only a checked box changes the tags; unticking leaves them as they were. MouseUp does
+		/// A checked box sets the tags; unticking turns bill release off. MouseUp does
 		/// not fire for keyboard toggles.
 		/// </summary>
 		private void checkBox2_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -280,10 +280,14 @@ namespace dramenix.client.cm.fd
 				OPUTBILL_CHECK_TAG=Auditing;
 				PUTBILL_CHECK_TAG=auditing;
 			}
+			else
+			{
+				PUTBILL_CHECK_TAG=Auditing;
+			}
 		}
 
 		/// <summary>
-		/// Unlike the bill box, this one sets the tag both ways, so unticking turns
+		/// Like the bill box, this one sets the tag both ways, so unticking turns
 		/// cancellation-slip release off.
 		/// </summary>
 		private void checkBox3_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
