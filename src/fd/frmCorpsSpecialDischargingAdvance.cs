@@ -154,6 +154,11 @@ namespace dramenix.client.cm.fd
                 return;
             }
 
+            if (dsFreightQuery1.QUERYCON.Count == 0)
+            {
+                return;
+            }
+
             dsParent.QUERYCON.Clear();
             // Replaces the parent's criteria with this dialog's single row. This needs QUERYCON[0]
             // to exist, and only Execute or btnClear_Click add it.
