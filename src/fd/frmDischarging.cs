@@ -1758,19 +1758,19 @@ namespace dramenix.client.cm.fd
 					switch(r.Code)
 					{
 						// After a successful save, the grid is updated locally instead of fetched
-						// again. Every row in both the cache and the shown page is unchecked and
-						// marked released, not only the rows that were sent.
+						// again. The checked rows in both the cache and the shown page are
+						// unchecked and marked released.
 						case "00":
 							DramenixApplication.ShowMessage("PB00001");
 							//修改当前datagrid数据，模拟刷新过程			
 							if (tabControl1.SelectedTabPageIndex==0)
 							{
-								foreach (DataRow row1 in pdtParent.CacheTable.Rows)
+								foreach (DataRow row1 in t_row)
 								{										
 									row1["COLOR"] = false;
 									row1["PUTBILL_TAG"]="Y";
 								}	
-								foreach (DataRow row1 in dsDischarging1.QUERYRESULT.Rows)
+								foreach (DataRow row1 in dsDischarging1.QUERYRESULT.Select("COLOR = true"))
 								{										
 									row1["COLOR"] = false;
 									row1["PUTBILL_TAG"]="Y";
@@ -1780,12 +1780,12 @@ namespace dramenix.client.cm.fd
 							}
 							else 
 							{
-								foreach (DataRow row1 in pagedDataTable1.CacheTable.Rows)
+								foreach (DataRow row1 in t_row)
 								{										
 									row1["COLOR"] = false;
 									row1["PUTBILL_TAG"]="Y";
 								}	
-								foreach (DataRow row1 in dsDischarging2.QUERYRESULT.Rows)
+								foreach (DataRow row1 in dsDischarging2.QUERYRESULT.Select("COLOR = true"))
 								{										
 									row1["COLOR"] = false;
 									row1["PUTBILL_TAG"]="Y";
@@ -2289,8 +2289,7 @@ namespace dramenix.client.cm.fd
 		}
 		
 		/// <summary>
-		/// The request is made outside the try block, so only errors raised while handling the
-		/// reply are caught here.
+		/// Errors raised by the request or while handling the reply are shown as messages.
 		/// </summary>
 		private void Server_OUT(string str)
 		{
@@ -2300,9 +2299,9 @@ namespace dramenix.client.cm.fd
 			h.ActionId="cm.fd.DischargingCmd";
 			h.FuncCode="cm.fd.pd.out";
 			h.Operation="blsingleout";						
-			HTTPRequestResult r = ServiceHandler.Request(new DataSet(),h,new DataSet(),p);
 			try
 			{
+				HTTPRequestResult r = ServiceHandler.Request(new DataSet(),h,new DataSet(),p);
 				switch(r.Code)
 				{
 					case "00":
@@ -2448,7 +2447,15 @@ namespace dramenix.client.cm.fd
 				p.Add("page_count",0);
 			p.Add("FLAG","DISCHARGE");
 			p.Add("ORDER_ID",str);
-			r = ServiceHandler.Request(ds,h,this.dsDischargingQuery1,p);
+			try
+			{
+				r = ServiceHandler.Request(ds,h,this.dsDischargingQuery1,p);
+			}
+			catch (Exception ex)
+			{
+				DramenixApplication.ShowCustError(ex.Message);
+				return;
+			}
 			switch(r.Code)
 			{
 				case "00":
