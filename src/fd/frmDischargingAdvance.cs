@@ -709,7 +709,7 @@ namespace dramenix.client.cm.fd
 
 		private void EndCurrentEdit()
 		{
-			this.BindingContext[dsDischargingQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsDischargingQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		private void btnQuery_Click_1(object sender, System.EventArgs e)
