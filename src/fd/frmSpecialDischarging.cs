@@ -2384,27 +2384,34 @@ namespace dramenix.client.cm.fd
 			{
 				para.Add("page_count",0);
 			}
-			result = ServiceHandler.Request(dstmp,header,dsFreightQuery1,para);
-			switch(result.Code)
+			try
 			{
-				case "00":
-					// A "00" reply that carries an error code ends silently, without the
-					// completion message.
-					if (result.Error_Code.ToString() != "")
-					{
+				result = ServiceHandler.Request(dstmp,header,dsFreightQuery1,para);
+				switch(result.Code)
+				{
+					case "00":
+						// A "00" reply that carries an error code ends silently, without the
+						// completion message.
+						if (result.Error_Code.ToString() != "")
+						{
+							return;
+						}
+						else
+						{
+							DramenixApplication.ShowCustMessage("审核完成！");	
+							return;
+						}
+					case "40":
+						DramenixApplication.ShowCustError(result.Error_Message);
 						return;
-					}
-					else
-					{
-						DramenixApplication.ShowCustMessage("审核完成！");	
-						return;
-					}
-				case "40":
-					DramenixApplication.ShowCustError(result.Error_Message);
-					return;
-				default:
-					DramenixApplication.ShowCustError(result.Message);
-					break;
+					default:
+						DramenixApplication.ShowCustError(result.Message);
+						break;
+				}
+			}
+			catch(Exception ee)
+			{
+				DramenixApplication.ShowCustError(ee.Message);
 			}
 		}
 	}
