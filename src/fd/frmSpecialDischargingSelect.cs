@@ -240,6 +240,10 @@ namespace dramenix.client.cm.fd
             {
                 PUTBILL_CHECK_TAG = PASS;
             }
+            else
+            {
+                PUTBILL_CHECK_TAG = BACK;
+            }
         }
 
         /// <summary>
