@@ -1039,7 +1039,7 @@ namespace dramenix.client.cm.fm
 		private void EndCurrentEdit()
 		{
 			// 处理Currency bingding 
-			this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit() ;
+			this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit() ;
 		
 		}
 
