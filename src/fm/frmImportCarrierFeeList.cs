@@ -784,7 +784,7 @@ namespace dramenix.client.cm.fm
             {
                 // Rows with an empty amount are skipped. The currency comparison is exact and
                 // case-sensitive, so "usd" is not counted as USD.
-                if (row.BIZ_AMT.ToString() != string.Empty && row.CURRENCY_CD == strCurrency)
+                if (row["BIZ_AMT"].ToString() != string.Empty && row.CURRENCY_CD == strCurrency)
                 {
                     result += Convert.ToDecimal(row.BIZ_AMT);
                 }
@@ -799,7 +799,7 @@ namespace dramenix.client.cm.fm
 
             foreach (dsImportCarrierFeeList.T_CO_IMPORTFEERow row in dstemp.T_CO_IMPORTFEE.Rows)
             {
-                if (row.BIZ_AMT.ToString() != string.Empty && row.CURRENCY_CD == strCurrency)
+                if (row["BIZ_AMT"].ToString() != string.Empty && row.CURRENCY_CD == strCurrency)
                 {
                     result += Convert.ToDecimal(row.BIZ_AMT);
                 }
