@@ -1016,7 +1016,10 @@ namespace dramenix.client.cm.fm
         {
             for(int i=0;i<dsFreightList1.T_CO_ORDER.Rows.Count;i++)
             {
-                dsFreightList1.T_CO_ORDER[i].IsSelected = blnSelectFlag;
+                if (!blnSelectFlag || dsFreightList1.T_CO_ORDER[i]["OPER_AUDIT_TAG"].ToString() != AUDITED)
+                {
+                    dsFreightList1.T_CO_ORDER[i].IsSelected = blnSelectFlag;
+                }
             }
         }
 
