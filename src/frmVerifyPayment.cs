@@ -118,8 +118,8 @@ namespace dramenix .  client  .  cm  .  hx
 						dsSource.EXCHANGERATE.Clear();//暂时不用覆盖现有的币种列表值
 						dsVerifyData1.Merge(dsSource);
 						// Reads the first bank account row without a null check, so the merged
-						// data must hold at least one such row with a non-null tag.
-						this.blnDifferCancelTag =  dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y";
+						// data must hold at least one such row.
+						this.blnDifferCancelTag =  dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y";
 						// The second parameter must be the payment register form; for these
 						// actions the array needs at least two items.
 						this.frmMain=(frmPaymentRegister)objParam[1];
