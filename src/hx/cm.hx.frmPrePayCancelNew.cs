@@ -161,7 +161,7 @@ namespace dramenix.client.cm.hx
 			{
                 // Any one row that fails this test cancels the whole delete before the
                 // confirmation prompt.
-                if (drs[i]["BATCH_NO2"] == System.DBNull.Value || drs[i]["BATCH_NO2"].ToString() == string.Empty || drs[i]["BATCH_NO2"].ToString() == label_BATCH_NO.Text || drs[i]["AMOUNT2"] != System.DBNull.Value || drs[i]["AMOUNT2"].ToString() != string.Empty || Convert.ToDecimal(drs[i]["AMOUNT2"]) != 0)
+                if (drs[i]["BATCH_NO2"] == System.DBNull.Value || drs[i]["BATCH_NO2"].ToString() == string.Empty || drs[i]["BATCH_NO2"].ToString() == label_BATCH_NO.Text || drs[i]["AMOUNT2"] == System.DBNull.Value || drs[i]["AMOUNT2"].ToString() == string.Empty || Convert.ToDecimal(drs[i]["AMOUNT2"]) == 0)
                 {
                     xmlSet.T_CM_PREACCOUNT.ImportRow(drs[i]);
                 }
