@@ -710,6 +710,7 @@ namespace dramenix.client.cm.hx
                                     if (dsFeeList.QueryResult.Rows[i]["FEE_CD"].ToString() == "CCM")
                                     {
                                         dsFeeList.QueryResult.Rows[i].Delete();
+                                        continue;
                                     }
 
                                     // For CMM rows, a negative COMMISION or BALANCE is flipped to
@@ -857,6 +858,7 @@ namespace dramenix.client.cm.hx
                                     if (cond.Tables["QueryResult"].Rows[i]["FEE_CD"].ToString() == "CCM")
                                     {
                                         cond.Tables["QueryResult"].Rows[i].Delete();
+                                        continue;
                                     }
                                     if (cond.Tables["QueryResult"].Rows[i]["FEE_CD"].ToString() == "CMM")
                                     {
