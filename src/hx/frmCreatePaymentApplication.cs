@@ -1049,7 +1049,7 @@ namespace dramenix.client.cm.hx
         {
             // The current grid edit is committed first, so a tick still being edited counts as
             // selected when a menu item runs.
-            this.BindingContext[dsPayNotifyList1.T_CM_PAYNOTIFY].EndCurrentEdit();
+            this.BindingContext[dataGrid1.DataSource, dataGrid1.DataMember].EndCurrentEdit();
             cMenu.Show(bntPrint, new System.Drawing.Point(0, bntPrint.Size.Height - 4));
         }
 
@@ -1074,7 +1074,7 @@ namespace dramenix.client.cm.hx
 		{
 			// Pending edits in the query controls are committed, so the server receives the values
 			// shown on screen.
-			this.BindingContext[dsPayNotifyListQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsPayNotifyListQuery1, "QUERYCON"].EndCurrentEdit();
             if (ValidateQuery())
             {
                 // Old rows and the page cache are cleared before the first page is fetched.
