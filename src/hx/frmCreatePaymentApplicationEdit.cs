@@ -480,6 +480,7 @@ namespace dramenix.client.cm.hx
         /// <param name="e"></param>
         private void bntSave_Click(object sender, System.EventArgs e)
         {
+            this.BindingContext[dsPayN1, "T_CM_PAYNOTIFY"].EndCurrentEdit();
             // Nothing is sent when no bound field was edited; the dialog stays open.
             if (!dsPayN1.HasChanges())
             {
