@@ -426,13 +426,15 @@ namespace dramenix.client.cm.hx
 
 		private void frmCreateVoucher_Load(object sender, System.EventArgs e)
 		{		
+			InitFuncCode();
 		}
 
 		private void btnAllSelect_Click(object sender, System.EventArgs e)
 		{
 			for (int i = 0; i < dsCreateVoucher1.T_CM_BANKACCT.Rows.Count; i++)
 			{
-				dsCreateVoucher1.T_CM_BANKACCT[i].IsSelected = true;
+				if(dsCreateVoucher1.T_CM_BANKACCT[i]["IF_VOUCHER"].ToString()!="Y")
+					dsCreateVoucher1.T_CM_BANKACCT[i].IsSelected = true;
 			}
 		}
 
