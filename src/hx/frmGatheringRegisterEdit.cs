@@ -697,6 +697,7 @@ namespace dramenix.client.cm.hx
 
                 // The settlement type follows the payer's business info and the currency, so it is
                 // recomputed after a payer change.
+                this.dsPartnerBuInfo1.Clear();
                 SetSettleType();
             }
         }
@@ -719,8 +720,8 @@ namespace dramenix.client.cm.hx
         private void SetSettleType()
         {
             // Business info is fetched only while the cache is empty, and it is keyed by
-            // COLLECTER_CD. A payer change does not clear the cache, so the earlier partner's rows
-            // are reused.
+            // COLLECTER_CD. A payer change clears the cache, so the new partner's rows are
+            // fetched.
             if (this.dsPartnerBuInfo1.T_SA_PATNBUINFO.Rows.Count == 0)
             {
                 GetPartnerBuInfo(drCurrentRow["COLLECTER_CD"].ToString());
@@ -1418,6 +1419,10 @@ namespace dramenix.client.cm.hx
 						break;
 					case "Update":
 						Edit(strId);
+						if (drCurrentRow == null)
+						{
+							return null;
+						}
 						arrParam.Add("cm.hx.vrec.upd");
 						arrParam.Add("1");
 						arrParam.Add(drCurrentRow.CURRENCY_CD);
@@ -1439,6 +1444,7 @@ namespace dramenix.client.cm.hx
 
                     if (drCurrentRow.CLOSE_TAG != "Y")//金额变成可改
                     {
+                        this.dsBankAcct1.T_CM_BANKACCT.ColumnChanging += new DataColumnChangeEventHandler(this.BankAcct_ColumnChanging);
                         this.numAmount.Enabled = true;
                         this.lkpSubject.Enabled = true;
                     }
