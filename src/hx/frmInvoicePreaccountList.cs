@@ -489,13 +489,13 @@ namespace dramenix.client.cm.hx
 				}
 					
 				// The first row of a currency starts that currency's entry. Its write-off amount
-				// and a count of 1 are taken whenever the amount is non-null.
+				// and a count of 1 are taken when the row is selected and the amount is non-null.
 				if(boolState==false)
 				{
-					if(row["CANCEL_AMOUNT"]==DBNull.Value)
+					if(!row.IsSelected || row["CANCEL_AMOUNT"]==DBNull.Value)
 					{
-						// When nothing is written off yet, the entry starts at 0 and a count of 0,
-						// so later additions do not meet a null.
+						// When the row is unticked or nothing is written off yet, the entry starts
+						// at 0 and a count of 0, so later additions do not meet a null.
 						tbPaymentSum.Rows.Add(new object[5]{row["CURRENCY_CD"],row["AMOUNT"],row["BALANCE"],0.00m,0});
 					}
 					else
