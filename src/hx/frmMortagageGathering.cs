@@ -651,6 +651,10 @@ namespace dramenix.client.cm.hx
             // Clearing restores the conditions the caller passed in, not blank fields. This keeps
             // QUERYCON[0] present for the next query.
             this.dsFreightQuery1.Merge(this.dsFreightQuery2);
+            if (this.dsFreightQuery1.QUERYCON.Rows.Count == 0)
+            {
+                this.dsFreightQuery1.QUERYCON.AddQUERYCONRow(this.dsFreightQuery1.QUERYCON.NewQUERYCONRow());
+            }
         }
 
         #region 数据检查
@@ -678,15 +682,16 @@ namespace dramenix.client.cm.hx
                 decimal inputAmount = Convert.ToDecimal(e.ProposedValue);
                 decimal balance = Convert.ToDecimal(e.Row["BALANCE"]);
 
-                // A non-zero amount is accepted only if it matches the sign of the open balance.
-                // With a positive balance it may be any value up to the balance, so a balance of
-                // 100 accepts 40 or 100 but rejects 120. With a negative balance any negative
-                // amount passes, so a balance of -50 accepts -80 as well as -20. A rejected entry
+                // A non-zero amount is accepted only if it matches the sign of the open balance
+                // and does not go beyond it. With a positive balance it may be any positive value
+                // up to the balance, so a balance of 100 accepts 40 or 100 but rejects 120 or -10.
+                // With a negative balance it may be any negative value down to the balance, so a
+                // balance of -50 accepts -20 or -50 but rejects -80. A rejected entry
                 // puts the row's current CANCEL_AMOUNT back into ProposedValue, so the edit leaves
                 // the old value in place.
                 if (inputAmount == 0 
-                    || !((balance > 0 && inputAmount <= balance)
-                    || (balance < 0 && inputAmount < 0)))
+                    || !((balance > 0 && inputAmount > 0 && inputAmount <= balance)
+                    || (balance < 0 && inputAmount < 0 && inputAmount >= balance)))
                 {
                     COSCOCFW.Windows.DramenixApplication.ShowMessage("CM00501");
                     e.ProposedValue = e.Row["CANCEL_AMOUNT"];
