@@ -677,12 +677,12 @@ namespace dramenix.client.cm.hx
 				//取消金额不能为0，须与科目金额同向，且正数时不能大于科目金额
 				decimal _proposedValue = Convert.ToDecimal(e.ProposedValue);
 				decimal _balanceValue = Convert.ToDecimal(e.Row["BALANCE"]);
-				// Zero is always rejected. With a positive BALANCE any amount up to BALANCE
+				// Zero is always rejected. With a positive BALANCE any positive amount up to BALANCE
 				// passes: for BALANCE 100, 100 is kept and 150 reverts. With a negative BALANCE
 				// only negative amounts pass, and there is no lower bound. A zero BALANCE rejects
 				// every amount.
 				if (_proposedValue == 0 
-					|| !(((_balanceValue > 0) && (_proposedValue <= _balanceValue))
+					|| !(((_balanceValue > 0) && (_proposedValue > 0) && (_proposedValue <= _balanceValue))
 					|| ((_balanceValue < 0) && (_proposedValue < 0))))
 				{
 					DramenixApplication.ShowMessage("CM00601");
