@@ -1196,7 +1196,7 @@ namespace dramenix.client.cm.hx
 						}
 
 					
-						drSum["CANCEL_AMOUNT"] =  Convert.ToDecimal(drSum["CANCEL_AMOUNT"]) + dr.CANCEL_AMOUNT;
+						drSum["CANCEL_AMOUNT"] =  Convert.ToDecimal(drSum["CANCEL_AMOUNT"]) + (dr["CANCEL_AMOUNT"] == System.DBNull.Value ? 0.00M : dr.CANCEL_AMOUNT);
 						break;
 
 					}
