@@ -206,9 +206,9 @@ namespace dramenix.client.cm.hx
 			{
 				if(e.ProposedValue == System.DBNull.Value)
 				{
-					// A DBNull proposal only shows the message. It is not reverted, so the null is
-					// still stored.
+					// A DBNull proposal shows the message and is reverted to the current value.
 					DramenixApplication.ShowMessage("CM02703");
+					e.ProposedValue = e.Row["CANCEL_AMOUNT"];
 				}
 				else
 				{
@@ -417,6 +417,8 @@ namespace dramenix.client.cm.hx
 						// Otherwise, setting CANCEL_AMOUNT to 0 on a still-selected row would fail
 						// the non-zero rule, show a message, and revert the value.
 						dsPaymentPreaccountToIncome1.T_CM_PREACCOUNT.ColumnChanging -= new DataColumnChangeEventHandler(PREACCOUNT_ColumnChanging);
+						try
+						{
 						foreach(dsPaymentPreaccountToIncome.T_CM_PREACCOUNTRow r in dsPaymentPreaccountToIncome1.T_CM_PREACCOUNT.Rows)
 						{
 							if(r.IsSelected)
@@ -435,9 +437,12 @@ namespace dramenix.client.cm.hx
 							}
 						}
 						DramenixApplication.ShowMessage("CM02701");
-						// The handler is reattached only on the success path. If an exception
-						// occurs in between, the handler stays off.
-						dsPaymentPreaccountToIncome1.T_CM_PREACCOUNT.ColumnChanging += new DataColumnChangeEventHandler(PREACCOUNT_ColumnChanging);
+						}
+						finally
+						{
+							// The handler is reattached even if an exception occurs in between.
+							dsPaymentPreaccountToIncome1.T_CM_PREACCOUNT.ColumnChanging += new DataColumnChangeEventHandler(PREACCOUNT_ColumnChanging);
+						}
 					}
 					else
 					{
