@@ -103,6 +103,7 @@ namespace dramenix.client.cm.hx
 		private COSCOCFW.Windows.Controls.Label label9;
         private ContextMenu cExportMenu;
 		private string ACTION_SERVICE = "cm.hx.VerifyPaymentCmd";
+		private bool m_bVoucherCloseOk = false;
 
 		public frmPaymentRegister()
 		{
@@ -1200,8 +1201,8 @@ namespace dramenix.client.cm.hx
                 string strCloseTag = dramenix.client.common.Utils.Utility.GetParmValue(strBU, "CLOSEPAYMENT");
                 // With the business unit parameter CLOSEPAYMENT set to "Y", vouchers need
                 // cancelled rows that have no voucher yet. Those rows are closed on the server
-                // here, inside validation, before Voucher runs. The close result is not checked,
-                // so Voucher still runs if the close reports an error.
+                // here, inside validation, before Voucher runs. If the close fails, validation
+                // fails and Voucher does not run.
                 if (strCloseTag == "Y")
                 {
                     foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow drSelected in dsSelected.T_CM_BANKACCT.Rows)
@@ -1222,6 +1223,7 @@ namespace dramenix.client.cm.hx
                     if (bResult)
                     {
                         Voucher_CloseDoor(dsSelected);
+                        bResult = m_bVoucherCloseOk;
                     }
                 }
                 else
@@ -1555,7 +1557,7 @@ namespace dramenix.client.cm.hx
 
 		private void EndCurrentQueryEdit()
 		{
-			this.BindingContext[dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		private void Delete ( dramenix.client.cm.dataschema.dsBankAcct dsSelected )
@@ -2112,10 +2114,8 @@ namespace dramenix.client.cm.hx
                 return;
             }
             dsVerifyPaymentPrint dsPrintDs = new dsVerifyPaymentPrint();
-            // This walks dsBankAcct1 (the rows on the grid page) rather than dsSelected. Selected
-            // rows held only in the paging cache and not on the current page are queried for, but
-            // not printed.
-            foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow draRow in dsBankAcct1.T_CM_BANKACCT.Rows)
+            // This walks dsSelected, so selected rows from every page are printed.
+            foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow draRow in dsSelected.T_CM_BANKACCT.Rows)
             {
                 if (draRow.IsSelected && draRow.CANCEL_STS != "N")//核付状态为N时，打印为空
                 {
@@ -2275,7 +2275,7 @@ namespace dramenix.client.cm.hx
                 return;
             }
             dsVerifyPaymentListPrint dsPrintDs = new dsVerifyPaymentListPrint();
-            foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow draRow in dsBankAcct1.T_CM_BANKACCT.Rows)
+            foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow draRow in dsSelected1.T_CM_BANKACCT.Rows)
             {
                 if (draRow.IsSelected && draRow.CANCEL_STS != "N")
                 {
@@ -2343,12 +2343,14 @@ namespace dramenix.client.cm.hx
 		private bool Check_User ( dramenix.client.cm.dataschema.dsBankAcct dsSelected )
 		{
             string strUserCd = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD.ToString().Trim();
-            // Only the user who last updated the first selected row may edit or delete. Callers
-            // that allow several rows check only row 0.
-            if (strUserCd != dsSelected.T_CM_BANKACCT[0]["UPD_OPER_CD"].ToString().Trim())
+            // Only the user who last updated each selected row may edit or delete it.
+            foreach (DataRow drSelected in dsSelected.T_CM_BANKACCT.Rows)
             {
-                DramenixApplication.ShowMessage("CM01924");
-                return false;
+                if (strUserCd != drSelected["UPD_OPER_CD"].ToString().Trim())
+                {
+                    DramenixApplication.ShowMessage("CM01924");
+                    return false;
+                }
             }
             return true;
         }
@@ -2363,6 +2365,7 @@ namespace dramenix.client.cm.hx
             myRequest.ActionId = this.ACTION_SERVICE;
             myRequest.Operation = "close";
             myRequest.FuncCode = "cm.hx.vpay.voucher";
+            m_bVoucherCloseOk = false;
 
             HTTPRequestParameter hrqPara = new HTTPRequestParameter();
 
@@ -2373,6 +2376,7 @@ namespace dramenix.client.cm.hx
                 switch (result.Code)
                 {
                     case "00":
+                        m_bVoucherCloseOk = true;
                         break;
                     case "40":
                         DramenixApplication.ShowCustMessage(result.Error_Message);
