@@ -850,7 +850,7 @@ namespace dramenix.client.cm.hx
             // miss a value still being typed.
             for (int i = 0; i < this.dsBankAcct1.Tables.Count; i++)
             {
-                this.BindingContext[this.dsBankAcct1.Tables[i]].EndCurrentEdit();
+                this.BindingContext[this.dsBankAcct1, this.dsBankAcct1.Tables[i].TableName].EndCurrentEdit();
             }
         }
 
@@ -1230,6 +1230,10 @@ namespace dramenix.client.cm.hx
                         break;
                     case "Update":
                         Edit(key);
+                        if (this.drCurrentRow == null)
+                        {
+                            return null;
+                        }
                         arguments.Add("cm.hx.vrec.upd");
                         arguments.Add("1");
                         // In update mode the subject lookup is filtered by the loaded currency. A
