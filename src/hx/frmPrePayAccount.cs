@@ -255,9 +255,9 @@ namespace dramenix.client.cm.hx {
                 DramenixApplication.ShowMessage("CM01908");
                 return;
             }
-            // Any checked amount above zero blocks voiding. A DBNull here makes Convert.ToDecimal
-            // throw.
-            if (Convert.ToDecimal(drRow["CHECK_AMOUNT"]) > 0) {
+            // Any checked amount above zero blocks voiding. A DBNull here counts as no checked
+            // amount.
+            if (drRow["CHECK_AMOUNT"] != System.DBNull.Value && Convert.ToDecimal(drRow["CHECK_AMOUNT"]) > 0) {
                 DramenixApplication.ShowMessage("CM01907");
                 return;
             }
