@@ -317,6 +317,8 @@ namespace dramenix.client.cm.hx
 			dsPrePayCancelCon.conditionRow newRow = this.dsCondition.condition.NewconditionRow();
 			
 			newRow["COLLECTER_CD"]=this.drPreBankacct["COLLECTER_CD"];
+			newRow["CURRENCY_CD"]=this.drPreBankacct["CURRENCY_CD"];
+			newRow["PRE_CANCEL_STS"]="N";
 			// The voyage and vessel are restored only when the bill has a non-empty voyage;
 			// otherwise they are left blank.
 			if (this.drPreBankacct["VOYAGE"] != DBNull.Value && this.drPreBankacct.VOYAGE!="")
