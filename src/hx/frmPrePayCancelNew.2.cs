@@ -161,6 +161,12 @@ namespace dramenix.client.cm.hx
                 DramenixApplication.ShowMessage("CM01905");
                 return false;
             }
+            // The cancelled total may not exceed the remaining prepaid balance.
+            if (CANCEL_AMOUNT > prepay)
+            {
+                DramenixApplication.ShowMessage("CM01914");
+                return false;
+            }
 
             for (int i = 0; i < dsParam.T_CM_PREACCOUNT.Rows.Count; i++)
             {
