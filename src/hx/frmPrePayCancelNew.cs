@@ -271,7 +271,7 @@ namespace dramenix.client.cm.hx
 						if(dr["FEE_CD"].ToString() == myDr["FEE_CD"].ToString())
 						{
 							bExist = true;
-							myDr["AMOUNT"] =Convert.ToDecimal(myDr["AMOUNT"])+dr.AMOUNT;
+							myDr["AMOUNT"] =(myDr["AMOUNT"] == System.DBNull.Value ? 0 : Convert.ToDecimal(myDr["AMOUNT"]))+(dr["AMOUNT"] == System.DBNull.Value ? 0 : dr.AMOUNT);
 							// After a group's first row, a row adds to the write-off amount only
 							// when it is selected and AMOUNT2 is present.
 							if(dr["SELECT_ID"] != System.DBNull.Value && dr.SELECT_ID && 
