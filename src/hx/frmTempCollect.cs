@@ -597,11 +597,11 @@ namespace dramenix.client.cm.hx
                 decimal amount = Convert.ToDecimal(e.ProposedValue);
                 decimal balance = Convert.ToDecimal(e.Row["BALANCE"]);
                 // Reject zero, and for a positive balance allow at most the balance, e.g. balance
-                // 100 accepts 1..100 and rejects 150. For a negative balance any negative amount
-                // passes, with no lower bound, so -500 against a balance of -100 is accepted. A
+                // 100 accepts 1..100 and rejects 150. For a negative balance a negative amount
+                // passes down to the balance, so -500 against a balance of -100 is rejected. A
                 // rejected value is replaced by the row's current CANCEL_AMOUNT, so the cell keeps
                 // its old value.
-                if (amount == 0 || !((balance > 0 && amount <= balance) || (balance < 0 && amount < 0)))
+                if (amount == 0 || !((balance > 0 && amount > 0 && amount <= balance) || (balance < 0 && amount < 0 && amount >= balance)))
                 {
                     DramenixApplication.ShowMessage("CM00601");
                     e.ProposedValue = e.Row["CANCEL_AMOUNT"];
@@ -681,9 +681,9 @@ namespace dramenix.client.cm.hx
             // Builds "[count(currency)amount;...]" per currency, one string for debit rows and one
             // for credit rows, and writes them to the two footer labels.
             string strSum = "";
-            string[] CurrencyCd = new string[4] { "","","", "" };
-            decimal[] Amount = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            int[] RowCnt = new int[4] { 0, 0, 0 ,0};
+            string[] CurrencyCd = new string[dsVerifyData1.TEMP_BANKACCT.Rows.Count];
+            decimal[] Amount = new decimal[dsVerifyData1.TEMP_BANKACCT.Rows.Count];
+            int[] RowCnt = new int[dsVerifyData1.TEMP_BANKACCT.Rows.Count];
             int CurrencyCnt = 0;
             bool Exist = false;
             foreach (dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow row in dsVerifyData1.TEMP_BANKACCT.Rows)
@@ -693,11 +693,10 @@ namespace dramenix.client.cm.hx
                 // further down.
                 if (row.DCMARK == "0")
                 {
-                    // Scans one slot past the last used currency, i ranging up to CurrencyCnt.
-                    // Unused slots hold "", so a row whose CURRENCY_CD is "" can match an unused
-                    // slot there. The arrays have four slots, so a fifth distinct currency in one
-                    // debit/credit side overflows the index.
-                    for (int i = 0; i <= CurrencyCnt; i++)
+                    // Scans only the currencies already found, i ranging below CurrencyCnt.
+                    // The arrays have one slot per row, so every distinct currency on one
+                    // debit/credit side fits.
+                    for (int i = 0; i < CurrencyCnt; i++)
                     {
                         if (CurrencyCd[i] == row.CURRENCY_CD)
                         {
@@ -732,16 +731,17 @@ namespace dramenix.client.cm.hx
                     strSum = strSum + "]";
                 }
                 this.lblDebitSum.Text = strSum;
-                CurrencyCd = new string[4] { "", "", "", "" };
-                Amount = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-                RowCnt = new int[4] { 0, 0,0 ,0};
+                strSum = "";
+                CurrencyCd = new string[dsVerifyData1.TEMP_BANKACCT.Rows.Count];
+                Amount = new decimal[dsVerifyData1.TEMP_BANKACCT.Rows.Count];
+                RowCnt = new int[dsVerifyData1.TEMP_BANKACCT.Rows.Count];
                 CurrencyCnt = 0;
                 foreach (dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow row in dsVerifyData1.TEMP_BANKACCT.Rows)
                 {
                     Exist = false;
                     if (row.DCMARK == "1")
                     {
-                        for (int i = 0; i <= CurrencyCnt; i++)
+                        for (int i = 0; i < CurrencyCnt; i++)
                         {
                             if (CurrencyCd[i] == row.CURRENCY_CD)
                             {
@@ -762,8 +762,8 @@ namespace dramenix.client.cm.hx
                 }
                 if (CurrencyCnt > 0)
                 {
-                    // strSum is not reset after the debit pass, so the credit label text begins
-                    // with the debit summary followed by the credit bracket.
+                    // strSum is reset after the debit pass, so the credit label text holds only
+                    // the credit bracket.
                     strSum = strSum + "[";
                     for (int i = 0; i < CurrencyCnt; i++)
                     {
