@@ -595,11 +595,12 @@ namespace dramenix.client.cm.hx
 		{
             //借
 		    string s="";
-            // The label holds at most four distinct currencies per side. A fifth currency among
-            // the debit rows would index past the end of these arrays.
-            string[] scys=new string[] {"","","",""};//用来存币制
-            decimal[] dcs = new decimal[] {0.0M,0.0M,0.0M,0.0M};//用来存币制对应的金额
-            int[] it = new int[]{0,0,0,0};
+            // The arrays hold one slot per row plus one, so every distinct currency per side fits.
+            int size = dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1;
+            string[] scys=new string[size];//用来存币制
+            for(int k=0;k<size;k++) scys[k]="";
+            decimal[] dcs = new decimal[size];//用来存币制对应的金额
+            int[] it = new int[size];
             int n = 0;
             bool ib=false;
 
@@ -645,9 +646,10 @@ namespace dramenix.client.cm.hx
             }
             this.lblDebitSum.Text =s;
             s=string.Empty;
-            scys = new string[] { "", "", "", "" };//用来存币制
-            dcs = new decimal[] { 0.0M, 0.0M, 0.0M, 0.0M };//用来存币制对应的金额
-            it = new int[] {0,0,0,0};
+            scys = new string[size];//用来存币制
+            for (int k = 0; k < size; k++) scys[k] = "";
+            dcs = new decimal[size];//用来存币制对应的金额
+            it = new int[size];
             n = 0;
 
             //贷
@@ -1264,14 +1266,14 @@ namespace dramenix.client.cm.hx
                 decimal dBalance = Convert.ToDecimal(e.Row[dsVerifyData1.TEMP_BANKACCT.BALANCEColumn.ColumnName]);
 
                 // A proposed amount is rejected when it is zero, or when it falls outside the sign
-                // range of the balance. With a positive balance it must be at most the balance;
-                // for example, balance 500 accepts 300 or 500 but rejects 600. With a negative
-                // balance any negative amount is accepted, so -800 passes against a balance of
-                // -500. A zero balance accepts nothing. A rejected value is replaced by the
+                // range of the balance. With a positive balance it must be positive and at most the
+                // balance; for example, balance 500 accepts 300 or 500 but rejects 600. With a
+                // negative balance it must be negative and at least the balance, so -300 passes
+                // against -500 but -800 does not. A zero balance accepts nothing. A rejected value is replaced by the
                 // current cell value, so the edit has no effect.
                 if (dNew == 0 || ((
-                    (dBalance > 0 && dNew <= dBalance)
-                    || (dBalance < 0 && dNew < 0)) == false))
+                    (dBalance > 0 && dNew > 0 && dNew <= dBalance)
+                    || (dBalance < 0 && dNew < 0 && dNew >= dBalance)) == false))
                 {
                     DramenixApplication.ShowMessage("CM00601");
                     e.ProposedValue = e.Row[dsVerifyData1.TEMP_BANKACCT.CANCEL_AMOUNTColumn.ColumnName];
@@ -1296,7 +1298,7 @@ namespace dramenix.client.cm.hx
                 // 核销金额填写了，自动勾选中了				
                 if (row[dsVerifyData1.TEMP_BANKACCT.CANCEL_AMOUNTColumn.ColumnName]
                     != System.DBNull.Value
-                    && row.CANCEL_AMOUNT > 0)
+                    && row.CANCEL_AMOUNT != 0)
                 {
                     // ColumnChanged is detached while IsSelected is set from code. Otherwise the
                     // IsSelected branch below would run again and overwrite the amount just typed
