@@ -184,7 +184,7 @@ namespace dramenix.client.cm.hx
 				// The new write-off may reach the remaining balance plus what this row already
 				// writes off, since the old amount is released first. Example: balance 300 and
 				// current write-off 200 allow up to 500.
-				if(Convert.ToDecimal(e.ProposedValue)>row.BALANCE + row.CANCEL_AMOUNT)
+				if(Convert.ToDecimal(e.ProposedValue)<0 || Convert.ToDecimal(e.ProposedValue)>row.BALANCE + row.CANCEL_AMOUNT)
 				{	
 					COSCOCFW.Windows.DramenixApplication.ShowMessage("CM00501");
 					// A rejected entry is replaced by the current write-off, so the row and its
