@@ -411,7 +411,7 @@ namespace dramenix.client.cm.hx
 			if(this.dgrList.CurrentCell.ColumnNumber==1)
 			{
 				Currency_cdValue = ((DataSet)e.Data).Tables[0].Rows[0]["CURRENCY_CD"].ToString();
-				dsVerifyData1.ADJUST.Rows[CurrentRow]["SUBJECT_CURRENCY"] = Currency_cdValue;
+				((DataView) ((CurrencyManager) this.BindingContext[dgrList.DataSource, dgrList.DataMember]).List)[CurrentRow].Row["SUBJECT_CURRENCY"] = Currency_cdValue;
 
 			}
 		}
