@@ -277,9 +277,9 @@ namespace dramenix.client.cm.hx
 						decBalance= decimal.Round(decBalance,2);
 						decimal DecLIMIT_AMOUNT = 0.00m;
 						// The tolerance is the credit total times the limit ratio, so 2000 at 0.01
-						// gives 20.00. Convert throws on an empty string before the "" test below
-						// is ever reached.
-						DecLIMIT_AMOUNT = dec_credit_sum * Convert.ToDecimal(StrLIMIT_AMOUNT);
+						// gives 20.00. An empty limit leaves the tolerance at zero.
+						if(StrLIMIT_AMOUNT != "")
+							DecLIMIT_AMOUNT = dec_credit_sum * Convert.ToDecimal(StrLIMIT_AMOUNT);
 						DecLIMIT_AMOUNT= decimal.Round(DecLIMIT_AMOUNT,2);
 						// Passing this test offers to write off the remainder. "-1" or an empty
 						// limit means any remainder may be written off.
@@ -596,9 +596,9 @@ namespace dramenix.client.cm.hx
 
 				if(!boolHasCurrency)
 				{
-					// The first row of a currency seeds the totals. It is treated as selected only
-					// when its CANCEL_AMOUNT is not null, whatever IsSelected holds.
-					if(preAccountRow["CANCEL_AMOUNT"] == DBNull.Value)
+					// The first row of a currency seeds the totals. It is counted as selected only
+					// when IsSelected is set and its CANCEL_AMOUNT is not null.
+					if(!preAccountRow.IsSelected || preAccountRow["CANCEL_AMOUNT"] == DBNull.Value)
 					{
 						dataTable.Rows.Add(new object[]{preAccountRow["CURRENCY_CD"],preAccountRow["AMOUNT"],preAccountRow["BALANCE"],0.00m,0});
 					}
@@ -623,11 +623,10 @@ namespace dramenix.client.cm.hx
 		{
 			//计算应付冲销勾选合计 反冲
 			string strCancelAmount = "";
-			// Only four distinct currencies fit. A fifth currency goes past the end of the arrays
-			// and throws IndexOutOfRangeException.
-			string[] strCurrency = {"","","",""};
-			decimal[] decCancelAmount = {.0m,.0m,.0m,.0m};
-			int[] iCount = {0,0,0,0};
+			// There is one slot per row plus a spare, so every distinct currency fits.
+			string[] strCurrency = new string[dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count + 1];
+			decimal[] decCancelAmount = new decimal[strCurrency.Length];
+			int[] iCount = new int[strCurrency.Length];
 			int iIndex = 0;
 			bool boolHasCurrency = false;
 			dsVerifyData.PREACCOUNT_COUNTERACTRow preAccountCouneracRow;
@@ -676,7 +675,7 @@ namespace dramenix.client.cm.hx
 		{
 			//计算调整金额合计 正调整：AdjustWriteOff 表 "0"
 			string strCancelAmount = "";
-			// There are four currency slots, as in CalcMortagageSum. The same arrays are reset and
+			// There are four currency slots. The same arrays are reset and
 			// reused for the negative adjustments.
 			string[] strCurrency = {"","","",""};
 			decimal[] decCancelAmount = {.0m,.0m,.0m,.0m};
