@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 
@@ -16,8 +17,8 @@ namespace dramenix.client.cm.hx
         {
             string strSIGN = "";
 
-            // Only four distinct currencies can be tallied per section; a fifth distinct currency
-            // among the selected rows indexes past the arrays and throws IndexOutOfRangeException.
+            // The arrays start with four slots per section and grow by one slot whenever every
+            // slot holds a distinct currency.
             string[] strCurrency = { "", "", "", "" };
             decimal[] decSUM = { 0.0M, 0.0M, 0.0M, 0.0M };
             int[] decNUM = { 0, 0, 0, 0 };
@@ -44,6 +45,13 @@ namespace dramenix.client.cm.hx
                         // The loop runs up to and including intRowsCount, so it also checks the
                         // next empty slot; an empty CURRENCY_CD matches that "" slot and is summed
                         // there without intRowsCount advancing, so it is left out of the label.
+                        if (intRowsCount == strCurrency.Length)
+                        {
+                            Array.Resize(ref strCurrency, intRowsCount + 1);
+                            strCurrency[intRowsCount] = "";
+                            Array.Resize(ref decSUM, intRowsCount + 1);
+                            Array.Resize(ref decNUM, intRowsCount + 1);
+                        }
                         for (i_for = 0; i_for <= intRowsCount; i_for++)
                         {
                             if (strCurrency[i_for] == dt.CURRENCY_CD)
@@ -100,6 +108,13 @@ namespace dramenix.client.cm.hx
                     isFind = false;
                     if (dt.DCMARK == "1")
                     {
+                        if (intRowsCount == strCurrency.Length)
+                        {
+                            Array.Resize(ref strCurrency, intRowsCount + 1);
+                            strCurrency[intRowsCount] = "";
+                            Array.Resize(ref decSUM, intRowsCount + 1);
+                            Array.Resize(ref decNUM, intRowsCount + 1);
+                        }
                         for (i_for = 0; i_for <= intRowsCount; i_for++)
                         {
                             if (strCurrency[i_for] == dt.CURRENCY_CD)
