@@ -290,7 +290,7 @@ namespace dramenix.client.cm.hx
                         this.dsVerifyData1.Merge(ds);
                         // This flag must be set before SetQueryCon, which copies the currency into
                         // the query only when the flag is false.
-                        blnDifferCancelTag = (this.dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y");  
+                        blnDifferCancelTag = (this.dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y");  
                         //初始化操作                      
                         this.frmMain = (frmGatheringRegister)objParam[1];
                         this.InitFuncCode();
