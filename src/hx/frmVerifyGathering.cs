@@ -414,7 +414,7 @@ namespace dramenix.client.cm.hx
 				decimal canBalance = System.Convert.ToDecimal(e.Row["BALANCE"]);
 				//不满足以下条件时,则不允许改变
 				if ( canAmount==0 || 
-					!((canBalance >0 && canAmount<=canBalance)
+					!((canBalance >0 && canAmount>0 && canAmount<=canBalance)
 					|| (canBalance<0 && canAmount<0))
 					)
 				{
