@@ -70,6 +70,8 @@ namespace dramenix.client.cm.hx
 		private COSCOCFW.Windows.Controls.TextBox txtTaxInvoiceNo;
 		//是否自动撤销动作标识。
 		bool blnExcuteFlag=true;
+		//金额调整画面是否由保存确认打开。
+		bool blnAdjustFromSave=false;
 		private COSCOCFW.Windows.Controls.Button btnPreaccountList;
 		private dramenix.client.cm.dataschema.dsVerifyData dsVerifyData1;
 		private dramenix.client.cm.dataschema.dsFreightQuery dsMortagageQuery;
@@ -225,6 +227,7 @@ namespace dramenix.client.cm.hx
 		//[金额调整]按钮触发
 		private void btnAmountAdjust_Click(object sender, System.EventArgs e)
 		{
+			blnAdjustFromSave = false;
 			SendCommand(ACTION_AMOUNT_ADJUST,new object[]{dsVerifyData1, m_save_funccode },ActionMode.DONTSHOW);
 		}
 		//[抵扣应付]按钮触发
@@ -953,6 +956,7 @@ namespace dramenix.client.cm.hx
 		private void Cancel_Save()
 		{
 			decimal LIMIT_AMOUNT = new decimal(0.00);
+			blnAdjustFromSave = true;
             // 信用额度历史总金额为空时，要求的差异金额为  0
             check_Currency_cd = dsVerifyData1.T_CM_BANKACCT[0]["CURRENCY_CD"].ToString();
             // LIMIT_PROFITLOSS is a multiplier applied to the credit history total. An empty
@@ -2173,9 +2177,12 @@ namespace dramenix.client.cm.hx
                         dsVerifyData1.Merge(ds.ADJUST);
 						SetExchangeRate();
 						CalcAdjustSum();
-						// Adjustments usually return from the save prompt, so saving resumes at
+						// When the adjustment was opened from the save prompt, saving resumes at
 						// once with the new balance.
-						Cancel_Save();
+						if (blnAdjustFromSave)
+						{
+							Cancel_Save();
+						}
 						break;
 					case ACTION_MORTAGAGE_RETURN://PAY_TOTAL_SUMCOUN调整返回
                         dsVerifyData1.PREACCOUNT_COUNTERACT.Clear();
