@@ -341,12 +341,13 @@ namespace dramenix.client.cm.hx
                 }
                 
                 // Rule for an applied amount: it may never be zero. With a positive balance it
-                // must not exceed that balance. With a negative balance it must also be negative.
+                // must be positive and not exceed that balance. With a negative balance it must
+                // also be negative and not below that balance.
                 // With a zero balance every value is refused. A refused value is replaced by the
                 // current cell value, so the edit is undone.
                 if (CANCEL_AMOUNT == 0 ||
-                    !((BALANCE > 0 && CANCEL_AMOUNT <= BALANCE) ||
-                    (BALANCE < 0 && CANCEL_AMOUNT < 0)))
+                    !((BALANCE > 0 && CANCEL_AMOUNT > 0 && CANCEL_AMOUNT <= BALANCE) ||
+                    (BALANCE < 0 && CANCEL_AMOUNT < 0 && CANCEL_AMOUNT >= BALANCE)))
                 {
                     COSCOCFW.Windows.DramenixApplication.ShowMessage("CM00501");
                     e.ProposedValue = e.Row["CANCEL_AMOUNT"];
