@@ -61,9 +61,9 @@ namespace dramenix.client.cm.hx
 						// their settled amount to CANCEL_AMOUNT.
 						if(!dr.IsSelected)
 							break;
-						// On this path CANCEL_AMOUNT is read from the typed row with no DBNull
-						// check, unlike the first-row path below, which treats a null as zero.
-						dr1["CANCEL_AMOUNT"]=(Convert.ToDecimal(dr1["CANCEL_AMOUNT"])+dr.CANCEL_AMOUNT);
+						// On this path a null CANCEL_AMOUNT is taken as zero, as on the first-row
+						// path below.
+						dr1["CANCEL_AMOUNT"]=(Convert.ToDecimal(dr1["CANCEL_AMOUNT"])+(dr["CANCEL_AMOUNT"]==DBNull.Value?0.00M:dr.CANCEL_AMOUNT));
 						break;
 					}
 				}
@@ -169,15 +169,15 @@ namespace dramenix.client.cm.hx
 		private void CalcMortagageSum()
 		{
 			string vSummayMsg="";
-            // Per-currency totals are kept in fixed arrays of four slots in first-seen order. A
-            // fifth distinct currency would index past the end of the arrays and throw.
-            string[] vCurrencyFound=new string[4];
+            // Per-currency totals are kept in arrays sized from the row count, in first-seen
+            // order, so every distinct currency has a slot.
+            string[] vCurrencyFound=new string[dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count+4];
             vCurrencyFound[0]="";
             vCurrencyFound[1]="";
             vCurrencyFound[2]="";
             vCurrencyFound[3]="";
-            decimal[] vAmount=new decimal[4];
-            int[] vCount=new int[4];
+            decimal[] vAmount=new decimal[vCurrencyFound.Length];
+            int[] vCount=new int[vCurrencyFound.Length];
             vAmount[0]=0.0M;
             vAmount[1]=0.0M;
             vAmount[2]=0.0M;
@@ -232,13 +232,13 @@ namespace dramenix.client.cm.hx
 			// "1", each under its own message prefix. Unlike the offset and temp-collection sums,
 			// every ADJUST row counts here, with no IsSelected filter.
 			string vSummayMsg="";
-			string[] vCurrencyFound=new string[4];
+			string[] vCurrencyFound=new string[dsVerifyData1.ADJUST.Rows.Count+4];
 			vCurrencyFound[0]="";
 			vCurrencyFound[1]="";
 			vCurrencyFound[2]="";
 			vCurrencyFound[3]="";
-			decimal[] vAmount=new decimal[4];
-			int[] vCount=new int[4];
+			decimal[] vAmount=new decimal[vCurrencyFound.Length];
+			int[] vCount=new int[vCurrencyFound.Length];
 			vAmount[0]=0.0M;
 			vAmount[1]=0.0M;
 			vAmount[2]=0.0M;
@@ -287,17 +287,14 @@ namespace dramenix.client.cm.hx
 				vSummayMsg=vSummayMsg+"];";
 			}
 			// The arrays are reset before the second pass so that totals for the other mark do not
-			// carry over. vCount is reallocated, and the other arrays are cleared element by
-			// element.
+			// carry over. The arrays are reallocated, and the first four currency slots set to "".
+			vCurrencyFound=new string[vCurrencyFound.Length];
 			vCurrencyFound[0]="";
 			vCurrencyFound[1]="";
 			vCurrencyFound[2]="";
 			vCurrencyFound[3]="";
-			vAmount[0]=0.0M;
-			vAmount[1]=0.0M;
-			vAmount[2]=0.0M;
-			vAmount[3]=0.0M;
-			vCount=new int[4];
+			vAmount=new decimal[vCurrencyFound.Length];
+			vCount=new int[vCurrencyFound.Length];
 			vIndex=0;
 			//record amount sum and count with currency as ADJUST,dcmark='1'
 			foreach(dsVerifyData.ADJUSTRow dr in dsVerifyData1.ADJUST.Rows)
@@ -349,13 +346,13 @@ namespace dramenix.client.cm.hx
 			// This follows the same two-pass layout as CalcAdjustSum, but counts only selected
 			// TEMP_BANKACCT rows and sums CANCEL_AMOUNT rather than AMOUNT.
 			string vSummayMsg="";
-            string[] vCurrencyFound=new string[4];
+            string[] vCurrencyFound=new string[dsVerifyData1.TEMP_BANKACCT.Rows.Count+4];
             vCurrencyFound[0]="";
             vCurrencyFound[1]="";
             vCurrencyFound[2]="";
             vCurrencyFound[3]="";
-            decimal[] vAmount=new decimal[4];
-            int[] vCount=new int[4];
+            decimal[] vAmount=new decimal[vCurrencyFound.Length];
+            int[] vCount=new int[vCurrencyFound.Length];
             vAmount[0]=0.0M;
             vAmount[1]=0.0M;
             vAmount[2]=0.0M;
@@ -402,15 +399,13 @@ namespace dramenix.client.cm.hx
                 }
                 vSummayMsg=vSummayMsg+"];";
             }
+            vCurrencyFound=new string[vCurrencyFound.Length];
             vCurrencyFound[0]="";
             vCurrencyFound[1]="";
             vCurrencyFound[2]="";
             vCurrencyFound[3]="";
-            vAmount[0]=0.0M;
-            vAmount[1]=0.0M;
-            vAmount[2]=0.0M;
-            vAmount[3]=0.0M;
-            vCount=new int[4];
+            vAmount=new decimal[vCurrencyFound.Length];
+            vCount=new int[vCurrencyFound.Length];
             vIndex=0;
             //record amount sum and count with currency as TEMP_BANKACCT,dcmark='1'
             foreach(dsVerifyData.TEMP_BANKACCTRow dr in dsVerifyData1.TEMP_BANKACCT.Rows)
