@@ -25,7 +25,7 @@ namespace dramenix.client.cm.hx
         /// <summary>
         /// 核销来源列
         /// </summary>
-        private const int CancelSource_ColumnNo = 1;
+        private const int CancelSource_ColumnNo = 2;
         /// <summary>
         /// 金额列
         /// </summary>
@@ -361,7 +361,7 @@ namespace dramenix.client.cm.hx
         private void SetColumnEnable(object sender, dramenix.client.cm.common.DataGridEnableEventArgs e)
         {
             bool blnRetVal = true;
-            // A detail line whose source column holds "5" is locked. Column 1 is CANCEL_RESOURCE,
+            // A detail line whose source column holds "5" is locked. Column 2 is CANCEL_RESOURCE,
             // given by the style order in InitDataGridColumns.
             blnRetVal = (dgrDetail[e.Row, CancelSource_ColumnNo].ToString() == "5");
             e.EnableValue = !blnRetVal;
