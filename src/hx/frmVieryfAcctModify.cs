@@ -88,13 +88,13 @@ namespace dramenix.client.cm.hx
         /// where IS_SELECTED is column 0. Reordering those styles breaks the cancel-source lookup
         /// and the enable checks.
         /// </summary>
-        private const int CancelSource_ColumnNo = 1;
-        private const int Amount_ColumnNo = 7;//转义列：金额
-        private const int DCMark_ColumnNo = 8;//借贷标识
-        private const int Subject_ColumnNo = 9;//科目
-        private const int Remark_ColumnNo = 10;//摘要
-        private const int BizType_ColumnNo = 11;//业务类型
-        private const int OrderType_ColumnNo = 12;//货物类型
+        private const int CancelSource_ColumnNo = 2;
+        private const int Amount_ColumnNo = 8;//转义列：金额
+        private const int DCMark_ColumnNo = 9;//借贷标识
+        private const int Subject_ColumnNo = 10;//科目
+        private const int Remark_ColumnNo = 11;//摘要
+        private const int BizType_ColumnNo = 12;//业务类型
+        private const int OrderType_ColumnNo = 13;//货物类型
 
         #endregion
 
@@ -851,6 +851,12 @@ namespace dramenix.client.cm.hx
                                 {
                                     Delete(dr);
                                 }
+                            }
+
+                            if (dr.RowState != DataRowState.Detached && (dr.CANCEL_RESOURCE == "2" || dr.CANCEL_RESOURCE == "3"))
+                            {
+                                dr.PREACCOUNT_BALANCE -= dr.AMOUNT;
+                                dr.TOTAL_BALANCE -= dr.AMOUNT;
                             }
 
                         }
