@@ -1730,11 +1730,11 @@ namespace dramenix.client.cm.rm
         }
 
         /// <summary>
-        /// Classifies the checked slips for printing. It returns 1 as soon as a printed slip
-        /// (BILL_MARK "1") is found and 2 for a voided slip (BILL_MARK "2"). It returns 3 for a USD
-        /// slip missing any collecting or paying bank or account number, and 4 otherwise. It stops
-        /// at the first row that matches, so row order decides which condition is reported when
-        /// several apply. The shown code never returns 0.
+        /// Classifies the checked slips for printing. It returns 2 for a voided slip (BILL_MARK
+        /// "2") and 3 for a USD slip missing any collecting or paying bank or account number. If
+        /// neither is found, it returns 1 when a printed slip (BILL_MARK "1") was seen, and 4
+        /// otherwise. It stops at the first voided or incomplete row, so row order decides which of
+        /// those two is reported when both apply. The shown code never returns 0.
         /// </summary>
         private int SelectedRow()
         {
@@ -1745,7 +1745,7 @@ namespace dramenix.client.cm.rm
                 if (dr[i]["BILL_MARK"].ToString() == "1".ToString())
                 {
                     SelectedNO = 1;
-                    return SelectedNO;
+                    continue;
                 }
                 else if (dr[i]["BILL_MARK"].ToString() == "2".ToString())
                 {
@@ -1767,7 +1767,8 @@ namespace dramenix.client.cm.rm
                 }
                
             }
-            SelectedNO=4;
+            if (SelectedNO != 1)
+                SelectedNO=4;
             return SelectedNO;
         }
 
