@@ -1321,7 +1321,7 @@ namespace dramenix.client.cm.rm
                         {
                             // When no account is found, the payer bank and account are reset to
                             // empty strings rather than null. The later USD check in vertifyData
-                            // tests for null, so these empty values pass it.
+                            // also tests for empty values, so these do not pass it.
                             DramenixApplication.ShowMessage("CM01034");
                             dsInvoice1.T_CM_INVOICE_BILL.Rows[0]["PAYER_BANK"] = string.Empty;
                             dsInvoice1.T_CM_INVOICE_BILL.Rows[0]["PAYER_ACCTNO"] = string.Empty;
@@ -1605,7 +1605,7 @@ namespace dramenix.client.cm.rm
             {
                 if (!row.IsCURRENCY_CDNull() && row.CURRENCY_CD == "USD")
                 {
-                    if (row.IsPAYER_ACCTNONull() || row.IsPAYER_BANKNull() || row.IsPAYERNull())
+                    if (row.IsPAYER_ACCTNONull() || row.IsPAYER_BANKNull() || row.IsPAYERNull() || row.PAYER_ACCTNO == string.Empty || row.PAYER_BANK == string.Empty)
                     {
                         DramenixApplication.ShowMessage("CM01023");
                         return false;
@@ -1616,9 +1616,8 @@ namespace dramenix.client.cm.rm
                         return false;
                     }                    
                 }
-                // Zero is detected by comparing against the strings "0.00" and "0", so an amount
-                // of 0 stored with any other scale would pass this check.
-                if (row.IsAMOUNTNull() || row["AMOUNT"].ToString() == "0.00" || row["AMOUNT"].ToString()== "0")
+                // A missing, zero or negative amount is rejected.
+                if (row.IsAMOUNTNull() || row.AMOUNT <= 0)
                 {
                     DramenixApplication.ShowMessage("CM01025");
                     return false;
