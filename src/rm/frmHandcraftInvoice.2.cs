@@ -156,10 +156,10 @@ namespace dramenix.client.cm.rm
                 {
                     if (Convert.ToBoolean(dr["ISSELECT"]) == true)
                     {
-                        // The status is set to "2" locally before the import, so the rows sent to
+                        // The status is set to "2" on the imported copy, so the rows sent to
                         // the server already carry the voided status.
-                        dr["INVOICE_STS"] = "2";
                         dsInvoice_FLAG.T_CM_INVOICE.ImportRow(dr);
+                        dsInvoice_FLAG.T_CM_INVOICE.Rows[dsInvoice_FLAG.T_CM_INVOICE.Rows.Count - 1]["INVOICE_STS"] = "2";
                       
                     }
                 }
@@ -746,10 +746,6 @@ namespace dramenix.client.cm.rm
                                     if (dr1["INVOICE_ID"].ToString() == dr["INVOICE_ID"].ToString())
                                     {
                                         dr1["TAX_INVOICE_NO"] = dr["TAX_INVOICE_NO"];
-                                        // MAKEOUTAMOUNT is read from the detail row at position i,
-                                        // where i counts the matches found so far for this
-                                        // invoice, not from the row being visited.
-                                        dr1["MAKEOUTAMOUNT"] = dsInvoiceList1.T_CM_INVOICEDTL.Rows[i]["MAKEOUTAMOUNT"];
                                         i = i + 1;
                                     }
                                 }
@@ -838,7 +834,7 @@ namespace dramenix.client.cm.rm
                         foreach (dramenix.client.cm.dataschema.dsInvoiceInfoPrint.T_CM_INVOICERow dr in dsInvoiceListAdjustFee.T_CM_INVOICE.Rows)
                         {
                             // Counts the detail lines for each invoice, as in PrintView. The
-                            // DataSet that is printed is dsInvoiceList1, not the one counted here.
+                            // DataSet that is printed is the one counted here.
                             int i = 0;
                             foreach (DataRow dr1 in dsInvoiceListAdjustFee.T_CM_INVOICEDTL.Rows)
                             {
@@ -860,7 +856,7 @@ namespace dramenix.client.cm.rm
                         }
                         //打印合并代理发票号调整费用
                         dsInvoice2.Clear();
-                        dramenix.client.common.Utils.Printer.DoCommonPrint(this, DataPrintTyoe(), dsInvoiceList1, "打印模板", null, "cm.rm.hdim.pv", "cm.rm.hdim.print", "cm.rm.hdim.pvexport", "cm.rm.hdim.pvmail");
+                        dramenix.client.common.Utils.Printer.DoCommonPrint(this, DataPrintTyoe(), dsInvoiceListAdjustFee, "打印模板", null, "cm.rm.hdim.pv", "cm.rm.hdim.print", "cm.rm.hdim.pvexport", "cm.rm.hdim.pvmail");
                         break;
                     case "40":
                         DramenixApplication.ShowCustError(result1.Error_Message);
