@@ -482,10 +482,10 @@ namespace dramenix.client.cm.rm
             else
             {
                 // Only the first two digits after the point are kept and the point is dropped, so
-                // "12.345" becomes "1234"; a single digit after the point, as in "12.5", makes
-                // Substring throw.
+                // "12.345" becomes "1234"; a single digit after the point, as in "12.5", is
+                // padded with a zero, giving "1250".
                 string val1 = money.Substring(0, i);
-                string val2 = money.Substring(i + 1, 2);
+                string val2 = (money.Substring(i + 1) + "00").Substring(0, 2);
                 string val = val1 + val2;
                 return val;
             }
