@@ -62,13 +62,13 @@ namespace dramenix.client.cm.rm
 					strValue = this.txtExchangeRate.Text.Trim();
 					dblValue = Convert.ToDouble(strValue);
 
-					// Rates outside 0.001 to 10000 are rejected and the box is emptied, but the
-					// text value is still returned below, so the caller converts with the rejected
-					// rate this one time; the next read sees an empty box.
+					// Rates outside 0.001 to 10000 are rejected, the box is emptied and an empty
+					// string is returned, so the caller does not convert.
 					if (dblValue > 10000 || dblValue < 0.001)
 					{
 						DramenixApplication.ShowMessage("CM00738");
 						this.txtExchangeRate.Text = "";
+						return "";
 					}
 
 					return this.txtExchangeRate.Value.ToString().Trim();
@@ -161,9 +161,11 @@ namespace dramenix.client.cm.rm
 
 			if (drSelected.Length > 0)
 			{
-				// The id list is rebuilt as "id1,id2,..." with a trailing comma and sent with the
-				// save so the server knows which fee lines the invoice covers.
-				feedtlIDList =  string.Empty ;
+				// The id list is built as "id1,id2,..." with a trailing comma, kept across merges
+				// in merge mode, and sent with the save so the server knows which fee lines the
+				// invoices cover.
+				if (operInvoiceType != 3)
+					feedtlIDList =  string.Empty ;
 				dsOrderFeeList dsof = new dsOrderFeeList();
 				foreach (DataRow drst in drSelected)
 				{
@@ -216,7 +218,7 @@ namespace dramenix.client.cm.rm
 					INnewrow["FEE_NM"] = row["FEE_NM"].ToString();
 					INnewrow["FEE_UNIT"] = row["FEE_UNIT"].ToString();
 					if (decMAKEOUT_AMT.ToString() != "0")
-						INnewrow["AMOUNT"] = amt;
+						INnewrow["AMOUNT"] = Convert.ToDecimal(row["BIZ_AMT"].ToString()) - decMAKEOUT_AMT;
 					else
 						INnewrow["AMOUNT"] = row["BIZ_AMT"].ToString();
 
@@ -590,7 +592,7 @@ namespace dramenix.client.cm.rm
 				switch (rs)
 				{
 					case DialogResult.Yes:
-						bValid = SaveData();
+						bValid = SaveData() && operInvoiceType == 0;
 						if (operInvoiceType == 0)
 						{
 							bValid = true;
