@@ -833,7 +833,7 @@ namespace dramenix.client.cm.rm
             if (bVerify)
             {
                 // At least one detail fee is required before saving.
-                if (dsInvoiceFee1.T_CM_INVOICE_FEEDTL.Rows.Count == 0)
+                if (dsInvoiceFee1.T_CM_INVOICE_FEEDTL.Select("", "", DataViewRowState.CurrentRows).Length == 0)
                 {
                     DramenixApplication.ShowMessage("CM03202");
                     bVerify = false;
