@@ -520,7 +520,7 @@ namespace dramenix.client.cm.rm
 		{	
 			// Commits any edit still pending in a bound query box into the single QUERYCON row, so
 			// the typed text is sent even when focus has not left the box.
-			this.BindingContext[dsQuery.Tables[0]].EndCurrentEdit();
+			this.BindingContext[dsQuery, "QUERYCON"].EndCurrentEdit();
 		}
         #endregion
 
@@ -643,7 +643,7 @@ namespace dramenix.client.cm.rm
                             // code 00, and only the first row with a matching id is removed.
                             foreach (dsInvoiceFee.T_CM_INVOICE_FEERow drTemp in this.dsInvoiceFee1.T_CM_INVOICE_FEE.Rows)
                             {
-                                if (drTemp.INVOICE_FEE_ID.ToString() == strFeeId)
+                                if (drTemp.RowState != System.Data.DataRowState.Deleted && drTemp.INVOICE_FEE_ID.ToString() == strFeeId)
                                 {
                                     // The row is marked deleted instead of being removed, and the
                                     // grid hides it, so the list changes without a new query.
@@ -692,7 +692,7 @@ namespace dramenix.client.cm.rm
             bool bAdd = true;
             foreach (dsInvoiceFee.T_CM_INVOICE_FEERow rowTemp in this.dsInvoiceFee1.T_CM_INVOICE_FEE.Rows)
             {
-                if (rowTemp.INVOICE_FEE_ID == drRow.INVOICE_FEE_ID)
+                if (rowTemp.RowState != System.Data.DataRowState.Deleted && rowTemp.INVOICE_FEE_ID == drRow.INVOICE_FEE_ID)
                 {
                     bAdd = false;
                     // Only the code and the two names are copied; the id is the match key and
