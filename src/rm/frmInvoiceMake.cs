@@ -1997,7 +1997,8 @@ namespace dramenix.client.cm.rm
 						dsInvoice1.T_CM_INVOICE.ImportRow(this.dsInvoiceCreate1.T_CM_INVOICE[0]);
 					}
 					dsInvoice1.AcceptChanges();
-					this.frmhi.ModifyList(this.dsInvoice1);
+					if(this.frmhi != null)
+						this.frmhi.ModifyList(this.dsInvoice1);
 					dsInvoice1.Clear();
 					DramenixApplication.ShowMessage("PB00001");
 					// After the first save the form is in edit mode, so later saves send "update".
@@ -2285,7 +2286,8 @@ namespace dramenix.client.cm.rm
 					// set, the print set and the matching list row before printing.
 					ReturnInvoiceNo = System.Convert.ToInt32(objParam[1]);
 					this.dsInvoiceCreate1.T_CM_INVOICE[0].TAX_INVOICE_NO = ReturnInvoiceNo.ToString();
-					// Assumes the print data set already holds a header row.
+					// The print data set is built from the edit set so it holds a header row.
+					this.CreateInvoicePrintDataSet();
 					this.dsInvoiceInfoPrint1.T_CM_INVOICE[0]["TAX_INVOICE_NO"] = ReturnInvoiceNo;
 					this.dsInvoiceInfoPrint1.T_CM_INVOICE[0].INVOICE_NO = this.txtInvoiceNo.Text;
 					this.dsInvoiceInfoPrint1.T_CM_INVOICE[0].PAYER = this.textBox2.Text;
