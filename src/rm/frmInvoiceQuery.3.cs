@@ -272,10 +272,10 @@ namespace dramenix.client.cm.rm
                         DramenixApplication.ShowMessage("CM00726");
                         return;
                     }
-                    // The status is changed on the screen row itself before the request. On a
-                    // server failure this "2" is still shown until the next query.
-                    dr["INVOICE_STS"] = "2";
+                    // The status is changed on the copy sent to the server, so the screen row
+                    // keeps its status until the server's copy replaces it.
                     dsInvoice3.T_CM_INVOICE.ImportRow(dr);
+                    dsInvoice3.T_CM_INVOICE.Rows[dsInvoice3.T_CM_INVOICE.Rows.Count - 1]["INVOICE_STS"] = "2";
                 }
             }
 
@@ -506,7 +506,7 @@ namespace dramenix.client.cm.rm
                     DramenixApplication.ShowMessage("CM00701");
                     return;
                 }
-                if (d[i]["TAX_INVOICE_NO"] != System.DBNull.Value || d[i]["TAX_INVOICE_NO"].ToString() != string.Empty)
+                if (d[i]["TAX_INVOICE_NO"] != System.DBNull.Value && d[i]["TAX_INVOICE_NO"].ToString() != string.Empty)
                 {
                     DramenixApplication.ShowMessage("CM00731");
                     return;
