@@ -722,6 +722,7 @@ namespace dramenix.client.cm.rm
                         dataschema.dsInvoice.T_CM_INVOICERow rows = dsBill.T_CM_INVOICE.NewT_CM_INVOICERow();
                         rows["INVOICE_ID"] = dr["INVOICE_ID"];
                         rows["INVOICE_NO"] = dr["INVOICE_NO"];
+                        rows["CURRENCY_CD"] = dr["CURRENCY_CD"];
 
                         dsBill.T_CM_INVOICE.AddT_CM_INVOICERow(rows);
                     }
