@@ -275,11 +275,11 @@ namespace dramenix.client.cm.rm
         private dsInvoice Invoice(dsInvoice ds, int siga)
         {
             ArrayList List = new ArrayList();
-            foreach (dsInvoice.T_CM_INVOICERow tINVOICE in ds.T_CM_INVOICE.Rows)
+            foreach (dsInvoice.T_CM_INVOICERow tINVOICE in ds.T_CM_INVOICE.Select())
             {
-                for (int i = 0; i < List.Count; i++)
+                if (!List.Contains(tINVOICE.TAX_INVOICE_NO))
                 {
-                    if (!List[i].Equals(tINVOICE.TAX_INVOICE_NO))
+                    if (List.Count > 0)
                     {
                         DataRow[] dr1 = dsInvoice1.T_CM_INVOICE.Select("TAX_INVOICE_NO = '" + tINVOICE.TAX_INVOICE_NO + "'");
                         for (int j = 0; j < dr1.Length; j++)
@@ -290,7 +290,8 @@ namespace dramenix.client.cm.rm
                             {
                                 dr1[j]["TAX_INVOICE_NO"] = string.Empty;
                             }
-                            ds.T_CM_INVOICE.ImportRow(dr1[j]);
+                            if (ds.T_CM_INVOICE.Select("INVOICE_ID = '" + dr1[j]["INVOICE_ID"] + "'").Length == 0)
+                                ds.T_CM_INVOICE.ImportRow(dr1[j]);
                         }
                         List.Add(tINVOICE.TAX_INVOICE_NO);
                     }
@@ -303,7 +304,8 @@ namespace dramenix.client.cm.rm
                             {
                                 dr1[j]["TAX_INVOICE_NO"] = string.Empty;
                             }
-                            ds.T_CM_INVOICE.ImportRow(dr1[j]);
+                            if (ds.T_CM_INVOICE.Select("INVOICE_ID = '" + dr1[j]["INVOICE_ID"] + "'").Length == 0)
+                                ds.T_CM_INVOICE.ImportRow(dr1[j]);
                         }
                         List.Add(tINVOICE.TAX_INVOICE_NO);
                     }
