@@ -320,11 +320,11 @@ namespace dramenix.client.cm.rm
                         else
                         {
                             // Converting to decimal drops leading zeros, so they are put back. For
-                            // example, "00123" gives 123 + 1 = 124, and then "00" + "124" =
-                            // "00124".
+                            // example, "00123" gives 123 + 1 = 124, which is padded back to the
+                            // original width as "00124".
                             if (str1.Length > 0)
                             {
-                                Invoiceno = (str1 + Invoiceno);
+                                Invoiceno = Invoiceno.PadLeft(this.txtInvoiceno.Text.Trim().Length, '0');
                             }
                         }
 				    } 
@@ -354,7 +354,7 @@ namespace dramenix.client.cm.rm
 							    // "00123" is followed by "00124".
 							    if (str1.Length > 0)
 							    {
-								    Invoiceno = (str1 + Invoiceno);
+								    Invoiceno = Invoiceno.PadLeft(this.txtInvoiceno.Text.Trim().Length, '0');
 							    }
 						    }
 					    }
