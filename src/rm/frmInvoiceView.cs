@@ -2004,7 +2004,7 @@ namespace dramenix.client.cm.rm
 			decimal decAmountCNY=0.00M;
 
 			//计算总计
-			for(int j=0;j<dgrDetail.VisibleRowCount;j++)
+			for(int j=0;j<((CurrencyManager)BindingContext[dgrDetail.DataSource, dgrDetail.DataMember]).Count;j++)
 			{		   
 				// A blank or non-numeric cell, such as a new empty line, is skipped, so it adds
 				// nothing to the total.
@@ -2445,9 +2445,12 @@ namespace dramenix.client.cm.rm
 			decimal decExchangeRate=0.00M;
 			//得到汇率
 			DataRow[] drs = dsInvoiceExchangeRate1.T_CM_INVOICERATE.Select("CURRENCY_CD = '"+CURRENCY_CD+"'");
-			// This takes the first matching rate row. The rate table must contain a row for the
-			// invoice currency, otherwise indexing drs[0] throws.
-			decExchangeRate=System.Convert.ToDecimal(drs[0]["INVOICE_RATE"]);
+			// This takes the first matching rate row. When the rate table has no row for the
+			// invoice currency, the rate stays 0.
+			if (drs.Length > 0)
+			{
+				decExchangeRate=System.Convert.ToDecimal(drs[0]["INVOICE_RATE"]);
+			}
 			return decExchangeRate;
 		}
 		private void Bank_BankAccount(string OU_BU,dramenix.client.cm.dataschema.dsInvoiceCreate ds)
