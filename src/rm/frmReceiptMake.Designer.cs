@@ -703,7 +703,10 @@ namespace dramenix.client.cm.rm
         {
             for (int i = 0; i < this.dsFreightList1.T_CO_FEEDTL.Rows.Count; i++)
             {
-                this.dsFreightList1.T_CO_FEEDTL[i].IsSelected = true;
+                if (this.dsFreightList1.T_CO_FEEDTL[i]["ACCOUNTMADE"].ToString() != CREATED)
+                {
+                    this.dsFreightList1.T_CO_FEEDTL[i].IsSelected = true;
+                }
             }
         }
 
