@@ -1879,18 +1879,18 @@ namespace dramenix.client.cm.rm
                         = DramenixApplication.ShowMessage("CM00706", MessageBoxButtons.YesNo);
                     if (dr == DialogResult.Yes)
                     {
+                        this.dsReceiptManage2.Clear();
                         foreach (DataRow row in this.dsReceiptManage1.T_CM_INVOICE.Rows)
                         {
                             if (Convert.ToBoolean(row["ISSELECT"]))
                             {
                                 // Status "2" means voided on this screen: Cancellation() counts it
-                                // and the grid brush colours it. It is set locally before the row
-                                // is copied into the request set.
-                                row["INVOICE_STS"] = "2";
-                                // dsReceiptManage2 holds the rows to send. It is cleared only when
-                                // the server returns "00", so after a failure the imported rows
-                                // stay in it.
+                                // and the grid brush colours it. It is set on the copy in the
+                                // request set; the grid row changes only from the server's answer.
+                                // dsReceiptManage2 holds the rows to send. It is cleared before
+                                // each void request, so only the selected rows are sent.
                                 this.dsReceiptManage2.T_CM_INVOICE.ImportRow(row);
+                                this.dsReceiptManage2.T_CM_INVOICE.Rows[this.dsReceiptManage2.T_CM_INVOICE.Rows.Count - 1]["INVOICE_STS"] = "2";
                             }
                         }
                         dsReceiptManage ds = new dsReceiptManage();
