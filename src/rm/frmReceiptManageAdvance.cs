@@ -96,8 +96,8 @@ namespace dramenix.client.cm.rm
             // the table is cleared before the single criteria row is added.
             dsReceiptManageQuery1.Clear();
             dsReceiptManageQuery.QUERYCONRow newrow = this.dsReceiptManageQuery1.QUERYCON.NewQUERYCONRow();
-            // INVOICE_TYPE is set only here and has no bound control, so it travels with the
-            // returned criteria.
+            // INVOICE_TYPE is set here and again by Clear; it has no bound control, so it travels
+            // with the returned criteria.
             newrow["INVOICE_TYPE"] = "2";//标示是空runner的查询
             this.dsReceiptManageQuery1.QUERYCON.AddQUERYCONRow(newrow);
             // The lists must be filled before DataBindingsView binds SelectedValue. Otherwise the
@@ -972,9 +972,10 @@ namespace dramenix.client.cm.rm
         private void btnClear_Click(object sender, System.EventArgs e)
         {
             // This builds a fresh row in place of the old one, so every bound control goes blank.
-            // INVOICE_TYPE is not set on this new row.
+            // INVOICE_TYPE is set again on this new row.
             dsReceiptManageQuery1.Clear();
             dsReceiptManageQuery.QUERYCONRow newrow = this.dsReceiptManageQuery1.QUERYCON.NewQUERYCONRow();
+            newrow["INVOICE_TYPE"] = "2";//标示是空runner的查询
             this.dsReceiptManageQuery1.QUERYCON.AddQUERYCONRow(newrow);
             //设置焦点
             vesselVoyageLookUpBox1.Focus();
