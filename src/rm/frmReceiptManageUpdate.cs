@@ -1668,16 +1668,16 @@ namespace dramenix.client.cm.rm
                         {
                             if (dsReceiptManage1.T_CM_INVOICE.Rows.Count != 0)
                             {
+                                bool fMatched = false;
                                 foreach (valueObjects.dsReceiptManage.T_CM_INVOICERow item in dsReceiptManage1.T_CM_INVOICE.Rows)
                                 {
                                     // INVOICE_ID is compared as text against the list row's
                                     // INVOICE_ID.
                                     if (dsInvoiceCreate1.T_CM_INVOICE[0].INVOICE_ID.ToString() == item.INVOICE_ID)
                                     {
-                                        // The new row built for a match is never added to the
-                                        // table. Every non-matching list row causes one more
-                                        // import of the saved header.
-                                        row = dsReceiptManage1.T_CM_INVOICE.NewT_CM_INVOICERow();
+                                        // The matching list row is updated in place. The saved
+                                        // header is imported once only when no list row matches.
+                                        row = item;
                                         row["INVOICE_DT"] = dsInvoiceCreate1.T_CM_INVOICE[0]["INVOICE_DT"];
                                         row["INVOICE_NO"] = dsInvoiceCreate1.T_CM_INVOICE[0]["INVOICE_NO"];
                                         row["INVOICE_OPER"] = dsInvoiceCreate1.T_CM_INVOICE[0]["INVOICE_OPER"];
@@ -1696,11 +1696,12 @@ namespace dramenix.client.cm.rm
                                         row["COLLECTION_DT"] = dsInvoiceCreate1.T_CM_INVOICE[0]["COLLECTION_DT"];
                                         row["CONSIGNER"] = dsInvoiceCreate1.T_CM_INVOICE[0]["CONSIGNER"];
                                         row["CURRENCY_CD"] = dsInvoiceCreate1.T_CM_INVOICE[0]["CURRENCY_CD"];
+                                        fMatched = true;
                                     }
-                                    else
-                                    {
-                                        dsReceiptManage1.T_CM_INVOICE.ImportRow(dsInvoiceCreate1.T_CM_INVOICE[0]);
-                                    }
+                                }
+                                if (!fMatched)
+                                {
+                                    dsReceiptManage1.T_CM_INVOICE.ImportRow(dsInvoiceCreate1.T_CM_INVOICE[0]);
                                 }
                             }
                             else
@@ -2074,9 +2075,11 @@ namespace dramenix.client.cm.rm
                 switch (r)
                 {
                     case DialogResult.Yes:
-                        // The form closes even if this save fails, because its result is not
-                        // checked.
-                        this.Save();
+                        // If this save fails, the form stays open with its edits intact.
+                        if (!this.Save())
+                        {
+                            e.Cancel = true;
+                        }
                         break;
                     case DialogResult.No:
                         this.check = false;
