@@ -1444,11 +1444,11 @@ namespace dramenix.client.cm.rm
 		private void CalcAmountSum()
 		{
 			decimal dAmount=0.00m;
-			// The total is summed from the grid's visible rows, column index 4, which is the
+			// The total is summed from all of the grid's rows, column index 4, which is the
 			// AMOUNT column in dataGridTableStyle2. Reordering the grid columns changes what is
 			// summed. Cells that fail to parse, such as empty amounts, are skipped and count as
 			// zero.
-			for(int i=0;i<this.dgrDetail.VisibleRowCount;i++)
+			for(int i=0;i<((CurrencyManager)this.BindingContext[this.dgrDetail.DataSource,this.dgrDetail.DataMember]).Count;i++)
 			{
 				try
 				{
