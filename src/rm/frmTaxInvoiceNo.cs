@@ -65,13 +65,15 @@ namespace dramenix.client.cm.rm
 			// read-only switch, not the view.
 			CurrencyManager cm=(CurrencyManager)this.BindingContext[this.dgrList.DataSource, this.dgrList.DataMember];
 			((DataView)cm.List).AllowNew=false;
-			((DataView)cm.List).AllowEdit=false;
+			((DataView)cm.List).AllowEdit=true;
 			//set default
 			DataRow drNew=this.dsQuery.Tables[0].NewRow();
 			drNew["IS_USED"]="Y";
 			this.dsQuery.Tables[0].Rows.Add(drNew);
-			// Validation runs while each start or end value is being changed, before it is stored.
+			// Start/end checks run while each value is being changed, before it is stored; the
+			// overlap check runs once the value is stored.
 			this.dsInvoiceManage1.T_CM_INVOICEMANAGEMENT.ColumnChanging +=new DataColumnChangeEventHandler(this.INVOICEMANAGEMENT_ColumnChanging);
+			this.dsInvoiceManage1.T_CM_INVOICEMANAGEMENT.ColumnChanged +=new DataColumnChangeEventHandler(this.INVOICEMANAGEMENT_ColumnChanged);
 		}
 
 		/// <summary>
@@ -538,9 +540,14 @@ namespace dramenix.client.cm.rm
 				{
 					if(DramenixApplication.ShowMessage("CM03004",new object[]{"系统",1},MessageBoxButtons.YesNo)==DialogResult.Yes)
 					{
+						object start=drv.Row["START_INVOICE_NO"];
 						if(Save())
 						{
-							ViewDetail(drv.Row);
+							DataRow[] rows=this.dsInvoiceManage1.T_CM_INVOICEMANAGEMENT.Select("START_INVOICE_NO = '"+start+"'");
+							if(rows.Length>0)
+							{
+								ViewDetail(rows[0]);
+							}
 						}
 					}
 				}
@@ -579,7 +586,6 @@ namespace dramenix.client.cm.rm
 									// can cancel an error set earlier from the other column.
 									e.Row.SetColumnError(e.Column.ColumnName,"");
 									e.Row.SetColumnError("END_INVOICE_NO","");
-									VerifyData(e.Row);
 								}
 							}
 						}
@@ -606,7 +612,6 @@ namespace dramenix.client.cm.rm
 								{
 									e.Row.SetColumnError(e.Column.ColumnName,"");
 									e.Row.SetColumnError("START_INVOICE_NO","");
-									VerifyData(e.Row);
 								}
 							}
 						}
@@ -617,6 +622,19 @@ namespace dramenix.client.cm.rm
 						e.ProposedValue=e.Row["END_INVOICE_NO"];
 					}
 					break;
+			}
+		}
+
+		private void INVOICEMANAGEMENT_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
+		{
+			if((e.Column.ColumnName=="START_INVOICE_NO" || e.Column.ColumnName=="END_INVOICE_NO")
+				&& e.Row.GetColumnError("START_INVOICE_NO")=="" && e.Row.GetColumnError("END_INVOICE_NO")=="")
+			{
+				try
+				{
+					VerifyData(e.Row);
+				}
+				catch{}
 			}
 		}
 
