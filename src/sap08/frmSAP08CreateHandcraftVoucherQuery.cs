@@ -243,7 +243,15 @@ namespace dramenix.client.cm.sap08
 			}
 			dsSAP08CreateHandcraftVoucher1.T_CM_VOUCHERLIST.Clear();
 			DateTime DT = new DateTime();
-			DT = QueryWorkYYYYMM();
+			try
+			{
+				DT = QueryWorkYYYYMM();
+			}
+			catch (Exception e1)
+			{
+				DramenixApplication.ShowMessage(e1.Message);
+				return;
+			}
 			dsT_CM_SUBJECT dsParameter = new dsT_CM_SUBJECT();
 			dsParameter.Merge(QUERYXML());
 			dsExchangeRate dsExchange = new dsExchangeRate();
@@ -278,7 +286,15 @@ namespace dramenix.client.cm.sap08
 			dsExchangeRate dsExchange = new dsExchangeRate();
 			dsExchange.Merge(QueryExchangeRate());
 			DateTime DT = new DateTime();
-			DT = QueryWorkYYYYMM();
+			try
+			{
+				DT = QueryWorkYYYYMM();
+			}
+			catch (Exception e1)
+			{
+				DramenixApplication.ShowMessage(e1.Message);
+				return;
+			}
 			// PRINT_TIMES comes from the first selected header row.
 			SendParameter(dsRu,dsParameter,dsExchange,dsSAP08CreateHandcraftVoucher1,dsSAP08CreateHandcraftVoucher3,DT,WorkTiem,ReSELECT[0]["PRINT_TIMES"].ToString());
 		}
@@ -424,10 +440,10 @@ namespace dramenix.client.cm.sap08
 		{
 			// Pushes any pending control edits into the bound rows, so Select and the query see
 			// values the user has typed but not yet committed.
-			this.BindingContext[dsQueryCon1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsQueryCon1, "QUERYCON"].EndCurrentEdit();
 			for (int i = 0;i < dsSAP08CreateHandcraftVoucher1.Tables.Count;i++)
 			{
-				this.BindingContext[dsSAP08CreateHandcraftVoucher1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsSAP08CreateHandcraftVoucher1, dsSAP08CreateHandcraftVoucher1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 		/// <summary>
@@ -646,10 +662,10 @@ namespace dramenix.client.cm.sap08
 			WorkTiem = "";
 			WorkTiem = WorkTiem_String;
 			string WorkTiemYYMM =TODAYYYYY.ToString()+TODAYMM.ToString();
-			string WorkTiem_String_Type = WORKYYYY+WORKMM;
+			string WorkTiem_String_Type = WORKYYYY+WORKMM.PadLeft(2,'0');
 			// The work month and today are compared as yyyyMM integers. Example: work period 2024
-			// and "3" against today 2024-03 gives 20243 against 202403, so the month part of the
-			// work period is used exactly as the server sends it, without padding.
+			// and "3" against today 2024-03 gives 202403 against 202403, so the month part of the
+			// work period is padded to two digits before the comparison.
 			if (Convert.ToInt32(WorkTiem_String_Type) == Convert.ToInt32(WorkTiemYYMM))
 			{
 				DT = DateTime.Today;
