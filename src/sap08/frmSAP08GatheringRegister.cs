@@ -1489,12 +1489,15 @@ namespace dramenix.client.cm.sap08
 				return valid;
 			}
 			// This is the ownership rule: only the user recorded in UPD_OPER_CD may act on a
-			// record, and only the first selected row is checked. When several rows are selected
-			// (close, release, voucher, delete), the other rows are not compared.
-			if(dsSelected.T_CM_BANKACCT[0]["UPD_OPER_CD"].ToString().Trim()!=DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD.ToString().Trim())
+			// record, and every selected row is checked.
+			foreach(DataRow drOwner in dsSelected.T_CM_BANKACCT.Rows)
 			{
-				DramenixApplication.ShowMessage("CM00638");
-				valid=false;
+				if(drOwner["UPD_OPER_CD"].ToString().Trim()!=DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD.ToString().Trim())
+				{
+					DramenixApplication.ShowMessage("CM00638");
+					valid=false;
+					break;
+				}
 			}
 			
 			return valid;
@@ -2670,9 +2673,7 @@ namespace dramenix.client.cm.sap08
 
 				DataRow[] rows =null;
 				// These three per-currency totals tables are created once outside the loop over
-				// batches. Their sums therefore keep growing across batches: a second batch's
-				// totals include the first batch's amounts, while the counts are reset for each
-				// batch.
+				// batches. Their rows and the counts are reset for each batch.
 				DataTable dtGathering = new DataTable();
 				dtGathering.Columns.Add("CURRENCY_CD",System.Type.GetType("System.String"));
 				dtGathering.Columns.Add("AMOUNT",System.Type.GetType("System.Decimal"));
@@ -2706,6 +2707,9 @@ namespace dramenix.client.cm.sap08
 						// buckets. "2" counts as gathering, "3" as mortgage, and everything else
 						// as other. Each bucket sums its amounts per currency.
 						rows = dsGathering.T_CM_VERIFYACCT.Select("BATCH_NO='"+newRow.BATCH_NO+"'","CANCEL_RESOURCE");
+						dtGathering.Clear();
+						dtMortgage.Clear();
+						dtOther.Clear();
 						gatherginCount=0;
 						mortgageCount=0;
 						otherCount=0;
