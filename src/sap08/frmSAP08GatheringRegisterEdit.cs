@@ -72,6 +72,7 @@ namespace dramenix.client.cm.sap08
 		private TextBox txtVoucherNo;
 		private Label label13;
 		private dsPartnerBuInfo dsPartnerBuInfo1 = new dsPartnerBuInfo();
+		private string strBuInfoPartnerCd = null;
 		private string strAccountType = "";
 
 		public frmSAP08GatheringRegisterEdit()
@@ -102,7 +103,7 @@ namespace dramenix.client.cm.sap08
 		private void BankAcct_ColumnChanging(object sender, DataColumnChangeEventArgs e)
 		{	
 			// Rejects an amount below what has already been cancelled by restoring the old value.
-			// The handler is not subscribed anywhere in this form.
+			// The handler is subscribed when a partly verified, open row is loaded for update.
 			if(e.Column.ColumnName=="AMOUNT")
 			{
 				if(Convert.ToDecimal(e.ProposedValue)<Convert.ToDecimal(e.Row["Canceled_Amount"] ))
@@ -764,12 +765,12 @@ namespace dramenix.client.cm.sap08
 		/// </summary>
 		private void SetSettleType()
 		{
-			// Business info is fetched only once, for the payer (COLLECTER_CD), never for the
-			// actual payer. Once rows are loaded, later payer changes reuse the first payer's
-			// data.
-			if(dsPartnerBuInfo1.T_SA_PATNBUINFO.Rows.Count==0)
+			// Business info is fetched for the payer (COLLECTER_CD), and fetched again
+			// whenever the payer changes.
+			if(dsPartnerBuInfo1.T_SA_PATNBUINFO.Rows.Count==0 || strBuInfoPartnerCd!=drCurrentRow["COLLECTER_CD"].ToString())
 			{
-				GetPartnerBuInfo(drCurrentRow["COLLECTER_CD"].ToString());
+				strBuInfoPartnerCd=drCurrentRow["COLLECTER_CD"].ToString();
+				GetPartnerBuInfo(strBuInfoPartnerCd);
 			}
 
 			string strSettleType="";
@@ -1430,10 +1431,13 @@ namespace dramenix.client.cm.sap08
 						break;
 					case "Update"://计算余额和已核销金额
 						Edit(strId);
+						// Edit closes the form when the load fails and leaves drCurrentRow null.
+						if(drCurrentRow==null)
+						{
+							return null;
+						}
 						o_args.Add("cm.sap08.vrec.upd");
 						o_args.Add("1");
-						// Read after Edit, which closes the form when the load fails, so
-						// drCurrentRow may be null here.
 						o_args.Add(drCurrentRow.CURRENCY_CD);
 						break;
 				}
@@ -1447,6 +1451,7 @@ namespace dramenix.client.cm.sap08
 					EnabledControls(false);
 					if(drCurrentRow.CLOSE_TAG!="Y")
 					{
+						dsBankAcct1.T_CM_BANKACCT.ColumnChanging+=new DataColumnChangeEventHandler(BankAcct_ColumnChanging);
 						numAmount.Enabled=true;
 						lkpSubject.Enabled=true;
 					}
