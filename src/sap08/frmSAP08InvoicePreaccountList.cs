@@ -661,7 +661,7 @@ namespace dramenix.client.cm.sap08
                         drSum["BALANCE"] = Convert.ToDecimal(drSum["BALANCE"]) + drData.BALANCE;
                         // AMOUNT and BALANCE add up over every row of a currency, while
                         // CANCEL_AMOUNT and the count include only ticked rows.
-                        if (!drData.IsSelected)
+                        if (!drData.IsSelected || drData["CANCEL_AMOUNT"] == System.DBNull.Value)
                             break;
                         drSum["CANCEL_AMOUNT"]= Convert.ToDecimal(drSum["CANCEL_AMOUNT"]) + drData.CANCEL_AMOUNT;
                         drSum["SELECT_COUNT"] = Convert.ToInt16(drSum["SELECT_COUNT"])+1;
