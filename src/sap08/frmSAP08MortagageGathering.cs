@@ -659,6 +659,11 @@ namespace dramenix.client.cm.sap08
             this.dsFreightQuery1.QUERYCON.Clear();
 
             this.dsFreightQuery1.Merge(this.dsFreightQuery2);
+
+            if (dsFreightQuery1.QUERYCON.Rows.Count == 0)
+            {
+                dsFreightQuery1.QUERYCON.AddQUERYCONRow(dsFreightQuery1.QUERYCON.NewQUERYCONRow());
+            }
         }
 
         #endregion
@@ -666,9 +671,9 @@ namespace dramenix.client.cm.sap08
         #region Table_Event
         /// <summary>
         /// CANCEL_AMOUNT is checked before it is stored. A nonzero amount is accepted when the
-        /// balance is positive and the amount does not exceed it, or when the balance is negative
-        /// and the amount is also negative. A rejected value is replaced by the row's current
-        /// value, so the edit has no effect. With balance 100, 50 is kept and 0 or 150 is refused.
+        /// balance and the amount are both positive and the amount does not exceed the balance, or
+        /// when both are negative. A rejected value is replaced by the row's current value, so the
+        /// edit has no effect. With balance 100, 50 is kept and 0, -20 or 150 is refused.
         /// With balance -100, -30 is kept and 20 is refused. A zero balance refuses every value.
         /// </summary>
         private void PREACCOUNT_COUNTERACT_ColumnChanging(object sender, DataColumnChangeEventArgs e)
@@ -686,7 +691,7 @@ namespace dramenix.client.cm.sap08
                 }
                 decimal cancelAmount = Convert.ToDecimal(e.ProposedValue);
                 decimal balance = Convert.ToDecimal(e.Row["BALANCE"]);
-                if (cancelAmount != 0m && ((balance > 0m && cancelAmount <= balance) || (balance < 0 && cancelAmount < 0m)))
+                if (cancelAmount != 0m && ((balance > 0m && cancelAmount > 0m && cancelAmount <= balance) || (balance < 0 && cancelAmount < 0m)))
                 {
                 }
                 else
