@@ -486,7 +486,7 @@ namespace dramenix.client.cm.sap08
 			dgcCancelAmount_Invoice=new DataGridTextBoxColumn(components);
 			dgcBalance_Invoice = new DataGridTextBoxColumn(components);
 
-			this.dataGridTableStyle1.DataGrid=this.dgrAccountInfo;
+			this.dataGridTableStyle1.DataGrid=this.dgrInvoice;
 			this.dataGridTableStyle1.GridColumnStyles.AddRange(new DataGridColumnStyle[]{
 																								this.dgcInvoiceId_Invoice,
 																								this.dgcCancelSts_Invoice,
