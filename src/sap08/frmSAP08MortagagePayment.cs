@@ -1274,7 +1274,7 @@ namespace dramenix.client.cm.sap08
                         
                         // An unticked row adds to the amount and balance sums but not to the
                         // write-off sum.
-                        if (!tempRow.IsSelected) break;
+                        if (!tempRow.IsSelected || tempRow["CANCEL_AMOUNT"] == DBNull.Value) break;
                         grpRow["CANCEL_AMOUNT"] = Convert.ToDecimal(grpRow["CANCEL_AMOUNT"]) + tempRow.CANCEL_AMOUNT;
                         break;
                     }
@@ -1362,6 +1362,7 @@ namespace dramenix.client.cm.sap08
                     strAmount = "";
                     strBanlance = "";
                     strCancelAmount = "";
+                    TableName = row["CURRENCY_CD"].ToString();
                 }
 
                 strAmount = strAmount + row["FEE_CD"].ToString() + ":" + Convert.ToDecimal(row["AMOUNT"]).ToString("0.00") + " ";
