@@ -210,11 +210,12 @@ namespace dramenix.client.cm.sap08
                 // before clearing CANCEL_AMOUNT, so the null never reaches the message below.
                 if ((bool)e.Row["IsSelected"])
                 {
-                    // A null on a ticked row only shows the message and returns without restoring
-                    // the old value. The null is therefore still accepted into the row.
+                    // A null on a ticked row shows the message and is put back to the previous
+                    // CANCEL_AMOUNT, so the null is not accepted into the row.
                     if (e.ProposedValue == DBNull.Value)
                     {
                         DramenixApplication.ShowMessage("CM02703");
+                        e.ProposedValue = e.Row["CANCEL_AMOUNT"];
                         return;
                     }
                     decimal dCancelAmountTemp = Convert.ToDecimal(e.ProposedValue);
@@ -515,11 +516,11 @@ namespace dramenix.client.cm.sap08
                 foreach (DataRow item in drArr)
                 {
                     dramenix.client.cm.dataschema.dsPaymentPreaccountToIncome.T_CM_PREACCOUNTRow pRow = (dramenix.client.cm.dataschema.dsPaymentPreaccountToIncome.T_CM_PREACCOUNTRow)item;
-                    existFlag = false;//默认币种不存在
+                    existFlag = pRow.CURRENCY_CD == "CNY";//默认币种不存在
                     foreach (dramenix.client.cm.dataschema.dsPaymentPreaccountToIncome.EXCHANGERATERow exchange in this.dsPaymentPreaccountToIncome1.EXCHANGERATE.Rows)
                     {
-                        // A CNY row counts as found only inside the loop. While EXCHANGERATE is
-                        // still empty, the loop body never runs, so a CNY row is added anyway.
+                        // CNY already counts as found before the loop, so no CNY row is added
+                        // even while EXCHANGERATE is still empty.
                         if (pRow.CURRENCY_CD == exchange.CURRENCY_CD || pRow.CURRENCY_CD == "CNY")
                         {//币种存在或为CNY
                             existFlag = true;
