@@ -662,7 +662,7 @@ namespace dramenix.client.cm.sap08
             // misses the last field being typed.
             for (int i = 0; i < this.dsBankAcct1.Tables.Count; i++)
             {
-                this.BindingContext[this.dsBankAcct1.Tables[i]].EndCurrentEdit();
+                this.BindingContext[this.dsBankAcct1, this.dsBankAcct1.Tables[i].TableName].EndCurrentEdit();
             }
         }
         #endregion
@@ -1350,6 +1350,10 @@ namespace dramenix.client.cm.sap08
                         break;
                     case ("Update"):
                         Edit(strBankAcctDtlId);
+                        if (drCurrentRow == null)
+                        {
+                            return null;
+                        }
                         arg.Add("cm.sap08.vrec.upd");
                         arg.Add("1");
                         arg.Add(drCurrentRow.CURRENCY_CD);
