@@ -1944,6 +1944,7 @@ namespace dramenix.client.cm.sap08
             this.dgcSelect.MappingName = "IsSelected";
             this.dgcSelect.NullText = "";
             this.dgcSelect.Width = 30;
+            this.dgcSelect.GridCheckBoxBeforeChange += this.dgcSelect_GridCheckBoxBeforeChange;
             
 
             // 
