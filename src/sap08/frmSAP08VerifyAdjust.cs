@@ -110,7 +110,7 @@ namespace dramenix.client.cm.sap08
 			Add();
 			// Moves the cursor to the new row. This works because new rows are appended at the end
 			// and no sort is applied.
-			this.dgrList.CurrentCell = new DataGridCell(this.dsVerifyData1.ADJUST.Rows.Count-1,0);
+			this.dgrList.CurrentCell = new DataGridCell(this.BindingContext[dgrList.DataSource, dgrList.DataMember].Count-1,0);
 		}
 
 		/// <summary>
@@ -150,9 +150,8 @@ namespace dramenix.client.cm.sap08
 		/// </summary>
 		private void LookupBox_DRowSelected(object obj,RowSelectedEventArgs e)
 		{	
-			// The index of the current grid row is used directly as the index into the table rows.
-			// It points to the right row only while the grid view is unsorted and has no deleted
-			// rows ahead of it.
+			// The index of the current grid row is looked up in the grid's bound view, so it
+			// reaches the right table row even when deleted rows lie ahead of it.
 			int intIndex =dgrList.CurrentRowIndex;
 
 			//查询列为1（时）科目代码显示调发科目查询画面
@@ -160,7 +159,7 @@ namespace dramenix.client.cm.sap08
 			{
 				
                 this.Currency_cdValue = e.Data.Tables[0].Rows[0]["CURRENCY_CD"].ToString();
-				this.dsVerifyData1.ADJUST.Rows[intIndex]["SUBJECT_CURRENCY"] = this.Currency_cdValue ;
+				((DataRowView)((CurrencyManager)this.BindingContext[dgrList.DataSource, dgrList.DataMember]).List[intIndex]).Row["SUBJECT_CURRENCY"] = this.Currency_cdValue ;
 				
 				
 			}
@@ -183,6 +182,7 @@ namespace dramenix.client.cm.sap08
 			// missing.
 			foreach(dsVerifyData.ADJUSTRow dr in this.dsVerifyData1.ADJUST.Rows)
 			{
+				if (dr.RowState == DataRowState.Deleted) continue;
 
 				foreach(DataColumn col in dsVerifyData1.ADJUST.Columns)
 				{
@@ -227,6 +227,7 @@ namespace dramenix.client.cm.sap08
 				//检验科目是不是只是禁用现金 银行帐户
 				foreach(dsVerifyData.ADJUSTRow dr in this.dsVerifyData1.ADJUST.Rows)
 				{
+					if (dr.RowState == DataRowState.Deleted) continue;
 					// A customer is checked against the subject's partner group only when one is
 					// set. Rows with a DBNull customer skip this check.
 					if(dr["FACT_COLLECTER_CD"]!=DBNull.Value && !CommonCode.IsAccord_GroupOfSubjectAndPatner(dr.SUBJECT_CD,dr.FACT_COLLECTER_CD))
@@ -407,10 +408,11 @@ namespace dramenix.client.cm.sap08
 			dsVerifyData.ADJUSTRow dr = (dsVerifyData.ADJUSTRow)dsVerifyData1.ADJUST.NewADJUSTRow();
 			// A new line copies the previous last row, except that the amount is reset to 0.
 			// SEIZOR, COST_SAP and CONSIGNER_CD are not copied, so they start empty.
-			if (dsVerifyData1.ADJUST.Rows.Count > 0)
+			DataRow[] curRows = dsVerifyData1.ADJUST.Select("", "", DataViewRowState.CurrentRows);
+			if (curRows.Length > 0)
 			{
 				//将要前一条数据取出的数据，在新添加的数据中显示
-				dsVerifyData.ADJUSTRow dr1 = (dsVerifyData.ADJUSTRow)dsVerifyData1.ADJUST[this.dsVerifyData1.ADJUST.Rows.Count-1];
+				dsVerifyData.ADJUSTRow dr1 = (dsVerifyData.ADJUSTRow)curRows[curRows.Length-1];
 				dr["DCMARK"] = dr1["DCMARK"];
 				dr["CURRENCY_CD"] = dr1["CURRENCY_CD"];
 				dr.AMOUNT = 0.0M;
