@@ -1353,7 +1353,7 @@ namespace dramenix.client.cm.sap08
 						dsVerifyData1.Merge(dsTemp);
 						// The differ tag fixes for this receipt whether amounts are converted
 						// through rates and whether the query currency is locked.
-						blnDifferCancelTag =dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG=="Y";
+						blnDifferCancelTag =dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString()=="Y";
 
 						frmMain = (frmSAP08GatheringRegister)objParam[1];	//记录主窗体
 
@@ -2123,7 +2123,7 @@ namespace dramenix.client.cm.sap08
 			{
 				// The parameter row may be absent. StrLIMIT_AMOUNT and dec_credit_sum then keep
 				// their previous values.
-				if(dsVerifyData1.parameter[0].LIMIT_PROFITLOSS != null)
+				if(dsVerifyData1.parameter[0]["LIMIT_PROFITLOSS"] != System.DBNull.Value)
 				{
 					this.StrLIMIT_AMOUNT = dsVerifyData1.parameter[0]["LIMIT_PROFITLOSS"].ToString();
 					if(dsVerifyData1.parameter[0]["total_credit"] != System.DBNull.Value)
@@ -2171,9 +2171,12 @@ namespace dramenix.client.cm.sap08
 						this.decBalance = decimal.Round(this.decBalance,2);
 						// Tolerance = credit total times the limit ratio. For example, 200.00
 						// credit at 0.05 gives 10.00, so a leftover of -8.30 is within it. When
-						// StrLIMIT_AMOUNT is empty, Convert.ToDecimal would throw here before the
-						// test below is reached.
-						num = this.dec_credit_sum*System.Convert.ToDecimal(this.StrLIMIT_AMOUNT);
+						// StrLIMIT_AMOUNT is empty, the conversion is skipped and the test below
+						// handles that case.
+						if (this.StrLIMIT_AMOUNT != "")
+						{
+							num = this.dec_credit_sum*System.Convert.ToDecimal(this.StrLIMIT_AMOUNT);
+						}
 						num = decimal.Round(num,2);
 						//1.核销余额的绝对值小于等于差额限制的绝对值
 						if ((this.StrLIMIT_AMOUNT == "-1") || (this.StrLIMIT_AMOUNT == "") || (Math.Abs(this.decBalance) <= num))
@@ -2842,7 +2845,7 @@ namespace dramenix.client.cm.sap08
 			//生成汇率汇总
 			foreach (dsVerifyData.EXCHANGERATERow r in this.dsVerifyData1.EXCHANGERATE.Rows)
 			{
-				strSum = strSum+r.CURRENCY_CD+":"+r.EXCHANGE_RATE.ToString("0.000000")+";";
+				strSum = strSum+r.CURRENCY_CD+":"+(r["EXCHANGE_RATE"]==DBNull.Value ? "" : r.EXCHANGE_RATE.ToString("0.000000"))+";";
 			}
 			this.lblExchangeRateSum.Text = strSum;
 		}
