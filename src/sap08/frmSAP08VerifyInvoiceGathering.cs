@@ -3425,7 +3425,7 @@ namespace dramenix.client.cm.sap08
                         dsVerifyData1.Merge(dsTmp);
                         // The mixed-currency flag must be set before SetQueryCon and InitSumData,
                         // which both read it.
-                        this.blnDifferCancelTag = (dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y");
+                        this.blnDifferCancelTag = (dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y");
                         // objParam[1] must be the main register form; the deselect on close and
                         // the status updates depend on it.
                         this.frmMain = (frmSAP08GatheringRegister)objParam[1];
