@@ -390,8 +390,8 @@ namespace dramenix.client.cm.sap08
 
 				// 取消金额不能为0，且不能超过余额
 				if (cancel_amount == 0
-					|| !((preall_sum_balance > 0 && cancel_amount <= preall_sum_balance)
-					|| (preall_sum_balance < 0 && cancel_amount < 0)))
+					|| !((preall_sum_balance > 0 && cancel_amount > 0 && cancel_amount <= preall_sum_balance)
+					|| (preall_sum_balance < 0 && cancel_amount < 0 && cancel_amount >= preall_sum_balance)))
 				{
 					COSCOCFW.Windows.DramenixApplication.ShowMessage("CM00501");
 					e.ProposedValue = e.Row["CANCEL_AMOUNT"];
