@@ -67,7 +67,7 @@ namespace dramenix.client.cm.sap08
 						// cancel amount is not. The break also ends the key search, which is
 						// finished anyway because a match was found.
 						if(!dr.IsSelected) break;
-						row["CANCEL_AMOUNT"] = Convert.ToDecimal(row["CANCEL_AMOUNT"])+ dr.CANCEL_AMOUNT;
+						row["CANCEL_AMOUNT"] = Convert.ToDecimal(row["CANCEL_AMOUNT"])+ (dr["CANCEL_AMOUNT"] == System.DBNull.Value ? 0.00M : dr.CANCEL_AMOUNT);
 						break;
 					}
 				}
@@ -82,7 +82,7 @@ namespace dramenix.client.cm.sap08
 						balance = dr.BALANCE;
 					}
 					// This is the first row for the key, so the totals start from this row's own
-					// values and DBNull counts as zero.
+					// values and DBNull counts as zero. An unselected row adds no cancel amount.
 					if(dr["AMOUNT"] == System.DBNull.Value)
 					{
 						amount = 0.00M;
@@ -91,7 +91,7 @@ namespace dramenix.client.cm.sap08
 					{
 						amount = dr.AMOUNT;
 					}
-					if(dr["CANCEL_AMOUNT"] == System.DBNull.Value)
+					if(dr["CANCEL_AMOUNT"] == System.DBNull.Value || !dr.IsSelected)
 					{
 						cancelAmount = 0.00M;
 					}
@@ -169,9 +169,9 @@ namespace dramenix.client.cm.sap08
 		private void CalcMortagageSum()
 		{
 			string tip_sum = "";
-			string[] tempcurr = new string[4] {"","","",""} ;
-			decimal[] tempamout = new decimal[4] {0.0M,0.0M,0.0M,0.0M} ;
-			int[] tempcount = new int[4];
+			string[] tempcurr = NewCurrencySlots(dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count + 1);
+			decimal[] tempamout = new decimal[dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count + 1];
+			int[] tempcount = new int[dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count + 1];
 			int tempind = 0;
 			bool exist = false;
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.PREACCOUNT_COUNTERACTRow dr in dsVerifyData1.PREACCOUNT_COUNTERACT.Rows)
@@ -193,8 +193,8 @@ namespace dramenix.client.cm.sap08
 					}
 					if(!exist)
 					{
-						// An unseen currency takes the next free slot. The arrays hold four slots,
-						// so there is room for at most four distinct currencies.
+						// An unseen currency takes the next free slot. The arrays hold one slot per
+						// row plus one, so every distinct currency has room.
 						tempcurr[tempind] = dr.CURRENCY_CD;
 						tempamout[tempind] = tempamout[tempind] + dr.CANCEL_AMOUNT;
 						tempcount[tempind] = tempcount[tempind] +1;
@@ -215,9 +215,9 @@ namespace dramenix.client.cm.sap08
 		private void CalcAdjustSum()
 		{
 			string tip_sum = "";
-			string[] tempcharge = new string[4] {"","","",""} ;
-			decimal[] tempamout = new decimal[4] {0.0M,0.0M,0.0M,0.0M} ;
-			int[] tempcount = new int[4];
+			string[] tempcharge = NewCurrencySlots(dsVerifyData1.ADJUST.Rows.Count + 1);
+			decimal[] tempamout = new decimal[dsVerifyData1.ADJUST.Rows.Count + 1];
+			int[] tempcount = new int[dsVerifyData1.ADJUST.Rows.Count + 1];
 			int tempind = 0;
 			bool exist = false;
 		
@@ -264,9 +264,9 @@ namespace dramenix.client.cm.sap08
 			}
             // The buffers are cleared before the second pass so that the "1" totals do not carry
             // over values from the "0" pass.
-            tempcharge= new string[4] {"","","",""} ;
-            tempamout= new decimal[4] {0.0M,0.0M,0.0M,0.0M} ;
-            tempcount = new int[4];
+            tempcharge= NewCurrencySlots(dsVerifyData1.ADJUST.Rows.Count + 1);
+            tempamout= new decimal[dsVerifyData1.ADJUST.Rows.Count + 1];
+            tempcount = new int[dsVerifyData1.ADJUST.Rows.Count + 1];
 			int tempind_1 = 0;		
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.ADJUSTRow dr in dsVerifyData1.ADJUST.Rows)
 			{
@@ -314,9 +314,9 @@ namespace dramenix.client.cm.sap08
 		private void CalcTempCollectSum()
 		{
 			string tip_sum = "";
-			string[] tempcharge = new string[4] {"","","",""} ;
-			decimal[] tempamout = new decimal[4] {0.0M,0.0M,0.0M,0.0M} ;
-			int[] tempcount = new int[4];
+			string[] tempcharge = NewCurrencySlots(dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1);
+			decimal[] tempamout = new decimal[dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
+			int[] tempcount = new int[dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
 			int tempind = 0;
 			bool exist = false;
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow dr in dsVerifyData1.TEMP_BANKACCT.Rows)
@@ -361,9 +361,9 @@ namespace dramenix.client.cm.sap08
 				
 				tip_sum = tip_sum + "];";
 			}
-			tempcharge= new string[4] {"","","",""} ;
-			tempamout= new decimal[4] {0.0M,0.0M,0.0M,0.0M} ;
-			tempcount = new int[4];
+			tempcharge= NewCurrencySlots(dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1);
+			tempamout= new decimal[dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
+			tempcount = new int[dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
 			int tempind_1 = 0;
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow dr in dsVerifyData1.TEMP_BANKACCT.Rows)
 			{
@@ -408,6 +408,16 @@ namespace dramenix.client.cm.sap08
 			
 			lblTempCollectSum.Text = tip_sum;
 			CalcBalance();
+		}
+
+		private static string[] NewCurrencySlots(int size)
+		{
+			string[] slots = new string[size];
+			for(int i = 0;i < size;i++)
+			{
+				slots[i] = "";
+			}
+			return slots;
 		}
 
 		private void CalcExchangeRateSum()
