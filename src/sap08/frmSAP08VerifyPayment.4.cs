@@ -53,6 +53,7 @@ namespace dramenix.client.cm.sap08
 			this.dgcVoyage,
 			this.dgcBlNo,
 			this.dgcCollecter,
+			this.dgcSubjectCode,
 			this.dgcFeeCode,
 			this.dgcCurrency,
 			this.dgcIfSettle,
