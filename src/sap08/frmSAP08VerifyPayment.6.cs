@@ -144,7 +144,7 @@ namespace dramenix.client.cm.sap08
                         
                         // This needs at least one T_CM_BANKACCT row. An empty table throws here. A
                         // "Y" tag marks the two-books mode.
-                        if (this.dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y")     //两本账
+                        if (this.dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y")     //两本账
                             blnDifferCancelTag = true;
                         else
                             blnDifferCancelTag = false;
