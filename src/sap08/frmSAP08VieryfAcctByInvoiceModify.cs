@@ -851,7 +851,7 @@ namespace dramenix.client.cm.sap08
 					}
 
                     // The invoice amounts are captured before Delete, because a deleted row can no
-                    // longer be read. Save sends them and then clears them.
+                    // longer be read. Save sends them and clears them once the server accepts the save.
                     this.str_invoice_AMOUNT = DeleteRow["AMOUNT"].ToString();
                     this.str_invoice_CANCEL_AMOUNT = DeleteRow["INVOICE_CANCEL_AMOUNT"].ToString();
 					// The row is only marked deleted, so GetChanges still carries it to the
@@ -881,8 +881,8 @@ namespace dramenix.client.cm.sap08
 					//读取删除数据中的预收款
 					if (DeleteRow["PREBANK_ID"] != System.DBNull.Value)
 					{
-						// The prepayment id must be read before Delete. Save sends it once and
-						// then resets it to empty.
+						// The prepayment id must be read before Delete. Save sends it and resets
+						// it to empty once the server accepts the save.
 						this.str_PREBANK_ID = DeleteRow.PREBANK_ID.ToString();
 					}
 
@@ -1563,17 +1563,12 @@ namespace dramenix.client.cm.sap08
 			param.Add("AUTOVOUCHER", strAutoVoucher);
             param.Add("INVOICE_CANCEL_AMOUNT", this.str_invoice_CANCEL_AMOUNT);
             param.Add("INVOICE_AMOUNT", this.str_invoice_AMOUNT);
-            // These one-shot values are cleared as soon as they are added, so a later save does
-            // not send the amounts of an invoice deleted earlier.
-            this.str_invoice_CANCEL_AMOUNT = string.Empty;
-            this.str_invoice_AMOUNT = string.Empty;
 
 			//预收款参数
 			if (this.str_PREBANK_ID != string.Empty)
 			{
 				param.Add("PREBANK_ID", this.str_PREBANK_ID);
 			}
-			this.str_PREBANK_ID = string.Empty;
 
 			//传真实payment记录到DataSet
 			dsSend.T_CM_BANKACCT.Clear();
@@ -1600,6 +1595,11 @@ namespace dramenix.client.cm.sap08
 						// Local changes are accepted only after the server reports success. On
 						// failure they stay pending, so the next save sends them again.
 						this.dsVerifyAcct1.AcceptChanges();
+						// These one-shot values are cleared only after a successful save, so a
+						// later save does not send the amounts of an invoice deleted earlier.
+						this.str_invoice_CANCEL_AMOUNT = string.Empty;
+						this.str_invoice_AMOUNT = string.Empty;
+						this.str_PREBANK_ID = string.Empty;
 						this.dsBankAcct1.T_CM_BANKACCT.Clear();
 						// The receipt row is replaced with the server's copy, and the calling
 						// register form is given the updated row.
@@ -1761,7 +1761,7 @@ namespace dramenix.client.cm.sap08
                     }
 
                     //计算毛利
-                    decCancelProfitLossAmount = decNextAmount * Convert.ToDecimal(this.StrLIMIT_AMOUNT);
+                    decCancelProfitLossAmount = this.StrLIMIT_AMOUNT == "" ? 0.00M : decNextAmount * Convert.ToDecimal(this.StrLIMIT_AMOUNT);
                     decCancelProfitLossAmount = decimal.Round(decCancelProfitLossAmount, 2);
 
                     // A limit of "-1" or an empty limit accepts any difference. Otherwise the
@@ -1831,7 +1831,7 @@ namespace dramenix.client.cm.sap08
 			foreach (dramenix.client.cm.dataschema.dsVerifyAcct.T_CM_VERIFYACCTRow dr in this.dsVerifyAcct1.T_CM_VERIFYACCT.Rows)
 			{
 				//删除一行，因此这里要过滤被删除的行
-				if (dr.VERIFYACCTDTL_ID != drDeleteRow.VERIFYACCTDTL_ID)
+				if (dr.RowState != DataRowState.Deleted && dr.VERIFYACCTDTL_ID != drDeleteRow.VERIFYACCTDTL_ID)
 				{
 					if (dr.DCMARK == "0" && dr["EXCHANGE_RATE"] != System.DBNull.Value)
 					{
@@ -1884,8 +1884,7 @@ namespace dramenix.client.cm.sap08
 
 		/// <summary>
 		/// Recomputes the difference without the receivable cancel amounts of the given invoice.
-		/// Detail rows are not filtered by RowState here, so a detail row deleted earlier but not
-		/// yet saved would throw when it is read.
+		/// Detail rows deleted earlier but not yet saved are skipped, because they cannot be read.
 		/// </summary>
 		private bool VerifyGatheringDeleteInvoice(dramenix.client.cm.dataschema.dsVerifyAcct.T_CM_INVOICERow drDeleteRow)
 		{
@@ -1911,6 +1910,10 @@ namespace dramenix.client.cm.sap08
 
 			foreach (dramenix.client.cm.dataschema.dsVerifyAcct.T_CM_VERIFYACCTRow dr in this.dsVerifyAcct1.T_CM_VERIFYACCT.Rows)
 			{
+				if (dr.RowState == DataRowState.Deleted)
+				{
+					continue;
+				}
 				if (dr.DCMARK == "0" && dr["EXCHANGE_RATE"] != System.DBNull.Value)
 				{
 					if (this.blnDifferCancelTag)
