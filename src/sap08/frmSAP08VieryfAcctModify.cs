@@ -288,10 +288,13 @@ namespace dramenix.client.cm.sap08
                 // For prepayment-sourced lines, the amount of the line being deleted is added back
                 // to both balances before the server call. That way the grid shows the released
                 // balance.
+                bool blnAddedBack = false;
+                DataRowState stateBefore = drEdit.RowState;
                 if (drEdit.CANCEL_RESOURCE == "2" || drEdit.CANCEL_RESOURCE == "3")
                 {
                     drEdit.PREACCOUNT_BALANCE = drEdit.PREACCOUNT_BALANCE + drEdit.AMOUNT;
                     drEdit.TOTAL_BALANCE = drEdit.TOTAL_BALANCE + drEdit.AMOUNT;
+                    blnAddedBack = true;
                 }
 
                 if (this.frmReturnPayment != null)
@@ -311,6 +314,16 @@ namespace dramenix.client.cm.sap08
                         this.Delete(drEdit);
                     }
                     #endregion
+                }
+                // When the line was not removed, the added-back balances are taken off again.
+                if (blnAddedBack && drEdit.RowState != DataRowState.Detached)
+                {
+                    drEdit.PREACCOUNT_BALANCE = drEdit.PREACCOUNT_BALANCE - drEdit.AMOUNT;
+                    drEdit.TOTAL_BALANCE = drEdit.TOTAL_BALANCE - drEdit.AMOUNT;
+                    if (stateBefore == DataRowState.Unchanged)
+                    {
+                        drEdit.AcceptChanges();
+                    }
                 }
                 #endregion
             }
