@@ -189,7 +189,7 @@ namespace dramenix.client.cm.sap08
             {
                 // Any exception from the request is caught below and shown as a message. The form
                 // stays open with whatever the grid already holds.
-                HTTPRequestResult httpResult = ServiceHandler.Request(new DataSet(), req, ds);
+                HTTPRequestResult httpResult = ServiceHandler.Request(this.dsPreBankList, req, ds);
                 switch (httpResult.Code)
                 {
                     // Code "00" is the success path, and nothing is shown to the user.
