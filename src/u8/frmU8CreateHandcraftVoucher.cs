@@ -720,8 +720,8 @@ namespace dramenix.client.cm.u8
 				}
 			}
 			// Bool_Check is set only after all checks pass. check_dataset reads it to decide
-			// whether closing or starting a new voucher may go on. It is set before the request is
-			// sent, so it does not show whether the server call worked.
+			// whether closing or starting a new voucher may go on. Save_Xml clears it again and
+			// sets it only when the server reports success.
 			Bool_Check=true;
 			Save_Xml(dsU8MakeCreateVoucherList1);
 		}
@@ -748,6 +748,7 @@ namespace dramenix.client.cm.u8
 					ds.T_CM_VOUCHER[i].SetModified();
 			}
 
+			Bool_Check=false;
 			try
 			{
 				HTTPRequestResult ht=ServiceHandler.Request(tempds,header,ds);
@@ -758,6 +759,7 @@ namespace dramenix.client.cm.u8
 				{
 						//保存成功
 					case "00":
+						Bool_Check=true;
 						ACmount=0;
 						ADmount=0;
 						// The saved lines are folded back into the single-amount display form, the
