@@ -1479,13 +1479,17 @@ namespace dramenix.client.cm.u8
                 isAllow = false;
                 return isAllow;
             }
-            // Only the first selected row's operator is compared with the logged-in user. With
+            // Every selected row's operator is compared with the logged-in user. With
             // nothing selected the method returns false without a message, because the validators
             // run before it already reported that case.
-            if (dsSelected.T_CM_BANKACCT[0]["UPD_OPER_CD"].ToString().Trim() != DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD.ToString().Trim())
+            foreach (System.Data.DataRow drOper in dsSelected.T_CM_BANKACCT.Rows)
             {
-                DramenixApplication.ShowMessage("CM00638");
-                isAllow = false;
+                if (drOper["UPD_OPER_CD"].ToString().Trim() != DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD.ToString().Trim())
+                {
+                    DramenixApplication.ShowMessage("CM00638");
+                    isAllow = false;
+                    break;
+                }
             }
             return isAllow;
         }
@@ -2586,6 +2590,7 @@ namespace dramenix.client.cm.u8
                         // 生成当前batch_no的核销明细
                         drVerifyList=dsPrint.T_CM_VERIFYACCT.Select("BATCH_NO='"+drNewPrint.BATCH_NO+"'","CANCEL_RESOURCE");
                         iGathering = 0; iMortgage = 0; iOther = 0;
+                        tbGathering.Clear(); tbMortgage.Clear(); tbOther.Clear();
                         foreach (System.Data.DataRow drVerify in drVerifyList)
                         {
                             dsVerifyAcct.T_CM_VERIFYACCTRow drCurrent = (dsVerifyAcct.T_CM_VERIFYACCTRow)drVerify;
