@@ -706,6 +706,7 @@ namespace dramenix.client.cm.u8
 
                 // The settlement type depends on the payer's business info, so it is refreshed
                 // after the payer changes.
+                this.dsPartnerBuInfo1.Clear();
                 SetSettleType();
             }
         }
@@ -734,8 +735,8 @@ namespace dramenix.client.cm.u8
 
         private void SetSettleType()
         {
-            // Business info is fetched only while the cache is empty. Once loaded, it is not
-            // refetched when the payer changes, so the cached rows may belong to an earlier payer.
+            // Business info is fetched only while the cache is empty. The cache is cleared when
+            // the payer changes, so the rows are refetched for the new payer.
             if (this.dsPartnerBuInfo1.T_SA_PATNBUINFO.Rows.Count == 0)
             {
                 this.GetPartnerBuInfo(this.drCurrentRow["COLLECTER_CD"].ToString());
@@ -1367,6 +1368,10 @@ namespace dramenix.client.cm.u8
                         arrArgument.Add("1");
                         // When Edit fails it closes the form, and drCurrentRow may then be null
                         // here.
+                        if (drCurrentRow == null)
+                        {
+                            return null;
+                        }
                         arrArgument.Add(drCurrentRow.CURRENCY_CD);
                         break;
                 }
