@@ -132,11 +132,11 @@ namespace dramenix.client.cm.u8
 
                 decimal k = Convert.ToDecimal(e.ProposedValue);
                 decimal balance = Convert.ToDecimal(e.Row["BALANCE"]);
-                // A write-off amount is accepted only when it is non-zero and either lies at or
-                // under a positive balance or is any negative value against a negative balance.
-                // With balance 100, 100 and -5 pass while 120 and 0 fail; with balance -50 only
-                // negative amounts pass. A zero balance rejects every amount.
-                if (k == 0 || !((balance > 0 && k <= balance) || (balance < 0 && k < 0)))
+                // A write-off amount is accepted only when it is non-zero, has the same sign as
+                // the balance and does not go beyond it.
+                // With balance 100, 100 passes while 120, -5 and 0 fail; with balance -50 only
+                // amounts from -50 up to below zero pass. A zero balance rejects every amount.
+                if (k == 0 || !((balance > 0 && k > 0 && k <= balance) || (balance < 0 && k < 0 && k >= balance)))
                 {
                     DramenixApplication.ShowMessage("CM00601");
                     // Putting the current value back as the proposed value makes the rejected edit
@@ -521,10 +521,9 @@ namespace dramenix.client.cm.u8
                 }
                 if (!flag)
                 {
-                    // The first row of a currency seeds the group and counts as selected whenever
-                    // its amount is not null, whether or not it is ticked; later rows go by the
-                    // tick instead.
-                    if (row["CANCEL_AMOUNT"] == System.DBNull.Value)
+                    // The first row of a currency seeds the group and counts as selected only when
+                    // it is ticked and has an amount, like later rows.
+                    if (row["CANCEL_AMOUNT"] == System.DBNull.Value || !row.IsSelected)
                     {
                         tb.Rows.Add(new object[] { row["CURRENCY_CD"], row["AMOUNT"],row["BALANCE"], 0.00m, 0 });
                     }
