@@ -91,10 +91,14 @@ namespace dramenix.client.cm.u8
                     {
                         strFEE_NM += dr[i]["FEE_NM"].ToString() + strTEMP;
                         strQUANTITY += dr[i]["QUANTITY"].ToString() + strTEMP;
-                        // UNIT_PRICE and BIZ_AMT must be parseable as decimals. An empty or
-                        // non-numeric value throws inside this event handler.
-                        strUNIT_PRICE += Convert.ToDecimal(dr[i]["UNIT_PRICE"].ToString()).ToString("0.00") + strTEMP;
-                        strBIZ_AMT += dr[i]["CURRENCY_CD"].ToString() + ": " + Convert.ToDecimal(dr[i]["BIZ_AMT"].ToString()).ToString("0.00") + strTEMP;
+                        // UNIT_PRICE and BIZ_AMT are shown as decimals. An empty or
+                        // non-numeric value is shown as 0.00.
+                        decimal decUNIT_PRICE;
+                        decimal decBIZ_AMT;
+                        decimal.TryParse(dr[i]["UNIT_PRICE"].ToString(), out decUNIT_PRICE);
+                        decimal.TryParse(dr[i]["BIZ_AMT"].ToString(), out decBIZ_AMT);
+                        strUNIT_PRICE += decUNIT_PRICE.ToString("0.00") + strTEMP;
+                        strBIZ_AMT += dr[i]["CURRENCY_CD"].ToString() + ": " + decBIZ_AMT.ToString("0.00") + strTEMP;
                         ds.T_CO_FEEDTL.ImportRow(dr[i]);
                     }
                     dsOrderFeeList dsNew;
