@@ -187,10 +187,11 @@ namespace dramenix.client.cm.u8
                 return false;
             }
 
-            // Changes are accepted even when Invoice_Save returns false, so after a failed save
-            // the closing and new-invoice prompts no longer see pending edits.
+            // Changes are accepted only when Invoice_Save returns true, so after a failed save
+            // the closing and new-invoice prompts still see pending edits.
             b = Invoice_Save(ds_Fee);
-            dsInvoice1.AcceptChanges();
+            if (b)
+                dsInvoice1.AcceptChanges();
             return b;
         }
         private void frmU8InvoiceQueryNew_FormClosing(object sender, FormClosingEventArgs e)
