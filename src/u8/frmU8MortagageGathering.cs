@@ -689,10 +689,14 @@ namespace dramenix.client.cm.u8
         /// <param name="e"></param>
         private void btnClear_Click(object sender, System.EventArgs e)
         {
-            // Resets the conditions to the set the caller passed in. Before Execute runs, this is
-            // an empty set and leaves QUERYCON with no row.
+            // Resets the conditions to the set the caller passed in. An empty row is added when
+            // that set has none.
             dsFreightQuery1.QUERYCON.Clear();
             dsFreightQuery1.Merge(dsFreightQuery2);
+            if (dsFreightQuery1.QUERYCON.Rows.Count == 0)
+            {
+                dsFreightQuery1.QUERYCON.AddQUERYCONRow(dsFreightQuery1.QUERYCON.NewQUERYCONRow());
+            }
         }
 
 
@@ -706,10 +710,10 @@ namespace dramenix.client.cm.u8
 		{
 			errorProvider.DataSource = dsVerifyData1;
 			errorProvider.DataMember = "PREACCOUNT_COUNTERACT";
-			// Rules for a write-off amount: zero is refused. A positive balance accepts amounts up
-			// to the balance; a negative balance accepts only negative amounts; a zero balance
-			// accepts nothing. Example: with a balance of 100, 80 is kept, while 150 shows CM00501
-			// and the cell returns to its previous value.
+			// Rules for a write-off amount: zero is refused. A positive balance accepts positive
+			// amounts up to the balance; a negative balance accepts negative amounts down to the
+			// balance; a zero balance accepts nothing. Example: with a balance of 100, 80 is kept,
+			// while 150 or -10 shows CM00501 and the cell returns to its previous value.
 			if(e.Column.ColumnName == "CANCEL_AMOUNT" )
 			{
 				// An empty entry only shows the message. The null is not reset and still reaches
@@ -723,7 +727,7 @@ namespace dramenix.client.cm.u8
 				decimal cancel_amount = Convert.ToDecimal(e.ProposedValue);
 				decimal balance = Convert.ToDecimal(e.Row["BALANCE"]);
 				if (cancel_amount == 0
-					|| (!(balance > 0 && cancel_amount <= balance) && !(balance < 0 && cancel_amount < 0)))
+					|| (!(balance > 0 && cancel_amount > 0 && cancel_amount <= balance) && !(balance < 0 && cancel_amount < 0 && cancel_amount >= balance)))
 				{
 					DramenixApplication.ShowMessage("CM00501");
 					e.ProposedValue = e.Row["CANCEL_AMOUNT"];
