@@ -475,7 +475,7 @@ namespace dramenix.client.cm.u8
 			this.dgcAmount_Invoice = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
 			this.dgcCancelAmount_Invoice = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
 			this.dgcBalance_Invoice = new COSCOCFW.Windows.Controls.DataGridTextBoxColumn(this.components);
-			this.dataGridTableStyle1.DataGrid = this.dgrAccountInfo;
+			this.dataGridTableStyle1.DataGrid = this.dgrInvoice;
 			this.dataGridTableStyle1.GridColumnStyles.AddRange(new System.Windows.Forms.DataGridColumnStyle[] {
 																												  this.dgcInvoiceId_Invoice,
 																												  this.dgcCancelSts_Invoice,
