@@ -717,7 +717,7 @@ namespace dramenix.client.cm.u8
                     // rejected. For a negative balance any negative amount passes: with a balance
                     // of -200.00, an entry of -50.00 passes. A balance of zero rejects every
                     // entry.
-                    if (iCancelAmount == 0 || (!(iBalance > 0 && iCancelAmount <= iBalance) && !(iBalance < 0 && iCancelAmount < 0)))
+                    if (iCancelAmount == 0 || (!(iBalance > 0 && iCancelAmount > 0 && iCancelAmount <= iBalance) && !(iBalance < 0 && iCancelAmount < 0)))
                     {
                         COSCOCFW.Windows.DramenixApplication.ShowMessage("CM00601");
                         // Putting the current value back into ProposedValue discards the rejected
