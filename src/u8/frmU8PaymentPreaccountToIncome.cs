@@ -203,6 +203,7 @@ namespace dramenix.client.cm.u8
 				if( e.ProposedValue == System.DBNull.Value)
 				{
 					DramenixApplication.ShowMessage("CM02703");
+					e.ProposedValue = e.Row["CANCEL_AMOUNT"];
 				}
 				else
 				{
@@ -212,8 +213,7 @@ namespace dramenix.client.cm.u8
 					{
 						DramenixApplication.ShowMessage("CM02703");
 						// A rejected value is swapped back to the cell's current value, so the bad
-						// entry never reaches the row. A null proposal shows the same message but
-						// is not reverted.
+						// entry never reaches the row. A null proposal is swapped back the same way.
 						e.ProposedValue = e.Row["CANCEL_AMOUNT"];
 					}
 				}
@@ -422,6 +422,8 @@ namespace dramenix.client.cm.u8
 							// because setting CANCEL_AMOUNT to 0 on a ticked row would be rejected
 							// and reverted. It is attached again after the message.
 							dsPaymentPreaccountToIncome1.T_CM_PREACCOUNT.ColumnChanging -= new DataColumnChangeEventHandler(PREACCOUNT_ColumnChanging);
+							try
+							{
 							foreach(dsPaymentPreaccountToIncome.T_CM_PREACCOUNTRow row in dsPaymentPreaccountToIncome1.T_CM_PREACCOUNT.Rows)
 							{
 								if(row.IsSelected)
@@ -442,7 +444,11 @@ namespace dramenix.client.cm.u8
 							}
 
                             COSCOCFW.Windows.DramenixApplication.ShowMessage("CM02701");
+							}
+							finally
+							{
 							dsPaymentPreaccountToIncome1.T_CM_PREACCOUNT.ColumnChanging +=new DataColumnChangeEventHandler(PREACCOUNT_ColumnChanging);
+							}
 							#endregion
 
 							break;
