@@ -32,6 +32,7 @@ namespace dramenix.client.cm.u8
         private const string ACTION_COMM_VERIFY = "cm.u8.VerifyCommisionPayment";
         private const string ACTION_INCOME = "cm.u8.VerifyIncome";
         private string ACTION_SERVICE = "cm.hx.VerifyPaymentCmd";
+        private bool blnVoucherCloseDoorSuccess = false;
         private COSCOCFW.Windows.Controls.PanelControl panelControl1;
         private COSCOCFW.Windows.Controls.Button btnClear;
         private COSCOCFW.Windows.Controls.Button btnQuery;
@@ -1306,8 +1307,8 @@ namespace dramenix.client.cm.u8
                 string strParmValue = Utility.GetParmValue(strBuCode, "CLOSEPAYMENT");
                 // When the business unit's CLOSEPAYMENT parameter is "Y", rows need only be
                 // verified, not closed. The close-and-voucher request below is sent from inside
-                // this validation, before Check_User and before Voucher run. Returning true
-                // afterwards makes the caller go on to the separate save_voucher request.
+                // this validation, after Check_User and before Voucher runs. Returning true
+                // only when it succeeds makes the caller go on to the separate save_voucher request.
                 if (strParmValue == "Y")
                 {
                     //验证付款记录核销状态，凭证状态
@@ -1328,9 +1329,14 @@ namespace dramenix.client.cm.u8
                     }
                     if (blnIsSuccess)
                     {
-                        // This runs only when every selected row has CANCEL_STS "Y" and none is
-                        // vouchered yet. Its outcome is not reflected in the return value.
+                        blnIsSuccess = Check_User(dsSelected);
+                    }
+                    if (blnIsSuccess)
+                    {
+                        // This runs only when every selected row has CANCEL_STS "Y", none is
+                        // vouchered yet and all belong to the user. Its outcome is the return value.
                         Voucher_CloseDoor(dsSelected);
+                        blnIsSuccess = blnVoucherCloseDoorSuccess;
                     }
                 }
                 else
@@ -2321,9 +2327,9 @@ namespace dramenix.client.cm.u8
             dsVerifyPaymentPrint.T_CM_BANKACCTRow newPrintRow = null;
             DataRow[] rows = null;
             bool blnIsExist = false;
-            // This loop reads the current page table, not the selection copy, so selected verified
-            // rows that are only on other cached pages are left out of the printout.
-            foreach (dsBankAcct.T_CM_BANKACCTRow dr in this.dsBankAcct1.T_CM_BANKACCT.Rows)
+            // This loop reads the selection copy, so selected verified rows on other cached pages
+            // are included in the printout.
+            foreach (dsBankAcct.T_CM_BANKACCTRow dr in dsSelected.T_CM_BANKACCT.Rows)
             {
                 if (dr.IsSelected && dr.CANCEL_STS != "N")
                 {
@@ -2497,7 +2503,7 @@ namespace dramenix.client.cm.u8
             dsVerifyPaymentListPrint.T_CM_BANKACCTRow newPrintRow = null;
             DataRow[] rows = null;
             bool blnIsExist = false;
-            foreach (dsBankAcct.T_CM_BANKACCTRow dr in this.dsBankAcct1.T_CM_BANKACCT.Rows)
+            foreach (dsBankAcct.T_CM_BANKACCTRow dr in dsSelected.T_CM_BANKACCT.Rows)
             {
                 if (dr.IsSelected && dr.CANCEL_STS != "N")
                 {
@@ -2636,15 +2642,17 @@ namespace dramenix.client.cm.u8
         /// <returns></returns>
         private bool Check_User(dsBankAcct dsSelected)
         {
-            // Only the first selected row is checked here. With several rows selected, the others
-            // may belong to another operator and still pass, because only row 0's UPD_OPER_CD is
-            // compared with the logged-in user's code. Both sides are trimmed, so trailing blanks
+            // Every selected row is checked: each row's UPD_OPER_CD is compared with the
+            // logged-in user's code. Both sides are trimmed, so trailing blanks
             // from a fixed-width column don't cause a mismatch.
             string USER_CD = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD.ToString().Trim();
-            if (USER_CD.ToString() != dsSelected.T_CM_BANKACCT[0]["UPD_OPER_CD"].ToString().Trim())
+            foreach (dsBankAcct.T_CM_BANKACCTRow row in dsSelected.T_CM_BANKACCT.Rows)
             {
-                DramenixApplication.ShowMessage("CM01924");
-                return false;
+                if (USER_CD.ToString() != row["UPD_OPER_CD"].ToString().Trim())
+                {
+                    DramenixApplication.ShowMessage("CM01924");
+                    return false;
+                }
             }
             return true;
         }
@@ -2661,6 +2669,7 @@ namespace dramenix.client.cm.u8
             // vouchers. An empty parameter set is sent, so AUTOPAYNOTE is not given.
             request.FuncCode = "cm.u8.vpay.voucher";
             HTTPRequestParameter parameter = new HTTPRequestParameter();
+            blnVoucherCloseDoorSuccess = false;
             try
             {
                 dsBankAcct dsVoucherReturn = new dsBankAcct();
@@ -2668,6 +2677,7 @@ namespace dramenix.client.cm.u8
                 switch (result.Code)
                 {
                     case "00":
+                        blnVoucherCloseDoorSuccess = true;
                         break;
                     case "40":
                         DramenixApplication.ShowCustMessage(result.Error_Message);
