@@ -277,7 +277,7 @@ namespace dramenix.client.cm.u8
             this.ID--;
             // Pushes any pending edit from the bound controls into the row, so that HasChanges
             // sees values the user typed but did not commit.
-            this.BindingContext[ this.dsU8T_CM_CSIGN1.T_CM_CSIGN ].EndCurrentEdit();
+            this.BindingContext[ this.dsU8T_CM_CSIGN1, "T_CM_CSIGN" ].EndCurrentEdit();
             //数据无变化
             if( !dsU8T_CM_CSIGN1.HasChanges() )
               {
