@@ -524,7 +524,7 @@ namespace dramenix.client.cm.u8
             // This pushes any pending control edit into the bound row. Without it, a value typed
             // but not yet committed would be missing from both the empty-code check and
             // HasChanges.
-            BindingContext[dsU8T_CM_SUBJECT1.T_CM_SUBJECT].EndCurrentEdit();
+            BindingContext[dsU8T_CM_SUBJECT1, "T_CM_SUBJECT"].EndCurrentEdit();
             if (this.txtSUBJECT_CD.Text.Trim() == string.Empty)
             {
                 COSCOCFW.Windows.DramenixApplication.ShowMessage("CM02409");
