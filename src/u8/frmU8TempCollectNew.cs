@@ -831,9 +831,11 @@ namespace dramenix.client.cm.u8
 		private void CalcSum()
 		{
 			string debitSum="";
-			string[] currency_cd = {"" ,"","",""};
-			decimal[] currency_sum = {0.0M,0.0M,0.0M,0.0M};
-			int[] currency_num = {0,0,0,0};
+			int size = dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1;
+			string[] currency_cd = new string[size];
+			for (int k = 0; k < size; k++) currency_cd[k] = "";
+			decimal[] currency_sum = new decimal[size];
+			int[] currency_num = new int[size];
 			int num = 0;
 			bool flag = false;
 			//借方合计
@@ -883,9 +885,10 @@ namespace dramenix.client.cm.u8
 			lblDebitSum.Text = debitSum;
 
 			debitSum = string.Empty;
-			string[] currency_cds = {"" ,"","",""};
-			decimal[] currency_sums = {0.0M,0.0M,0.0M,0.0M};
-			int[] currency_nums = {0,0,0,0};
+			string[] currency_cds = new string[size];
+			for (int k = 0; k < size; k++) currency_cds[k] = "";
+			decimal[] currency_sums = new decimal[size];
+			int[] currency_nums = new int[size];
 			num = 0;
 			flag = false;
 			//贷方合计
