@@ -76,7 +76,7 @@ namespace dramenix.client.cm.u8
 				// The cap is BALANCE plus the old CANCEL_AMOUNT, because the old write-off is
 				// about to be released back into the balance. Comparing against BALANCE alone
 				// would reject valid edits that lower an existing write-off.
-				if (Convert.ToDecimal(e.ProposedValue) > row.BALANCE + row.CANCEL_AMOUNT)
+				if (Convert.ToDecimal(e.ProposedValue) < 0 || Convert.ToDecimal(e.ProposedValue) > row.BALANCE + row.CANCEL_AMOUNT)
 				{
 					DramenixApplication.ShowMessage("CM00501");
 					// Putting the old value back makes the edit a no-op, so BALANCE must stay as
