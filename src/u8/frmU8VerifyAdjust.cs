@@ -330,8 +330,8 @@ namespace dramenix.client.cm.u8
                     // This runs inside the column loop, so a mismatch shows one message and
                     // returns false at once, even before the remaining cells are marked. It
                     // applies only when subject, line currency and subject currency are all
-                    // filled. SUBJECT_CURRENCY is set only when a subject is picked through the
-                    // lookup.
+                    // filled. SUBJECT_CURRENCY is set when a subject is picked through the
+                    // lookup or copied from the previous line by Add.
                     if (!vr["SUBJECT_CURRENCY"].ToString().Equals("") && !vr["CURRENCY_CD"].ToString().Equals("") && !vr["SUBJECT_CD"].ToString().Equals("") && !vr["SUBJECT_CURRENCY"].Equals(vr["CURRENCY_CD"].ToString()))
                     {
                         DramenixApplication.ShowMessage("CM00639");
@@ -467,6 +467,7 @@ namespace dramenix.client.cm.u8
                 adr["ORDER_TYPE"] = pr["ORDER_TYPE"];
                 //科目代码
                 adr["SUBJECT_CD"] = pr["SUBJECT_CD"];
+                adr["SUBJECT_CURRENCY"] = pr["SUBJECT_CURRENCY"];
                 //对方
                 adr["COLLECTER_CD"] = pr["COLLECTER_CD"];
                 //对方
