@@ -1511,7 +1511,7 @@ namespace dramenix.client.cm.u8
 				// Negative balance: the amount only has to be negative, with no lower bound. Zero
 				// is always rejected. Example: balance 500 accepts 1 to 500; balance -200 accepts
 				// any negative amount.
-				if(ldecCancelAmount==0 || !((ldecPreBalance>0 && ldecCancelAmount<=ldecPreBalance) || (ldecPreBalance<0 && ldecCancelAmount<0)))
+				if(ldecCancelAmount==0 || !((ldecPreBalance>0 && ldecCancelAmount>0 && ldecCancelAmount<=ldecPreBalance) || (ldecPreBalance<0 && ldecCancelAmount<0)))
 				{
 					//核销金额不正确 
 					DramenixApplication.ShowMessage("CM00601");
@@ -2099,7 +2099,10 @@ namespace dramenix.client.cm.u8
 						
 						// Example: credit sum 2000.00 and limit factor 0.005 give an allowed
 						// difference of 10.00.
-						ldecLimitAmount=this.dec_credit_sum*System.Convert.ToDecimal(this.StrLIMIT_AMOUNT);
+						if(this.StrLIMIT_AMOUNT!="")
+						{
+							ldecLimitAmount=this.dec_credit_sum*System.Convert.ToDecimal(this.StrLIMIT_AMOUNT);
+						}
 
 						ldecLimitAmount=decimal.Round(ldecLimitAmount,2);
 						// Within the limit the user may force completion: the balance is set to
