@@ -952,7 +952,7 @@ namespace dramenix.client.cm.u8
                     if (this.blnDifferCancelTag)
                     {
                         decBalance = System.Decimal.Round(this.decBalance, 2);
-                        decInvoiceAmount = dec_credit_sum * System.Convert.ToDecimal(StrLIMIT_AMOUNT);
+                        decInvoiceAmount = StrLIMIT_AMOUNT == "" ? new decimal(0) : dec_credit_sum * System.Convert.ToDecimal(StrLIMIT_AMOUNT);
                         decInvoiceAmount = System.Decimal.Round(decInvoiceAmount, 2);
                         // A limit of "-1", or no limit, always offers full write-off whatever the
                         // leftover.
