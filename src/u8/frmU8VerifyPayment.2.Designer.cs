@@ -557,7 +557,7 @@ namespace dramenix.client.cm.u8
                         {
                             if (dsInput.PREACCOUNT.Columns[field_name].DataType.Name.ToString().ToLower().Trim() == "string")
                             {
-                                drSource[field_name] = null;
+                                drSource[field_name] = DBNull.Value;
                             }
                             else if (dsInput.PREACCOUNT.Columns[field_name].DataType.Name.ToString().ToLower().Trim() == "decimal")
                             {
