@@ -264,9 +264,9 @@ namespace dramenix.client.cm.u8 {
 				}
 				// Rejects a zero amount, and otherwise lets a value through only when it lies
 				// within the open balance on the same side of zero: for a positive balance of 100,
-				// 1 to 100 is accepted; for a negative balance of -100, any negative amount is
+				// 1 to 100 is accepted; for a negative balance of -100, -100 to -1 is
 				// accepted. A rejected value is replaced by the row's current amount.
-				if(decCanceAmount == new decimal(0) || ((decBalanceTemp <= new decimal(0) || decCanceAmount > decBalanceTemp) && (decBalanceTemp >= new decimal(0) || decCanceAmount >= new decimal(0)))) {
+				if(decCanceAmount == new decimal(0) || ((decBalanceTemp <= new decimal(0) || decCanceAmount > decBalanceTemp || decCanceAmount < new decimal(0)) && (decBalanceTemp >= new decimal(0) || decCanceAmount < decBalanceTemp || decCanceAmount > new decimal(0)))) {
 					DramenixApplication.ShowMessage("CM00501");
 					e.ProposedValue = e.Row["CANCEL_AMOUNT"];
 				}
