@@ -321,7 +321,7 @@ namespace dramenix.client.cm.u8
                         // The tolerance equals the total debit times the limit ratio. Example:
                         // 10000.00 × 0.001 = 10.00, so a leftover balance of ±10.00 or less counts
                         // as within tolerance.
-                        decLIMIT_AMOUNT = dec_debit_sum * Convert.ToDecimal(StrLIMIT_AMOUNT);
+                        decLIMIT_AMOUNT = StrLIMIT_AMOUNT == "" ? 0.00M : dec_debit_sum * Convert.ToDecimal(StrLIMIT_AMOUNT);
                         decLIMIT_AMOUNT = decimal.Round(decLIMIT_AMOUNT, 2);
 
                         // A limit of "-1" or an empty limit means there is no tolerance check. In
