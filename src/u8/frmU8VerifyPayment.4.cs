@@ -38,7 +38,7 @@ namespace dramenix.client.cm.u8
             bool ifExistRow;
             decimal banlance = 0;
             // Every payment row counts towards AMOUNT and BALANCE. Only selected rows add to
-            // CANCEL_AMOUNT after their pair's first row.
+            // CANCEL_AMOUNT.
             foreach (dsVerifyData.PREACCOUNTRow drPayment in dsVerifyData1.PREACCOUNT.Rows)
             {
                 ifExistRow = false;
@@ -107,8 +107,8 @@ namespace dramenix.client.cm.u8
                         BUSINESS_AMOUNT = drPayment.AMOUNT;
                     }
 
-                    // A null CANCEL_AMOUNT seeds the pair with zero.
-                    if (drPayment["CANCEL_AMOUNT"] == System.DBNull.Value)
+                    // A null CANCEL_AMOUNT or an unselected row seeds the pair with zero.
+                    if (drPayment["CANCEL_AMOUNT"] == System.DBNull.Value || !drPayment.IsSelected)
                     {
                         GCI_AMOUNT = 0;
                     }
@@ -224,7 +224,7 @@ namespace dramenix.client.cm.u8
 			decimal[] tmp_amount ={0.0M,0.0M,0.0M,0.0M};
 			int[] tmp_count = {0,0,0,0};
 			// tmp_pt is the number of currency slots in use, and the next free slot. The arrays
-			// have four slots.
+			// start with four slots and grow when more currencies appear.
 			int tmp_pt = 0;
 			bool ifExist = false;
 			#region 币种统计
@@ -255,6 +255,13 @@ namespace dramenix.client.cm.u8
                         tmp_amount[tmp_pt] = tmp_amount[tmp_pt] + dr.CANCEL_AMOUNT;
                         tmp_count[tmp_pt]++;
                         tmp_pt++;
+                        if (tmp_pt == tmp_currencycd.Length)
+                        {
+                            Array.Resize(ref tmp_currencycd, tmp_pt + 1);
+                            Array.Resize(ref tmp_amount, tmp_pt + 1);
+                            Array.Resize(ref tmp_count, tmp_pt + 1);
+                            tmp_currencycd[tmp_pt] = "";
+                        }
                     }
                     #endregion
                 }
