@@ -123,7 +123,7 @@ namespace dramenix.client.cm.u8
 					ds.EXCHANGERATE.Clear();
 					dsVerifyData1.Merge(ds);
 					//在银行账户界面勾上回冲标记后，系统自动勾上“细节显示汇率”
-					blnDifferCancelTag=dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG=="Y";
+					blnDifferCancelTag=dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString()=="Y";
 					this.frmMain=(frmU8PaymentRegister)objParam[1];
 					InitFuncCode();
 
