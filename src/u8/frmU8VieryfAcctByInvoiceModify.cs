@@ -1291,7 +1291,7 @@ namespace dramenix.client.cm.u8
 							}
 							else
 							{
-								decAmountBank = decAmountBank + vaRow.AMOUNT;
+								decAmountVerfied = decAmountVerfied + vaRow.AMOUNT;
 							}
 						}
 					}
@@ -1342,6 +1342,10 @@ namespace dramenix.client.cm.u8
 			}
 			foreach(dsVerifyAcct.T_CM_VERIFYACCTRow vaRow in dsVerifyAcct1.T_CM_VERIFYACCT.Rows)
 			{
+				if (vaRow.RowState == DataRowState.Deleted)
+				{
+					continue;
+				}
 				if (vaRow.DCMARK == "0")
 				{
 					if (vaRow["EXCHANGE_RATE"] != DBNull.Value)
@@ -1366,7 +1370,7 @@ namespace dramenix.client.cm.u8
 						}
 						else
 						{
-							decAmountBank = decAmountBank + vaRow.AMOUNT;
+							decAmountVerfied = decAmountVerfied + vaRow.AMOUNT;
 						}
 					}
 				}
