@@ -216,8 +216,9 @@ namespace dramenix.client.cm.u8
 
                     // For sources "2" and "3" the line's amount is given back to the row's
                     // remaining balances before the request. For example, a balance of 300 and an
-                    // amount of 200 become a balance of 500. If the server rejects the delete, the
-                    // row keeps these increased balances.
+                    // amount of 200 become a balance of 500. If the row is not deleted, these
+                    // balances are taken back afterwards.
+                    bool blnWasUnchanged = drDeleteRow.RowState == DataRowState.Unchanged;
                     if (drDeleteRow.CANCEL_RESOURCE == "2" || drDeleteRow.CANCEL_RESOURCE == "3" )
                     {
                         drDeleteRow.PREACCOUNT_BALANCE += drDeleteRow.AMOUNT;
@@ -237,6 +238,12 @@ namespace dramenix.client.cm.u8
                         {
                             Delete(drDeleteRow);
                         }
+                    }
+                    if (drDeleteRow.RowState != DataRowState.Detached && (drDeleteRow.CANCEL_RESOURCE == "2" || drDeleteRow.CANCEL_RESOURCE == "3"))
+                    {
+                        drDeleteRow.PREACCOUNT_BALANCE -= drDeleteRow.AMOUNT;
+                        drDeleteRow.TOTAL_BALANCE -= drDeleteRow.AMOUNT;
+                        if (blnWasUnchanged) drDeleteRow.AcceptChanges();
                     }
                 }
             }
