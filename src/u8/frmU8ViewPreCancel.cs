@@ -215,7 +215,7 @@ namespace dramenix.client.cm.u8
 
 			try 
 			{
-				HTTPRequestResult requestResult =ServiceHandler.Request(new DataSet(),requestHeader,dsPrePayCancel1);
+				HTTPRequestResult requestResult =ServiceHandler.Request(dsPreBankList,requestHeader,dsPrePayCancel1);
 				// "00" means success. "40" is a business error from the server, and any other code
 				// is a system error. Both error kinds show the server's message.
 				switch(requestResult.Code)
