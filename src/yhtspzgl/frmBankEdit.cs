@@ -87,6 +87,10 @@ namespace dramenix.client.cm.yhtspzgl
 			httpPara.Add("COLLECTION_ID", strKey);
 			// SelectedValue is null when nothing is chosen, and ToString would then throw. cbbBank
 			// allows null and adds no blank item.
+			if (cbbBank.SelectedValue == null)
+			{
+				return;
+			}
 			httpPara.Add("CHARGING_UNIT_BANK_NO", cbbBank.SelectedValue.ToString());
 			httpPara.Add("CHARGING_UNIT_BANK_NM", cbbBank.Text.ToString());
 
