@@ -1569,9 +1569,10 @@ namespace dramenix.client.cm.yhtspzgl {
 				
                 // The status choice is turned into a CHECKED_TAG filter: status "3" sends "1" and
                 // status "4" sends "2". The loop stops at the first row that matches. Any other
-                // status leaves CHECKED_TAG as it was.
+                // status clears CHECKED_TAG.
                 foreach (dsInvoiceListQuery.QUERYCONRow row in dsInvoiceListQuery1.QUERYCON.Rows)
                 {
+                    row["CHECKED_TAG"] = System.DBNull.Value;
                     if (row["INVOICE_STS"] != System.DBNull.Value)
                     {
                         if (row.INVOICE_STS == "3")
