@@ -973,12 +973,13 @@ namespace dramenix.client.cm.yhtspzgl
 			try
 			{
 				dsBankCertificate dsInfo = new dsBankCertificate();
-                // AcceptChanges runs before the request, so every row reaches the service as
+                // A copy with its changes accepted is sent, so every row reaches the service as
                 // Unchanged rather than Added or Modified. The service is chosen by Operation
                 // ("addhandwork" or "modify"), not by row state.
-                dsBankCertificateData.AcceptChanges();
+                dsBankCertificate dsSend = (dsBankCertificate)dsBankCertificateData.Copy();
+                dsSend.AcceptChanges();
 
-                HTTPRequestResult requestResult = ServiceHandler.Request(dsInfo, request, dsBankCertificateData);
+                HTTPRequestResult requestResult = ServiceHandler.Request(dsInfo, request, dsSend);
 
 				switch (requestResult.Code)
 				{
@@ -986,6 +987,7 @@ namespace dramenix.client.cm.yhtspzgl
                         // On success, the local header table is replaced with what the service
                         // returned. This lets server-assigned values such as the collection code
                         // show in the form.
+                        dsBankCertificateData.AcceptChanges();
                         dsBankCertificateData.T_CM_BANKCOLLECTION.Clear();
                         dsBankCertificateData.Merge(dsInfo.T_CM_BANKCOLLECTION);
 
@@ -1080,6 +1082,7 @@ namespace dramenix.client.cm.yhtspzgl
 					{
 						strID = objParam[2].ToString();
 						LoadData(strID);
+						BindCollecterBankList();
 					}
 					break;
 				case "cm.yhtspzgl.frmHandCommCertiAdd":
@@ -1175,9 +1178,15 @@ namespace dramenix.client.cm.yhtspzgl
 			{
 				this.strOperaFlag="1";
 				this.btnSave.Enabled = true;
+				this.pnlInvoice.Enabled = true;
 				this.numAmount.ReadOnly = false;
 				this.txtreason.ReadOnly= false;
 				this.txtRemarks.ReadOnly = false;
+			}
+			else
+			{
+				this.btnSave.Enabled = false;
+				this.pnlInvoice.Enabled = false;
 			}
 		}
 
@@ -1226,6 +1235,7 @@ namespace dramenix.client.cm.yhtspzgl
 				siga = "Added";
 				this.AddBlank();
 				this.InitValue();
+				this.SetControlEnable();
 			}
 		}
 		/// <summary>
@@ -1326,6 +1336,34 @@ namespace dramenix.client.cm.yhtspzgl
             // EndEdit runs outside the null check, so calling InitValue before AddBlank has set a
             // row throws.
             this.drCurrentRow.EndEdit();
+        }
+
+        private void BindCollecterBankList()
+        {
+            System.Text.StringBuilder sql = new System.Text.StringBuilder("SELECT DISTINCT ACCT_BANK_NM FROM T_SM_ORGANIZEACINFO WHERE ");
+            sql.Append("ORG_CD='");
+            sql.Append(strBuCD.Replace("'", "''"));
+            sql.Append("' OR ORG_CD='");
+            sql.Append(strOuCD.Replace("'", "''"));
+            sql.Append("'");
+
+            System.Data.DataSet ds = dramenix.client.clientdb.ClientDB.GetItemBySql(sql.ToString());
+            if (ds.Tables.Count > 0)
+            {
+                string bankNm = string.Empty;
+                string bankNo = string.Empty;
+                if (dsBankCertificateData.T_CM_BANKCOLLECTION.Rows.Count > 0)
+                {
+                    bankNm = Convert.ToString(dsBankCertificateData.T_CM_BANKCOLLECTION.Rows[0]["CHARGING_UNIT_BANK_NM"]);
+                    bankNo = Convert.ToString(dsBankCertificateData.T_CM_BANKCOLLECTION.Rows[0]["CHARGING_UNIT_BANK_NO"]);
+                }
+                this.Collecter_bank_nm.SelectedIndex = -1;
+                this.Collecter_bank_nm.DisplayMember = "ACCT_BANK_NM";
+                this.Collecter_bank_nm.ValueMember = "ACCT_BANK_NM";
+                this.Collecter_bank_nm.DataSource = ds.Tables[0];
+                this.Collecter_bank_nm.SelectedValue = bankNm;
+                this.TXTCOLLERTER_BANK_NO.SelectedValue = bankNo;
+            }
         }
 
         private void Collecter_bank_nm_SelectedIndexChanged(object sender, System.EventArgs e)
