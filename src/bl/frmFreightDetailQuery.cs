@@ -1977,7 +1977,7 @@ namespace dramenix.client.cm.bl
         {
             // Commits the edit through the currency manager of QUERYCON, so values typed into
             // bound controls are written into the row.
-            this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
         /// <summary>
         /// Asks the server for the settlement records of one charge, using its PREACCOUNT_ID. The

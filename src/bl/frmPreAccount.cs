@@ -1193,7 +1193,7 @@ namespace dramenix.client.cm.bl
 		#region 自定义函数
 		private void EndCurrentQueryEdit()
 		{
-			this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		/// <summary>

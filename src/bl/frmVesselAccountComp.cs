@@ -1700,7 +1700,7 @@ namespace dramenix.client.cm.bl
 		private void EndCurrentEdit()
 		{
 			//结束当前编辑的行
-			this.BindingContext[this.dsQuery.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsQuery, "QUERYCON"].EndCurrentEdit();
 		}
 
 		/// <summary>

@@ -711,7 +711,7 @@ namespace dramenix.client.cm.cw
 		/// </summary>
 		private void DataSet_EndEdit()
 		{
-			this.BindingContext[dsQueryCon1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsQueryCon1, "QUERYCON"].EndCurrentEdit();
 			for (int i = 0;i < dsCreateHandcraftVoucher1.Tables.Count;i++)
 			{
 				this.BindingContext[dsCreateHandcraftVoucher1.Tables[i]].EndCurrentEdit();

@@ -631,7 +631,7 @@ namespace dramenix.client.cm.cw
         {
             // This commits whatever is still being typed in the bound condition controls into the
             // QUERYCON row. Without it, the last edited field may not be sent.
-            this.BindingContext[dsMakeCreateVoucherQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsMakeCreateVoucherQuery1, "QUERYCON"].EndCurrentEdit();
             //执行查询
             this.pdtParent.ClearData();
             this.pdtParent.MoveToFirstPage();
@@ -843,7 +843,7 @@ namespace dramenix.client.cm.cw
         {
             // The commit is repeated here because paging through dataPilot2 reaches this method
             // without passing through the query button.
-            this.BindingContext[dsMakeCreateVoucherQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsMakeCreateVoucherQuery1, "QUERYCON"].EndCurrentEdit();
 
             HTTPRequestParameter _prameter = new HTTPRequestParameter();
             // The paged table supplies these values, and the server echoes the actual page and

@@ -1245,7 +1245,7 @@ namespace dramenix.client.cm.cw
 		//SAVEXML
 		private void SAVEXML()
 		{
-			this.BindingContext[dsMakeCreateVoucherList1.T_CM_VOUCHER].EndCurrentEdit();
+			this.BindingContext[dsMakeCreateVoucherList1, "T_CM_VOUCHER"].EndCurrentEdit();
 			// The grid data source is paired here with the member name taken from dataGrid1. Both
 			// grids use the member name "T_CM_VOUCHER".
 			this.BindingContext[this.dgrDEBIT_AMT.DataSource,this.dataGrid1.DataMember].EndCurrentEdit();
@@ -1662,7 +1662,7 @@ namespace dramenix.client.cm.cw
 							TR.BASUBJECT_TYPE=this.BUJIECT_TYPE(TR.SUBJECT_CD);
 						}
 
-						this.BindingContext[dsMakeCreateVoucherList1.T_CM_VOUCHER].EndCurrentEdit();
+						this.BindingContext[dsMakeCreateVoucherList1, "T_CM_VOUCHER"].EndCurrentEdit();
 
 						break;
 				}
@@ -1680,7 +1680,7 @@ namespace dramenix.client.cm.cw
 			if(count==0)
 			{return;}
 			
-			this.BindingContext[dsMakeCreateVoucherList1.T_CM_VOUCHER].EndCurrentEdit();
+			this.BindingContext[dsMakeCreateVoucherList1, "T_CM_VOUCHER"].EndCurrentEdit();
 			
 			if(dtbVOUCHER_DT.Text==string.Empty)
 			{
@@ -2366,7 +2366,7 @@ namespace dramenix.client.cm.cw
 			// Putting a cell into edit mode and then ending the current edit commits any value
 			// still being typed in the grid into the row.
 			this.dgrDEBIT_AMT.BeginEdit(dgcEXCHANGE_RATE,dgrDEBIT_AMT.VisibleRowCount);
-			this.BindingContext[dsMakeCreateVoucherList1.T_CM_VOUCHER].EndCurrentEdit();
+			this.BindingContext[dsMakeCreateVoucherList1, "T_CM_VOUCHER"].EndCurrentEdit();
 			this.BindingContext[dgrDEBIT_AMT.DataSource,dgrDEBIT_AMT.DataMember].EndCurrentEdit();
 		}
 	}

@@ -683,7 +683,7 @@ namespace dramenix.client.cm.cw
         /// </summary>
         private void QUERYXML()
         {
-            this.BindingContext[dsT_CD_ARAP_SAPQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsT_CD_ARAP_SAPQuery1, "QUERYCON"].EndCurrentEdit();
             COSCOCFW.Utils.HTTP.HTTPRequestParameter httpParam = new COSCOCFW.Utils.HTTP.HTTPRequestParameter();
             COSCOCFW.Utils.HTTP.HttpRequestHeader Header = new HttpRequestHeader();
             Header.ActionId = "cm.cw.ArapSapManagementCmd";

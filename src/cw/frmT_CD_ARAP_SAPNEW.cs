@@ -331,7 +331,7 @@ namespace dramenix.client.cm.cw
 			ID--;
 			// Pushes pending edits from the bound controls into the row before HasChanges and
 			// GetChanges read it; without this the last typed value would not be sent.
-			this.BindingContext[dsT_CD_ARAP_SAP1.T_CD_ARAP_SAP].EndCurrentEdit();
+			this.BindingContext[dsT_CD_ARAP_SAP1, "T_CD_ARAP_SAP"].EndCurrentEdit();
 
 			//是否填了货物类型
 			if(this.cmbORDER_TYPE.Text.Trim()=="")

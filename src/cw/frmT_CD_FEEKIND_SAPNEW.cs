@@ -258,7 +258,7 @@ namespace dramenix.client.cm.cw
             }
 			// Pushes the value still being typed into the bound row; without this, HasChanges may
 			// miss the last edit.
-			this.BindingContext[this.dsT_CD_FEEKIND_SAP1.T_CD_FEEKIND_SAP].EndCurrentEdit();
+			this.BindingContext[this.dsT_CD_FEEKIND_SAP1, "T_CD_FEEKIND_SAP"].EndCurrentEdit();
 			// With nothing changed, nothing is sent and no message is shown.
 			if(!this.dsT_CD_FEEKIND_SAP1.HasChanges())
 				return;

@@ -584,7 +584,7 @@ namespace dramenix.client.cm.cw
         {
             // This pushes any text still being edited in a filter control into QUERYCON, so the
             // request sees the latest input.
-            this.BindingContext[this.dsT_CD_IO_TYOE_SAPQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsT_CD_IO_TYOE_SAPQuery1, "QUERYCON"].EndCurrentEdit();
             HTTPRequestParameter parameter = new HTTPRequestParameter();
             HttpRequestHeader header = new HttpRequestHeader();
             header.ActionId = "cm.cw.IoTypeSapManagementCmd";

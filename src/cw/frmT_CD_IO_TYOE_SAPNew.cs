@@ -297,7 +297,7 @@ namespace dramenix.client.cm.cw
 			}
 			// Pushes pending control edits into the bound row; without it HasChanges can miss the
 			// value still being typed.
-			this.BindingContext[dsT_CD_IO_TYOE_SAP1.T_CD_IO_TYPE_SAP].EndCurrentEdit();
+			this.BindingContext[dsT_CD_IO_TYOE_SAP1, "T_CD_IO_TYPE_SAP"].EndCurrentEdit();
 			if (dsT_CD_IO_TYOE_SAP1.HasChanges()==false)
 			{
 				return;

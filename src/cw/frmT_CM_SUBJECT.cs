@@ -958,7 +958,7 @@ namespace dramenix.client.cm.cw
 		private void QUERYXML()
 		{
 			//提交查询条件的编辑
-			BindingContext[dsT_CM_SUBJECTQuery1.QUERYCON].EndCurrentEdit();
+			BindingContext[dsT_CM_SUBJECTQuery1, "QUERYCON"].EndCurrentEdit();
 			HTTPRequestParameter param = new HTTPRequestParameter();
 			HttpRequestHeader header = new HttpRequestHeader();
 			header.ActionId="cm.cw.SubjectManagementCmd";

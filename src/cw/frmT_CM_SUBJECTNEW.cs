@@ -719,7 +719,7 @@ namespace dramenix.client.cm.cw
 			// The pending edit in the bound controls has to be pushed into the row first;
 			// otherwise HasChanges and GetChanges below would miss the last field the user typed
 			// in.
-			this.BindingContext[dsT_CM_SUBJECT1.T_CM_SUBJECT].EndCurrentEdit();
+			this.BindingContext[dsT_CM_SUBJECT1, "T_CM_SUBJECT"].EndCurrentEdit();
 			if (this.txtSUBJECT_CD.Text.Trim()==string.Empty)
 			{
 				DramenixApplication.ShowMessage("CM02409");

@@ -770,7 +770,7 @@ namespace dramenix.client.cm.cw
 		{
 			// EndCurrentEdit pushes a value still being typed into the filter controls down to the
 			// QUERYCON row; without it the last edited field would be missing from the request.
-			this.BindingContext[dsT_CM_SUBJECTRULEQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsT_CM_SUBJECTRULEQuery1, "QUERYCON"].EndCurrentEdit();
 			COSCOCFW.Utils.HTTP.HTTPRequestParameter hPara = new COSCOCFW.Utils.HTTP.HTTPRequestParameter();
 			COSCOCFW.Utils.HTTP.HttpRequestHeader hHeader = new COSCOCFW.Utils.HTTP.HttpRequestHeader();
 			hHeader.ActionId = "cm.cw.SubjectruleManagementCmd";

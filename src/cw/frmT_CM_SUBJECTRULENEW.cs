@@ -353,7 +353,7 @@ namespace dramenix.client.cm.cw
 			this.ID--;
 			// Pushes any pending control edit into the bound row, so the checks and HasChanges
 			// below see the user's last input.
-			this.BindingContext[this.dsT_CM_SUBJECTRULE1.T_CM_SUBJECTRULE].EndCurrentEdit();
+			this.BindingContext[this.dsT_CM_SUBJECTRULE1, "T_CM_SUBJECTRULE"].EndCurrentEdit();
 			// Business type, cargo type, currency and group flag are required. An item that is
 			// blank or all spaces counts as empty.
 			if (this.dgcBIZ_TYPE.Text.Trim() == string.Empty || this.dgcORDER_TYPE.Text.Trim() == string.Empty || this.cclkbCURRENCY_CD.Text.Trim() == string.Empty || this.dgcIS_GROUP_INNER.Text.Trim() == string.Empty)

@@ -752,7 +752,7 @@ namespace dramenix.client.cm.en
         {
             // Pending edits in the bound text boxes and the grid are pushed into the data set
             // first. Without this, HasChanges could miss the last typed value.
-            BindingContext[dsCompensateDisposalList1.T_CM_COMPENSATION].EndCurrentEdit();
+            BindingContext[dsCompensateDisposalList1, "T_CM_COMPENSATION"].EndCurrentEdit();
             BindingContext[dsCompensateDisposalList1.T_CM_COMPENSATIONDTL].EndCurrentEdit();
             if (dsCompensateDisposalList1.HasChanges())
             {

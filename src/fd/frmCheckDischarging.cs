@@ -1217,7 +1217,7 @@ namespace dramenix.client.cm.fd
 			{
 				// Ends edits on every condition table, so the bound values reach dsFreightQuery2
 				// before the pager asks the server.
-				this.BindingContext[this.dsFreightQuery2.Tables[i]].EndCurrentEdit();
+				this.BindingContext[this.dsFreightQuery2, this.dsFreightQuery2.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 		private string CheckInput()

@@ -893,7 +893,7 @@ namespace dramenix.client.cm.fd
 
         private void EndCurrentEdit()
         {
-            this.BindingContext[this.dsFreightQuery2.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsFreightQuery2, "QUERYCON"].EndCurrentEdit();
         }
 
         private bool ValidateQuery()

@@ -697,7 +697,7 @@ namespace dramenix.client.cm.fd
 		
 			// This commits any value still being typed in the partner box into the query row, so
 			// the value is sent with the request.
-			this.BindingContext[this.dsClientLockedTableQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsClientLockedTableQuery1, "QUERYCON"].EndCurrentEdit();
             dramenix.client.cm.dataschema.dsClientLockedTableQuery dsQuery = this.dsClientLockedTableQuery1;
             
 

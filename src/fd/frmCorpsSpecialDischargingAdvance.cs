@@ -177,7 +177,7 @@ namespace dramenix.client.cm.fd
         /// </summary>
         private void EndCurrentEdit()
         {
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         /// <summary>

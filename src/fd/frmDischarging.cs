@@ -1371,7 +1371,7 @@ namespace dramenix.client.cm.fd
 		{
 			for(int i=0;i<dsDischargingQuery1.Tables.Count;i++)
 			{
-				this.BindingContext[dsDischargingQuery1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsDischargingQuery1, dsDischargingQuery1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 		#endregion

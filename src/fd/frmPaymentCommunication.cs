@@ -719,7 +719,7 @@ namespace dramenix.client.cm.fd
 			{
 				// Each table in the query dataset has its own binding manager, so every one must
 				// end its edit.
-				this.BindingContext[this.dsPaymentCommunicationQuery1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[this.dsPaymentCommunicationQuery1, this.dsPaymentCommunicationQuery1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 

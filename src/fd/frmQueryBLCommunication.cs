@@ -718,7 +718,7 @@ namespace dramenix.client.cm.fd
 			// Every table in the condition dataset is committed, not just QUERYCON.
 			for (int i = 0; i < dsQueryBLCommunicationQuery1.Tables.Count; i++)
 			{
-				this.BindingContext[dsQueryBLCommunicationQuery1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsQueryBLCommunicationQuery1, dsQueryBLCommunicationQuery1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 

@@ -1502,7 +1502,7 @@ namespace dramenix.client.cm.fd
 		private void EndCurrentEdit()
 		{
 			for (int i=0;i<dsFreightQuery1.Tables.Count;i++)
-				this.BindingContext[dsFreightQuery1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsFreightQuery1, dsFreightQuery1.Tables[i].TableName].EndCurrentEdit();
 		}
 
 		private void InitDataGridColumns()

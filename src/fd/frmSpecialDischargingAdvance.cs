@@ -836,7 +836,7 @@ namespace dramenix.client.cm.fd
 
         private void EndCurrentEdit()
         {
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         private bool ValidateQuery()

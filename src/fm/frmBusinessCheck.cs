@@ -882,7 +882,7 @@ namespace dramenix.client.cm.fm
         /// </summary>
         private void EndCurrentEdit()
         {
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
                 /// <summary>

@@ -1417,7 +1417,7 @@ namespace dramenix.client.cm.fm
 		}
 		private void EndCurrentEdit()
 		{
-			this.BindingContext[this.dsChargeCorrectQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsChargeCorrectQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 		private bool ValidateQuery()
 		{

@@ -868,7 +868,7 @@ namespace dramenix.client.cm.fm
 		private void EndCurrentEdit()
 		{
 			for (int i = 0; i < dsFreightQuery1.Tables.Count; i++)
-				this.BindingContext[dsFreightQuery1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsFreightQuery1, dsFreightQuery1.Tables[i].TableName].EndCurrentEdit();
 		}
 
 		private void SelectAll(bool blnSelectFlag)

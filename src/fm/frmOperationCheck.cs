@@ -1004,7 +1004,7 @@ namespace dramenix.client.cm.fm
             // Runs over every table in the query dataset so that all bound editors are committed.
             for(int i=0;i<this.dsFreightQuery1.Tables.Count;i++)
             {
-                this.BindingContext[this.dsFreightQuery1.Tables[i]].EndCurrentEdit();
+                this.BindingContext[this.dsFreightQuery1, this.dsFreightQuery1.Tables[i].TableName].EndCurrentEdit();
             }
         }
 

@@ -1345,7 +1345,7 @@ namespace dramenix.client.cm.hx
             // CheckInput calls AcceptChanges on this row at query time, so any edit made since
             // then leaves the row Modified. That blocks settling against a result the current
             // conditions did not produce.
-            this.BindingContext[dsOuCancelQueryCon1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsOuCancelQueryCon1, "QUERYCON"].EndCurrentEdit();
             //核销之前要判断查询条件是否已更改
             if (dsOuCancelQueryCon1.QUERYCON.Rows.Count < 1 ||
                 dsOuCancelQueryCon1.QUERYCON.Rows[0].RowState != DataRowState.Unchanged)
@@ -1406,13 +1406,13 @@ namespace dramenix.client.cm.hx
         /// </summary>
         private void DataSet_EndEdit()
         {
-            this.BindingContext[dsOuCancelQueryCon1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsOuCancelQueryCon1, "QUERYCON"].EndCurrentEdit();
             if (dsOuCancelQueryCon1.QUERYCON.Rows.Count > 0)
                 this.dsOuCancelQueryCon1.QUERYCON.Rows[0].AcceptChanges();
 
             for (int i = 0; i < dsOuCancelQueryCon1.Tables.Count; i++)
             {
-                this.BindingContext[dsOuCancelQueryCon1.Tables[i]].EndCurrentEdit();
+                this.BindingContext[dsOuCancelQueryCon1, dsOuCancelQueryCon1.Tables[i].TableName].EndCurrentEdit();
             }
         }
         #region "打印"

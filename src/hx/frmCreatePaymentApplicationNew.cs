@@ -816,7 +816,7 @@ namespace dramenix.client.cm.hx
 		{
 			// The pending edit in the condition row is committed first, so that the value typed
 			// last is included in the query that is sent.
-			base.BindingContext[dsPayNotifyListQuery1.QUERYCON].EndCurrentEdit();
+			base.BindingContext[dsPayNotifyListQuery1, "QUERYCON"].EndCurrentEdit();
 			dsPaymentList1.Clear();
 			HttpRequestHeader header = new HttpRequestHeader();
 			header.ActionId = "cm.hx.PaymentApplyCmd";

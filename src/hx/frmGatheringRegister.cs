@@ -1192,7 +1192,7 @@ namespace dramenix.client.cm.hx
 
 		private void EndCurrentQueryEdit()
 		{
-			this.BindingContext[dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		private dsBankAcct GetSelected()

@@ -964,7 +964,7 @@ namespace dramenix.client.cm.hx
 
 		private void EndCurrentEdit()
 		{
-			BindingContext[this.dsBankAcct1.T_CM_BANKACCT].EndCurrentEdit();
+			BindingContext[this.dsBankAcct1, "T_CM_BANKACCT"].EndCurrentEdit();
 		}
 
 

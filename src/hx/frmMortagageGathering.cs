@@ -745,7 +745,7 @@ namespace dramenix.client.cm.hx
         #endregion
         private void EndQueryCurrentEdit()
         {
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         #region 绑定CODEBOX

@@ -857,7 +857,7 @@ namespace dramenix.client.cm.hx
 
 		private void EndQueryCurrentEdit()
 		{
-			BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		/// <summary>

@@ -705,7 +705,7 @@ namespace dramenix.client.cm.hx
             // Any condition edited since the last query is committed here, which turns row 0 from
             // Unchanged to Modified. The write-off is then refused until the user queries again,
             // so the data written off always matches the conditions sent with it.
-            this.BindingContext[dsOuCancelQueryCon1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsOuCancelQueryCon1, "QUERYCON"].EndCurrentEdit();
 
             if (dsOuCancelQueryCon1.QUERYCON.Rows.Count < 1 || dsOuCancelQueryCon1.QUERYCON.Rows[0].RowState != DataRowState.Unchanged)
             {
@@ -770,12 +770,12 @@ namespace dramenix.client.cm.hx
 		/// </summary>
 		private void DataSet_EndEdit()
 		{
-			this.BindingContext[this.dsOuCancelQueryCon1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsOuCancelQueryCon1, "QUERYCON"].EndCurrentEdit();
 			if(this.dsOuCancelQueryCon1.QUERYCON.Rows.Count > 0)
 				this.dsOuCancelQueryCon1.QUERYCON.Rows[0].AcceptChanges();
 			for(int i=0; i<this.dsOuCancelQueryCon1.Tables.Count; i++)
 			{
-				this.BindingContext[dsOuCancelQueryCon1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsOuCancelQueryCon1, dsOuCancelQueryCon1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 

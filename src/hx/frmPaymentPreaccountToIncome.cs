@@ -234,7 +234,7 @@ namespace dramenix.client.cm.hx
 		/// </summary>
 		private void EndCurrentQueryEdit()
 		{
-			this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit(); //DataBinding EndCurrentEdit
+			this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit(); //DataBinding EndCurrentEdit
 		}
 
 		private void EndCurrentEdit()
@@ -244,7 +244,7 @@ namespace dramenix.client.cm.hx
 			// missed.
 			for(int i=0;i<dsPaymentPreaccountToIncome1.Tables.Count;i++)
 			{
-				this.BindingContext[dsPaymentPreaccountToIncome1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsPaymentPreaccountToIncome1, dsPaymentPreaccountToIncome1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 		#endregion

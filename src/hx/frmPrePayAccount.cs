@@ -351,7 +351,7 @@ namespace dramenix.client.cm.hx {
             // indexer, not in the new row.
             dsCondition.condition.Columns.Add("BATCH_NO", typeof(string));
             dsCondition.condition[0]["BATCH_NO"] = drRowPar["BATCH_NO"];
-            this.BindingContext[dsCondition.condition].EndCurrentEdit();
+            this.BindingContext[dsCondition, "condition"].EndCurrentEdit();
             HttpRequestHeader reqHeader = new HttpRequestHeader();
             reqHeader.ActionId = ACTION_ID;
             reqHeader.Operation = REQUEST_OPERATION_QUERY;

@@ -652,7 +652,7 @@ namespace dramenix.client.cm.hx
 
         private void EndCurrentQueryEdit()
         {
-            this.BindingContext[dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
         }
         private void ClearQueryCon()
         {

@@ -557,7 +557,7 @@ namespace dramenix.client.cm.hx
         /// </summary>
         private void EndCurrentQueryEdit()
 		{
-			this.BindingContext[this.dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
 		}
         /// <summary>
         /// 清空查询区域

@@ -453,7 +453,7 @@ namespace dramenix.client.cm.hx
         }
         private void EndQueryCurrentEdit()
         {
-            this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
         #region 画面的初始化
         /// <summary>

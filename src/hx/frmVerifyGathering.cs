@@ -513,7 +513,7 @@ namespace dramenix.client.cm.hx
 
 		private void EndQueryCurrentEdit()
 		{
-			this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		/// <summary>

@@ -427,7 +427,7 @@ namespace dramenix.client.cm.hx
 		/// </summary>
 		private void EndQueryCurrentEdit()
 		{
-			this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 		/// <summary>
 		/// 初始化核销金额各种汇总数据。包括：银行账登帐本币金额、核销余额、各核销项目的汇总等。

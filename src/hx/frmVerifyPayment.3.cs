@@ -511,7 +511,7 @@ namespace dramenix.client.cm.hx
         /// </summary>
         private void EndQueryCurrentEdit()
         {
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
         #endregion
 

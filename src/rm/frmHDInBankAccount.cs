@@ -1726,7 +1726,7 @@ namespace dramenix.client.cm.rm
 
         private void EndCurrentEdit()
         {
-            this.BindingContext[dsInvoiceListQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsInvoiceListQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         /// <summary>

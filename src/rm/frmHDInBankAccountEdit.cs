@@ -1351,7 +1351,7 @@ namespace dramenix.client.cm.rm
             // Without this step HasChanges would miss the text currently being typed.
             for (int i = 0; i < dsInvoice1.Tables.Count; i++)
             {
-                this.BindingContext[dsInvoice1.Tables[i]].EndCurrentEdit();
+                this.BindingContext[dsInvoice1, dsInvoice1.Tables[i].TableName].EndCurrentEdit();
             }
         }
 
@@ -1645,7 +1645,7 @@ namespace dramenix.client.cm.rm
         /// </summary>
         private System.Boolean SaveData()
         {
-            this.BindingContext[dsInvoice1.T_CM_INVOICE_BILL].EndCurrentEdit();
+            this.BindingContext[dsInvoice1, "T_CM_INVOICE_BILL"].EndCurrentEdit();
 
             bool bReturn = true;
             HttpRequestHeader header = new HttpRequestHeader();

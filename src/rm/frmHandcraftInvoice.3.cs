@@ -193,7 +193,7 @@ namespace dramenix.client.cm.rm
 		/// </summary>
 		private void EndCurrentEdit()
 		{
-			this.BindingContext[this.dsInvoiceListQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsInvoiceListQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		/// <summary>

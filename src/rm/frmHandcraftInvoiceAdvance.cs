@@ -854,7 +854,7 @@ namespace dramenix.client.cm.rm
             // This commits the current edit of the QUERYCON row through the form's BindingContext.
             // Without it, a value typed into the focused control might not yet be in the row when
             // it is sent.
-            BindingContext[this.dsInvoiceListQuery1.QUERYCON].EndCurrentEdit();
+            BindingContext[this.dsInvoiceListQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         /// <summary>

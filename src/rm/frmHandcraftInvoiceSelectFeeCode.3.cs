@@ -674,7 +674,7 @@ namespace dramenix.client.cm.rm
 
             // Pushes any pending edit in the bound condition controls into QUERYCON before it is
             // sent with the query.
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         private void EndCurrentInvoiceEdit()

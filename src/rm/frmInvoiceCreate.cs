@@ -1510,7 +1510,7 @@ namespace dramenix.client.cm.rm
 		/// </summary>
 		private void EndCurrentEdit()
 		{
-			this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		/// <summary>

@@ -654,7 +654,7 @@ namespace dramenix.client.cm.rm
         //结束编辑状态
         private void EndCurrentEdit()
         {
-            this.BindingContext[this.dsInvoiceFee1.T_CM_INVOICE_FEE].EndCurrentEdit();
+            this.BindingContext[this.dsInvoiceFee1, "T_CM_INVOICE_FEE"].EndCurrentEdit();
             this.BindingContext[this.dsInvoiceFee1.T_CM_INVOICE_FEEDTL].EndCurrentEdit();
         }
         //加载费用列表

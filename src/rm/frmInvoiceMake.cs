@@ -1753,7 +1753,7 @@ namespace dramenix.client.cm.rm
 			// Pushes pending control edits into every table so HasChanges and the save see them.
 			for (int i = 0; i < dsInvoiceCreate1.Tables.Count; i++)
 			{
-				this.BindingContext[dsInvoiceCreate1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsInvoiceCreate1, dsInvoiceCreate1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 		#endregion
@@ -1898,7 +1898,7 @@ namespace dramenix.client.cm.rm
 		/// </summary>
 		private bool SaveData()
 		{
-			this.BindingContext[this.dsInvoiceCreate1.T_CM_INVOICE].EndCurrentEdit();
+			this.BindingContext[this.dsInvoiceCreate1, "T_CM_INVOICE"].EndCurrentEdit();
 			dsInvoiceCreate1.T_CM_INVOICE[0]["CURRENCY_CD"] =this.cmbCurrency.SelectedValue;
 			dsInvoiceCreate1.T_CM_INVOICE[0]["BANK_ACCOUNT"] =this.txtBankAccount.Text;
 			dsInvoiceCreate1.T_CM_INVOICE[0]["BANK"] =this.txtBank.Text;
@@ -1915,7 +1915,7 @@ namespace dramenix.client.cm.rm
 					}
 				}
 			}
-			this.BindingContext[this.dsInvoiceCreate1.T_CM_INVOICE].EndCurrentEdit();
+			this.BindingContext[this.dsInvoiceCreate1, "T_CM_INVOICE"].EndCurrentEdit();
 			this.BindingContext[this.dsInvoiceCreate1.T_CM_INVOICEDTL].EndCurrentEdit();
 			bool retvalue = true;
 			HttpRequestHeader requestHeader = new HttpRequestHeader();

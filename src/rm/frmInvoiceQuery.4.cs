@@ -497,7 +497,7 @@ namespace dramenix.client.cm.rm
 		/// </summary>
 		private void EndCurrentEdit() 
 		{
-			this.BindingContext[dsInvoiceListQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsInvoiceListQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 		/// <summary>
 		/// 选择是否有选中

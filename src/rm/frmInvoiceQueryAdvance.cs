@@ -1388,7 +1388,7 @@ namespace dramenix.client.cm.rm
 
         private void EndCurrentEdit()
         {
-            this.BindingContext[dsInvoiceListQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsInvoiceListQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         private void BindCurrencyList()

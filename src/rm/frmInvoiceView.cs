@@ -1337,7 +1337,7 @@ namespace dramenix.client.cm.rm
 			// a typed bank or account is what gets saved.
 			dsInvoiceCreate1.T_CM_INVOICE[0]["BANK"]=txtBank.Text.ToString();
 			dsInvoiceCreate1.T_CM_INVOICE[0]["BANK_ACCOUNT"]=txtBankAccount.Text.ToString();
-			this.BindingContext[dsInvoiceCreate1.T_CM_INVOICE].EndCurrentEdit();
+			this.BindingContext[dsInvoiceCreate1, "T_CM_INVOICE"].EndCurrentEdit();
 			if (dsInvoiceCreate1.HasChanges())
 			{
 				// A save is allowed only while the form is unsaved. Once strSaveStatus is "Y",
@@ -1725,7 +1725,7 @@ namespace dramenix.client.cm.rm
 			{
 				// Pending edits in every bound table are committed first, otherwise the grid cell
 				// being edited would not be sent.
-				this.BindingContext[dsInvoiceCreate1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsInvoiceCreate1, dsInvoiceCreate1.Tables[i].TableName].EndCurrentEdit();
 			}
 			// A zero total is refused only on updates (siga not 1). A new invoice may be saved
 			// with a zero amount.
@@ -2025,7 +2025,7 @@ namespace dramenix.client.cm.rm
 			dsInvoiceCreate1.T_CM_INVOICE[0].AMOUNT=decAmountSum;
 			// This pushes the edited header values into the row, so HasChanges and the bound
 			// labels see the new total.
-			this.BindingContext[dsInvoiceCreate1.T_CM_INVOICE].EndCurrentEdit();
+			this.BindingContext[dsInvoiceCreate1, "T_CM_INVOICE"].EndCurrentEdit();
 			if ((strRule2=="Y") && (this.lblCurrency.Text.Trim()!="CNY"))
 			{
 				// This overwrites the field read from configuration with the per-currency rate

@@ -890,7 +890,7 @@ namespace dramenix.client.cm.rm
 
         private void EndCurrentQueryEdit()
         {
-            this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         private void BindCurrencyList()

@@ -2615,7 +2615,7 @@ namespace dramenix.client.cm.rm
         private void EndCurrentEdit()
         {
             // This pushes pending control values into QUERYCON before dsQuery copies it.
-            this.BindingContext[dsReceiptManageQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsReceiptManageQuery1, "QUERYCON"].EndCurrentEdit();
         }
         #endregion
 

@@ -1073,7 +1073,7 @@ namespace dramenix.client.cm.rm
         {
             // Every control is bound to the QUERYCON table through the same BindingContext entry.
             // Ending the edit on that entry flushes all of them into the current row at once.
-            this.BindingContext[this.dsReceiptManageQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsReceiptManageQuery1, "QUERYCON"].EndCurrentEdit();
         }
         #endregion
         #region 绑定下拉框数据

@@ -1563,7 +1563,7 @@ namespace dramenix.client.cm.rm
         {
             for (int i = 0; i < dsInvoiceCreate1.Tables.Count; i++)
             {
-                this.BindingContext[dsInvoiceCreate1.Tables[i]].EndCurrentEdit();
+                this.BindingContext[dsInvoiceCreate1, dsInvoiceCreate1.Tables[i].TableName].EndCurrentEdit();
             }
         }
 

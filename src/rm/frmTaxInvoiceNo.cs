@@ -644,7 +644,7 @@ namespace dramenix.client.cm.rm
 
 		private void EndCurrentQueryEdit()
 		{
-			this.BindingContext[this.dsQuery.Tables[0]].EndCurrentEdit();
+			this.BindingContext[this.dsQuery, this.dsQuery.Tables[0].TableName].EndCurrentEdit();
 		}
 
 		/// <summary>

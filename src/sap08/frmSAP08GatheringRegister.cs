@@ -1428,7 +1428,7 @@ namespace dramenix.client.cm.sap08
 		{
 			// Ending the edit pushes the value the user is still typing into the bound QUERYCON
 			// row. Without it, the last edited criterion would be missing from the request.
-			this.BindingContext[this.dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 /// <summary>

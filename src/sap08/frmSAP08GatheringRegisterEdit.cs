@@ -1017,7 +1017,7 @@ namespace dramenix.client.cm.sap08
 		{
 			// Pushes pending control edits into the row, because HasChanges does not see values
 			// still held in a bound control.
-			BindingContext[dsBankAcct1.T_CM_BANKACCT].EndCurrentEdit();
+			BindingContext[dsBankAcct1, "T_CM_BANKACCT"].EndCurrentEdit();
 		}		
 		/// <summary>
 		/// 加载记账汇率表

@@ -757,7 +757,7 @@ namespace dramenix.client.cm.sap08
 
         private void EndQueryCurrentEdit()
         {
-            this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
         #endregion
 

@@ -382,7 +382,7 @@ namespace dramenix.client.cm.sap08
 
 		private void EndQueryCurrentEdit()
 		{
-			BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		/// <summary>

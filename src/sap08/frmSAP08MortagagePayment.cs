@@ -839,7 +839,7 @@ namespace dramenix.client.cm.sap08
         {
             // Pushes pending control edits into QUERYCON, so the request sends what is on screen.
             if (this.BindingContext[this.dsFreightQuery1.QUERYCON] != null)
-                this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+                this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
   
         #region 币制下拉

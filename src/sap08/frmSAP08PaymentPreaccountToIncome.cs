@@ -240,7 +240,7 @@ namespace dramenix.client.cm.sap08
         /// </summary>
         private void EndCurrentQueryEdit()
         {
-            this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
         /// <summary>
         /// 数据集提交数据改变
@@ -248,7 +248,7 @@ namespace dramenix.client.cm.sap08
         private void EndCurrentEdit()
         {
             for (int i = 0; i < this.dsPaymentPreaccountToIncome1.Tables.Count; i++)
-                this.BindingContext[this.dsPaymentPreaccountToIncome1.Tables[i]].EndCurrentEdit();
+                this.BindingContext[this.dsPaymentPreaccountToIncome1, this.dsPaymentPreaccountToIncome1.Tables[i].TableName].EndCurrentEdit();
         }
 
 		#endregion

@@ -1557,7 +1557,7 @@ namespace dramenix.client.cm.sap08
 
 		private void EndCurrentQueryEdit()
 		{
-			this.BindingContext[dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		private void Delete ( dramenix.client.cm.dataschema.dsBankAcct dsSelected )

@@ -1203,7 +1203,7 @@ namespace dramenix.client.cm.sap08
         /// </summary>
         private void EndCurrentQueryEdit()
         {
-            this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         /// <summary>

@@ -290,7 +290,7 @@ namespace dramenix.client.cm.sap08
         {
             // Pushes any value still being edited in a bound control into QUERYCON, so the query
             // uses what is on screen.
-            this.BindingContext[dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         private void ClearQueryCon()

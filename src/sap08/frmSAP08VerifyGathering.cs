@@ -1610,7 +1610,7 @@ namespace dramenix.client.cm.sap08
 		/// </summary>
 		private void EndQueryCurrentEdit()
 		{
-			this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		#region 核心计算、验证函数

@@ -1511,7 +1511,7 @@ namespace dramenix.client.cm.sap08
         /// </summary>
         private void EndQueryCurrentEdit()
         {
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         /// <summary>

@@ -1298,7 +1298,7 @@ namespace dramenix.client.cm.st
 			// control is committed.
 			for (int i = 0; i < this.dsOperationFactEarningQuery1.Tables.Count; i++)
 			{
-				this.BindingContext[this.dsOperationFactEarningQuery1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[this.dsOperationFactEarningQuery1, this.dsOperationFactEarningQuery1.Tables[i].TableName].EndCurrentEdit();
 			}		
 		}
 		#endregion

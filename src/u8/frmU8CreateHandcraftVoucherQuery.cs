@@ -306,7 +306,7 @@ namespace dramenix.client.cm.u8
 
 		private void DataSet_EndEdit()
 		{
-			this.BindingContext[dsQueryCon1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsQueryCon1, "QUERYCON"].EndCurrentEdit();
 			for (int i = 0; i < dsU8CreateHandcraftVoucher1.Tables.Count; i++)
 			{
 				this.BindingContext[dsU8CreateHandcraftVoucher1.Tables[i]].EndCurrentEdit();

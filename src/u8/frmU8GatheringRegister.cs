@@ -1433,7 +1433,7 @@ namespace dramenix.client.cm.u8
 
         private void EndCurrentQueryEdit()
         {
-            this.BindingContext[this.dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         /// <summary>

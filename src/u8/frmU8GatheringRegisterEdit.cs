@@ -964,7 +964,7 @@ namespace dramenix.client.cm.u8
         {
             // Pushes pending control edits into the row; without this, HasChanges would miss the
             // field still being edited.
-            BindingContext[dsBankAcct1.T_CM_BANKACCT].EndCurrentEdit();
+            BindingContext[dsBankAcct1, "T_CM_BANKACCT"].EndCurrentEdit();
         }
 
         private void LoadExchangeRate()

@@ -784,7 +784,7 @@ namespace dramenix.client.cm.u8
 
         private void EndQueryCurrentEdit()
         {
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 		#endregion
 

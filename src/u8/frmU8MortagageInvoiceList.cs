@@ -387,7 +387,7 @@ namespace dramenix.client.cm.u8
 
 		private void EndQueryCurrentEdit()
 		{
-			BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 
 		}
 		private void BindCurrencyList()

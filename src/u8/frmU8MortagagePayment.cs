@@ -798,7 +798,7 @@ namespace dramenix.client.cm.u8
         {
             // The form's BindingContext is used here because the query controls are bound to
             // QUERYCON.
-            this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         #region 邦定币制

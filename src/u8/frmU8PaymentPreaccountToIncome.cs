@@ -229,7 +229,7 @@ namespace dramenix.client.cm.u8
 		private void EndCurrentQueryEdit()
 		{
 			// The single QUERYCON row is the one sent as the filter in Query.
-			this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		/// <summary>

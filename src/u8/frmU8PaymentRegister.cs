@@ -1697,7 +1697,7 @@ namespace dramenix.client.cm.u8
         }
         private void EndCurrentQueryEdit()
         {
-            this.BindingContext[this.dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
         }
         /// <summary>
         /// 删除,前台将本地的记录进行更新，刷新主画面数据后，更新缓存数据

@@ -905,7 +905,7 @@ namespace dramenix.client.cm.u8
 			{
 				// Pending edits held by the bound controls are pushed into the rows first.
 				// Otherwise HasChanges would miss the current control's value.
-				this.BindingContext[this.dsBankAcct1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[this.dsBankAcct1, this.dsBankAcct1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 

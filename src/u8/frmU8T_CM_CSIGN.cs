@@ -578,7 +578,7 @@ namespace dramenix.client.cm.u8
 		{
 			// EndCurrentEdit pushes any value still being edited in a filter control into the
 			// QUERYCON row before that row is sent as the query condition.
-			this.BindingContext[dsU8T_CM_CSIGNQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsU8T_CM_CSIGNQuery1, "QUERYCON"].EndCurrentEdit();
 			HTTPRequestParameter para=new HTTPRequestParameter();
 			HttpRequestHeader head = new HttpRequestHeader();
 			head.ActionId = "cm.cw.CsignManagementCmd";

@@ -898,7 +898,7 @@ namespace dramenix.client.cm.u8
 		{
             // This pushes any edit still in progress in a filter box into the QUERYCON row before
             // it is sent. Otherwise the last typed value would be missed.
-            this.BindingContext[dsT_CM_SUBJECTQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsT_CM_SUBJECTQuery1, "QUERYCON"].EndCurrentEdit();
 			HTTPRequestParameter parm = new HTTPRequestParameter();
 
             HttpRequestHeader rqHeader = new HttpRequestHeader();

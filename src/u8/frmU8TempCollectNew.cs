@@ -801,7 +801,7 @@ namespace dramenix.client.cm.u8
 
 		private void EndCurrentQueryEdit()
 		{
-			this.BindingContext[dsBankAcctQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsBankAcctQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		private void ClearQueryCon()

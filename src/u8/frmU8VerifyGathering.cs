@@ -1583,7 +1583,7 @@ namespace dramenix.client.cm.u8
 		#region EndQueryCurrentEdit
 		private void EndQueryCurrentEdit()
 		{
-			this.BindingContext[this.dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 		#endregion
 

@@ -433,7 +433,7 @@ namespace dramenix.client.cm.u8
         #region 页面方法
         private void EndQueryCurrentEdit()
         {
-            this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
         }
 
         private void InitSumData()

@@ -380,7 +380,7 @@ namespace dramenix.client.cm.u8 {
 		}
 
 		private void EndQueryCurrentEdit() {
-			this.BindingContext[dsFreightQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[dsFreightQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 		#region 绑定级联菜单

@@ -1896,7 +1896,7 @@ namespace dramenix.client.cm.yhtspzgl {
 		}
 
         private void EndCurrentEdit() {
-            this.BindingContext[this.dsInvoiceListQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsInvoiceListQuery1, "QUERYCON"].EndCurrentEdit();
 		}
 
 

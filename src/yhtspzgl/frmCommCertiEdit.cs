@@ -1088,7 +1088,7 @@ namespace dramenix.client.cm.yhtspzgl
 			// bound control reach the data rows.
 			for (int i =0;i<dsBankCertificateData.Tables.Count;i++)
 			{
-				this.BindingContext[dsBankCertificateData.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsBankCertificateData, dsBankCertificateData.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 		private bool Save()
@@ -1100,7 +1100,7 @@ namespace dramenix.client.cm.yhtspzgl
 		}
 		private bool SaveData()
 		{
-			this.BindingContext[dsBankCertificateData.T_CM_BANKCOLLECTION].EndCurrentEdit();
+			this.BindingContext[dsBankCertificateData, "T_CM_BANKCOLLECTION"].EndCurrentEdit();
 			this.BindingContext[dsBankCertificateData.T_CM_BANKCOLLECTIONDTL].EndCurrentEdit();
 			bool bolRet = true;
 			HttpRequestHeader reqHeader = new HttpRequestHeader();		

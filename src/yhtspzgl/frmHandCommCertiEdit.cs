@@ -919,7 +919,7 @@ namespace dramenix.client.cm.yhtspzgl
             // decisions are made.
             for (int i = 0; i < dsBankCertificateData.Tables.Count; i++)
 			{
-				this.BindingContext[dsBankCertificateData.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsBankCertificateData, dsBankCertificateData.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 
@@ -946,7 +946,7 @@ namespace dramenix.client.cm.yhtspzgl
 		/// </summary>
 		private bool SaveData()
 		{
-            this.BindingContext[dsBankCertificateData.T_CM_BANKCOLLECTION].EndCurrentEdit();
+            this.BindingContext[dsBankCertificateData, "T_CM_BANKCOLLECTION"].EndCurrentEdit();
             this.BindingContext[dsBankCertificateData.T_CM_BANKCOLLECTIONDTL].EndCurrentEdit();
 
             bool b = true;
