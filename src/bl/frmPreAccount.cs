@@ -1016,11 +1016,14 @@ namespace dramenix.client.cm.bl
 			EndCurrentQueryEdit();
 			// GetData and GetData2 send dsQuery, not dsFreightQuery1. The query is a snapshot
 			// taken here, so later edits on screen do not change paging until Query is pressed
-			// again.
+			// again. A refused query puts the previous snapshot back.
+			DataSet dsPrevQuery = this.dsQuery.Copy();
 			this.dsQuery.Clear();
 			this.dsQuery.Merge(this.dsFreightQuery1);
 			if (!this.ValidateQuery())
 			{
+				this.dsQuery.Clear();
+				this.dsQuery.Merge(dsPrevQuery);
 				return;
 			}
 			if (this.tabList.SelectedTabPageIndex == 0)

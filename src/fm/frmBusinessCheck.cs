@@ -785,26 +785,34 @@ namespace dramenix.client.cm.fm
             // Pushes any pending edit in the condition controls into QUERYCON before it is copied.
             // Without this, the last typed value can be missing from the query.
             this.EndCurrentEdit();
+            DataSet dsPrevQuery = dsQuery.Copy();
             dsQuery.Clear();
             // dsQuery is a snapshot of the conditions. Later pages and the detail/export requests
             // use it, so editing the boxes after a query does not change paging.
             dsQuery.Merge(dsFreightQuery1);
-            this.iRecordCount = 0;
-            // bReQuery must be true while the first page is fetched. Only then does GetData take
-            // the total record count from the server's parameter table; later page fetches reuse
-            // iRecordCount.
-            this.bReQuery = true;
 			//防止検索纠U
 			if (ValidateQuery())
 			{
+                this.iRecordCount = 0;
+                // bReQuery must be true while the first page is fetched. Only then does GetData take
+                // the total record count from the server's parameter table; later page fetches reuse
+                // iRecordCount.
+                this.bReQuery = true;
                 // Dropping cached pages before MoveToFirstPage makes the pager fetch fresh data
                 // instead of showing rows from the previous query.
                 pdtPage.ClearData();
                 pdtPage.MoveToFirstPage();
+                // Reset here as well because a failed fetch never reaches the line in GetData
+                // that clears the flag.
+                this.bReQuery = false;
 			}
-            // Reset here as well because a failed validation never reaches GetData, which is where
-            // the flag is otherwise cleared.
-            this.bReQuery = false;
+            else
+            {
+                // A refused query sends nothing. The previous snapshot and record count are kept,
+                // so later pages, detail and export go on with the previous conditions.
+                dsQuery.Clear();
+                dsQuery.Merge(dsPrevQuery);
+            }
         }
 
         private void btnAdvanceQuery_Click(object sender, System.EventArgs e)
