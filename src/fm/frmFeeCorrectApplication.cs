@@ -876,8 +876,9 @@ namespace dramenix.client.cm.fm
 			for (int i = 0; i < dsFreightList1.T_CO_ORDER.Rows.Count; i++)
 			{
 				// Only rows on the current page are changed. Rows cached from other pages keep
-				// their ticks, and rows already marked AUDITED are ticked as well.
-				dsFreightList1.T_CO_ORDER[i].IsSelected=blnSelectFlag;
+				// their ticks, and rows already marked AUDITED are not ticked.
+				if (!blnSelectFlag || dsFreightList1.T_CO_ORDER[i]["AUDIT_PASS"].ToString() != AUDITED)
+					dsFreightList1.T_CO_ORDER[i].IsSelected=blnSelectFlag;
 			}
 		}
 
