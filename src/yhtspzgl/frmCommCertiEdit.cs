@@ -1129,14 +1129,16 @@ namespace dramenix.client.cm.yhtspzgl
 			{
 				
 				dsBankCertificate ds = new dsBankCertificate();	
-				dsBankCertificateData.AcceptChanges();
-				HTTPRequestResult result =  ServiceHandler.Request(ds,reqHeader,dsBankCertificateData);
+				dsBankCertificate dsSend = (dsBankCertificate)dsBankCertificateData.Copy();
+				dsSend.AcceptChanges();
+				HTTPRequestResult result =  ServiceHandler.Request(ds,reqHeader,dsSend);
 				// "00" means success, "40" shows the service's own text, and "30" shows a message
 				// by its code. Every other code shows the error text, and all of these return
 				// false.
 				switch(result.Code)
 				{
 					case "00":
+						dsBankCertificateData.AcceptChanges();
 
 						// Only the header table is cleared. Detail rows stay, and the header the
 						// service returned in ds is merged back in its place.
