@@ -1354,9 +1354,8 @@ namespace dramenix.client.cm.yhtspzgl {
             {
                 if (Convert.ToBoolean(row["ISSELECT"]))
                 {
-                    // This check runs row by row inside the loop. Rows ticked earlier in the loop
-                    // have already had INVOICE_STS set to "2" in dsInvoice1 before a later row
-                    // stops it.
+                    // This check runs row by row inside the loop. INVOICE_STS "2" is set only on
+                    // the copy sent, so a later row that stops it leaves dsInvoice1 unchanged.
                     if (row["CHECKED_TAG"].ToString() != "0")
                     {
                         Application.ShowMessage("CM00720");
@@ -1369,8 +1368,8 @@ namespace dramenix.client.cm.yhtspzgl {
                         //选择的发票含有税务发票号!
                         return;
                     }
-                    row["INVOICE_STS"] = "2";
                     dsSumit.T_CM_INVOICE.ImportRow(row);
+                    dsSumit.T_CM_INVOICE.Rows[dsSumit.T_CM_INVOICE.Rows.Count - 1]["INVOICE_STS"] = "2";
                 }
             }
             dataschema.dsInvoice dsGet = new dataschema.dsInvoice();
