@@ -1957,6 +1957,7 @@ namespace dramenix.client.cm.bl
 			this.dgcSelect.MappingName = "IsSelected";
 			this.dgcSelect.NullText = "";
 			this.dgcSelect.Width = 30;
+			this.dgcSelect.GridCheckBoxBeforeChange += new COSCOCFW.Windows.Controls.DataGridCheckAllBoolColumn.DataGridCheckBoxBeforeChange(this.dgcSelect_GridCheckBoxBeforeChange);
 
 			// 
 			// dgcFeeAccountTag
