@@ -1981,7 +1981,7 @@ namespace dramenix.client.cm.cw
 
 			for(int i=0;i<dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count;i++)
 			{
-				if(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState!=DataRowState.Deleted&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"]!=System.DBNull.Value&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"].ToString()!=string.Empty&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"]!=System.DBNull.Value&&!CNY.Equals(dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CURRENCY_CD"]))
+				if(dsMakeCreateVoucherList1.T_CM_VOUCHER[i].RowState!=DataRowState.Deleted&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"]!=System.DBNull.Value&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["FAMOUNT"].ToString()!=string.Empty&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"]!=System.DBNull.Value&&dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["EXCHANGE_RATE"].ToString()!=string.Empty&&!CNY.Equals(dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CURRENCY_CD"]))
 				{
 					// Home-currency amount is rate times voucher-currency amount. For example, a
 					// rate of 6.5 and FAMOUNT 100 give AMOUNT 650.00; a CNY line keeps its own. Setting
@@ -2285,7 +2285,8 @@ namespace dramenix.client.cm.cw
 			string INVOICE_RATE;
 			DataRow[] drARRAY=dsInvoiceExchangeRate1.T_CM_INVOICERATE.Select("CURRENCY_CD = '"+CURRENCY_CD+"'");
 
-			// A currency with no invoice rate row makes the index throw here.
+			// A currency with no invoice rate row leaves the rate empty.
+			if(drARRAY.Length==0) {return string.Empty;}
 			INVOICE_RATE=drARRAY[0]["INVOICE_RATE"].ToString();
 
 			return INVOICE_RATE;
