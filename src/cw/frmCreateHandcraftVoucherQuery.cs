@@ -260,7 +260,15 @@ namespace dramenix.client.cm.cw
 			DateTime DT = new DateTime();
 			// Must run before the SendCommand below, since it also sets WorkTiem, which is passed
 			// to the editor.
-			DT = QueryWorkYYYYMM();
+			try
+			{
+				DT = QueryWorkYYYYMM();
+			}
+			catch (Exception e1)
+			{
+				DramenixApplication.ShowMessage(e1.Message);
+				return;
+			}
 
 			dramenix.client.cm.dataschema.dsT_CM_SUBJECT dsT_CM_SUBJECT1 = new dsT_CM_SUBJECT();
 			dsT_CM_SUBJECT1.Merge(QUERYXML());
@@ -300,7 +308,15 @@ namespace dramenix.client.cm.cw
 
 			DateTime DT = new DateTime();
 			// Sets WorkTiem as a side effect, so it has to come before SendParameter.
-			DT = QueryWorkYYYYMM();
+			try
+			{
+				DT = QueryWorkYYYYMM();
+			}
+			catch (Exception e1)
+			{
+				DramenixApplication.ShowMessage(e1.Message);
+				return;
+			}
 			// Uses the print count of the first ticked row. The tick column is radio-style, so
 			// there is one row.
 			SendParameter(dsMakeCreateVoucherList1,dsT_CM_SUBJECT1,dsInvoiceExchangeRate1,dsCreateHandcraftVoucher1,dsCreateHandcraftVoucher3,DT,WorkTiem,ROW[0]["PRINT_TIMES"].ToString());
