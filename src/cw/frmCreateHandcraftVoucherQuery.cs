@@ -659,7 +659,7 @@ namespace dramenix.client.cm.cw
 			//当前系统时间的年月
 			string time = yyh.ToString()+ monty.ToString();
 			//系统工作年月
-			string time1 = WorkYYYY + WorkMM;
+			string time1 = WorkYYYY + WorkMM.PadLeft(2, '0');
 			if(Convert.ToInt32(time1) == Convert.ToInt32(time))
 			{
 				dt = System.DateTime.Today;
