@@ -2492,8 +2492,8 @@ namespace dramenix.client.cm.rm
         /// <summary>
         /// Turns an amount string into whole cents with the decimal point removed. With a point, it
         /// keeps the integer part plus exactly two characters after the point, so "123.45" gives
-        /// "12345" and "123.456" also gives "12345". The caller must supply at least two digits
-        /// after the point, otherwise Substring throws. Without a point, a non-zero siga multiplies
+        /// "12345" and "123.456" also gives "12345". A single digit after the point is padded with
+        /// a zero, so "123.4" gives "12340". Without a point, a non-zero siga multiplies
         /// by 100, so "123" gives "12300". A siga of 0 returns the string unchanged.
         /// </summary>
         public string MONEY(string money, int siga)
@@ -2504,7 +2504,7 @@ namespace dramenix.client.cm.rm
                 string qian = money.Substring(0, newstr);
                 // Takes exactly two characters, which truncates further decimals instead of
                 // rounding them.
-                string houmian = money.Substring(newstr + 1, 2);
+                string houmian = (money.Substring(newstr + 1) + "00").Substring(0, 2);
                 string moneynew = qian + houmian;
                 return moneynew;
             }

@@ -265,9 +265,8 @@ namespace dramenix.client.cm.rm
         public string MONEY(string money, int siga)
         {
             // With siga non-zero, the amount is turned into whole cents. For example, "12" becomes
-            // "1200" and "12.50" becomes "1250". The part after the point must have at least two
-            // digits, or Substring throws, so "12.5" fails. With siga zero, the input is returned
-            // unchanged.
+            // "1200" and "12.50" becomes "1250". A single digit after the point is padded with a
+            // zero, so "12.5" gives "1250". With siga zero, the input is returned unchanged.
             int a = money.IndexOf(".", 0);
             if (a < 0)
             {
@@ -283,7 +282,7 @@ namespace dramenix.client.cm.rm
             if (siga != 0)
             {
                 string strorimoney = money.Substring(0, a);
-                string strornmoney = money.Substring(a + 1, 2);
+                string strornmoney = (money.Substring(a + 1) + "00").Substring(0, 2);
                 string resmoeny = strorimoney + strornmoney;
                 return resmoeny;
             }
