@@ -117,12 +117,13 @@ namespace dramenix.client.cm.rm
                 {
                     String Exchangerate = this.txtExchangeRate.Text.Trim();
                     double Exrate = Convert.ToDouble(Exchangerate);
-                    // Rates outside 0.001 to 10000 are rejected and the box is emptied. The return
-                    // below then reads Value from the emptied control.
+                    // Rates outside 0.001 to 10000 are rejected and the box is emptied, and "" is
+                    // returned.
                     if (Exrate > 10000 || Exrate < 0.001)
                     {
                         DramenixApplication.ShowMessage("CM00738");
                         this.txtExchangeRate.Text = "";
+                        return "";
                     }
                     return this.txtExchangeRate.Value.ToString().Trim();
                 }

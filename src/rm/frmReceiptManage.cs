@@ -286,12 +286,12 @@ namespace dramenix.client.cm.rm
                         str = this.txtExchangeRate.Text.Trim();
                         d = Convert.ToDouble(str);
                         // The accepted rate is 0.001 to 10000 inclusive. For example, 0.0005 or
-                        // 12000 shows CM00738 and clears the box.
+                        // 12000 shows CM00738, clears the box and returns "".
                         if (d > 10000 || d < 0.001)
                         {
                             DramenixApplication.ShowMessage("CM00738");
                             this.txtExchangeRate.Text = "";
-
+                            return "";
                         }
                         return this.txtExchangeRate.Value.ToString().Trim();
                     }
