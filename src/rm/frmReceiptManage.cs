@@ -2204,6 +2204,7 @@ namespace dramenix.client.cm.rm
                         dsReceiptManage.T_CM_INVOICERow row = dsint.T_CM_INVOICE.NewT_CM_INVOICERow();
                         row["INVOICE_ID"] = drow1["INVOICE_ID"];
                         row["INVOICE_NO"] = drow1["INVOICE_NO"];
+                        row["CURRENCY_CD"] = drow1["CURRENCY_CD"];
                         dsint.T_CM_INVOICE.AddT_CM_INVOICERow(row);
                     }
                 }
@@ -2217,6 +2218,7 @@ namespace dramenix.client.cm.rm
                         dsReceiptManage.T_CM_INVOICERow row = dsint.T_CM_INVOICE.NewT_CM_INVOICERow();
                         row["INVOICE_ID"] = dr["INVOICE_ID"];
                         row["INVOICE_NO"] = dr["INVOICE_NO"];
+                        row["CURRENCY_CD"] = dr["CURRENCY_CD"];
                         dsint.T_CM_INVOICE.AddT_CM_INVOICERow(row);
                     }
                 }
@@ -2732,6 +2734,7 @@ namespace dramenix.client.cm.rm
                     {
                         dsReceiptManage.T_CM_INVOICERow row = dsint.T_CM_INVOICE.NewT_CM_INVOICERow();
                         row["INVOICE_ID"] = drow1["INVOICE_ID"];
+                        row["CURRENCY_CD"] = drow1["CURRENCY_CD"];
                         dsint.T_CM_INVOICE.AddT_CM_INVOICERow(row);
                     }
                 }
@@ -2745,6 +2748,7 @@ namespace dramenix.client.cm.rm
 
                         dsReceiptManage.T_CM_INVOICERow row = dsint.T_CM_INVOICE.NewT_CM_INVOICERow();
                         row["INVOICE_ID"] = dr["INVOICE_ID"];
+                        row["CURRENCY_CD"] = dr["CURRENCY_CD"];
                         dsint.T_CM_INVOICE.AddT_CM_INVOICERow(row);
                     }
                 }
