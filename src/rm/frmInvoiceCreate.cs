@@ -1155,7 +1155,8 @@ namespace dramenix.client.cm.rm
 		{
 			for(int i = 0; i < dsFreightList1.T_CO_FEEDTL.Rows.Count; i++)
 			{
-				this.dsFreightList1.T_CO_FEEDTL[i].IsSelected = true;
+				if(this.dsFreightList1.T_CO_FEEDTL[i]["INVOICEMADE"].ToString() != "1")
+					this.dsFreightList1.T_CO_FEEDTL[i].IsSelected = true;
 			}
 		}
 
