@@ -199,7 +199,7 @@ namespace dramenix.client.cm.rm
 
             // 默认显示应收账款
             dramenix.client.cm.dataschema.dsReceiptManageQuery.QUERYCONRow row = this.dsReceiptManageQuery1.QUERYCON.NewQUERYCONRow();
-            // The query row starts with INVOICE_TYPE "2". Clear does not set it again.
+            // The query row starts with INVOICE_TYPE "2". Clear sets it again.
             row["INVOICE_TYPE"] = "2";
             this.dsReceiptManageQuery1.QUERYCON.AddQUERYCONRow(row);
 
@@ -2047,6 +2047,7 @@ namespace dramenix.client.cm.rm
             // exist after clearing.
             this.dsReceiptManageQuery1.Clear();
             dramenix.client.cm.dataschema.dsReceiptManageQuery.QUERYCONRow row = this.dsReceiptManageQuery1.QUERYCON.NewQUERYCONRow();
+            row["INVOICE_TYPE"] = "2";
             this.dsReceiptManageQuery1.QUERYCON.AddQUERYCONRow(row);
             this.vesselVoyageLookUpBox1.Focus();
 
