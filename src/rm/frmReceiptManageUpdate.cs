@@ -1502,9 +1502,8 @@ namespace dramenix.client.cm.rm
                 // Single quotes are doubled, so a code containing a quote stays inside the SQL
                 // literal.
                 DataSet dsFeeName = ClientDB.GetItemBySql("select FEE_LC_NM from T_CD_FEE where FEE_CD='" + strFeeCd.Replace("'", "''") + "'");
-                // Only the table count is checked, not the row count. A fee code that is not in
-                // T_CD_FEE therefore raises an error on Rows[0].
-                if (dsFeeName.Tables.Count > 0)
+                // A fee code that is not in T_CD_FEE gives an empty name.
+                if (dsFeeName.Tables.Count > 0 && dsFeeName.Tables[0].Rows.Count > 0)
                 {
                     strReturn = dsFeeName.Tables[0].Rows[0]["FEE_LC_NM"].ToString();
                 }
