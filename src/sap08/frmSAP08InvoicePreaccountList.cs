@@ -129,14 +129,14 @@ namespace dramenix.client.cm.sap08
 				//修改的值须不为零并且小于等于待核销金额,
 				// 或者在负值情况下也要与核销金额相比较
 				decimal cancelAmount = Convert.ToDecimal(e.ProposedValue);
-				// The amount is accepted when it is nonzero and either the balance is positive and
-				// the amount is no more than the balance, or both are negative. With BALANCE 100:
-				// 150 and 0 are rejected, 100 and -20 are accepted. With BALANCE -50: -80 is
-				// accepted and 30 is rejected. With BALANCE 0, every amount is rejected.
+				// The amount is accepted when it is nonzero, has the balance's sign and does not go
+				// beyond the balance. With BALANCE 100: 150, 0 and -20 are rejected, 100 is
+				// accepted. With BALANCE -50: -20 is accepted and -80 and 30 are rejected. With
+				// BALANCE 0, every amount is rejected.
 				decimal balanceAmount = Convert.ToDecimal(e.Row["BALANCE"]);
 				  if (cancelAmount != 0 && 
-					 ((balanceAmount > 0 && cancelAmount <= balanceAmount)||
-					 (balanceAmount < 0 && cancelAmount < 0))
+					 ((balanceAmount > 0 && cancelAmount > 0 && cancelAmount <= balanceAmount)||
+					 (balanceAmount < 0 && cancelAmount < 0 && cancelAmount >= balanceAmount))
 					  ) 
 				  { 
 				  }

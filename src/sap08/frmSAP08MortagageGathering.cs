@@ -672,9 +672,10 @@ namespace dramenix.client.cm.sap08
         /// <summary>
         /// CANCEL_AMOUNT is checked before it is stored. A nonzero amount is accepted when the
         /// balance and the amount are both positive and the amount does not exceed the balance, or
-        /// when both are negative. A rejected value is replaced by the row's current value, so the
-        /// edit has no effect. With balance 100, 50 is kept and 0, -20 or 150 is refused.
-        /// With balance -100, -30 is kept and 20 is refused. A zero balance refuses every value.
+        /// when both are negative and the amount is not below the balance. A rejected value is
+        /// replaced by the row's current value, so the edit has no effect. With balance 100, 50 is
+        /// kept and 0, -20 or 150 is refused. With balance -100, -30 is kept and 20 or -150 is
+        /// refused. A zero balance refuses every value.
         /// </summary>
         private void PREACCOUNT_COUNTERACT_ColumnChanging(object sender, DataColumnChangeEventArgs e)
         {
@@ -691,7 +692,7 @@ namespace dramenix.client.cm.sap08
                 }
                 decimal cancelAmount = Convert.ToDecimal(e.ProposedValue);
                 decimal balance = Convert.ToDecimal(e.Row["BALANCE"]);
-                if (cancelAmount != 0m && ((balance > 0m && cancelAmount > 0m && cancelAmount <= balance) || (balance < 0 && cancelAmount < 0m)))
+                if (cancelAmount != 0m && ((balance > 0m && cancelAmount > 0m && cancelAmount <= balance) || (balance < 0 && cancelAmount < 0m && cancelAmount >= balance)))
                 {
                 }
                 else

@@ -189,9 +189,10 @@ namespace dramenix.client.cm.sap08
 
 		/// <summary>
 		/// Checks a typed CANCEL_AMOUNT on a charge before it is stored. The amount must be
-		/// non-zero. With a positive balance it may not exceed the balance; with a negative balance
-		/// it must be negative. For example, with a balance of 100, entering 120 is refused and the
-		/// previous value is put back, while 60 is accepted.
+		/// non-zero. With a positive balance it must be positive and may not exceed the balance; with
+		/// a negative balance it must be negative and may not go below it. For example, with a
+		/// balance of 100, entering 120 or -20 is refused and the previous value is put back, while
+		/// 60 is accepted.
 		/// </summary>
 		private void PREACCOUNT_ColumnChanging(object sender, System.Data.DataColumnChangeEventArgs e)
 		{
@@ -208,7 +209,7 @@ namespace dramenix.client.cm.sap08
 				}
 				decimal decCancel = Convert.ToDecimal(e.ProposedValue);
 				decimal decBalance = Convert.ToDecimal(e.Row["BALANCE"]);
-				if(decCancel == 0 || (!(decBalance > 0 && decCancel <= decBalance) && !(decBalance < 0 && decCancel < 0)))
+				if(decCancel == 0 || (!(decBalance > 0 && decCancel > 0 && decCancel <= decBalance) && !(decBalance < 0 && decCancel < 0 && decCancel >= decBalance)))
 				{
 					DramenixApplication.ShowMessage("CM00601");
 					// Putting back the old value cancels the edit without throwing, so the grid

@@ -752,13 +752,13 @@ namespace dramenix.client.cm.sap08
                 decimal decProposed = Convert.ToDecimal(e.ProposedValue);
                 decimal decBalance = Convert.ToDecimal((e.Row)["ALLOWED_BALANCE"]);
 
-                // The value is accepted when the balance is positive and the value is nonzero and
+                // The value is accepted when the balance is positive and the value is positive and
                 // no greater than the balance, or when the balance is negative and the value is
-                // negative. For example, with a balance of 100, 80 is kept and 150 is rejected.
-                // With a balance of -50, -20 is kept and 20 is rejected. A zero balance rejects
-                // every value.
+                // negative. For example, with a balance of 100, 80 is kept and 150 or -20 is
+                // rejected. With a balance of -50, -20 is kept and 20 is rejected. A zero balance
+                // rejects every value.
                 if (decProposed == 0 ||
-                    !((decBalance > 0 && decProposed <= decBalance) ||
+                    !((decBalance > 0 && decProposed > 0 && decProposed <= decBalance) ||
                       (decBalance < 0 && decProposed < 0)))
                 {
                     DramenixApplication.ShowMessage("CM00601");

@@ -225,13 +225,13 @@ namespace dramenix.client.cm.sap08
                 decimal proposedValue = Convert.ToDecimal(e.ProposedValue);
                 decimal rowBalance = Convert.ToDecimal(e.Row["BALANCE"]);
 
-                // An amount is kept only if it is non-zero and fits the sign of the balance. With
-                // a positive balance it must not exceed it: for balance 100, 100 and 40 pass but
-                // 150 fails. With a negative balance it must be negative: for balance -50, -20
-                // passes but 10 fails. A zero balance rejects every amount.
+                // An amount is kept only if it is non-zero, fits the sign of the balance and does
+                // not go beyond it: for balance 100, 100 and 40 pass but 150 and -20 fail; for
+                // balance -50, -20 passes but 10 and -80 fail. A zero balance rejects every
+                // amount.
                 if (proposedValue != 0
-                    && ((rowBalance > 0 && proposedValue <= rowBalance)
-                    || (rowBalance < 0 && proposedValue < 0)))
+                    && ((rowBalance > 0 && proposedValue > 0 && proposedValue <= rowBalance)
+                    || (rowBalance < 0 && proposedValue < 0 && proposedValue >= rowBalance)))
                 {
                 }
                 else

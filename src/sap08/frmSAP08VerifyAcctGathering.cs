@@ -46,8 +46,8 @@ namespace dramenix.client.cm.sap08
 				}
 				// The cap is the balance as it stood before this row's current write-off, since
 				// that amount is added back. Example: BALANCE 300 with CANCEL_AMOUNT 200 allows up
-				// to 500; entering 600 is refused.
-				if(Convert.ToDecimal(e.ProposedValue) > (objRow.BALANCE + objRow.CANCEL_AMOUNT))
+				// to 500; entering 600 is refused, and so is a negative amount.
+				if(Convert.ToDecimal(e.ProposedValue) < 0 || Convert.ToDecimal(e.ProposedValue) > (objRow.BALANCE + objRow.CANCEL_AMOUNT))
 				{
 					DramenixApplication.ShowMessage("CM00501");
 					// On refusal the proposed value is put back to the old write-off, so the cell

@@ -1517,10 +1517,10 @@ namespace dramenix.client.cm.sap08
 				decimal cancelamount = System.Convert.ToDecimal(e.ProposedValue);
 				decimal balance = System.Convert.ToDecimal(e.Row["BALANCE"]);
 				// The amount is accepted only when it is non-zero and fits the balance's sign:
-				// with a positive balance it may not exceed it (balance 100, amount 120 is
-				// rejected), and with a negative balance it must also be negative. A zero balance
-				// always rejects a non-zero entry.
-				if ((cancelamount != 0) && (((balance > 0) && (cancelamount <= balance)) || ((balance < 0) && (cancelamount < 0))))
+				// with a positive balance it must be positive and may not exceed it (balance 100,
+				// amount 120 or -20 is rejected), and with a negative balance it must also be
+				// negative. A zero balance always rejects a non-zero entry.
+				if ((cancelamount != 0) && (((balance > 0) && (cancelamount > 0) && (cancelamount <= balance)) || ((balance < 0) && (cancelamount < 0))))
 				{
 					//验证通过
 					
