@@ -253,9 +253,9 @@ namespace dramenix.client.cm.sap08
 
             if (e.Column.ColumnName == "CANCEL_AMOUNT")
             {
-                // Only positive amounts tick the row automatically. A negative amount entered
-                // against a negative balance leaves the selection unchanged.
-                if (mdr["CANCEL_AMOUNT"] != DBNull.Value && mdr.CANCEL_AMOUNT > 0)
+                // Any non-zero amount ticks the row automatically, a negative amount entered
+                // against a negative balance included.
+                if (mdr["CANCEL_AMOUNT"] != DBNull.Value && mdr.CANCEL_AMOUNT != 0)
                 {
                     // Detach this handler while ticking the row. Otherwise the IsSelected change
                     // would run the branch below and overwrite the amount the user just typed with
