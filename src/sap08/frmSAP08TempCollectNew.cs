@@ -509,7 +509,7 @@ namespace dramenix.client.cm.sap08
 
                     // Unless DIFFER_CANCEL_TAG is "Y", the query currency is fixed to the bank
                     // entry's currency and cannot be changed.
-                    if (dsTempCollectData.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG != "Y")
+                    if (dsTempCollectData.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() != "Y")
                     {
                         this.dsBankAcctQuery1.QUERYCON[0].CURRENCY_CD = dsTempCollectData.T_CM_BANKACCT[0].CURRENCY_CD;
                         this.cmbCurrency.Enabled = false;

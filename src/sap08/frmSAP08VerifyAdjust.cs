@@ -431,7 +431,7 @@ namespace dramenix.client.cm.sap08
 				dr.DCMARK = "";
 				// The first line takes its customers from the bank account row. It takes the
 				// account currency only when not in difference-cancel mode.
-				if (dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG!="Y")
+				if (dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString()!="Y")
 				{
 					dr.CURRENCY_CD = dsVerifyData1.T_CM_BANKACCT[0].CURRENCY_CD;
 				}
@@ -699,7 +699,7 @@ namespace dramenix.client.cm.sap08
 			{
 				this.dsVerifyData1.Merge((dsVerifyData)objParam[0]);
 				//差错撤销时差错帐户的币制可编辑
-				if (dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG != "Y")
+				if (dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() != "Y")
                 {
 					this.dgcCurrency.ReadOnly=true;
 				}

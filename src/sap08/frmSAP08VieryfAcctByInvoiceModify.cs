@@ -2121,7 +2121,7 @@ namespace dramenix.client.cm.sap08
 						// These flags are fixed when the form is loaded. Editing DIFFER_CANCEL_TAG
 						// or ACCOUNT_TYPE on the form afterwards does not change how the
 						// difference is calculated.
-						this.blnDifferCancelTag = this.dsBankAcct1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y";
+						this.blnDifferCancelTag = this.dsBankAcct1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y";
 						this.boolTransfer = this.dsBankAcct1.T_CM_BANKACCT[0].ACCOUNT_TYPE == "2";
 						if (objParam.Length > 2)
 						{

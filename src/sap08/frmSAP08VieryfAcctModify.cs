@@ -1540,7 +1540,7 @@ namespace dramenix.client.cm.sap08
 				// import has to happen before any save, delete or balance calculation.
 				dsBankAcct1.T_CM_BANKACCT.ImportRow((dsBankAcct.T_CM_BANKACCTRow)objParam[1]);
 				this.decBankAcctDtlId=dsBankAcct1.T_CM_BANKACCT[0].BANKACCTDTL_ID;
-				this.blnDifferCancelTag = dsBankAcct1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG =="Y";
+				this.blnDifferCancelTag = dsBankAcct1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() =="Y";
 				// ACCOUNT_TYPE "2" sets the transfer flag. With it set, the balance calculations
 				// start from zero instead of the bank entry amount.
 				this.boolTransfer=dsBankAcct1.T_CM_BANKACCT[0].ACCOUNT_TYPE=="2";
