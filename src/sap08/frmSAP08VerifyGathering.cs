@@ -2536,11 +2536,11 @@ namespace dramenix.client.cm.sap08
 						break;
 					}
 				}
-				// The first row of a currency seeds the totals. It counts as selected when
-				// CANCEL_AMOUNT is filled, whatever its IsSelected value.
+				// The first row of a currency seeds the totals. It counts as selected only when
+				// it is ticked and CANCEL_AMOUNT is filled, like later rows.
 				if (!blnExited)
 				{
-					if (row["CANCEL_AMOUNT"]==DBNull.Value)
+					if (!row.IsSelected || row["CANCEL_AMOUNT"]==DBNull.Value)
 					{
 						dtrow.Rows.Add(new object[]{row["CURRENCY_CD"],row["AMOUNT"],row["BALANCE"],0.00M,0});
 					}

@@ -2504,12 +2504,12 @@ namespace dramenix.client.cm.sap08
                     }
                 }
 
-                // The first row of a currency records its amount in the total but counts as
-                // selected whenever CANCEL_AMOUNT is not null, whether or not it is ticked. Later
-                // rows of that currency add to the total only if ticked.
+                // The first row of a currency records its amount in the total and counts as
+                // selected only when it is ticked and CANCEL_AMOUNT is not null, like later
+                // rows of that currency.
                 if (!bl)
                 {
-                    if (row["CANCEL_AMOUNT"] == DBNull.Value)
+                    if (!row.IsSelected || row["CANCEL_AMOUNT"] == DBNull.Value)
                     {
                         dt.Rows.Add(new object[] { row["CURRENCY_CD"], row["AMOUNT"], row["BALANCE"], 0.00M, 0 });
                     }
