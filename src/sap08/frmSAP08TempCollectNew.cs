@@ -324,10 +324,11 @@ namespace dramenix.client.cm.sap08
             // gives an empty label.
             string strDebitSum = "";
 
-            // The arrays hold four currency slots per side.
-            string[] strAryCurrency = { "", "", "", "" }; //币制
-            decimal[] decAryDebitBalance = { 0, 0, 0, 0 }; //借合计金额
-            int[] intAryCount = { 0, 0, 0, 0 }; //币制个数
+            // The arrays hold a currency slot for every row plus one, per side.
+            string[] strAryCurrency = new string[dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1]; //币制
+            for (int n = 0; n < strAryCurrency.Length; n++) strAryCurrency[n] = "";
+            decimal[] decAryDebitBalance = new decimal[strAryCurrency.Length]; //借合计金额
+            int[] intAryCount = new int[strAryCurrency.Length]; //币制个数
             int intCount = 0; //币制个数
             bool blnExist = false;
 
@@ -376,9 +377,10 @@ namespace dramenix.client.cm.sap08
             strDebitSum = string.Empty;
 
             //貸方金額集計
-            strAryCurrency = new string[] { "", "", "", "" }; //币制
-            decAryDebitBalance = new decimal[] { 0, 0, 0, 0 }; //贷合计金额
-            intAryCount = new int[] { 0, 0, 0, 0 }; //币制个数
+            strAryCurrency = new string[dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1]; //币制
+            for (int n = 0; n < strAryCurrency.Length; n++) strAryCurrency[n] = "";
+            decAryDebitBalance = new decimal[strAryCurrency.Length]; //贷合计金额
+            intAryCount = new int[strAryCurrency.Length]; //币制个数
             intCount = 0; //币制个数
             blnExist = false;
 

@@ -2571,15 +2571,16 @@ namespace dramenix.client.cm.sap08
 
 		/// <summary>
 		/// Summarises the selected offsets per currency as "count(currency)amount;", then
-		/// recalculates the balance. The arrays hold four currencies.
+		/// recalculates the balance. The arrays hold a slot for every row plus one.
 		/// </summary>
 		private void CalcMortagageSum()
 		{
 			string strSum = "";
 			//应收登帐合计尾巴--最多支持4种币制
-			string[] sTail = new string[4] {"","","",""};
-			decimal[] dTail = new decimal[4] {0.0M,0.0M,0.0M,0.0M};
-			int[] iTail = new int[4] {0,0,0,0};
+			string[] sTail = new string[this.dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count+1];
+			for (int n=0; n<sTail.Length; n++) sTail[n]="";
+			decimal[] dTail = new decimal[sTail.Length];
+			int[] iTail = new int[sTail.Length];
 			int iTailCount = 0;
 			bool blnExited = false;
 
@@ -2624,16 +2625,17 @@ namespace dramenix.client.cm.sap08
 
 		/// <summary>
 		/// Summarises adjustments in two groups: DCMARK "0" under message CM00008 and DCMARK "1"
-		/// under CM00009. Each group has up to four currencies.
+		/// under CM00009. Each group has room for every currency of its rows.
 		/// </summary>
 		private void CalcAdjustSum()
 		{
 			string strSum = "";
 			//生成核销金额汇总
 			//应收登帐合计尾巴--最多支持4种币制
-			string[] sTail = new string[4] {"","","",""};
-			decimal[] dTail = new decimal[4] {0.0M,0.0M,0.0M,0.0M};
-			int[] iTail = new int[4] {0,0,0,0};
+			string[] sTail = new string[this.dsVerifyData1.ADJUST.Rows.Count+1];
+			for (int n=0; n<sTail.Length; n++) sTail[n]="";
+			decimal[] dTail = new decimal[sTail.Length];
+			int[] iTail = new int[sTail.Length];
 			int iTailCount = 0;
 			bool blnExited = false;
 
@@ -2679,9 +2681,10 @@ namespace dramenix.client.cm.sap08
 			//反冲
 			//生成核销金额汇总
 			//需要转实收的款项合计尾巴--最多支持4种币制
-			sTail = new string[4] {"","","",""};
-			dTail = new decimal[4] {0.0M,0.0M,0.0M,0.0M};
-			iTail = new int[4] {0,0,0,0};
+			sTail = new string[this.dsVerifyData1.ADJUST.Rows.Count+1];
+			for (int n=0; n<sTail.Length; n++) sTail[n]="";
+			dTail = new decimal[sTail.Length];
+			iTail = new int[sTail.Length];
 			iTailCount = 0;
 			blnExited = false;
 
@@ -2736,9 +2739,10 @@ namespace dramenix.client.cm.sap08
 			string strSum = "";
 			//生成暂收款暂付款汇总
 			//核销金额合计尾巴--最多支持4种币制
-			string[] sTail = new string[4] {"","","",""};
-			decimal[] dTail = new decimal[4] {0.0M,0.0M,0.0M,0.0M};
-			int[] iTail = new int[4] {0,0,0,0};
+			string[] sTail = new string[this.dsVerifyData1.TEMP_BANKACCT.Rows.Count+1];
+			for (int n=0; n<sTail.Length; n++) sTail[n]="";
+			decimal[] dTail = new decimal[sTail.Length];
+			int[] iTail = new int[sTail.Length];
 			int iTailCount = 0;
 			bool blnExited = false;
 
@@ -2785,9 +2789,10 @@ namespace dramenix.client.cm.sap08
 
 
 			//需要转实收的款项合计尾巴--最多支持4种币制
-			sTail = new string[4] {"","","",""};
-			dTail = new decimal[4] {0.0M,0.0M,0.0M,0.0M};
-			iTail = new int[4] {0,0,0,0};
+			sTail = new string[this.dsVerifyData1.TEMP_BANKACCT.Rows.Count+1];
+			for (int n=0; n<sTail.Length; n++) sTail[n]="";
+			dTail = new decimal[sTail.Length];
+			iTail = new int[sTail.Length];
 			iTailCount = 0;
 			blnExited = false;
 			//生成核销金额汇总

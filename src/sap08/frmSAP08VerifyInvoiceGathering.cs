@@ -2539,11 +2539,11 @@ namespace dramenix.client.cm.sap08
         private void CalcMortagageSum()
         {
             string out_balance = "";
-            // The arrays hold at most four currencies. A fifth distinct currency would index past
-            // the end and throw.
-            string[] sumCURRENCY_CD = new string[4] { "", "", "", "" };
-            decimal[] sumCANCEL_AMOUNT = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            int[] sumSELECT_COUNT = new int[4] { 0, 0, 0, 0 };
+            // The arrays hold one slot per row plus one, so every distinct currency fits.
+            string[] sumCURRENCY_CD = new string[dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count + 1];
+            for (int n = 0; n < sumCURRENCY_CD.Length; n++) sumCURRENCY_CD[n] = "";
+            decimal[] sumCANCEL_AMOUNT = new decimal[sumCURRENCY_CD.Length];
+            int[] sumSELECT_COUNT = new int[sumCURRENCY_CD.Length];
 
             int statusTags = 0;
             bool bl = false;
@@ -2596,9 +2596,10 @@ namespace dramenix.client.cm.sap08
         private void CalcAdjustSum()
         {
             string out_balance = "", out_balance1 = "";
-            string[] sumCURRENCY_CD = new string[4] { "", "", "", "" };
-            decimal[] sumCANCEL_AMOUNT = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            int[] sumSELECT_COUNT = new int[4] { 0, 0, 0, 0 };
+            string[] sumCURRENCY_CD = new string[dsVerifyData1.ADJUST.Rows.Count + 1];
+            for (int n = 0; n < sumCURRENCY_CD.Length; n++) sumCURRENCY_CD[n] = "";
+            decimal[] sumCANCEL_AMOUNT = new decimal[sumCURRENCY_CD.Length];
+            int[] sumSELECT_COUNT = new int[sumCURRENCY_CD.Length];
 
             int statusTags = 0, j = 0, k = 0, m = 0;
             bool bl = false;
@@ -2610,8 +2611,8 @@ namespace dramenix.client.cm.sap08
 
                 if (row.DCMARK == "0")
                 {
-                    // Debits and credits are totalled in two separate passes, each keeping its own
-                    // four-currency limit.
+                    // Debits and credits are totalled in two separate passes, each with its own
+                    // arrays.
                     for (j = 0; j <= statusTags; j++)
                     {
                         if (sumCURRENCY_CD[j] == row.CURRENCY_CD)
@@ -2649,9 +2650,10 @@ namespace dramenix.client.cm.sap08
             }
 
             #region 贷方显示
-            sumCURRENCY_CD = new string[4] { "", "", "", "" };
-            sumCANCEL_AMOUNT = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            sumSELECT_COUNT = new int[4] { 0, 0, 0, 0 };
+            sumCURRENCY_CD = new string[dsVerifyData1.ADJUST.Rows.Count + 1];
+            for (int n = 0; n < sumCURRENCY_CD.Length; n++) sumCURRENCY_CD[n] = "";
+            sumCANCEL_AMOUNT = new decimal[sumCURRENCY_CD.Length];
+            sumSELECT_COUNT = new int[sumCURRENCY_CD.Length];
             statusTags = 0;
 
             foreach (dramenix.client.cm.dataschema.dsVerifyData.ADJUSTRow row in dsVerifyData1.ADJUST.Rows)
@@ -2709,9 +2711,10 @@ namespace dramenix.client.cm.sap08
         private void CalcTempCollectSum()
         {
             string out_balance = "", out_balance1 = "";
-            string[] sumCURRENCY_CD = new string[4] { "", "", "", "" };
-            decimal[] sumCANCEL_AMOUNT = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            int[] sumSELECT_COUNT = new int[4] { 0, 0, 0, 0 };
+            string[] sumCURRENCY_CD = new string[dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
+            for (int n = 0; n < sumCURRENCY_CD.Length; n++) sumCURRENCY_CD[n] = "";
+            decimal[] sumCANCEL_AMOUNT = new decimal[sumCURRENCY_CD.Length];
+            int[] sumSELECT_COUNT = new int[sumCURRENCY_CD.Length];
 
             int statusTags = 0, j = 0, k = 0, m = 0;
             bool bl = false;
@@ -2763,9 +2766,10 @@ namespace dramenix.client.cm.sap08
             }
 
             #region 贷方显示
-            sumCURRENCY_CD = new string[4] { "", "", "", "" };
-            sumCANCEL_AMOUNT = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            sumSELECT_COUNT = new int[4] { 0, 0, 0, 0 };
+            sumCURRENCY_CD = new string[dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
+            for (int n = 0; n < sumCURRENCY_CD.Length; n++) sumCURRENCY_CD[n] = "";
+            sumCANCEL_AMOUNT = new decimal[sumCURRENCY_CD.Length];
+            sumSELECT_COUNT = new int[sumCURRENCY_CD.Length];
             statusTags = 0;
 
             foreach (dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow row in dsVerifyData1.TEMP_BANKACCT.Rows)
