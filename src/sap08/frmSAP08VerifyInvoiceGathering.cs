@@ -2833,7 +2833,7 @@ namespace dramenix.client.cm.sap08
 
             foreach (dramenix.client.cm.dataschema.dsVerifyData.EXCHANGERATERow er in dsVerifyData1.EXCHANGERATE.Rows)
             {
-                exs += er.CURRENCY_CD + ":" + er.EXCHANGE_RATE.ToString("0.000000") + ";";
+                exs += er.CURRENCY_CD + ":" + (er["EXCHANGE_RATE"] == DBNull.Value ? "" : er.EXCHANGE_RATE.ToString("0.000000")) + ";";
             }
 
             this.lblExchangeRateSum.Text = exs;

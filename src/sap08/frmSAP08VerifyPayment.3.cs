@@ -426,7 +426,7 @@ namespace dramenix.client.cm.sap08
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.EXCHANGERATERow dr in dsVerifyData1.EXCHANGERATE.Rows)
 			{
 				// The rate is shown with six decimal places, so 7.1 appears as "7.100000".
-				returnstr = returnstr + dr.CURRENCY_CD + ":" + dr.EXCHANGE_RATE.ToString("0.000000") +";";
+				returnstr = returnstr + dr.CURRENCY_CD + ":" + (dr["EXCHANGE_RATE"] == System.DBNull.Value ? "" : dr.EXCHANGE_RATE.ToString("0.000000")) +";";
 			}
 			this.lblExchangeRateSum.Text = returnstr;
 		}
