@@ -105,6 +105,7 @@ namespace dramenix.client.cm.sap08
 		private COSCOCFW.Windows.Controls.Label label9;
         private ContextMenu cExportMenu;
 		private string ACTION_SERVICE = "cm.sap08.VerifyPaymentSAP08Cmd";
+		private bool m_bVoucherCloseOk = false;
 
 		public frmSAP08PaymentRegister()
 		{
@@ -1202,8 +1203,8 @@ namespace dramenix.client.cm.sap08
                 string strCloseTag = dramenix.client.common.Utils.Utility.GetParmValue(strBU, "CLOSEPAYMENT");
                 // With the business unit parameter CLOSEPAYMENT set to "Y", vouchers need
                 // cancelled rows that have no voucher yet. Those rows are closed on the server
-                // here, inside validation, before Voucher runs. The close result is not checked,
-                // so Voucher still runs if the close reports an error.
+                // here, inside validation, before Voucher runs. If the close fails, validation
+                // fails and Voucher does not run.
                 if (strCloseTag == "Y")
                 {
                     foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow drSelected in dsSelected.T_CM_BANKACCT.Rows)
@@ -1224,6 +1225,7 @@ namespace dramenix.client.cm.sap08
                     if (bResult)
                     {
                         Voucher_CloseDoor(dsSelected);
+                        bResult = m_bVoucherCloseOk;
                     }
                 }
                 else
@@ -2365,6 +2367,7 @@ namespace dramenix.client.cm.sap08
             myRequest.ActionId = this.ACTION_SERVICE;
             myRequest.Operation = "close";
             myRequest.FuncCode = "cm.sap08.vpay.voucher";
+            m_bVoucherCloseOk = false;
 
             HTTPRequestParameter hrqPara = new HTTPRequestParameter();
 
@@ -2375,6 +2378,7 @@ namespace dramenix.client.cm.sap08
                 switch (result.Code)
                 {
                     case "00":
+                        m_bVoucherCloseOk = true;
                         break;
                     case "40":
                         DramenixApplication.ShowCustMessage(result.Error_Message);
