@@ -2116,10 +2116,8 @@ namespace dramenix.client.cm.sap08
                 return;
             }
             dsVerifyPaymentPrint dsPrintDs = new dsVerifyPaymentPrint();
-            // This walks dsBankAcct1 (the rows on the grid page) rather than dsSelected. Selected
-            // rows held only in the paging cache and not on the current page are queried for, but
-            // not printed.
-            foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow draRow in dsBankAcct1.T_CM_BANKACCT.Rows)
+            // This walks dsSelected, so selected rows from every page are printed.
+            foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow draRow in dsSelected.T_CM_BANKACCT.Rows)
             {
                 if (draRow.IsSelected && draRow.CANCEL_STS != "N")//核付状态为N时，打印为空
                 {
@@ -2279,7 +2277,7 @@ namespace dramenix.client.cm.sap08
                 return;
             }
             dsVerifyPaymentListPrint dsPrintDs = new dsVerifyPaymentListPrint();
-            foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow draRow in dsBankAcct1.T_CM_BANKACCT.Rows)
+            foreach (dramenix.client.cm.dataschema.dsBankAcct.T_CM_BANKACCTRow draRow in dsSelected1.T_CM_BANKACCT.Rows)
             {
                 if (draRow.IsSelected && draRow.CANCEL_STS != "N")
                 {
