@@ -2345,12 +2345,14 @@ namespace dramenix.client.cm.sap08
 		private bool Check_User ( dramenix.client.cm.dataschema.dsBankAcct dsSelected )
 		{
             string strUserCd = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD.ToString().Trim();
-            // Only the user who last updated the first selected row may edit or delete. Callers
-            // that allow several rows check only row 0.
-            if (strUserCd != dsSelected.T_CM_BANKACCT[0]["UPD_OPER_CD"].ToString().Trim())
+            // Only the user who last updated each selected row may edit or delete it.
+            foreach (DataRow drSelected in dsSelected.T_CM_BANKACCT.Rows)
             {
-                DramenixApplication.ShowMessage("CM01924");
-                return false;
+                if (strUserCd != drSelected["UPD_OPER_CD"].ToString().Trim())
+                {
+                    DramenixApplication.ShowMessage("CM01924");
+                    return false;
+                }
             }
             return true;
         }
