@@ -740,9 +740,8 @@ namespace dramenix.client.cm.sap08
 					}
 				}
 			}
-			// Bool_Check tells check_dataset whether validation passed. It is set to true before
-			// the request is sent, so it is true even when the server then rejects the save.
-			Bool_Check=true;
+			// Bool_Check tells check_dataset whether the voucher was saved. Save_Xml sets it only
+			// when the server reports success.
 			Save_Xml(dsSAP08MakeCreateVoucherList1);				//保存
 
 		}
@@ -893,6 +892,7 @@ namespace dramenix.client.cm.sap08
 						Subject_NM(dsSAP08CreateHandcraftVoucher3);
 						dsSAP08CreateHandcraftVoucher1.AcceptChanges();
 						dsSAP08CreateHandcraftVoucher3.AcceptChanges();
+						Bool_Check=true;
 						COSCOCFW.Windows.DramenixApplication.ShowMessage("PB00001");
 						break;
 					case "30":		//crm_key = e04从前台控制
