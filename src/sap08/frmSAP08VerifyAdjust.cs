@@ -420,6 +420,7 @@ namespace dramenix.client.cm.sap08
 				dr["DESCRIPTION"] = dr1["DESCRIPTION"];
 				dr["ORDER_TYPE"] = dr1["ORDER_TYPE"];
 				dr["SUBJECT_CD"] = dr1["SUBJECT_CD"];
+				dr["SUBJECT_CURRENCY"] = dr1["SUBJECT_CURRENCY"];
 				dr["COLLECTER_CD"] = dr1["COLLECTER_CD"];
 				dr["COLLECTER"] = dr1["COLLECTER"];
 				dr["FACT_COLLECTER_CD"] = dr1["FACT_COLLECTER_CD"];
