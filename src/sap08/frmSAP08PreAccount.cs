@@ -1016,16 +1016,15 @@ namespace dramenix.client.cm.sap08
             // the last edited field would be missing from the copy below.
             EndCurrentQueryEdit();
             
-            // The query is copied into dsQuery so that paging with the page navigator keeps using
-            // the conditions in force when Query was pressed, even if the user edits the filter
-            // fields afterwards.
-            dsQuery.Clear();
-            dsQuery.Merge(this.dsFreightQuery1);
-
             // Only the grid on the visible tab is reloaded; the other tab keeps its previous
             // results until it is queried while selected.
             if (ValidateQuery())
             {
+                // The query is copied into dsQuery so that paging with the page navigator keeps
+                // using the conditions in force when Query was pressed, even if the user edits the
+                // filter fields afterwards. A refused query leaves the previous copy in place.
+                dsQuery.Clear();
+                dsQuery.Merge(this.dsFreightQuery1);
                 if (this.tabList.SelectedTabPageIndex == 0)
                 {
                     // Clearing the cache and moving to the first page raises GetData, which
