@@ -1090,6 +1090,11 @@ namespace dramenix.client.cm.sap08
                 CurrencyManager cmDetail = (CurrencyManager)this.BindingContext[this.dgrConsign.DataSource, this.dgrConsign.DataMember];
                 DataView dvDetail = (DataView)cmDetail.List;
 
+                if (cmDetail.Position < 0 || cmDetail.Count == 0)
+                {
+                    DramenixApplication.ShowMessage("PB00006");
+                    return;
+                }
                 DataRowView drorderMain = (DataRowView)cmDetail.Current;
                 rowMain = dsSelected.T_CO_ORDER.NewT_CO_ORDERRow();
                 rowMain["ORDER_ID"] = drorderMain.Row["ORDER_ID"];
