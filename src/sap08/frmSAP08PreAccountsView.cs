@@ -612,11 +612,11 @@ namespace dramenix.client.cm.sap08
 						case ACTION_VIEW :
 						case ACTION_VIEW_AFTER_BIZCHECK :
 
-							// The caller passes the freight list first and the combine flag
-							// second.
+							// The caller passes the freight list first and, when it gives one, the
+							// combine flag second; without it the flag stays "N".
 							dsFreightList1 = (dsFreightList)objParam[0];
 							//合并标识
-							strCombineFlag = objParam[1].ToString();
+							if (objParam.Length >= 2) strCombineFlag = objParam[1].ToString();
 
 							// 弹出登帐信息预览
 
