@@ -132,6 +132,7 @@ namespace dramenix.client.cm.sap08
 		private string m_verifyrecord_funccode="";//核销记录权限
 		private string check_Currency_cd = string.Empty;
 		private bool blnExcuteFlag = true;
+		private bool blnAdjustFromSave = false;
 		#endregion
 		private dramenix.client.common.LookupBox.UcPartnerLookupBox lboCARRIER;
 		private COSCOCFW.Windows.Controls.Label label20;
@@ -1312,9 +1313,12 @@ namespace dramenix.client.cm.sap08
 						frmTemp.Close();
 						SetExchangeRate();
 						CalcAdjustSum();
-						// Returning from an adjustment goes straight on to save, so the balance is
-						// checked again with the new adjustments.
-						Cancel_Save();
+						// Returning from an adjustment opened from the save prompt goes straight on
+						// to save, so the balance is checked again with the new adjustments.
+						if (blnAdjustFromSave)
+						{
+							Cancel_Save();
+						}
 						break;
 
 					case ACTION_MORTAGAGE_RETURN:
@@ -1416,6 +1420,7 @@ namespace dramenix.client.cm.sap08
 		private void btnAmountAdjust_Click(object sender, System.EventArgs e)
 		{
 			//发送参数PREACCOUNT,PREACCOUNT_COUNTERACT,汇率,权限功能号		
+			blnAdjustFromSave = false;
 			SendCommand(ACTION_AMOUNT_ADJUST,new object[]{dsVerifyData1,m_save_funccode},ActionMode.NORMAL);
 		}
 
@@ -2115,6 +2120,7 @@ namespace dramenix.client.cm.sap08
 		private void Cancel_Save()
 		{
 			decimal num = 0.00M;
+			blnAdjustFromSave = true;
 			// Kept for check_currency_function, which compares detail rows against the bank
 			// currency.
 			check_Currency_cd = dsVerifyData1.T_CM_BANKACCT[0]["CURRENCY_CD"].ToString();

@@ -139,6 +139,7 @@ namespace dramenix.client.cm.sap08
         private COSCOCFW.Windows.Controls.Label lblBalance;
         private COSCOCFW.Windows.Controls.Label label18;
         private bool blnExcuteFlag = true;
+        private bool blnAdjustFromSave = false;
         private frmSAP08GatheringRegister frmMain;
         private dramenix.client.common.LookupBox.UcOrganizeLookupBox lkpOU;
         private COSCOCFW.Windows.Controls.Label label16;
@@ -1279,6 +1280,7 @@ namespace dramenix.client.cm.sap08
         /// <param name="e"></param>
         private void btnAmountAdjust_Click(object sender, System.EventArgs e)
         {
+            blnAdjustFromSave = false;
             this.SendCommand(ACTION_AMOUNT_ADJUST, new object[] { dsVerifyData1, m_save_funccode }, ActionMode.DirectCall);
         }
 
@@ -2082,6 +2084,7 @@ namespace dramenix.client.cm.sap08
         private void Cancel_Save()
         {
             decimal a = 0.00M;
+            blnAdjustFromSave = true;
 
             check_Currency_cd = dsVerifyData1.T_CM_BANKACCT[0]["CURRENCY_CD"].ToString();
 
@@ -3380,9 +3383,12 @@ namespace dramenix.client.cm.sap08
                         SetExchangeRate();
                         this.CalcAdjustSum();
 
-                        // When the adjustment screen returns, saving is tried again straight away,
-                        // because that screen is opened from the save prompts.
-                        Cancel_Save();
+                        // When the adjustment screen was opened from the save prompts, saving is
+                        // tried again straight away on its return.
+                        if (blnAdjustFromSave)
+                        {
+                            Cancel_Save();
+                        }
 
                         break;
 

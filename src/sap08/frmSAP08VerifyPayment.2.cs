@@ -38,6 +38,7 @@ namespace dramenix.client.cm.sap08
 
 		private string strSource = "";
 		private bool blnExcuteFlag = true;
+		private bool blnAdjustFromSave = false;
 
 		#region 最大可用余额
 		private string strLIMIT_AMOUNT = string.Empty;
@@ -239,6 +240,7 @@ namespace dramenix.client.cm.sap08
 		/// <param name="e"></param>
 		private void btnAmountAdjust_Click(object sender, System.EventArgs e)
 		{
+			blnAdjustFromSave = false;
 			base.SendCommand(ACTION_AMOUNT_ADJUST, new object[] { dsVerifyData1, m_save_funccode }, ActionMode.Query);
 		}
 

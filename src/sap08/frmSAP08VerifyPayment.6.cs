@@ -39,7 +39,10 @@ namespace dramenix.client.cm.sap08
                         this.dsVerifyData1.Merge(ds.ADJUST);
                         SetExchangeRate();
                         CalcAdjustSum();
-                        Cancel_Save();
+                        if (blnAdjustFromSave)
+                        {
+                            Cancel_Save();
+                        }
                         break;
                     case ACTION_MORTAGAGE_RETURN:      //核销发票返回
                         this.dsVerifyData1.PREACCOUNT_COUNTERACT.Clear();

@@ -278,6 +278,7 @@ namespace dramenix.client.cm.sap08
         private void Cancel_Save()
         {
             decimal dec_Limit = Convert.ToDecimal("0.00");           
+            blnAdjustFromSave = true;
             check_Currency_cd = dsVerifyData1.T_CM_BANKACCT[0]["CURRENCY_CD"].ToString();
 
             //得到费用登帐非人民币核销容许差额 和 费用记账借方金额总和 dataset无登记数据则使用默认值
