@@ -1017,7 +1017,7 @@ namespace dramenix.client.cm.u8
 						this.dsVerifyData1.Merge(prmTmp.TEMP_BANKACCT);
 						// Unless DIFFER_CANCEL_TAG is "Y", the query is fixed to the caller's
 						// currency and the currency box is disabled.
-						if(prmTmp.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG != "Y")
+						if(prmTmp.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() != "Y")
 						{
 							dsBankAcctQuery1.QUERYCON[0].CURRENCY_CD = prmTmp.T_CM_BANKACCT[0].CURRENCY_CD;
 							cmbCurrency.Enabled = false;

@@ -485,7 +485,7 @@ namespace dramenix.client.cm.u8
                 // The first line takes its defaults from T_CM_BANKACCT[0], which Execute must have
                 // merged in before New is pressed. When DIFFER_CANCEL_TAG is "Y", the currency is
                 // left blank for the user to choose.
-                if (this.dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG != "Y")
+                if (this.dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() != "Y")
                 {
                     adr.CURRENCY_CD = this.dsVerifyData1.T_CM_BANKACCT[0].CURRENCY_CD;
                 }
@@ -694,7 +694,7 @@ namespace dramenix.client.cm.u8
                 this.dsVerifyData1.Merge((dsVerifyData)objParam[0]);
                 // The currency is locked to the bank account's currency unless DIFFER_CANCEL_TAG
                 // is "Y".
-                if (this.dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG != "Y")
+                if (this.dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() != "Y")
                 {
                     this.dgcCurrency.ReadOnly = true;
                 }

@@ -3451,7 +3451,7 @@ namespace dramenix.client.cm.u8
 						this.dsVerifyData1.Merge(dsData);
 						// Anything other than "Y", including null, means same-currency
 						// reconciliation.
-						blnDifferCancelTag=dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG=="Y"?true:false;
+						blnDifferCancelTag=dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString()=="Y"?true:false;
                         this.frmMain = (frmU8GatheringRegister)objParam[1];
 					   // Must follow the data load because the function codes depend on
 					   // COLLECT_TYP; an unknown type leaves them empty.

@@ -2171,7 +2171,7 @@ namespace dramenix.client.cm.u8
 
                         // Any DIFFER_CANCEL_TAG other than "Y", including DBNull, means no
                         // differential write-off.
-                        blnDifferCancelTag = this.dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y";
+                        blnDifferCancelTag = this.dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y";
                         this.frmMain = (frmU8GatheringRegister)objParam[1];
                         this.InitFuncCode();
                         #region 将相关控件屏蔽

@@ -1534,7 +1534,7 @@ namespace dramenix.client.cm.u8
 						string strClose1 = dsBankAcct1.T_CM_BANKACCT[0].CLOSE_TAG;
 						// These flags are read once when the screen is loaded. Every balance
 						// calculation depends on them.
-						blnDifferCancelTag =  dsBankAcct1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y" ? true : false;
+						blnDifferCancelTag =  dsBankAcct1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y" ? true : false;
 						boolTransfer = dsBankAcct1.T_CM_BANKACCT[0].ACCOUNT_TYPE == "2" ? true : false;
 						if (objParam.Length > 2)
 						{

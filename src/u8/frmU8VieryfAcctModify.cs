@@ -1407,7 +1407,7 @@ namespace dramenix.client.cm.u8
                 string strCloseTag =dsBankAcct1.T_CM_BANKACCT[0].CLOSE_TAG;
                 // DIFFER_CANCEL_TAG "Y" switches every balance calculation to rate-converted
                 // amounts.
-                if (dsBankAcct1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y")
+                if (dsBankAcct1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y")
                 {
                     this.blnDifferCancelTag = true;
                 }
