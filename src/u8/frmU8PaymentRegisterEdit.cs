@@ -1328,8 +1328,12 @@ namespace dramenix.client.cm.u8
                         this.Edit(strBankAcctDtlId);
                         alParams.Add("cm.u8.vpay.upd");
                         alParams.Add("1");
-                        // For "Update", Edit may close the form when the row is not found.
-                        // drCurrentRow is then still null here, or holds the previous row.
+                        // For "Update", Edit closes the form when the row is not found or the
+                        // query fails; drCurrentRow is then null and nothing more is done.
+                        if (this.drCurrentRow == null)
+                        {
+                            return null;
+                        }
                         alParams.Add(this.drCurrentRow.CURRENCY_CD);
 						break;
 				}
