@@ -192,8 +192,8 @@ namespace dramenix.client.cm.u8
 		}
 		
 		/// <summary>
-		/// Write-off amount rule: it must be non-zero; with a positive balance it may not exceed
-		/// the balance; with a negative balance it must be negative. Any other value shows CM00601
+		/// Write-off amount rule: it must be non-zero and of the balance's sign, and may not go
+		/// beyond the balance. Any other value shows CM00601
 		/// and is replaced by the cell's current value. Example: balance 100, input 120 is rejected
 		/// and the old amount stays; input 60 is kept.
 		/// </summary>
@@ -216,7 +216,7 @@ namespace dramenix.client.cm.u8
 					decimal balance = System.Convert.ToDecimal(e.Row["BALANCE"]);
 					// With balance exactly 0 neither branch matches, so every amount is refused
 					// for such an entry.
-					if(cancelAmount!=0 && ((balance >0 && cancelAmount<=balance) || (balance <0 && cancelAmount<0)))
+					if(cancelAmount!=0 && ((balance >0 && cancelAmount>0 && cancelAmount<=balance) || (balance <0 && cancelAmount<0 && cancelAmount>=balance)))
 					{}
 					else
 					{

@@ -714,10 +714,10 @@ namespace dramenix.client.cm.u8
                     // A cancel amount is accepted only if it is non-zero and fits the sign of
                     // ALLOWED_BALANCE. For a positive balance it must lie in (0, balance]: with a
                     // balance of 500.00, an entry of 300.00 passes, while 600.00 or -10.00 is
-                    // rejected. For a negative balance any negative amount passes: with a balance
-                    // of -200.00, an entry of -50.00 passes. A balance of zero rejects every
-                    // entry.
-                    if (iCancelAmount == 0 || (!(iBalance > 0 && iCancelAmount > 0 && iCancelAmount <= iBalance) && !(iBalance < 0 && iCancelAmount < 0)))
+                    // rejected. For a negative balance it must lie in [balance, 0): with a balance
+                    // of -200.00, an entry of -50.00 passes, while -300.00 is rejected. A balance
+                    // of zero rejects every entry.
+                    if (iCancelAmount == 0 || (!(iBalance > 0 && iCancelAmount > 0 && iCancelAmount <= iBalance) && !(iBalance < 0 && iCancelAmount < 0 && iCancelAmount >= iBalance)))
                     {
                         COSCOCFW.Windows.DramenixApplication.ShowMessage("CM00601");
                         // Putting the current value back into ProposedValue discards the rejected

@@ -746,12 +746,11 @@ namespace dramenix.client.cm.u8
 				decimal balance;
 				cancelAmount = Convert.ToDecimal(e.ProposedValue);
 				balance  = Convert.ToDecimal(e.Row["BALANCE"]);
-				// A cancel amount is accepted only when it is nonzero and either the balance is
-				// positive and the amount does not exceed it, or both balance and amount are
-				// negative. With balance 100, 0 and 150 are rejected and 60 is accepted; with
-				// balance -50, -20 is accepted and 10 is rejected; with balance 0 every amount is
-				// rejected.
-				if(cancelAmount == 0 || (!(balance>0&&cancelAmount<=balance)&&!(balance<0 && cancelAmount<0)))
+				// A cancel amount is accepted only when it is nonzero, has the balance's sign and
+				// does not go beyond the balance. With balance 100, 0, -10 and 150 are rejected and
+				// 60 is accepted; with balance -50, -20 is accepted and 10 and -60 are rejected;
+				// with balance 0 every amount is rejected.
+				if(cancelAmount == 0 || (!(balance>0&&cancelAmount>0&&cancelAmount<=balance)&&!(balance<0 && cancelAmount<0 && cancelAmount>=balance)))
 				{
 					DramenixApplication.ShowMessage("CM00601");
 					// Putting the row's current value back as the proposed value makes the

@@ -1508,10 +1508,10 @@ namespace dramenix.client.cm.u8
 				decimal ldecCancelAmount=Convert.ToDecimal(e.ProposedValue);
 				decimal ldecPreBalance=Convert.ToDecimal(e.Row["BALANCE"]);
 				// Positive balance: the amount must be above zero and no more than the balance.
-				// Negative balance: the amount only has to be negative, with no lower bound. Zero
+				// Negative balance: the amount must be below zero and no less than the balance. Zero
 				// is always rejected. Example: balance 500 accepts 1 to 500; balance -200 accepts
-				// any negative amount.
-				if(ldecCancelAmount==0 || !((ldecPreBalance>0 && ldecCancelAmount>0 && ldecCancelAmount<=ldecPreBalance) || (ldecPreBalance<0 && ldecCancelAmount<0)))
+				// -1 to -200.
+				if(ldecCancelAmount==0 || !((ldecPreBalance>0 && ldecCancelAmount>0 && ldecCancelAmount<=ldecPreBalance) || (ldecPreBalance<0 && ldecCancelAmount<0 && ldecCancelAmount>=ldecPreBalance)))
 				{
 					//核销金额不正确 
 					DramenixApplication.ShowMessage("CM00601");
