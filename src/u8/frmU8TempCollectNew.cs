@@ -765,9 +765,8 @@ namespace dramenix.client.cm.u8
 			this.errorProvider.DataSource = dsVerifyData1;
 			this.errorProvider.DataMember = "TEMP_BANKACCT";
 			dsVerifyData.TEMP_BANKACCTRow dr = (dsVerifyData.TEMP_BANKACCTRow)e.Row;
-			// Only a positive typed amount ticks the row automatically; a negative amount leaves
-			// the tick as it is.
-			if(e.Column.ColumnName == "CANCEL_AMOUNT" && dr["CANCEL_AMOUNT"] != System.DBNull.Value && dr.CANCEL_AMOUNT > 0 )
+			// Any non-zero typed amount, negative ones included, ticks the row automatically.
+			if(e.Column.ColumnName == "CANCEL_AMOUNT" && dr["CANCEL_AMOUNT"] != System.DBNull.Value && dr.CANCEL_AMOUNT != 0 )
 			{
 				// ColumnChanged is unhooked while ticking the row, because the IsSelected branch
 				// below would otherwise overwrite the amount just typed with the full BALANCE.
