@@ -2500,15 +2500,16 @@ namespace dramenix.client.cm.u8
 		#endregion
 		#region CalcMortagageSum
 		/// <summary>
-		/// Groups selected offsets by currency into at most four slots; a fifth distinct currency
-		/// would index past the arrays.
+		/// Groups selected offsets by currency, with one slot per row and a spare, so every
+		/// distinct currency fits.
 		/// </summary>
 		private void CalcMortagageSum()
 		{
 			string strInfo="";
-			string[] strCurrencyCode=new string[4]{"","","",""};//币制
-			decimal[] decCancelAmount=new decimal[4]{0.0m,0.0m,0.0m,0.0m};//核销金额
-			int[] intSelectCount=new int[4]{0,0,0,0};//笔数
+			string[] strCurrencyCode=new string[this.dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count+1];//币制
+			for(int i=0;i<strCurrencyCode.Length;i++) strCurrencyCode[i]="";
+			decimal[] decCancelAmount=new decimal[strCurrencyCode.Length];//核销金额
+			int[] intSelectCount=new int[strCurrencyCode.Length];//笔数
 
 			int intRecordCount=0;
 			bool blnFlag=false;
@@ -2548,15 +2549,16 @@ namespace dramenix.client.cm.u8
 		#endregion
 		#region CalcAdjustSum
 		/// <summary>
-		/// Builds the debit ("0") and credit ("1") adjustment summaries separately, each holding at
-		/// most four currencies.
+		/// Builds the debit ("0") and credit ("1") adjustment summaries separately, each holding as
+		/// many currencies as there are rows.
 		/// </summary>
 		private void CalcAdjustSum()
 		{
 			string strInfo="";
-			string[] strCurrencyCode=new string[4]{"","","",""};//币制
-			decimal[] decCancelAmount=new decimal[4]{0.0m,0.0m,0.0m,0.0m};//核销金额
-			int[] intSelectCount=new int[4]{0,0,0,0};//笔数
+			string[] strCurrencyCode=new string[this.dsVerifyData1.ADJUST.Rows.Count+1];//币制
+			for(int i=0;i<strCurrencyCode.Length;i++) strCurrencyCode[i]="";
+			decimal[] decCancelAmount=new decimal[strCurrencyCode.Length];//核销金额
+			int[] intSelectCount=new int[strCurrencyCode.Length];//笔数
 
 			int intRecordCount=0;
 			bool blnFlag=false;
@@ -2597,9 +2599,10 @@ namespace dramenix.client.cm.u8
 				strInfo=strInfo+"];";
 			}
 			//清空数组，统计收方金额调整
-			strCurrencyCode=new string[4]{"","","",""};//币制
-			decCancelAmount=new decimal[4]{0.0m,0.0m,0.0m,0.0m};//核销金额
-			intSelectCount=new int[4]{0,0,0,0};//笔数
+			strCurrencyCode=new string[strCurrencyCode.Length];//币制
+			for(int i=0;i<strCurrencyCode.Length;i++) strCurrencyCode[i]="";
+			decCancelAmount=new decimal[strCurrencyCode.Length];//核销金额
+			intSelectCount=new int[strCurrencyCode.Length];//笔数
 			intRecordCount=0;
 			blnFlag=false;
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.ADJUSTRow row in this.dsVerifyData1.ADJUST.Rows)
@@ -2646,9 +2649,10 @@ namespace dramenix.client.cm.u8
 		private void CalcTempCollectSum()
 		{
 			string strInfo="";
-			string[] strCurrencyCode=new string[4]{"","","",""};//币制
-			decimal[] decCancelAmount=new decimal[4]{0.0m,0.0m,0.0m,0.0m};//核销金额
-			int[] intSelectCount=new int[4]{0,0,0,0};//笔数
+			string[] strCurrencyCode=new string[this.dsVerifyData1.TEMP_BANKACCT.Rows.Count+1];//币制
+			for(int i=0;i<strCurrencyCode.Length;i++) strCurrencyCode[i]="";
+			decimal[] decCancelAmount=new decimal[strCurrencyCode.Length];//核销金额
+			int[] intSelectCount=new int[strCurrencyCode.Length];//笔数
 
 			int intRecordCount=0;
 			bool blnFlag=false;
@@ -2692,9 +2696,10 @@ namespace dramenix.client.cm.u8
 				strInfo=strInfo+"];";
 			}
 			//清空数组，统计收方金额
-			strCurrencyCode=new string[4]{"","","",""};//币制
-			decCancelAmount=new decimal[4]{0.0m,0.0m,0.0m,0.0m};//核销金额
-			intSelectCount=new int[4]{0,0,0,0};//笔数
+			strCurrencyCode=new string[strCurrencyCode.Length];//币制
+			for(int i=0;i<strCurrencyCode.Length;i++) strCurrencyCode[i]="";
+			decCancelAmount=new decimal[strCurrencyCode.Length];//核销金额
+			intSelectCount=new int[strCurrencyCode.Length];//笔数
 			intRecordCount=0;
 			blnFlag=false;
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow row in this.dsVerifyData1.TEMP_BANKACCT.Rows)

@@ -1342,14 +1342,15 @@ namespace dramenix.client.cm.u8
         }
         /// <summary>
         /// Summarises selected payable offsets per currency as "count(currency)amount;". The
-        /// working arrays hold four distinct currencies.
+        /// working arrays have one slot per row and a spare, so every currency fits.
         /// </summary>
         private void CalcMortagageSum()
         {
             string strMsg = "";
-            string[] strCurrency_CD = new string[] { "", "", "", "" };
-            decimal[] decAmount = new decimal[] { new decimal(0.0), new decimal(0.0), new decimal(0.0), new decimal(0.0) };
-            int[] intCount = new int[] { 0, 0, 0, 0 };
+            string[] strCurrency_CD = new string[this.dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count + 1];
+            for (int i = 0; i < strCurrency_CD.Length; i++) strCurrency_CD[i] = "";
+            decimal[] decAmount = new decimal[strCurrency_CD.Length];
+            int[] intCount = new int[strCurrency_CD.Length];
             int intIndex = 0;
             bool blMatchFlg = false;
 
@@ -1388,14 +1389,15 @@ namespace dramenix.client.cm.u8
         }
         /// <summary>
         /// Builds two groups from ADJUST: DCMARK "0" under message CM00008 and DCMARK "1" under
-        /// CM00009. Each group lists count, currency and amount, with at most four currencies each.
+        /// CM00009. Each group lists count, currency and amount for every currency of its rows.
         /// </summary>
         private void CalcAdjustSum()
         {
             string strMsg = "";
-            string[] strCurrency_CD = new string[] { "", "", "", "" };
-            decimal[] decAmount = new decimal[] { new decimal(0.0), new decimal(0.0), new decimal(0.0), new decimal(0.0) };
-            int[] intCount = new int[] { 0, 0, 0, 0 };
+            string[] strCurrency_CD = new string[this.dsVerifyData1.ADJUST.Rows.Count + 1];
+            for (int i = 0; i < strCurrency_CD.Length; i++) strCurrency_CD[i] = "";
+            decimal[] decAmount = new decimal[strCurrency_CD.Length];
+            int[] intCount = new int[strCurrency_CD.Length];
             int intIndex = 0;
             bool blMatchFlg = false;
             foreach (dramenix.client.cm.dataschema.dsVerifyData.ADJUSTRow row in this.dsVerifyData1.ADJUST.Rows)
@@ -1434,9 +1436,10 @@ namespace dramenix.client.cm.u8
                 }
                 strMsg += "];";
             }
-            strCurrency_CD = new string[] { "", "", "", "" };
-            decAmount = new decimal[] { new decimal(0.0), new decimal(0.0), new decimal(0.0), new decimal(0.0) };
-            intCount = new int[] { 0, 0, 0, 0 };
+            strCurrency_CD = new string[strCurrency_CD.Length];
+            for (int i = 0; i < strCurrency_CD.Length; i++) strCurrency_CD[i] = "";
+            decAmount = new decimal[strCurrency_CD.Length];
+            intCount = new int[strCurrency_CD.Length];
             intIndex = 0;
             foreach (dramenix.client.cm.dataschema.dsVerifyData.ADJUSTRow row in this.dsVerifyData1.ADJUST.Rows)
             {
@@ -1484,9 +1487,10 @@ namespace dramenix.client.cm.u8
         private void CalcTempCollectSum()
         {
             string strMsg = "";
-            string[] strCurrency_CD = new string[] { "", "", "", "" };
-            decimal[] decAmount = new decimal[] { new decimal(0.0), new decimal(0.0), new decimal(0.0), new decimal(0.0) };
-            int[] intCount = new int[] { 0, 0, 0, 0 };
+            string[] strCurrency_CD = new string[this.dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
+            for (int i = 0; i < strCurrency_CD.Length; i++) strCurrency_CD[i] = "";
+            decimal[] decAmount = new decimal[strCurrency_CD.Length];
+            int[] intCount = new int[strCurrency_CD.Length];
             int intIndex = 0;
             bool blMatchFlg = false;
 
@@ -1529,9 +1533,10 @@ namespace dramenix.client.cm.u8
                 }
                 strMsg += "];";
             }
-            strCurrency_CD = new string[] { "", "", "", "" };
-            decAmount = new decimal[] { new decimal(0.0), new decimal(0.0), new decimal(0.0), new decimal(0.0) };
-            intCount = new int[] { 0, 0, 0, 0 };
+            strCurrency_CD = new string[strCurrency_CD.Length];
+            for (int i = 0; i < strCurrency_CD.Length; i++) strCurrency_CD[i] = "";
+            decAmount = new decimal[strCurrency_CD.Length];
+            intCount = new int[strCurrency_CD.Length];
             intIndex = 0;
             foreach (dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow row in this.dsVerifyData1.TEMP_BANKACCT.Rows)
             {

@@ -292,9 +292,10 @@ namespace dramenix.client.cm.u8
 			int x =0;
 			//借方
 			string tmp_fee_sumMessage ="";
-			string[] tmp_currencycd ={"","","",""};
-			decimal[] tmp_amount ={0.0M,0.0M,0.0M,0.0M};
-			int[] tmp_count = {0,0,0,0};
+			string[] tmp_currencycd = new string[this.dsVerifyData1.ADJUST.Rows.Count + 1];
+			for (x = 0; x < tmp_currencycd.Length; x++) tmp_currencycd[x] = "";
+			decimal[] tmp_amount = new decimal[tmp_currencycd.Length];
+			int[] tmp_count = new int[tmp_currencycd.Length];
 			int tmp_pt = 0;
 			bool ifExist = false;
 			#region 币种统计
@@ -351,9 +352,10 @@ namespace dramenix.client.cm.u8
 
 			#region 貸方
 			// The accumulators are cleared so credit totals do not include debit amounts.
-			tmp_currencycd = new string[]{"","","",""};
-			tmp_amount = new decimal[]{0.0M,0.0M,0.0M,0.0M};
-			tmp_count = new int[]{0,0,0,0};
+			tmp_currencycd = new string[tmp_currencycd.Length];
+			for (x = 0; x < tmp_currencycd.Length; x++) tmp_currencycd[x] = "";
+			tmp_amount = new decimal[tmp_currencycd.Length];
+			tmp_count = new int[tmp_currencycd.Length];
 			tmp_pt =0;
 			
 			#region 币种统计
@@ -420,9 +422,10 @@ namespace dramenix.client.cm.u8
 			int x =0;
 			//借方
 			string tmp_fee_sumMessage ="";
-			string[] tmp_currencycd ={"","","",""};
-			decimal[] tmp_amount ={0.0M,0.0M,0.0M,0.0M};
-			int[] tmp_count = {0,0,0,0};
+			string[] tmp_currencycd = new string[this.dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
+			for (x = 0; x < tmp_currencycd.Length; x++) tmp_currencycd[x] = "";
+			decimal[] tmp_amount = new decimal[tmp_currencycd.Length];
+			int[] tmp_count = new int[tmp_currencycd.Length];
 			int tmp_pt = 0;
 			bool ifExist = false;
 			#region 币种统计
@@ -483,9 +486,10 @@ namespace dramenix.client.cm.u8
 
 			#region 貸方
 			// The arrays are cleared before the credit pass.
-			tmp_currencycd = new string[]{"","","",""};
-			tmp_amount = new decimal[]{0.0M,0.0M,0.0M,0.0M};
-			tmp_count = new int[]{0,0,0,0};
+			tmp_currencycd = new string[tmp_currencycd.Length];
+			for (x = 0; x < tmp_currencycd.Length; x++) tmp_currencycd[x] = "";
+			tmp_amount = new decimal[tmp_currencycd.Length];
+			tmp_count = new int[tmp_currencycd.Length];
 			tmp_pt =0;
 			
 			#region 币种统计
