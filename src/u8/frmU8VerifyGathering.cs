@@ -2468,10 +2468,9 @@ namespace dramenix.client.cm.u8
 				}
 				if(!blFlag)
 				{
-					// The first row of a currency is counted as selected whenever it has an
-					// amount, and an amount that is not null is added even when the row is
-					// unselected, so the shown count may differ from the selection.
-					if(row["CANCEL_AMOUNT"]==System.DBNull.Value)
+					// The first row of a currency is counted as selected only when it is
+					// selected and has an amount, like later rows.
+					if(!row.IsSelected || row["CANCEL_AMOUNT"]==System.DBNull.Value)
 					{
                         dtSum.Rows.Add(new object[] { row["CURRENCY_CD"], row["AMOUNT"], row["BALANCE"], 0.00m, 0 });
 					}

@@ -1315,9 +1315,9 @@ namespace dramenix.client.cm.u8
                 }
                 if (!bMatchedFlg)
                 {
-                    // The first row of a currency is counted by whether CANCEL_AMOUNT holds a
-                    // value. Later rows of that currency are counted by IsSelected.
-                    if (row["CANCEL_AMOUNT"] == System.DBNull.Value)
+                    // The first row of a currency is counted only when it is selected and
+                    // CANCEL_AMOUNT holds a value, like later rows of that currency.
+                    if (!row.IsSelected || row["CANCEL_AMOUNT"] == System.DBNull.Value)
                     {
                         dtCurrencySum.Rows.Add(new object[] { row["CURRENCY_CD"], row["AMOUNT"], row["BALANCE"], new decimal(0.00), 0 });
                     }
