@@ -509,8 +509,8 @@ namespace dramenix.client.cm.u8
                         item["AMOUNT"] = Convert.ToDecimal(item["AMOUNT"]) + row.AMOUNT;
                         item["BALANCE"] = Convert.ToDecimal(item["BALANCE"]) + row.BALANCE;
                         // Amount and balance add up over every row of the currency, but the
-                        // write-off amount and count only over ticked rows.
-                        if (!row.IsSelected)
+                        // write-off amount and count only over ticked rows that hold an amount.
+                        if (!row.IsSelected || row["CANCEL_AMOUNT"] == System.DBNull.Value)
                         {
                             break;
                         }

@@ -1219,15 +1219,13 @@ namespace dramenix.client.cm.u8
                         }
                         newRow["BALANCE"] = Convert.ToDecimal(newRow["BALANCE"]) + dBalance;
 
-                        // Unselected rows stop here, after their amount and balance are counted
+                        // Unselected rows, and ticked rows left without an amount (status Y or
+                        // zero balance), stop here, after their amount and balance are counted
                         // but before their cancel amount is added.
-                        if (pvRow.IsSelected == false)
+                        if (pvRow.IsSelected == false || pvRow["CANCEL_AMOUNT"] == System.DBNull.Value)
                         {
                             break;
                         }
-                        // pvRow.CANCEL_AMOUNT throws if the column is null. Selected rows normally
-                        // hold a value, because the change handlers tie IsSelected to a non-null,
-                        // non-zero amount.
                         newRow["CANCEL_AMOUNT"] = Convert.ToDecimal(newRow["CANCEL_AMOUNT"]) + pvRow.CANCEL_AMOUNT;
                         break;
                     }
