@@ -1263,9 +1263,10 @@ namespace dramenix.client.cm.u8
 			}
 			foreach(dsVerifyAcct.T_CM_VERIFYACCTRow vaRow in dsVerifyAcct1.T_CM_VERIFYACCT.Rows)
 			{
-				// The row being deleted is skipped by its detail id, so the resulting balance is
-				// the one that will apply after the deletion.
-				if (vaRow.VERIFYACCTDTL_ID != drDeleteRow.VERIFYACCTDTL_ID)
+				// The row being deleted is skipped by its detail id, and lines deleted earlier but
+				// not yet saved are skipped, so the resulting balance is the one that will apply
+				// after the deletion.
+				if (vaRow.RowState != DataRowState.Deleted && vaRow.VERIFYACCTDTL_ID != drDeleteRow.VERIFYACCTDTL_ID)
 				{
 					if (vaRow.DCMARK == "0")
 					{
