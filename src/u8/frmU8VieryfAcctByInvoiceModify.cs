@@ -277,7 +277,7 @@ namespace dramenix.client.cm.u8
 						}
                         // These amounts are read before Delete because the current values of a
                         // deleted DataRow can no longer be read. Save sends them to the server and
-                        // then clears them.
+                        // clears them once the server accepts the save.
                         str_invoice_AMOUNT = InvoiceRow["AMOUNT"].ToString();
                         str_invoice_CANCEL_AMOUNT = InvoiceRow["INVOICE_CANCEL_AMOUNT"].ToString();
 						InvoiceRow.Delete();
@@ -302,7 +302,8 @@ namespace dramenix.client.cm.u8
 					if (VerifyGatheringDeleteData(VerifyAcctRow))
 					{
 						// PREBANK_ID is captured before the row is deleted, for the same reason.
-						// Save sends it only when it is not empty and then clears it.
+						// Save sends it only when it is not empty and clears it once the server
+						// accepts the save.
 						if (VerifyAcctRow["PREBANK_ID"] != DBNull.Value)
 						{
 							str_PREBANK_ID = VerifyAcctRow.PREBANK_ID.ToString();
@@ -993,16 +994,11 @@ namespace dramenix.client.cm.u8
 			requestParam.Add("AUTOVOUCHER",strClose);
             requestParam.Add("INVOICE_CANCEL_AMOUNT", str_invoice_CANCEL_AMOUNT);
             requestParam.Add("INVOICE_AMOUNT", str_invoice_AMOUNT);
-            // These values are cleared straight after they are added, so the next save does not
-            // send amounts left over from an earlier deletion.
-            str_invoice_CANCEL_AMOUNT = string.Empty;
-            str_invoice_AMOUNT = string.Empty;
             
 			if (str_PREBANK_ID != string.Empty)
 			{
 				requestParam.Add("PREBANK_ID",str_PREBANK_ID);
 			}
-			str_PREBANK_ID = string.Empty;	
 			// The server gets exactly one bank row, carrying only the detail id and the batch
 			// number, whatever GetChanges put in this table.
 			dsSend.T_CM_BANKACCT.Clear();
@@ -1027,6 +1023,12 @@ namespace dramenix.client.cm.u8
 						// Changes are accepted only on success. After a failure the edits stay
 						// pending and can be sent again.
 						dsVerifyAcct1.AcceptChanges();
+						// These values are cleared only after a successful save, so the next save
+						// does not send amounts left over from an earlier deletion, while a failed
+						// one sends them again with the pending delete.
+						str_invoice_CANCEL_AMOUNT = string.Empty;
+						str_invoice_AMOUNT = string.Empty;
+						str_PREBANK_ID = string.Empty;
 						dsBankAcct1.T_CM_BANKACCT.Clear();
 						// The bank row is replaced with the server's copy, and the calling
 						// register form is updated when the screen was opened from it.
