@@ -1378,13 +1378,15 @@ namespace dramenix.client.cm.u8
                 lkpSubject.Argument = arrArgument;
 
                 // Records that are already settled are mostly locked. Amount and subject stay
-                // editable unless the record is closed, in which case saving is blocked too.
+                // editable unless the record is closed, in which case saving is blocked too. The
+                // amount may not go below the settled total.
                 if (drCurrentRow.CANCEL_STS != ConstCode.N)
                 {
                     btnNew.Enabled = false;
                     EnabledControls(false);
                     if (drCurrentRow.CLOSE_TAG != ConstCode.Y)
                     {
+                        dsBankAcct1.T_CM_BANKACCT.ColumnChanging += new System.Data.DataColumnChangeEventHandler(BankAcct_ColumnChanging);
                         numAmount.Enabled = true;
                         lkpSubject.Enabled = true;
                     }
