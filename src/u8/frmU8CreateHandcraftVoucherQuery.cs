@@ -156,7 +156,16 @@ namespace dramenix.client.cm.u8
 			}
 			dsU8CreateHandcraftVoucher1.T_CM_VOUCHERLIST.Clear();
 			// QueryWorkYYYYMM also sets WorkTiem, which the voucher is given.
-			DateTime DT = QueryWorkYYYYMM();
+			DateTime DT;
+			try
+			{
+				DT = QueryWorkYYYYMM();
+			}
+			catch (Exception ex)
+			{
+				DramenixApplication.ShowCustError(ex.Message);
+				return;
+			}
 			this.SendCommand(ActionIDAndOperation.ActionListFrmU8CreateHandcraftVoucher, new object[] { QUERYXML(), QueryExchangeRate(), dsU8CreateHandcraftVoucher1, "New", DT, dsU8CreateHandcraftVoucher3, WorkTiem });
 		}
 
@@ -176,7 +185,16 @@ namespace dramenix.client.cm.u8
 			{
 				lines.T_CM_VOUCHER.ImportRow(line);
 			}
-			DateTime DT = QueryWorkYYYYMM();
+			DateTime DT;
+			try
+			{
+				DT = QueryWorkYYYYMM();
+			}
+			catch (Exception ex)
+			{
+				DramenixApplication.ShowCustError(ex.Message);
+				return;
+			}
 			this.SendCommand(ActionIDAndOperation.ActionListFrmU8CreateHandcraftVoucher, new object[] { QUERYXML(), QueryExchangeRate(), dsU8CreateHandcraftVoucher1, "Update", lines, dsU8CreateHandcraftVoucher3, DT, WorkTiem, ROW[0]["PRINT_TIMES"].ToString() });
 		}
 
