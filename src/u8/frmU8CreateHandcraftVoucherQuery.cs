@@ -278,7 +278,7 @@ namespace dramenix.client.cm.u8
 			string WorkYYYY = DStime.Tables["T_CM_ACCOUNTPERIOD"].Rows[0]["WORKYYYY"].ToString();
 			string WorkMM = DStime.Tables["T_CM_ACCOUNTPERIOD"].Rows[0]["WORKMM"].ToString();
 			WorkTiem = WorkYYYY + "-" + WorkMM;
-			int work = Convert.ToInt32(WorkYYYY + WorkMM);
+			int work = Convert.ToInt32(WorkYYYY + WorkMM.PadLeft(2, '0'));
 			int today = Convert.ToInt32(DateTime.Today.ToString("yyyyMM"));
 			if (work == today)
 			{
