@@ -283,14 +283,15 @@ namespace dramenix.client.cm.u8
         private void LookupBox_DRowSelected(object obj, RowSelectedEventArgs e)
         {
             // Column 1 is the subject column in the order set up in InitDataGridColumns. Only the
-            // first row of the first returned table is read.
+            // first row of the first returned table is read. The grid row is looked up in the
+            // grid's bound view, so a sorted grid still writes to the picked line.
             int rowNo = dgrList.CurrentRowIndex;
             //科目
             if (dgrList.CurrentCell.ColumnNumber == 1)
             {
                 //获取科目对应的币种
                 Currency_cdValue = ((System.Data.DataSet)e.Data).Tables[0].Rows[0]["CURRENCY_CD"].ToString();
-                dsVerifyData1.ADJUST.Rows[rowNo]["SUBJECT_CURRENCY"] = Currency_cdValue;
+                ((DataView)((CurrencyManager)this.BindingContext[dgrList.DataSource, dgrList.DataMember]).List)[rowNo].Row["SUBJECT_CURRENCY"] = Currency_cdValue;
             }
         }
         #endregion
