@@ -2750,7 +2750,7 @@ namespace dramenix.client.cm.u8
 			string strInfo="";
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.EXCHANGERATERow row in this.dsVerifyData1.EXCHANGERATE.Rows)
 			{
-				strInfo=strInfo+row.CURRENCY_CD+":"+row.EXCHANGE_RATE.ToString("0.000000")+";";
+				strInfo=strInfo+row.CURRENCY_CD+":"+(row["EXCHANGE_RATE"]==System.DBNull.Value ? "" : row.EXCHANGE_RATE.ToString("0.000000"))+";";
 			}
 			this.lblExchangeRateSum.Text=strInfo;
 		}

@@ -1589,7 +1589,7 @@ namespace dramenix.client.cm.u8
             string strMsg = "";
             foreach (dramenix.client.cm.dataschema.dsVerifyData.EXCHANGERATERow row in this.dsVerifyData1.EXCHANGERATE.Rows)
             {
-                strMsg += row.CURRENCY_CD + ":" + row.EXCHANGE_RATE.ToString("0.000000") + ";";
+                strMsg += row.CURRENCY_CD + ":" + (row["EXCHANGE_RATE"] == System.DBNull.Value ? "" : row.EXCHANGE_RATE.ToString("0.000000")) + ";";
             }
             this.lblExchangeRateSum.Text = strMsg;
         }

@@ -562,7 +562,7 @@ namespace dramenix.client.cm.u8
 			string tmp_sumMessage ="";
 			foreach (dramenix.client.cm.dataschema.dsVerifyData.EXCHANGERATERow dr in dsVerifyData1.EXCHANGERATE.Rows)
 			{
-				tmp_sumMessage = tmp_sumMessage + dr.CURRENCY_CD +":" +dr.EXCHANGE_RATE.ToString("0.000000") + ";";
+				tmp_sumMessage = tmp_sumMessage + dr.CURRENCY_CD +":" +(dr["EXCHANGE_RATE"] == System.DBNull.Value ? "" : dr.EXCHANGE_RATE.ToString("0.000000")) + ";";
 			}
 
 			this.lblExchangeRateSum.Text = tmp_sumMessage;
