@@ -110,6 +110,7 @@ namespace dramenix.client.cm.u8
 		private string m_verifyrecord_funccode="";
 		private string check_Currency_cd=string.Empty;
 		private bool blnExcuteFlag=true;
+		private bool blnAdjustFromSave=false;
 		private COSCOCFW.Windows.Controls.Label lblBalance;
 		private COSCOCFW.Windows.Controls.Label label18;
 		private COSCOCFW.Windows.Controls.PanelControl panelControl8;
@@ -1392,6 +1393,7 @@ namespace dramenix.client.cm.u8
 		// 金额调整
 		private void btnAmountAdjust_Click(object sender, System.EventArgs e)
 		{
+			this.blnAdjustFromSave=false;
 			base.SendCommand(ACTION_AMOUNT_ADJUST,new object[]{this.dsVerifyData1,this.m_save_funccode});				
 		}
 
@@ -2074,6 +2076,7 @@ namespace dramenix.client.cm.u8
 		/// </summary>
 		private void Cancel_Save()
 		{
+			this.blnAdjustFromSave=true;
 			// LIMIT_PROFITLOSS is a factor applied to the accumulated credit sum; "-1" or empty
 			// means no limit.
 			decimal ldecLimitAmount=0m;
@@ -3418,9 +3421,12 @@ namespace dramenix.client.cm.u8
 						frmVerifyAdjust.Close();
 						this.SetExchangeRate();
 						this.CalcAdjustSum();
-                        // Returning from the adjustment dialog retries the save immediately, which
-                        // allows the save–adjust–save loop in Cancel_Save.
-                        this.Cancel_Save();
+                        // Returning from an adjustment dialog opened by the save prompt retries the
+                        // save immediately, which allows the save–adjust–save loop in Cancel_Save.
+                        if(this.blnAdjustFromSave)
+                        {
+                            this.Cancel_Save();
+                        }
 						break;
 					case ACTION_MORTAGAGE_RETURN:
 						this.dsVerifyData1.PREACCOUNT_COUNTERACT.Clear();

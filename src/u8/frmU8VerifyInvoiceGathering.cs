@@ -57,6 +57,7 @@ namespace dramenix.client.cm.u8
         /// </summary>
         private bool blnDifferCancelTag = false;
         private bool blnExcuteFlag = true;
+        private bool blnAdjustFromSave = false;
         #endregion
         #region properties
         private string StrLIMIT_AMOUNT
@@ -250,6 +251,7 @@ namespace dramenix.client.cm.u8
 
         private void btnAmountAdjust_Click(object sender, System.EventArgs e)
         {
+            blnAdjustFromSave = false;
             SendCommand(ACTION_AMOUNT_ADJUST, new object[] { dsVerifyData1, m_save_funccode }, ActionMode.NewModal);
         }
 
@@ -928,6 +930,7 @@ namespace dramenix.client.cm.u8
         /// </summary>
         private void Cancel_Save()
         {
+            blnAdjustFromSave = true;
             check_Currency_cd = dsVerifyData1.T_CM_BANKACCT[0]["CURRENCY_CD"].ToString();
             decimal decInvoiceAmount = new decimal(0.00);
 
@@ -2131,9 +2134,13 @@ namespace dramenix.client.cm.u8
                         this.dsVerifyData1.Merge(dsNew.ADJUST);
                         this.SetExchangeRate();
                         this.CalcAdjustSum();
-                        // Saving resumes right after adjustments return, which completes the
-                        // adjust-then-save path started in Cancel_Save.
-                        Cancel_Save();
+                        // When the adjustments were opened from the save prompt, saving resumes
+                        // right after they return, which completes the adjust-then-save path
+                        // started in Cancel_Save.
+                        if (blnAdjustFromSave)
+                        {
+                            Cancel_Save();
+                        }
                         break;
                     #endregion
                     #region 抵扣应付返回

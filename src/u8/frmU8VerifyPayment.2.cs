@@ -31,6 +31,7 @@ namespace dramenix.client.cm.u8 {
 		private string m_verifyrecord_funccode = "";
 		private string strSource = "";
 		private bool blnExcuteFlag = true;
+		private bool blnAdjustFromSave = false;
 		private string check_Currency_cd = string.Empty;
 		private bool BlCloseDoor {
 			get { return blCloseDoor; }
@@ -146,6 +147,7 @@ namespace dramenix.client.cm.u8 {
 		}
 
 		private void btnAmountAdjust_Click(object sender, System.EventArgs e) {
+			blnAdjustFromSave = false;
 			SendCommand(ACTION_AMOUNT_ADJUST, new object[]{dsVerifyData1,m_save_funccode},ActionMode.SyncReceive);
 		}
 		#region 抵扣应收

@@ -290,6 +290,7 @@ namespace dramenix.client.cm.u8
         /// </summary>
         private void Cancel_Save()
         {
+            blnAdjustFromSave = true;
             decimal decLIMIT_AMOUNT = 0.00M;
             // Records the bank entry's currency before the tolerance check. This reads row 0, so
             // the bank table must already hold a row.

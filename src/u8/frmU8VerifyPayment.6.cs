@@ -37,7 +37,11 @@ namespace dramenix.client.cm.u8
 						SetExchangeRate();
 						CalcAdjustSum();
 						//金额调整返回时，如果调整金额为0，则修改相关主表中调回前冲核销标志
-						Cancel_Save();
+						// Saving resumes only when the adjustment was opened from the save prompt.
+						if (blnAdjustFromSave)
+						{
+							Cancel_Save();
+						}
 						break;
 					case ACTION_MORTAGAGE_RETURN:
 						dsVerifyData1.PREACCOUNT_COUNTERACT.Clear();
