@@ -66,6 +66,7 @@ namespace dramenix.client.cm.u8
                                                                                                                   this.dgcVoyage,
                                                                                                                   this.dgcBlNo,
                                                                                                                   this.dgcCollecter,
+                                                                                                                  this.dgcSubjectCode,
                                                                                                                   this.dgcFeeCode,
                                                                                                                   this.dgcCurrency,
                                                                                                                   this.dgcIfSettle,
