@@ -1189,7 +1189,7 @@ namespace dramenix.client.cm.hx
 
 						// Rows after the first in a group add their offset amount only when they
 						// are selected. The first row of a group seeds CANCEL_AMOUNT below,
-						// whatever its selection.
+						// with zero when it is not selected.
 						if (dr.IsSelected == false)
 						{
 							break;
@@ -1222,7 +1222,7 @@ namespace dramenix.client.cm.hx
 					}
 
 
-					if (dr["CANCEL_AMOUNT"] == System.DBNull.Value)
+					if (dr.IsSelected == false || dr["CANCEL_AMOUNT"] == System.DBNull.Value)
 					{
 						decCancelAmount = 0.00M;
 					}

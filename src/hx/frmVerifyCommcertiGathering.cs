@@ -1385,8 +1385,8 @@ namespace dramenix.client.cm.hx
                 if (!blnExists)
                 {
                     // The first row of a currency creates its summary entry. A non-null
-                    // CANCEL_AMOUNT counts as one write-off, whether or not the row is selected.
-                    if (drPreAccount["CANCEL_AMOUNT"] == System.DBNull.Value)
+                    // CANCEL_AMOUNT counts as one write-off when the row is selected.
+                    if (!drPreAccount.IsSelected || drPreAccount["CANCEL_AMOUNT"] == System.DBNull.Value)
                     { dt.Rows.Add(drPreAccount["CURRENCY_CD"], drPreAccount["AMOUNT"], drPreAccount["BALANCE"], 0.00M, 0); }
                     else
                     { dt.Rows.Add(drPreAccount["CURRENCY_CD"], drPreAccount["AMOUNT"], drPreAccount["BALANCE"], drPreAccount["CANCEL_AMOUNT"], 1); }

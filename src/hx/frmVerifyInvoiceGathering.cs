@@ -1327,10 +1327,10 @@ namespace dramenix.client.cm.hx
 				}
 				if (!blHave)
 				{
-					// A null CANCEL_AMOUNT seeds the group with zero and a count of 0. A present
-					// value seeds it with that amount and a count of 1, whether or not the row is
-					// selected.
-					if (dr["CANCEL_AMOUNT"] == System.DBNull.Value)
+					// An unselected row or a null CANCEL_AMOUNT seeds the group with zero and a
+					// count of 0. A selected row with a value seeds it with that amount and a
+					// count of 1.
+					if (!dr.IsSelected || dr["CANCEL_AMOUNT"] == System.DBNull.Value)
 					{
 						dt.Rows.Add(new object[]{dr["CURRENCY_CD"],dr["AMOUNT"],dr["BALANCE"],0.00M,0});
 					}

@@ -68,8 +68,8 @@ namespace dramenix.client.cm.hx
 					}
 				}
 				// The first row for a (currency, fee) pair seeds the totals, and its settled
-				// amount counts even when the row is not selected. Only later rows for the same
-				// pair are filtered by IsSelected.
+				// amount counts only when the row is selected, as for later rows of the same
+				// pair.
 				if(!vfound)
 				{
 					if(this.dgcBalance.MappingName=="PREBANK_BALANCE")
@@ -86,7 +86,7 @@ namespace dramenix.client.cm.hx
 					}
 					// A null settled amount is taken as zero so that the decimal columns never
 					// hold DBNull, which the later Convert.ToDecimal calls rely on.
-					if(dr["CANCEL_AMOUNT"]==DBNull.Value)
+					if(!dr.IsSelected || dr["CANCEL_AMOUNT"]==DBNull.Value)
 					{
 						vCancelAmount=0.00M;
 					}
