@@ -479,7 +479,7 @@ namespace dramenix.client.cm.hx
 						
 						rowSum["AMOUNT"]=Convert.ToDecimal(rowSum["AMOUNT"])+row.AMOUNT;
 						rowSum["BALANCE"]=Convert.ToDecimal(rowSum["BALANCE"])+row.BALANCE;
-						if(row.IsSelected)
+						if(row.IsSelected && row["CANCEL_AMOUNT"]!=DBNull.Value)
 						{
 							rowSum["CANCEL_AMOUNT"]=Convert.ToDecimal(rowSum["CANCEL_AMOUNT"])+row.CANCEL_AMOUNT;
 							rowSum["SELECT_COUNT"]=Convert.ToInt16(rowSum["SELECT_COUNT"])+1;
