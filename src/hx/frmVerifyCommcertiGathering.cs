@@ -1420,9 +1420,9 @@ namespace dramenix.client.cm.hx
             int j;
 
             //币制,个数,额度
-            strMortagageCurrency = new string[4] { "", "", "", "" };
-            decMortagageAmount = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            intMortagageCount = new int[4] { 0, 0, 0, 0 };
+            strMortagageCurrency = new string[this.dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count + 1];
+            decMortagageAmount = new decimal[strMortagageCurrency.Length];
+            intMortagageCount = new int[strMortagageCurrency.Length];
 
             //统计抵扣应付
             intMortagageRows = 0;
@@ -1432,7 +1432,7 @@ namespace dramenix.client.cm.hx
                 if (drPreCounterAct.IsSelected)
                 {
                     blnHaveCurrency = false;
-                    // Slot intMortagageRows is still "" at this point, so the search also looks
+                    // Slot intMortagageRows is still empty at this point, so the search also looks
                     // one entry past the used ones without matching any real currency code.
                     for (i = 0; i <= intMortagageRows; i++)
                     {
@@ -1479,9 +1479,9 @@ namespace dramenix.client.cm.hx
             int j;
 
             //币制,个数,额度
-            strAdjustCurrency = new string[4] { "", "", "", "" };
-            decAdjustAmount = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            intAdjust = new int[4] { 0, 0, 0, 0 };
+            strAdjustCurrency = new string[this.dsVerifyData1.ADJUST.Rows.Count + 1];
+            decAdjustAmount = new decimal[strAdjustCurrency.Length];
+            intAdjust = new int[strAdjustCurrency.Length];
 
             //借方统计金额调整信息
             intAdjustRows = 0;
@@ -1525,9 +1525,9 @@ namespace dramenix.client.cm.hx
                 }
                 strCancelAdjustSum += "];";
             }
-            strAdjustCurrency = new string[4] { "", "", "", "" };
-            decAdjustAmount = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            intAdjust = new int[4] { 0, 0, 0, 0 };
+            strAdjustCurrency = new string[this.dsVerifyData1.ADJUST.Rows.Count + 1];
+            decAdjustAmount = new decimal[strAdjustCurrency.Length];
+            intAdjust = new int[strAdjustCurrency.Length];
             //贷方统计金额调整信息
             intAdjustRows = 0;
             blnHaveCurrency = false;
@@ -1587,9 +1587,9 @@ namespace dramenix.client.cm.hx
             int j;
 
             //币制,个数,额度
-            strTempCollectCurrency = new string[4] { "", "", "", "" };
-            decTempCollectAmount = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            intTempCollect = new int[4] { 0, 0, 0, 0 };
+            strTempCollectCurrency = new string[this.dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
+            decTempCollectAmount = new decimal[strTempCollectCurrency.Length];
+            intTempCollect = new int[strTempCollectCurrency.Length];
 
             //借方统计金额调整信息
             intTempCollectRows = 0;
@@ -1637,9 +1637,9 @@ namespace dramenix.client.cm.hx
                 strCancelTempCollectSum += "];";
             }
 
-            strTempCollectCurrency = new string[4] { "", "", "", "" };
-            decTempCollectAmount = new decimal[4] { 0.0M, 0.0M, 0.0M, 0.0M };
-            intTempCollect = new int[4] { 0, 0, 0, 0 };
+            strTempCollectCurrency = new string[this.dsVerifyData1.TEMP_BANKACCT.Rows.Count + 1];
+            decTempCollectAmount = new decimal[strTempCollectCurrency.Length];
+            intTempCollect = new int[strTempCollectCurrency.Length];
             //贷方统计金额调整信息
             intTempCollectRows = 0;
             blnHaveCurrency = false;

@@ -675,11 +675,11 @@ namespace dramenix.client.cm.hx
 		{
 			//计算调整金额合计 正调整：AdjustWriteOff 表 "0"
 			string strCancelAmount = "";
-			// There are four currency slots. The same arrays are reset and
-			// reused for the negative adjustments.
-			string[] strCurrency = {"","","",""};
-			decimal[] decCancelAmount = {.0m,.0m,.0m,.0m};
-			int[] iCount = {0,0,0,0};
+			// There is one slot per row plus a spare, so every distinct currency fits. The arrays
+			// are made anew for the negative adjustments.
+			string[] strCurrency = new string[dsVerifyData1.ADJUST.Rows.Count + 1];
+			decimal[] decCancelAmount = new decimal[strCurrency.Length];
+			int[] iCount = new int[strCurrency.Length];
 			int iIndex = 0;
 			bool boolHasCurrency = false;
 			if(dsVerifyData1.ADJUST.Rows.Count>0)
@@ -726,15 +726,9 @@ namespace dramenix.client.cm.hx
 			}	
 
 			//计算调整金额合计 负调整：AdjustWriteOff 表 "1"
-			strCurrency[0]="";strCurrency[1]="";strCurrency[2]="";strCurrency[3]="";
-			decCancelAmount[0] = .0m;
-			decCancelAmount[1] = .0m;
-			decCancelAmount[2] = .0m;
-			decCancelAmount[3] = .0m;
-			iCount[0] = 0;
-			iCount[1] = 0;
-			iCount[2] = 0;
-			iCount[3] = 0;
+			strCurrency = new string[strCurrency.Length];
+			decCancelAmount = new decimal[strCurrency.Length];
+			iCount = new int[strCurrency.Length];
 			iIndex = 0;
 			boolHasCurrency = false;
 

@@ -1358,10 +1358,10 @@ namespace dramenix.client.cm.hx
 		private void CalcMortagageSum()
 		{
 			string strTemp = "";			//Sum汇总字符串
-			// The arrays have four slots, one per distinct currency.
-			string[] strCurrencyList = new string[]{"","","",""};//币别集合
-			decimal[] decCurSum = new decimal[]{0.0M,0.0M,0.0M,0.0M};//申请金额集合
-			int[] intCurCount = new int[]{0,0,0,0};//核销记录条数合计
+			// The arrays have one slot per row plus a spare, so every distinct currency fits.
+			string[] strCurrencyList = new string[dsVerifyData1.PREACCOUNT_COUNTERACT.Rows.Count+1];//币别集合
+			decimal[] decCurSum = new decimal[strCurrencyList.Length];//申请金额集合
+			int[] intCurCount = new int[strCurrencyList.Length];//核销记录条数合计
 			int intItemCount = 0;			//记录数
 			bool blnHave=false;				//币种是否已经存储标识
 			foreach(dramenix.client.cm.dataschema.dsVerifyData.PREACCOUNT_COUNTERACTRow dr in dsVerifyData1.PREACCOUNT_COUNTERACT.Rows)
@@ -1411,9 +1411,9 @@ namespace dramenix.client.cm.hx
 		{
 			//借方。
 			string strTemp = "";			//Sum汇总字符串
-			string[] strCurrencyList = new string[]{"","","",""};//币别集合
-			decimal[] decCurSum = new decimal[]{0.0M,0.0M,0.0M,0.0M};//申请金额集合
-			int[] intCurCount = new int[]{0,0,0,0};//核销记录条数合计
+			string[] strCurrencyList = new string[dsVerifyData1.ADJUST.Rows.Count+1];//币别集合
+			decimal[] decCurSum = new decimal[strCurrencyList.Length];//申请金额集合
+			int[] intCurCount = new int[strCurrencyList.Length];//核销记录条数合计
 			int intItemCount = 0;			//记录数
 			bool blnHave=false;				//币种是否已经存储标识
 			//借方
@@ -1460,9 +1460,9 @@ namespace dramenix.client.cm.hx
 				strTemp = strTemp + "];";
 			}
 			//贷方。
-			strCurrencyList = new string[]{"","","",""};//币别集合
-			decCurSum = new decimal[]{0.0M,0.0M,0.0M,0.0M};//申请金额集合
-			intCurCount = new int[]{0,0,0,0};//核销记录条数合计
+			strCurrencyList = new string[strCurrencyList.Length];//币别集合
+			decCurSum = new decimal[strCurrencyList.Length];//申请金额集合
+			intCurCount = new int[strCurrencyList.Length];//核销记录条数合计
 			intItemCount = 0;			//记录数
 			blnHave=false;				//币种是否已经存储标识
 			//贷方
@@ -1518,9 +1518,9 @@ namespace dramenix.client.cm.hx
 		{
 			//借方。
 			string strTemp = "";			//Sum汇总字符串
-			string[] strCurrencyList = new string[]{"","","",""};//币别集合
-			decimal[] decCurSum = new decimal[]{0.0M,0.0M,0.0M,0.0M};//申请金额集合
-			int[] intCurCount = new int[]{0,0,0,0};//核销记录条数合计
+			string[] strCurrencyList = new string[dsVerifyData1.TEMP_BANKACCT.Rows.Count+1];//币别集合
+			decimal[] decCurSum = new decimal[strCurrencyList.Length];//申请金额集合
+			int[] intCurCount = new int[strCurrencyList.Length];//核销记录条数合计
 			int intItemCount = 0;			//记录数
 			bool blnHave=false;				//币种是否已经存储标识
 			//借方
@@ -1569,9 +1569,9 @@ namespace dramenix.client.cm.hx
 				strTemp = strTemp + "];";
 			}
 			//贷方。
-			strCurrencyList = new string[]{"","","",""};//币别集合
-			decCurSum = new decimal[]{0.0M,0.0M,0.0M,0.0M};//申请金额集合
-			intCurCount = new int[]{0,0,0,0};//核销记录条数合计
+			strCurrencyList = new string[strCurrencyList.Length];//币别集合
+			decCurSum = new decimal[strCurrencyList.Length];//申请金额集合
+			intCurCount = new int[strCurrencyList.Length];//核销记录条数合计
 			intItemCount = 0;			//记录数
 			blnHave=false;				//币种是否已经存储标识
 			//贷方
