@@ -113,11 +113,12 @@ namespace dramenix.client.cm.hx
 				}
 				decimal amt = System.Convert.ToDecimal(e.ProposedValue);
 				decimal bal = System.Convert.ToDecimal(e.Row["BALANCE"]);
-				// A zero amount is always rejected. With a positive balance, any other amount up
-				// to the balance is kept: with a balance of 100, 100 is accepted and 100.01 is
-				// rejected. With a negative balance, any negative amount is kept: with a balance
-				// of -30, -50 is accepted. With a zero balance, every amount is rejected.
-				if((amt == 0 ) || ( ((bal>0 && amt<=bal)|| ( bal<0 && amt<0))==false))
+				// A zero amount is always rejected. With a positive balance, any positive amount up
+				// to the balance is kept: with a balance of 100, 100 is accepted and 100.01 or -10 is
+				// rejected. With a negative balance, any negative amount down to the balance is kept:
+				// with a balance of -30, -20 is accepted and -50 is rejected. With a zero balance,
+				// every amount is rejected.
+				if((amt == 0 ) || ( ((bal>0 && amt>0 && amt<=bal)|| ( bal<0 && amt<0 && amt>=bal))==false))
 				{
 					DramenixApplication.ShowMessage("CM00601");
 					e.ProposedValue= e.Row["CANCEL_AMOUNT"];

@@ -679,11 +679,11 @@ namespace dramenix.client.cm.hx
 				decimal _balanceValue = Convert.ToDecimal(e.Row["BALANCE"]);
 				// Zero is always rejected. With a positive BALANCE any positive amount up to BALANCE
 				// passes: for BALANCE 100, 100 is kept and 150 reverts. With a negative BALANCE
-				// only negative amounts pass, and there is no lower bound. A zero BALANCE rejects
-				// every amount.
+				// only negative amounts down to BALANCE pass: for BALANCE -100, -100 is kept and
+				// -150 reverts. A zero BALANCE rejects every amount.
 				if (_proposedValue == 0 
 					|| !(((_balanceValue > 0) && (_proposedValue > 0) && (_proposedValue <= _balanceValue))
-					|| ((_balanceValue < 0) && (_proposedValue < 0))))
+					|| ((_balanceValue < 0) && (_proposedValue < 0) && (_proposedValue >= _balanceValue))))
 				{
 					DramenixApplication.ShowMessage("CM00601");
 					e.ProposedValue = e.Row["CANCEL_AMOUNT"];

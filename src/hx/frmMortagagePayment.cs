@@ -687,9 +687,10 @@ namespace dramenix.client.cm.hx
 
 		/// <summary>
 		/// Checks a proposed CANCEL_AMOUNT before it is stored. A non-empty value is accepted only
-		/// when it is nonzero and either the allowed balance is positive and the value does not
-		/// exceed it, or the balance is negative and the value is negative too. A rejected value is
-		/// reset to the row's current amount, so the cell keeps its old content.
+		/// when it is nonzero and either the allowed balance is positive and the value is positive
+		/// and does not exceed it, or the balance is negative and the value is negative and not
+		/// below it. A rejected value is reset to the row's current amount, so the cell keeps its
+		/// old content.
 		/// </summary>
 		private void PREACCOUNT_COUNTERACT_ColumnChanging(object sender, DataColumnChangeEventArgs e)
 		{
@@ -704,8 +705,8 @@ namespace dramenix.client.cm.hx
 					decimal decAllowedBalance = Convert.ToDecimal(e.Row["ALLOWED_BALANCE"]);
 
 					if (decProposedValue == 0
-						|| (! (decAllowedBalance > 0 && decProposedValue <= decAllowedBalance))
-						&& (! (decAllowedBalance < 0 && decProposedValue < 0)))
+						|| (! (decAllowedBalance > 0 && decProposedValue > 0 && decProposedValue <= decAllowedBalance))
+						&& (! (decAllowedBalance < 0 && decProposedValue < 0 && decProposedValue >= decAllowedBalance)))
 					{
 						DramenixApplication.ShowMessage("CM00601");
 						e.ProposedValue = e.Row["CANCEL_AMOUNT"];

@@ -1806,12 +1806,13 @@ namespace dramenix.client.cm.hx
 					decPRE_CANCEL_AMOUNT = Convert.ToDecimal(this.IsNull(e.ProposedValue,0));
 					decPRE_CANCEL_BALANCE  = Convert.ToDecimal(this.IsNull(e.Row["PRE_CANCEL_BALANCE"],0));
 					// An entered amount is accepted only if it is nonzero and, for a positive
-					// balance, does not exceed it (balance 100 allows 0.01 to 100), or, for a
-					// negative balance, is itself negative. Any other value shows CM01906 and
+					// balance, is positive and does not exceed it (balance 100 allows 0.01 to 100),
+					// or, for a negative balance, is negative and not below it (balance -100 allows
+					// -100 to -0.01). Any other value shows CM01906 and
 					// clears the row's selection, which in turn clears the amount through the
 					// SELECT_ID handler.
 					if (decPRE_CANCEL_AMOUNT == 0
-						|| !((decPRE_CANCEL_BALANCE>0 && decPRE_CANCEL_AMOUNT<=decPRE_CANCEL_BALANCE)|| (decPRE_CANCEL_BALANCE<0 && decPRE_CANCEL_AMOUNT<0)))
+						|| !((decPRE_CANCEL_BALANCE>0 && decPRE_CANCEL_AMOUNT>0 && decPRE_CANCEL_AMOUNT<=decPRE_CANCEL_BALANCE)|| (decPRE_CANCEL_BALANCE<0 && decPRE_CANCEL_AMOUNT<0 && decPRE_CANCEL_AMOUNT>=decPRE_CANCEL_BALANCE)))
 					{
 						DramenixApplication.ShowMessage("CM01906");
 						e.Row["SELECT_ID"] = false;

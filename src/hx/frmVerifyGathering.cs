@@ -408,14 +408,15 @@ namespace dramenix.client.cm.hx
 				}
 				// A new settled amount is accepted only when it is nonzero and matches the sign of
 				// the outstanding balance. For a positive balance it must also not exceed that
-				// balance. Example: balance 500 accepts 1 to 500. Balance -200 accepts any
-				// negative value. Otherwise the old value is put back through ProposedValue.
+				// balance, and for a negative balance not go below it. Example: balance 500 accepts
+				// 1 to 500. Balance -200 accepts -200 to -0.01. Otherwise the old value is put back
+				// through ProposedValue.
 				decimal canAmount = System.Convert.ToDecimal(e.ProposedValue);
 				decimal canBalance = System.Convert.ToDecimal(e.Row["BALANCE"]);
 				//不满足以下条件时,则不允许改变
 				if ( canAmount==0 || 
 					!((canBalance >0 && canAmount>0 && canAmount<=canBalance)
-					|| (canBalance<0 && canAmount<0))
+					|| (canBalance<0 && canAmount<0 && canAmount>=canBalance))
 					)
 				{
 					//冲销金额 不能等于0或 余额余额的符号不相同
