@@ -615,10 +615,10 @@ namespace dramenix.client.cm.hx
             this.errorProvider.DataMember = "TEMP_BANKACCT";
             dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow row =
                 (dramenix.client.cm.dataschema.dsVerifyData.TEMP_BANKACCTRow)e.Row;
-            // Typing a positive write-off amount ticks the row. The ColumnChanged handler is
+            // Typing a non-zero write-off amount ticks the row. The ColumnChanged handler is
             // detached while IsSelected is set, because otherwise the IsSelected branch below
             // would run and overwrite the typed amount with the full balance.
-            if (e.Column.ColumnName == "CANCEL_AMOUNT" && row["CANCEL_AMOUNT"] != System.DBNull.Value && row.CANCEL_AMOUNT > 0)
+            if (e.Column.ColumnName == "CANCEL_AMOUNT" && row["CANCEL_AMOUNT"] != System.DBNull.Value && row.CANCEL_AMOUNT != 0)
             {
                 // Detach and reattach must stay paired. If an exception is thrown between them the
                 // handler stays detached for the life of the form.
