@@ -419,6 +419,12 @@ namespace dramenix.client.cm.hx
 				DramenixApplication.ShowMessage("CM01905");
 				return false;
 			}
+			// The selected total may not exceed the bill's remaining balance.
+			if (decSelSumAmount > decBalanceAmount)
+			{
+				DramenixApplication.ShowMessage("CM01914");
+				return false;
+			}
 			// The copied charge rows are accepted first so that resetting SELECT_ID below marks
 			// them Modified rather than Added.
 			dsTemp.T_CM_PREACCOUNT.AcceptChanges();
