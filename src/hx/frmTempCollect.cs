@@ -839,7 +839,7 @@ namespace dramenix.client.cm.hx
                 // bank account currency and the currency box is locked. This relies on
                 // T_CM_BANKACCT holding at least one row and on QUERYCON already having its row
                 // from the constructor's ClearQueryCon.
-                if (dsVerify.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG != "Y")
+                if (dsVerify.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() != "Y")
                 {
                     dsBankAcctQuery1.QUERYCON[0].CURRENCY_CD =dsVerify.T_CM_BANKACCT[0].CURRENCY_CD;
                     cmbCurrency.ReadOnly = true;

@@ -170,7 +170,7 @@ namespace dramenix.client.cm.hx
 					dsVerifyData ds = (dsVerifyData)objParam[0];
 					this.dsVerifyData1.Merge(ds.TEMP_BANKACCT);
 					// This needs at least one T_CM_BANKACCT row in the passed data set.
-					if(ds.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG !="Y")
+					if(ds.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() !="Y")
 					{
 						this.dsBankAcctQuery1.QUERYCON[0].CURRENCY_CD = ds.T_CM_BANKACCT[0].CURRENCY_CD;
 						this.cmbCurrency.Enabled =false;

@@ -526,7 +526,7 @@ namespace dramenix.client.cm.hx
 				// The first line takes the bank account's currency unless DIFFER_CANCEL_TAG is
 				// "Y". In that case the user must pick a currency, because Execute leaves the
 				// currency column editable only then.
-				if(dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG != "Y")
+				if(dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() != "Y")
 				{
 					row.CURRENCY_CD = dsVerifyData1.T_CM_BANKACCT[0].CURRENCY_CD;
 				}
@@ -721,7 +721,7 @@ namespace dramenix.client.cm.hx
                     // objParam[0] must be a dsVerifyData holding at least one T_CM_BANKACCT row.
                     // Add, ValidateDataGrid and the next line all read row 0.
                     this.dsVerifyData1.Merge((DataSet)(dsVerifyData)objParam[0]);
-                    if (dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG != "Y")
+                    if (dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() != "Y")
                     {
                         // Outside the differ-cancel case the currency is fixed by the bank
                         // account. objParam[2], if given, then limits the subject lookup to that

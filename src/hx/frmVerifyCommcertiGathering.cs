@@ -2241,7 +2241,7 @@ namespace dramenix.client.cm.hx
                         dsVerifyData.EXCHANGERATE.Clear();
                         dsVerifyData1.Merge(dsVerifyData);
                         //当前公司汇兑损益处理
-                        blnDifferCancelTag = dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y";
+                        blnDifferCancelTag = dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y";
                         // objParam[1] must be the calling frmGatheringRegister. It is used to
                         // refresh the caller's status after a save and to reset its selection on
                         // close.

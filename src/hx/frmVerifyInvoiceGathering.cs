@@ -2219,7 +2219,7 @@ namespace dramenix.client.cm.hx
 						ds.EXCHANGERATE.Clear();
 						dsVerifyData1.Merge(ds);
 						//是否使用汇兑损益科目，T-是，变动核销；F-否，不变动核销。
-						blnDifferCancelTag = dsVerifyData1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y";
+						blnDifferCancelTag = dsVerifyData1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y";
                         // objParam[1] must be the opening register screen; it is updated after
                         // saves and told when this form closes.
                         frmMain = (dramenix.client.cm.hx.frmGatheringRegister)objParam[1];

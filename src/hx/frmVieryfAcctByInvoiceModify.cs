@@ -1627,7 +1627,7 @@ namespace dramenix.client.cm.hx
                             string strCloseTag = dsBankAcct1.T_CM_BANKACCT[0].CLOSE_TAG;
                             // Both mode flags are fixed when the screen loads. Changing the bank
                             // row afterwards does not switch the calculation mode.
-                            blnDifferCancelTag = (dsBankAcct1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y");
+                            blnDifferCancelTag = (dsBankAcct1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y");
                             boolTransfer = (dsBankAcct1.T_CM_BANKACCT[0].ACCOUNT_TYPE == "2");
                             if (objParam.Length > 2)
                             {

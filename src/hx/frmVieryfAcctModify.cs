@@ -2053,7 +2053,7 @@ namespace dramenix.client.cm.hx
                 string bankaccount_type = dsBankAcct1.T_CM_BANKACCT[0].CLOSE_TAG;
                 // The cross-currency and transfer flags are read once here and are not updated
                 // when the bound check box changes.
-                blnDifferCancelTag = dsBankAcct1.T_CM_BANKACCT[0].DIFFER_CANCEL_TAG == "Y";
+                blnDifferCancelTag = dsBankAcct1.T_CM_BANKACCT[0]["DIFFER_CANCEL_TAG"].ToString() == "Y";
 
                 boolTransfer = dsBankAcct1.T_CM_BANKACCT[0].ACCOUNT_TYPE == "2";//转账方式只能核销金额相同的核销项
                 if (objParam.Length > 2)
