@@ -168,6 +168,7 @@ namespace dramenix.client.cm.hx
         /// Query catches its own exceptions, so this flag is always reset after a query.
         /// </summary>
         private bool blnExcuteFlag = true;//同一时间防止用户多点击重复查询，采用此方法规避
+        private bool blnAdjustFromSave = false;//金额调整画面是否由保存确认打开。
 
         public frmVerifyCommcertiGathering()
         {
@@ -251,6 +252,7 @@ namespace dramenix.client.cm.hx
         private void btnAmountAdjust_Click(object sender, EventArgs e)
         {
             //调用子窗口
+            blnAdjustFromSave = false;
             base.SendCommand(ACTION_AMOUNT_ADJUST, new object[] { this.dsVerifyData1, this.m_save_funccode }, COSCOCFW.Windows.ActionMode.Submit);
         }
 
@@ -989,6 +991,7 @@ namespace dramenix.client.cm.hx
         private void Cancel_Save()
         {
             decimal amount = 0.00M;
+            blnAdjustFromSave = true;
             
             //平损界限：发票/预收款收款核销的核销余额在规定范围之内可以直接核销完成
             check_Currency_cd = dsVerifyData1.T_CM_BANKACCT[0]["CURRENCY_CD"].ToString();
@@ -2284,10 +2287,13 @@ namespace dramenix.client.cm.hx
                         SetExchangeRate();
                         CalcAdjustSum();
 
-                        // Returning from the adjustment window goes straight back into the save
-                        // flow. The user is asked about the remaining balance again with the new
-                        // adjustments included.
-                        Cancel_Save();
+                        // Returning from an adjustment window opened by the save prompt goes back
+                        // into the save flow. The user is asked about the remaining balance again
+                        // with the new adjustments included.
+                        if (blnAdjustFromSave)
+                        {
+                            Cancel_Save();
+                        }
                         break;
                     //---金额调整
 

@@ -255,6 +255,7 @@ namespace dramenix.client.cm.hx
 
 		private void Cancel_Save()
 		{
+			blnAdjustFromSave=true;
 			//根据管理参数设置 判断 系统产生的汇兑损益是否可以接受
 			
 				check_Currency_cd = dsVerifyData1.T_CM_BANKACCT[0]["CURRENCY_CD"].ToString();

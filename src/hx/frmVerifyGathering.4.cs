@@ -251,7 +251,10 @@ namespace dramenix.client.cm.hx
                         // new foreign-currency row needs its rate entry first.
                         this.SetExchangeRate();
                         this.CalcAdjustSum();
-                        this.Cancel_Save();
+                        if (this.blnAdjustFromSave)
+                        {
+                            this.Cancel_Save();
+                        }
                         break;
                     case ACTION_MORTAGAGE_RETURN:
                         this.dsVerifyData1.PREACCOUNT_COUNTERACT.Clear();

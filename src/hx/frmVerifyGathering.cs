@@ -176,6 +176,8 @@ namespace dramenix.client.cm.hx
 		#endregion		
 
 		private bool blnExcuteFlag=true;
+		//金额调整画面是否由保存确认打开。
+		private bool blnAdjustFromSave=false;
 		public frmVerifyGathering()
 		{
 			//
@@ -303,6 +305,7 @@ namespace dramenix.client.cm.hx
 			//参数1：核销数据集
 			//参数2：金额调整的功能点
 			//参数3：当前的币别
+			this.blnAdjustFromSave=false;
 			this.SendCommand(ACTION_AMOUNT_ADJUST,new object[]{this.dsVerifyData1,this.m_save_funccode,this.cmbCurrency.SelectedValue},ActionMode.Direct);
 		}
 
