@@ -211,8 +211,8 @@ namespace dramenix.client.cm.hx
         /// </summary>
         private void CHECK()
         {
-            int num = 0;
-            int num2 = 0;
+            decimal num = 0;
+            decimal num2 = 0;
             int count = this.dsMakeCreateVoucherList1.T_CM_VOUCHER.Rows.Count;
             dsMakeCreateVoucherList.T_CM_VOUCHERRow first = null;
             if (count != 0)
@@ -233,11 +233,11 @@ namespace dramenix.client.cm.hx
                     // credit lines add CREDIT_AMT. Debits 100 + 50 against one credit of 150 pass.
                     if (this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CHECK"].ToString() == "Y")
                     {
-                        num2 += Convert.ToInt32(this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["DEBIT_AMT"]);
+                        num2 += Convert.ToDecimal(this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["DEBIT_AMT"]);
                     }
                     else
                     {
-                        num += Convert.ToInt32(this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CREDIT_AMT"]);
+                        num += Convert.ToDecimal(this.dsMakeCreateVoucherList1.T_CM_VOUCHER[i]["CREDIT_AMT"]);
                     }
                     // Every line's currency and work month must match the first line. Both sides are
                     // trimmed, so trailing spaces don't cause a mismatch.
