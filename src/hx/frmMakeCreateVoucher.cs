@@ -358,10 +358,10 @@ namespace dramenix.client.cm.hx
                 DialogResult result = DramenixApplication.ShowMessage("CM01804", MessageBoxButtons.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
-                    // With Yes the form closes even when CHECK rejects the voucher or the server
+                    // With Yes the form stays open when CHECK rejects the voucher or the server
                     // call fails.
                     this.CHECK();
-                    e.Cancel = false;
+                    e.Cancel = DataSetHasChanged(this.dsMakeCreateVoucherList1);
                 }
                 if (result == DialogResult.No)
                 {
