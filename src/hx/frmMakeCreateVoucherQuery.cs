@@ -654,6 +654,7 @@ namespace dramenix.client.cm.hx
                 // Deleted row in the change set that DELECTXML builds with GetChanges.
                 row.Delete();
                 DELECTXML();
+                if (row.RowState == DataRowState.Deleted) row.RejectChanges();
             }
         }
         /// <summary>
@@ -858,8 +859,7 @@ namespace dramenix.client.cm.hx
                 {
                     case "00":
                         // AcceptChanges runs on success only, and it removes the Deleted row from
-                        // the table. On any other code the row stays marked Deleted and hidden
-                        // from the grid, and it is sent again with the next delete.
+                        // the table. On any other code the caller restores the row.
                         this.dsMakeCreateVoucher1.AcceptChanges();
                         break;
                     case "40":
