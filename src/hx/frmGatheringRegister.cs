@@ -2344,8 +2344,9 @@ namespace dramenix.client.cm.hx
 						// it as one literal. The matches come back ordered by CANCEL_RESOURCE. A
 						// null batch number gives the filter BATCH_NO=''.
 						drVerifyGroup = dsVerifyAcct.T_CM_VERIFYACCT.Select("BATCH_NO='" + (drPrint.BATCH_NO == null ? null : drPrint.BATCH_NO.Replace("'", "''")) + "'","CANCEL_RESOURCE");
-						// The three counts restart for each bank entry.
+						// The three counts and the per-currency totals restart for each bank entry.
 						gatheringNum = mortgageNum = otherNum = 0;
+						dtGathering.Clear(); dtMortgage.Clear(); dtOther.Clear();
 						foreach (DataRow drBankAcctDtl in drVerifyGroup)
 						{
 							dramenix.client.cm.dataschema.dsVerifyAcct.T_CM_VERIFYACCTRow drVerifyAcct = (dramenix.client.cm.dataschema.dsVerifyAcct.T_CM_VERIFYACCTRow) drBankAcctDtl;
