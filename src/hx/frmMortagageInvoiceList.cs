@@ -953,7 +953,7 @@ namespace dramenix.client.cm.hx
 			// 
 			// dataGridTableStyle1
 			// 
-			this.dataGridTableStyle1.DataGrid = this.dgrAccountInfo;
+			this.dataGridTableStyle1.DataGrid = this.dgrInvoice;
 			this.dataGridTableStyle1.GridColumnStyles.AddRange(new System.Windows.Forms.DataGridColumnStyle[] {
 																												  this.dgcInvoiceId_Invoice,
 																												  this.dgcCancelSts_Invoice,
