@@ -511,13 +511,10 @@ namespace dramenix.client.cm.hx
 				bool bFind = false;
 				foreach(dsPaymentPreaccountToIncome.T_CM_PREACCOUNTRow row in rows)
 				{
-					bFind = false;
+					bFind = row.CURRENCY_CD == "CNY";
 					foreach(dsPaymentPreaccountToIncome.EXCHANGERATERow exchange in dsPaymentPreaccountToIncome1.EXCHANGERATE.Rows)
 					{
-						// CNY rows never get a rate row. The check passes as soon as EXCHANGERATE
-						// has any row at all, and for an empty table it falls through to add one.
-						// So a CNY-only selection gets a CNY rate row only when the table is
-						// empty.
+						// CNY rows never get a rate row, also when EXCHANGERATE is still empty.
 						if(row.CURRENCY_CD == exchange.CURRENCY_CD || row.CURRENCY_CD == "CNY")
 						{
 							bFind = true;
