@@ -325,9 +325,10 @@ namespace dramenix.client.cm.hx
 						row.SetColumnError(column.ColumnName, "");
 					}
 
-					// SUBJECT_CURRENCY is set when a subject is picked from the lookup. A line is
-					// compared only when it has a subject currency, a currency and a subject. The
-					// first mismatch shows a message and ends validation.
+					// SUBJECT_CURRENCY is set when a subject is picked from the lookup or copied from
+					// the previous line by Add. A line is compared only when it has a subject
+					// currency, a currency and a subject. The first mismatch shows a message and
+					// ends validation.
 					if( (row["SUBJECT_CURRENCY"].ToString() != "") && 
 						(row["CURRENCY_CD"].ToString()!="") &&
 						(row["SUBJECT_CD"].ToString()!=""))
@@ -515,6 +516,7 @@ namespace dramenix.client.cm.hx
 				row["DESCRIPTION"] = privateRow["DESCRIPTION"];
 				row["ORDER_TYPE"] = privateRow["ORDER_TYPE"];
 				row["SUBJECT_CD"] = privateRow["SUBJECT_CD"];
+				row["SUBJECT_CURRENCY"] = privateRow["SUBJECT_CURRENCY"];
 				row["COLLECTER_CD"] = privateRow["COLLECTER_CD"];
 				row["COLLECTER"] = privateRow["COLLECTER"];
 				row["FACT_COLLECTER_CD"] = privateRow["FACT_COLLECTER_CD"];
