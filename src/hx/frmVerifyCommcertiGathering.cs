@@ -1701,7 +1701,7 @@ namespace dramenix.client.cm.hx
             foreach (dramenix.client.cm.dataschema.dsVerifyData.EXCHANGERATERow drExchangeRate in this.dsVerifyData1.EXCHANGERATE.Rows)
             {
                 // Rates are shown with six decimals, matching the precision of the bank rate box.
-                strExchangeRateSum += drExchangeRate.CURRENCY_CD + ":" + drExchangeRate.EXCHANGE_RATE.ToString("0.000000") + ";";
+                strExchangeRateSum += drExchangeRate.CURRENCY_CD + ":" + (drExchangeRate["EXCHANGE_RATE"] == DBNull.Value ? "" : drExchangeRate.EXCHANGE_RATE.ToString("0.000000")) + ";";
             }
             lblExchangeRateSum.Text = strExchangeRateSum;
         }

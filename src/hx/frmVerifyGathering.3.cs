@@ -168,7 +168,7 @@ namespace dramenix.client.cm.hx
             foreach (dsVerifyData.EXCHANGERATERow dt in dsVerifyData1.EXCHANGERATE.Rows)
             {
                 // Rates are shown to six decimals in table row order, e.g. "USD:7.123400;".
-                strSIGN = strSIGN + dt.CURRENCY_CD + ":" + dt.EXCHANGE_RATE.ToString("0.000000") + ";";
+                strSIGN = strSIGN + dt.CURRENCY_CD + ":" + (dt["EXCHANGE_RATE"] == DBNull.Value ? "" : dt.EXCHANGE_RATE.ToString("0.000000")) + ";";
             }
             lblExchangeRateSum.Text = strSIGN;
 

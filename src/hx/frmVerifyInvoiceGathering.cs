@@ -1630,7 +1630,7 @@ namespace dramenix.client.cm.hx
 			{
 				// Rates are shown with six decimals, matching the precision of the bank rate input
 				// box.
-				strTemp = strTemp + dr.CURRENCY_CD + ":" + dr.EXCHANGE_RATE.ToString("0.000000") + ";";
+				strTemp = strTemp + dr.CURRENCY_CD + ":" + (dr["EXCHANGE_RATE"] == DBNull.Value ? "" : dr.EXCHANGE_RATE.ToString("0.000000")) + ";";
 			}
 			lblExchangeRateSum.Text = strTemp;
 		}

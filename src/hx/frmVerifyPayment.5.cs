@@ -462,7 +462,7 @@ namespace dramenix.client.cm.hx
             {
                 // Rates are shown to six decimal places, for example "USD:7.123400;", in table row
                 // order.
-                vExchangeRateSummary=vExchangeRateSummary+dr.CURRENCY_CD+":"+dr.EXCHANGE_RATE.ToString("0.000000")+";";
+                vExchangeRateSummary=vExchangeRateSummary+dr.CURRENCY_CD+":"+(dr["EXCHANGE_RATE"]==DBNull.Value?"":dr.EXCHANGE_RATE.ToString("0.000000"))+";";
             }
             this.lblExchangeRateSum.Text=vExchangeRateSummary;
 		}
