@@ -250,8 +250,8 @@ namespace dramenix.client.cm.hx
                                 }
                             }
                             // These values are read before Delete because a deleted row's current
-                            // values can no longer be read. Save sends them and then clears them,
-                            // so they belong to this one row.
+                            // values can no longer be read. Save sends them and clears them once
+                            // the server accepts the save.
                             str_invoice_AMOUNT = drDeleteRow["AMOUNT"].ToString();
                             str_invoice_CANCEL_AMOUNT = drDeleteRow["INVOICE_CANCEL_AMOUNT"].ToString();
                             drDeleteRow.Delete();
@@ -297,7 +297,7 @@ namespace dramenix.client.cm.hx
                         if (VerifyGatheringDeleteData(drDeleteRow))
                         {
                             // PREBANK_ID is passed to Save only when the row has one. Save clears
-                            // it after use so it cannot carry over to the next row.
+                            // it once the server accepts the save.
                             if (drDeleteRow["PREBANK_ID"] != DBNull.Value)
                             {
                                 str_PREBANK_ID = drDeleteRow.PREBANK_ID.ToString();
@@ -1065,15 +1065,10 @@ namespace dramenix.client.cm.hx
 
             ((System.Collections.Hashtable)RequestParas).Add("INVOICE_CANCEL_AMOUNT", str_invoice_CANCEL_AMOUNT);
             ((System.Collections.Hashtable)RequestParas).Add("INVOICE_AMOUNT", str_invoice_AMOUNT);
-            // These are cleared as soon as they have been copied into the request, so a later save
-            // cannot resend the amounts of an invoice deleted earlier.
-            str_invoice_CANCEL_AMOUNT = string.Empty;
-            str_invoice_AMOUNT = string.Empty;
             if (str_PREBANK_ID != string.Empty)
             {
                 ((System.Collections.Hashtable)RequestParas).Add("PREBANK_ID", str_PREBANK_ID);
             }
-            str_PREBANK_ID = string.Empty;
             // 发送给后台的数据值
             dsSend.T_CM_BANKACCT.Clear();
             dataschema.dsVerifyAcct.T_CM_BANKACCTRow drNew = dsSend.T_CM_BANKACCT.NewT_CM_BANKACCTRow();
@@ -1091,6 +1086,11 @@ namespace dramenix.client.cm.hx
                             // Local changes are accepted only when the result code is "00". On any
                             // other code the rows stay pending and go out again on the next save.
                             dsVerifyAcct1.AcceptChanges();
+                            // These are cleared only once the server accepts the save, so a later
+                            // save cannot resend the amounts of an invoice deleted earlier.
+                            str_invoice_CANCEL_AMOUNT = string.Empty;
+                            str_invoice_AMOUNT = string.Empty;
+                            str_PREBANK_ID = string.Empty;
                             // The bank row is replaced by the server's copy, and the registering
                             // form, when one was passed in, gets the same row.
                             dsBankAcct1.T_CM_BANKACCT.Clear();
