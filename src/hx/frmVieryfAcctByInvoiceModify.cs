@@ -1312,10 +1312,9 @@ namespace dramenix.client.cm.hx
 
             foreach (dsVerifyAcct.T_CM_VERIFYACCTRow drVerifyAcct in dsVerifyAcct1.T_CM_VERIFYACCT.Rows)
             {
-                // The line being deleted is left out by id. Deleted rows are not skipped here, so
-                // a line already marked deleted earlier in the same loop makes this loop throw,
-                // and the catch in btnDelete_Click reports it.
-                if (drVerifyAcct.VERIFYACCTDTL_ID != drDeleteRow.VERIFYACCTDTL_ID)    // 排除要删除的金额
+                // The line being deleted is left out by id. Lines deleted earlier but not yet saved
+                // are skipped.
+                if (drVerifyAcct.RowState != DataRowState.Deleted && drVerifyAcct.VERIFYACCTDTL_ID != drDeleteRow.VERIFYACCTDTL_ID)    // 排除要删除的金额
                 {
                     if (drVerifyAcct.DCMARK == "0" && drVerifyAcct["EXCHANGE_RATE"] != System.DBNull.Value)    // 借方无需合计
                     {
@@ -1390,6 +1389,7 @@ namespace dramenix.client.cm.hx
 
             foreach (dsVerifyAcct.T_CM_VERIFYACCTRow drVerifyAcct in dsVerifyAcct1.T_CM_VERIFYACCT.Rows)
             {
+                if (drVerifyAcct.RowState == DataRowState.Deleted) continue;
                 if (drVerifyAcct.DCMARK == "0" && drVerifyAcct["EXCHANGE_RATE"] != System.DBNull.Value)    // 借方无需合计
                 {
                     if (blnDifferCancelTag)
