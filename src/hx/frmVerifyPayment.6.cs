@@ -58,6 +58,7 @@ namespace dramenix.client.cm.hx
 																												  this.dgcVoyage,
 																												  this.dgcBlNo,
 																												  this.dgcCollecter,
+																												  this.dgcSubjectCode,
 																												  this.dgcFeeCode,
 																												  this.dgcCurrency,
 																												  this.dgcIfSettle,
