@@ -32,7 +32,11 @@ namespace dramenix .  client  .  cm  .  hx
 						dsVerifyData1.Merge(dsSource.ADJUST);
 						SetExchangeRate();
 						CalcAdjustSum();
-						Cancel_Save();
+						// Only an adjustment the save prompt opened goes back to saving.
+						if (blnAdjustFromSave)
+						{
+							Cancel_Save();
+						}
 						break;
 					case ACTION_MORTAGAGE_RETURN:
 						dsVerifyData1.PREACCOUNT_COUNTERACT.Clear();

@@ -51,6 +51,7 @@ namespace dramenix.client.cm.hx
         private string m_verifyrecord_funccode = "";
         private string strSource = "";
         private bool blnExcuteFlag = true;
+        private bool blnAdjustFromSave = false;
         #endregion
 
         #region 构造函数
@@ -201,6 +202,7 @@ namespace dramenix.client.cm.hx
         /// <param name="e"></param>
         private void btnAmountAdjust_Click(object sender, System.EventArgs e)
         {
+            blnAdjustFromSave = false;
             this.SendCommand(ACTION_AMOUNT_ADJUST, 
                 new object[]{this.dsVerifyData1,
                                 this.m_save_funccode,

@@ -364,6 +364,7 @@ namespace dramenix.client.cm.hx
         /// </summary>
         private void Cancel_Save()
         {
+            blnAdjustFromSave = true;
             decimal decYu;
             check_Currency_cd = this.dsVerifyData1.T_CM_BANKACCT[0]["CURRENCY_CD"].ToString();
 
