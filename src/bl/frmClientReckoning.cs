@@ -226,6 +226,7 @@ namespace dramenix.client.cm.bl
 			// Commits any value still being edited in a bound control into QUERYCON, so the
 			// request below sees it.
 			this.BindingContext[this.dsClientReckoningQuery1.QUERYCON].EndCurrentEdit();
+			this.BindingContext[this.dsClientReckoningQuery1, "QUERYCON"].EndCurrentEdit();
 
 			if(!QueryCheck())
 			{

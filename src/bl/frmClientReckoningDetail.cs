@@ -1740,6 +1740,7 @@ namespace dramenix.client.cm.bl
 
             // Pushes pending control edits into the QUERYCON row before it is checked and sent.
             this.BindingContext[this.dsClientReckoningQuery1.QUERYCON].EndCurrentEdit();
+            this.BindingContext[this.dsClientReckoningQuery1, "QUERYCON"].EndCurrentEdit();
             if (!QueryCheck())
             {
                 Check_Siga = true;

@@ -730,7 +730,7 @@ namespace dramenix.client.cm.cw
 			this.BindingContext[dsQueryCon1, "QUERYCON"].EndCurrentEdit();
 			for (int i = 0;i < dsCreateHandcraftVoucher1.Tables.Count;i++)
 			{
-				this.BindingContext[dsCreateHandcraftVoucher1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsCreateHandcraftVoucher1, dsCreateHandcraftVoucher1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 

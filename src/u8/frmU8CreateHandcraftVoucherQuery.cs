@@ -327,7 +327,7 @@ namespace dramenix.client.cm.u8
 			this.BindingContext[dsQueryCon1, "QUERYCON"].EndCurrentEdit();
 			for (int i = 0; i < dsU8CreateHandcraftVoucher1.Tables.Count; i++)
 			{
-				this.BindingContext[dsU8CreateHandcraftVoucher1.Tables[i]].EndCurrentEdit();
+				this.BindingContext[dsU8CreateHandcraftVoucher1, dsU8CreateHandcraftVoucher1.Tables[i].TableName].EndCurrentEdit();
 			}
 		}
 
