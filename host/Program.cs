@@ -102,7 +102,7 @@ namespace dramenix.host
 
         /// <summary>SendCommand: opens the screen registered for the id, shown modally where the mode or the screen
         /// asks it; an id no screen is registered for goes to the Execute of the screen that opened the sender,
-        /// which a closing mode then closes.</summary>
+        /// which a closing mode then closes; a screen that closed itself in its Execute is not shown.</summary>
         public static COSCOCFW.Windows.Controls.Form Open(COSCOCFW.Windows.Controls.Form sender, string action, object param, ActionMode mode)
         {
             object[] args = param == null ? new object[0] : param as object[] ?? new object[] { param };
@@ -113,6 +113,7 @@ namespace dramenix.host
                 if (CloseModes.Contains(mode)) sender?.Close();
                 return null;
             }
+            if (form.IsDisposed) return form;
             if (ModalModes.Contains(mode) || form.FormBorderStyle == FormBorderStyle.FixedDialog)
                 form.ShowDialog(sender);
             else
