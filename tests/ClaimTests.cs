@@ -187,6 +187,10 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "PB00006", "PB00009", "CM01301", "CM00019", "CM00016", "CM00018" }, HostFixture.Messages);
                 Assert.DoesNotContain(ServiceHandler.Store.Tables["T_CM_COMPENSATION"].Rows.Cast<DataRow>(), r => r["FILE_OLD_NM"].ToString() == "EMPTY.TXT");
 
+                // Yes saves first: the save is refused (no attachment), so the claim stays open with its edits
+                HostFixture.Answer = DialogResult.Yes;
+                claim.Close();
+                Assert.True(claim.Visible);
                 HostFixture.Answer = DialogResult.No;
                 claim.Close();
                 Assert.Equal("CM01804", HostFixture.Messages.Last());

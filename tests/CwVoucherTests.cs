@@ -621,5 +621,25 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void A_voucher_whose_last_line_gets_its_currency_after_its_amount_is_still_balanced_before_saving()
+        {
+            Form list = Open("cm.cw.frmMakeCreateVoucherQuery");
+            Form editor = OpenedAndPainted(() => Click(list, "bntNew"));
+            try
+            {
+                DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
+                Click(editor, "bntadd");
+                Click(editor, "bntadd");
+                EditLine(editor, "dgrDEBIT_AMT", lines, 0, "SUBJECT_CD", "1122", "PAYER_CD", "C0002", "CHECK", "Y", "CURRENCY_CD", "CNY", "DESCRIPTION", "借贷不平", "AMOUNT", 900m);
+                EditLine(editor, "dgrDEBIT_AMT", lines, 1, "SUBJECT_CD", "1122", "PAYER_CD", "C0002", "CHECK", "N", "DESCRIPTION", "借贷不平", "AMOUNT", 700m, "CURRENCY_CD", "CNY");
+                HostFixture.Messages.Clear();
+                Click(editor, "bntSave");
+                Assert.Equal(new[] { "CM01802" }, HostFixture.Messages);
+                Assert.Empty(Stored("T_CM_VOUCHER", "DESCRIPTION = '借贷不平'"));
+            }
+            finally { Answering(DialogResult.No, () => editor.Close()); list.Close(); }
+        }
     }
 }

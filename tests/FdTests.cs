@@ -230,6 +230,7 @@ namespace dramenix.tests
                 DataRow note = Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8005'").Single();
                 Assert.Equal(new[] { "1", "Y", "系统管理员" }, new[] { note["PUTBILL_MODE"], note["PUTBILL_TAG"], note["PUTBILL_NM"] });
                 Assert.Equal("N", Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8006'").Single()["PUTBILL_TAG"]);
+                Assert.Equal("N", Row(orders, "ORDER_NO", "FD0006")["PUTBILL_TAG"]);
 
                 Row(orders, "ORDER_NO", "FD0006")["COLOR"] = true;
                 Click(form, "bnt_CheckOut");

@@ -148,6 +148,9 @@ namespace dramenix.tests
                 Click(form, "btnPass");
                 Assert.Equal("T", Rows(list.T_CO_ORDER, "ORDER_NO", "FM0004").Single()["OPER_AUDIT_TAG"]);
 
+                // select-all leaves the audited order unticked, so the rejection below does not reach it
+                Click(form, "btnAllSelect");
+                Assert.False((bool)Rows(list.T_CO_ORDER, "ORDER_NO", "FM0004").Single()["IsSelected"]);
                 Rows(list.T_CO_ORDER, "ORDER_NO", "FM0005").Single()["IsSelected"] = true;
                 HostFixture.OnNextShown(cause =>
                 {

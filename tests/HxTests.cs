@@ -114,6 +114,10 @@ namespace dramenix.tests
                     Assert.Equal("2", F<System.Windows.Forms.Label>(prepay, "lblbox").Text);
                     DataRow line = Row(lines, "PREACCOUNT_ID", "321");
                     line["SELECT_ID"] = true;
+                    // more than the batch's 1500 is refused and nothing is checked
+                    line["AMOUNT2"] = 2000m;
+                    Assert.Equal("CM01914", LastMessage(() => Click(prepay, "button_Save")));
+                    Assert.Equal(0m, Convert.ToDecimal(Stored("T_CM_PREBANKACCT", "PREBANKACCT_ID = 401")[0]["CHECK_AMOUNT"]));
                     line["AMOUNT2"] = 1500m;
                     HostFixture.Messages.Clear();
                     Click(prepay, "button_Save");

@@ -961,5 +961,20 @@ namespace dramenix.tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void Select_all_leaves_the_fees_already_made_out_unticked()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmRMNEW");
+            try
+            {
+                Enter(form, "txtBlNo", "COSU6261100001");
+                Click(form, "btnQuery");
+                Click(form, "btnAllSelect");
+                DataTable fees = Table(form, "dsFreightList1", "T_CO_FEEDTL");
+                Assert.Equal(new[] { "THC" }, fees.Select("IsSelected = true").Select(r => r["FEE_CD"].ToString()));
+            }
+            finally { form.Close(); }
+        }
     }
 }

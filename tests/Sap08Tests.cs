@@ -619,5 +619,36 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+
+        [Fact]
+        public void A_receipt_is_not_lowered_below_what_is_written_off_and_only_own_receipts_are_deleted()
+        {
+            Form register = Open("cm.sap08.frmSAP08GatheringRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "SK2611-0009");
+                ClickAndPaint(register, "btnQuery");
+                Table(register, "dsBankAcct1", "T_CM_BANKACCT").Rows[0]["IsSelected"] = true;
+                string msg = null; object amount = null;
+                HostFixture.OnNextShown(edit =>
+                {
+                    msg = LastMessage(() => Enter(edit, "numAmount", "1000"));
+                    amount = Table(edit, "dsBankAcct1", "T_CM_BANKACCT").Rows[0]["AMOUNT"];
+                    edit.Close();
+                });
+                Answering(DialogResult.No, () => ClickAndPaint(register, "btnUpdate"));
+                Assert.StartsWith("CM00625", msg);
+                Assert.Equal(1500m, Convert.ToDecimal(amount));
+
+                Put(register, "txtBatchNo", "SK2612-000%");
+                ClickAndPaint(register, "btnQuery");
+                DataTable receipts = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+                Assert.Contains("SK2612-0004", Column(receipts, "BATCH_NO"));
+                foreach (DataRow r in receipts.Select("CANCEL_STS = 'N'")) r["IsSelected"] = true;
+                Answering(DialogResult.OK, () => Assert.Equal("CM00638", LastMessage(() => ClickAndPaint(register, "btnDelete"))));
+                Assert.Single(Stored("T_CM_BANKACCT", "BATCH_NO = 'SK2612-0004'"));
+            }
+            finally { register.Close(); }
+        }
 }
 }

@@ -576,5 +576,25 @@ namespace dramenix.tests
             }
             finally { register.Close(); }
         }
+
+        [Fact]
+        public void The_receipt_register_refuses_to_delete_another_operators_receipt_ticked_with_own_ones()
+        {
+            Form register = Open("cm.u8.frmU8GatheringRegister");
+            try
+            {
+                Put(register, "txtBatchNo", "SK2612-000%");
+                Click(register, "btnQuery");
+                DataTable rows = Table(register, "dsBankAcct1", "T_CM_BANKACCT");
+                // the user's own unverified receipts come first, SK2612-0004 is another operator's
+                Assert.Contains("SK2612-0004", Column(rows, "BATCH_NO"));
+                foreach (DataRow r in rows.Select("CANCEL_STS = 'N'")) r["IsSelected"] = true;
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.OK, () => Click(register, "btnDelete"));
+                Assert.Equal(new[] { "CM00638" }, HostFixture.Messages);
+                Assert.Single(Stored("T_CM_BANKACCT", "BATCH_NO = 'SK2612-0004'"));
+            }
+            finally { register.Close(); }
+        }
     }
 }

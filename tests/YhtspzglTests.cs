@@ -188,6 +188,7 @@ namespace dramenix.tests
                 {
                     Assert.IsType<dramenix.client.cm.yhtspzgl.frmHandCommCertiEdit>(hand);
                     Assert.Equal("TS2611004", Table(hand, "dsBankCertificateData", "T_CM_BANKCOLLECTION").Rows[0]["COLLECTION_CD"]);
+                    Assert.Equal(new[] { "招商银行上海分行", "121908765410001" }, new[] { F<Control>(hand, "Collecter_bank_nm").Text, F<Control>(hand, "TXTCOLLERTER_BANK_NO").Text });
                 }
                 finally { hand.Close(); }
             }
