@@ -1436,7 +1436,7 @@ namespace dramenix.client.cm.hx
 							//核付批号作废原因
 							if(row["DIFFER_CANCEL_TAG"] != System.DBNull.Value)
 							{
-								listrow1.DIFFER_CANCEL_TAG = row.DIFFER_CANCEL_TAG;
+								listrow1["DIFFER_CANCEL_TAG"] = row["DIFFER_CANCEL_TAG"];
 							}
 							listrow1["VOUCHER_DT"] = row["VOUCHER_DT"];
 							listrow1["VOUCHER_NO"] = row["VOUCHER_NO"];
@@ -1716,7 +1716,7 @@ namespace dramenix.client.cm.hx
 							//核付批号作废原因
 							if(row["DIFFER_CANCEL_TAG"] != System.DBNull.Value)
 							{
-								listrow1.DIFFER_CANCEL_TAG = row.DIFFER_CANCEL_TAG;
+								listrow1["DIFFER_CANCEL_TAG"] = row["DIFFER_CANCEL_TAG"];
 							}
 							listrow1["VOUCHER_DT"] = row["VOUCHER_DT"];
 							listrow1["VOUCHER_NO"] = row["VOUCHER_NO"];

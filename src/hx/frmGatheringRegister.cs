@@ -2333,7 +2333,7 @@ namespace dramenix.client.cm.hx
 						}
 						drPrint["AMOUNT"] = drBankAcct["AMOUNT"];
 						drPrint["CURRENCY_CD"] = drBankAcct["CURRENCY_CD"];
-						drPrint.DIFFER_CANCEL_TAG = drBankAcct.DIFFER_CANCEL_TAG;
+						drPrint["DIFFER_CANCEL_TAG"] = drBankAcct["DIFFER_CANCEL_TAG"];
 						drPrint["VOUCHER_DT"] = drBankAcct["VOUCHER_DT"];
 						drPrint["VOUCHER_NO"] = drBankAcct["VOUCHER_NO"];
 						drPrint.OPERATER_NM = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;

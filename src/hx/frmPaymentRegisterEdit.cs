@@ -880,7 +880,7 @@ namespace dramenix.client.cm.hx
                 dr["COLLECTER"] = this.drCurrentRow["COLLECTER"];
                 dr["CURRENCY_CD"] = this.drCurrentRow["CURRENCY_CD"];
                 dr["DESCRIPTION"] = this.drCurrentRow["DESCRIPTION"];
-                dr.DIFFER_CANCEL_TAG = this.drCurrentRow.DIFFER_CANCEL_TAG;
+                dr["DIFFER_CANCEL_TAG"] = this.drCurrentRow["DIFFER_CANCEL_TAG"];
                 dr.EXCHANGE_RATE = this.GetExchangeRate(this.drCurrentRow["CURRENCY_CD"].ToString());
                 dr["FACT_COLLECT_DT"] = this.drCurrentRow["FACT_COLLECT_DT"];
                 dr["FACT_COLLECTER_CD"] = this.drCurrentRow["FACT_COLLECTER_CD"];

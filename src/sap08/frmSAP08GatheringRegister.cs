@@ -2698,7 +2698,7 @@ namespace dramenix.client.cm.sap08
 						}
 						newRow["AMOUNT"] = row["AMOUNT"];
 						newRow["CURRENCY_CD"] = row["CURRENCY_CD"];
-						newRow.DIFFER_CANCEL_TAG = row.DIFFER_CANCEL_TAG;
+						newRow["DIFFER_CANCEL_TAG"] = row["DIFFER_CANCEL_TAG"];
 						newRow["VOUCHER_DT"] = row["VOUCHER_DT"];
 						newRow["VOUCHER_NO"] = row["VOUCHER_NO"];
 						newRow.OPERATER_NM = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;

@@ -1083,7 +1083,7 @@ namespace dramenix.client.cm.sap08
 				newRow["COLLECTER"]=drCurrentRow["COLLECTER"];
 				newRow["CURRENCY_CD"]=drCurrentRow["CURRENCY_CD"];
 				newRow["DESCRIPTION"]=drCurrentRow["DESCRIPTION"];
-				newRow.DIFFER_CANCEL_TAG=drCurrentRow.DIFFER_CANCEL_TAG;
+				newRow["DIFFER_CANCEL_TAG"]=drCurrentRow["DIFFER_CANCEL_TAG"];
 				newRow.EXCHANGE_RATE=GetExchangeRate(drCurrentRow["CURRENCY_CD"].ToString());
 				newRow["FACT_COLLECT_DT"]=drCurrentRow["FACT_COLLECT_DT"];
 				newRow["FACT_COLLECTER_CD"]=drCurrentRow["FACT_COLLECTER_CD"];

@@ -705,7 +705,7 @@ namespace dramenix.client.cm.sap08
                 drTemp["COLLECTER"] = drCurrentRow["COLLECTER"];
                 drTemp["CURRENCY_CD"] = drCurrentRow["CURRENCY_CD"];
                 drTemp["DESCRIPTION"] = drCurrentRow["DESCRIPTION"];
-                drTemp.DIFFER_CANCEL_TAG = drCurrentRow.DIFFER_CANCEL_TAG;
+                drTemp["DIFFER_CANCEL_TAG"] = drCurrentRow["DIFFER_CANCEL_TAG"];
                 drTemp.EXCHANGE_RATE = GetExchangeRate(drCurrentRow["CURRENCY_CD"].ToString());
                 drTemp["FACT_COLLECT_DT"] = drCurrentRow["FACT_COLLECT_DT"];
                 drTemp["FACT_COLLECTER_CD"] = drCurrentRow["FACT_COLLECTER_CD"];

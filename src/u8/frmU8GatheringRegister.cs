@@ -2582,7 +2582,7 @@ namespace dramenix.client.cm.u8
                         }
                         drNewPrint["AMOUNT"] = drSelected["AMOUNT"];
                         drNewPrint["CURRENCY_CD"] = drSelected["CURRENCY_CD"];
-                        drNewPrint.DIFFER_CANCEL_TAG = drSelected.DIFFER_CANCEL_TAG;
+                        drNewPrint["DIFFER_CANCEL_TAG"] = drSelected["DIFFER_CANCEL_TAG"];
                         drNewPrint["VOUCHER_DT"] = drSelected["VOUCHER_DT"];
                         drNewPrint["VOUCHER_NO"] = drSelected["VOUCHER_NO"];
                         drNewPrint.OPERATER_NM = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_NAME_CN;

@@ -1021,7 +1021,7 @@ namespace dramenix.client.cm.u8
                 newrow["COLLECTER"] = drCurrentRow["COLLECTER"];
                 newrow["CURRENCY_CD"] = drCurrentRow["CURRENCY_CD"];
                 newrow["DESCRIPTION"] = drCurrentRow["DESCRIPTION"];
-                newrow.DIFFER_CANCEL_TAG = drCurrentRow.DIFFER_CANCEL_TAG;
+                newrow["DIFFER_CANCEL_TAG"] = drCurrentRow["DIFFER_CANCEL_TAG"];
                 newrow.EXCHANGE_RATE = GetExchangeRate(drCurrentRow["CURRENCY_CD"].ToString());
                 newrow["FACT_COLLECT_DT"] = drCurrentRow["FACT_COLLECT_DT"];
                 newrow["FACT_COLLECTER_CD"] = drCurrentRow["FACT_COLLECTER_CD"];

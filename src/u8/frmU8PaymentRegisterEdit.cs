@@ -943,7 +943,7 @@ namespace dramenix.client.cm.u8
 				drNew["COLLECTER"]			= this.drCurrentRow["COLLECTER"];
 				drNew["CURRENCY_CD"]		= this.drCurrentRow["CURRENCY_CD"];
 				drNew["DESCRIPTION"]		= this.drCurrentRow["DESCRIPTION"];
-				drNew.DIFFER_CANCEL_TAG = this.drCurrentRow.DIFFER_CANCEL_TAG;
+				drNew["DIFFER_CANCEL_TAG"] = this.drCurrentRow["DIFFER_CANCEL_TAG"];
 				drNew.EXCHANGE_RATE		= this.GetExchangeRate(this.drCurrentRow["CURRENCY_CD"].ToString());
 				drNew["FACT_COLLECT_DT"]	= this.drCurrentRow["FACT_COLLECT_DT"];
 				drNew["FACT_COLLECTER_CD"] = this.drCurrentRow["FACT_COLLECTER_CD"];
