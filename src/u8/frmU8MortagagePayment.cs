@@ -1250,7 +1250,7 @@ namespace dramenix.client.cm.u8
                         dAmount = pvRow.AMOUNT;
                     }
 
-                    if (pvRow["CANCEL_AMOUNT"] == System.DBNull.Value)
+                    if (pvRow.IsSelected == false || pvRow["CANCEL_AMOUNT"] == System.DBNull.Value)
                     {
                         dCancelAmount = new decimal(0.00);
                     }

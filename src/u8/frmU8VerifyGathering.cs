@@ -2458,8 +2458,8 @@ namespace dramenix.client.cm.u8
 						r["AMOUNT"]=Convert.ToDecimal(r["AMOUNT"])+row.AMOUNT;
 						r["BALANCE"]=Convert.ToDecimal(r["BALANCE"])+row.BALANCE;
 
-						// Unselected rows add to amount and balance only.
-						if(!row.IsSelected)
+						// Unselected rows, and selected rows without an amount, add to amount and balance only.
+						if(!row.IsSelected || row["CANCEL_AMOUNT"]==System.DBNull.Value)
 						{
 							break;
 						}

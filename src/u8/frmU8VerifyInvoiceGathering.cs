@@ -1308,7 +1308,7 @@ namespace dramenix.client.cm.u8
                         bMatchedFlg = true;
                         rowCurrency["AMOUNT"] = System.Convert.ToDecimal(rowCurrency["AMOUNT"]) + row.AMOUNT;
                         rowCurrency["BALANCE"] = System.Convert.ToDecimal(rowCurrency["BALANCE"]) + row.BALANCE;
-                        if (row.IsSelected)
+                        if (row.IsSelected && row["CANCEL_AMOUNT"] != System.DBNull.Value)
                         {
                             rowCurrency["CANCEL_AMOUNT"] = System.Convert.ToDecimal(rowCurrency["CANCEL_AMOUNT"]) + row.CANCEL_AMOUNT;
                             rowCurrency["SELECT_COUNT"] = System.Convert.ToInt16(rowCurrency["SELECT_COUNT"]) + 1;
