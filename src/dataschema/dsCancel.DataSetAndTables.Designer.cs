@@ -1378,55 +1378,55 @@ namespace dramenix.client.cm.dataschema {
                 }
             }
 
-            private PREACCOUNT_COUNTERACTRowChangeEventHandler ahe;
+            private PREACCOUNT_COUNTERACTRowChangeEventHandler rowChangingHandler;
 
-            private PREACCOUNT_COUNTERACTRowChangeEventHandler ahf;
+            private PREACCOUNT_COUNTERACTRowChangeEventHandler rowChangedHandler;
 
-            private PREACCOUNT_COUNTERACTRowChangeEventHandler ahg;
+            private PREACCOUNT_COUNTERACTRowChangeEventHandler rowDeletingHandler;
 
-            private PREACCOUNT_COUNTERACTRowChangeEventHandler ahh;
+            private PREACCOUNT_COUNTERACTRowChangeEventHandler rowDeletedHandler;
 
             public event PREACCOUNT_COUNTERACTRowChangeEventHandler PREACCOUNT_COUNTERACTRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ahe += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ahe -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event PREACCOUNT_COUNTERACTRowChangeEventHandler PREACCOUNT_COUNTERACTRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ahf += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ahf -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event PREACCOUNT_COUNTERACTRowChangeEventHandler PREACCOUNT_COUNTERACTRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ahg += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ahg -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event PREACCOUNT_COUNTERACTRowChangeEventHandler PREACCOUNT_COUNTERACTRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ahh += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ahh -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

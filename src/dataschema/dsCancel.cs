@@ -98,8 +98,8 @@ namespace dramenix.client.cm.dataschema {
                 // handler is attached, so a table with no subscribers skips building the event
                 // argument.
                 base.OnRowChanged(e);
-                if ((this.ahf != null)) {
-                    this.ahf(this, new PREACCOUNT_COUNTERACTRowChangeEvent(((PREACCOUNT_COUNTERACTRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new PREACCOUNT_COUNTERACTRowChangeEvent(((PREACCOUNT_COUNTERACTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -108,8 +108,8 @@ namespace dramenix.client.cm.dataschema {
                 // Changing fires before the new values are committed; a handler that throws here
                 // cancels the change.
                 base.OnRowChanging(e);
-                if ((this.ahe != null)) {
-                    this.ahe(this, new PREACCOUNT_COUNTERACTRowChangeEvent(((PREACCOUNT_COUNTERACTRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new PREACCOUNT_COUNTERACTRowChangeEvent(((PREACCOUNT_COUNTERACTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -118,8 +118,8 @@ namespace dramenix.client.cm.dataschema {
                 // Deleted fires after the row has been marked deleted, so reading its current
                 // values in a handler throws DeletedRowInaccessibleException.
                 base.OnRowDeleted(e);
-                if ((this.ahh != null)) {
-                    this.ahh(this, new PREACCOUNT_COUNTERACTRowChangeEvent(((PREACCOUNT_COUNTERACTRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new PREACCOUNT_COUNTERACTRowChangeEvent(((PREACCOUNT_COUNTERACTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -128,8 +128,8 @@ namespace dramenix.client.cm.dataschema {
                 // Deleting fires while the row is still intact, which is the last point where a
                 // handler can read its values.
                 base.OnRowDeleting(e);
-                if ((this.ahg != null)) {
-                    this.ahg(this, new PREACCOUNT_COUNTERACTRowChangeEvent(((PREACCOUNT_COUNTERACTRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new PREACCOUNT_COUNTERACTRowChangeEvent(((PREACCOUNT_COUNTERACTRow)(e.Row)), e.Action));
                 }
             }
             

@@ -960,13 +960,13 @@ namespace dramenix.client.cm.dataschema {
         
         public partial class T_CM_PREACCOUNT2DataTable {
             
-            private T_CM_PREACCOUNT2RowChangeEventHandler aup;
+            private T_CM_PREACCOUNT2RowChangeEventHandler rowChangingHandler;
             
-            private T_CM_PREACCOUNT2RowChangeEventHandler auq;
+            private T_CM_PREACCOUNT2RowChangeEventHandler rowChangedHandler;
             
-            private T_CM_PREACCOUNT2RowChangeEventHandler aur;
+            private T_CM_PREACCOUNT2RowChangeEventHandler rowDeletingHandler;
             
-            private T_CM_PREACCOUNT2RowChangeEventHandler aus;
+            private T_CM_PREACCOUNT2RowChangeEventHandler rowDeletedHandler;
             
             private global::System.Data.DataColumn columnPREACCOUNT_ID;
             
@@ -1214,44 +1214,44 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_PREACCOUNT2RowChangeEventHandler T_CM_PREACCOUNT2RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aup = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Combine(this.aup, value)));
+                    this.rowChangingHandler = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aup = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Remove(this.aup, value)));
+                    this.rowChangingHandler = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
             public event T_CM_PREACCOUNT2RowChangeEventHandler T_CM_PREACCOUNT2RowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.auq = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Combine(this.auq, value)));
+                    this.rowChangedHandler = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.auq = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Remove(this.auq, value)));
+                    this.rowChangedHandler = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
             public event T_CM_PREACCOUNT2RowChangeEventHandler T_CM_PREACCOUNT2RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aur = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Combine(this.aur, value)));
+                    this.rowDeletingHandler = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aur = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Remove(this.aur, value)));
+                    this.rowDeletingHandler = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
             public event T_CM_PREACCOUNT2RowChangeEventHandler T_CM_PREACCOUNT2RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aus = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Combine(this.aus, value)));
+                    this.rowDeletedHandler = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aus = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Remove(this.aus, value)));
+                    this.rowDeletedHandler = ((T_CM_PREACCOUNT2RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             
@@ -2378,13 +2378,13 @@ namespace dramenix.client.cm.dataschema {
         
         public partial class T_CM_BANKACCTDataTable {
             
-            private T_CM_BANKACCTRowChangeEventHandler avf;
+            private T_CM_BANKACCTRowChangeEventHandler rowChangingHandler;
             
-            private T_CM_BANKACCTRowChangeEventHandler avg;
+            private T_CM_BANKACCTRowChangeEventHandler rowChangedHandler;
             
-            private T_CM_BANKACCTRowChangeEventHandler avh;
+            private T_CM_BANKACCTRowChangeEventHandler rowDeletingHandler;
             
-            private T_CM_BANKACCTRowChangeEventHandler avi;
+            private T_CM_BANKACCTRowChangeEventHandler rowDeletedHandler;
             
             private global::System.Data.DataColumn columnBANKACCTDTL_ID;
             
@@ -2623,44 +2623,44 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_BANKACCTRowChangeEventHandler T_CM_BANKACCTRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.avf = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.avf, value)));
+                    this.rowChangingHandler = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.avf = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.avf, value)));
+                    this.rowChangingHandler = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
             public event T_CM_BANKACCTRowChangeEventHandler T_CM_BANKACCTRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.avg = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.avg, value)));
+                    this.rowChangedHandler = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.avg = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.avg, value)));
+                    this.rowChangedHandler = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
             public event T_CM_BANKACCTRowChangeEventHandler T_CM_BANKACCTRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.avh = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.avh, value)));
+                    this.rowDeletingHandler = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.avh = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.avh, value)));
+                    this.rowDeletingHandler = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
             public event T_CM_BANKACCTRowChangeEventHandler T_CM_BANKACCTRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.avi = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.avi, value)));
+                    this.rowDeletedHandler = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.avi = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.avi, value)));
+                    this.rowDeletedHandler = ((T_CM_BANKACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             

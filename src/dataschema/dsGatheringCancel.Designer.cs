@@ -78,32 +78,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.auq != null)) {
-                    this.auq(this, new T_CM_PREACCOUNT2RowChangeEvent(((T_CM_PREACCOUNT2Row)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_CM_PREACCOUNT2RowChangeEvent(((T_CM_PREACCOUNT2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aup != null)) {
-                    this.aup(this, new T_CM_PREACCOUNT2RowChangeEvent(((T_CM_PREACCOUNT2Row)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_CM_PREACCOUNT2RowChangeEvent(((T_CM_PREACCOUNT2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.aus != null)) {
-                    this.aus(this, new T_CM_PREACCOUNT2RowChangeEvent(((T_CM_PREACCOUNT2Row)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_CM_PREACCOUNT2RowChangeEvent(((T_CM_PREACCOUNT2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aur != null)) {
-                    this.aur(this, new T_CM_PREACCOUNT2RowChangeEvent(((T_CM_PREACCOUNT2Row)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_CM_PREACCOUNT2RowChangeEvent(((T_CM_PREACCOUNT2Row)(e.Row)), e.Action));
                 }
             }
             

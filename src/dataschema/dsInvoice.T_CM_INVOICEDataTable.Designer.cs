@@ -149,11 +149,11 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_INVOICERowChangeEventHandler T_CM_INVOICERowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.il += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.il -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
@@ -161,11 +161,11 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_INVOICERowChangeEventHandler T_CM_INVOICERowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.im += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.im -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
@@ -173,11 +173,11 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_INVOICERowChangeEventHandler T_CM_INVOICERowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.io += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.io -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
@@ -185,11 +185,11 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_INVOICERowChangeEventHandler T_CM_INVOICERowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ip += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ip -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

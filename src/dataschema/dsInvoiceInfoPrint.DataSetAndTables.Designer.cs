@@ -848,13 +848,13 @@ namespace dramenix.client.cm.dataschema {
                 }
             }
             
-            private T_CM_INVOICERowChangeEventHandler hs;
+            private T_CM_INVOICERowChangeEventHandler rowChangingHandler;
             
-            private T_CM_INVOICERowChangeEventHandler ht;
+            private T_CM_INVOICERowChangeEventHandler rowChangedHandler;
             
-            private T_CM_INVOICERowChangeEventHandler hu;
+            private T_CM_INVOICERowChangeEventHandler rowDeletingHandler;
             
-            private T_CM_INVOICERowChangeEventHandler hv;
+            private T_CM_INVOICERowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -1066,32 +1066,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ht != null)) {
-                    this.ht(this, new T_CM_INVOICERowChangeEvent(((T_CM_INVOICERow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_CM_INVOICERowChangeEvent(((T_CM_INVOICERow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.hs != null)) {
-                    this.hs(this, new T_CM_INVOICERowChangeEvent(((T_CM_INVOICERow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_CM_INVOICERowChangeEvent(((T_CM_INVOICERow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.hv != null)) {
-                    this.hv(this, new T_CM_INVOICERowChangeEvent(((T_CM_INVOICERow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_CM_INVOICERowChangeEvent(((T_CM_INVOICERow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.hu != null)) {
-                    this.hu(this, new T_CM_INVOICERowChangeEvent(((T_CM_INVOICERow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_CM_INVOICERowChangeEvent(((T_CM_INVOICERow)(e.Row)), e.Action));
                 }
             }
             
@@ -1567,57 +1567,57 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_INVOICE_BILLRowChangeEventHandler T_CM_INVOICE_BILLRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ih += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ih -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
-            private T_CM_INVOICE_BILLRowChangeEventHandler ih;
+            private T_CM_INVOICE_BILLRowChangeEventHandler rowChangingHandler;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event T_CM_INVOICE_BILLRowChangeEventHandler T_CM_INVOICE_BILLRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ii += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ii -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
-            private T_CM_INVOICE_BILLRowChangeEventHandler ii;
+            private T_CM_INVOICE_BILLRowChangeEventHandler rowChangedHandler;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event T_CM_INVOICE_BILLRowChangeEventHandler T_CM_INVOICE_BILLRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ij += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ij -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
-            private T_CM_INVOICE_BILLRowChangeEventHandler ij;
+            private T_CM_INVOICE_BILLRowChangeEventHandler rowDeletingHandler;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event T_CM_INVOICE_BILLRowChangeEventHandler T_CM_INVOICE_BILLRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ik += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ik -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
-            private T_CM_INVOICE_BILLRowChangeEventHandler ik;
+            private T_CM_INVOICE_BILLRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddT_CM_INVOICE_BILLRow(T_CM_INVOICE_BILLRow row) {
@@ -1836,8 +1836,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ii != null)) {
-                    this.ii(this, new T_CM_INVOICE_BILLRowChangeEvent(((T_CM_INVOICE_BILLRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_CM_INVOICE_BILLRowChangeEvent(((T_CM_INVOICE_BILLRow)(e.Row)), e.Action));
                 }
             }
         }

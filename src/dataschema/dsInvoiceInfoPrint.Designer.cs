@@ -9,24 +9,24 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ih != null)) {
-                    this.ih(this, new T_CM_INVOICE_BILLRowChangeEvent(((T_CM_INVOICE_BILLRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_CM_INVOICE_BILLRowChangeEvent(((T_CM_INVOICE_BILLRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ik != null)) {
-                    this.ik(this, new T_CM_INVOICE_BILLRowChangeEvent(((T_CM_INVOICE_BILLRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_CM_INVOICE_BILLRowChangeEvent(((T_CM_INVOICE_BILLRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ij != null)) {
-                    this.ij(this, new T_CM_INVOICE_BILLRowChangeEvent(((T_CM_INVOICE_BILLRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_CM_INVOICE_BILLRowChangeEvent(((T_CM_INVOICE_BILLRow)(e.Row)), e.Action));
                 }
             }
 

@@ -2660,55 +2660,55 @@ namespace dramenix.client.cm.dataschema {
                 }
             }
 
-            private T_CD_WAREHOUSERowChangeEventHandler axj;
+            private T_CD_WAREHOUSERowChangeEventHandler rowChangingHandler;
 
-            private T_CD_WAREHOUSERowChangeEventHandler axk;
+            private T_CD_WAREHOUSERowChangeEventHandler rowChangedHandler;
 
-            private T_CD_WAREHOUSERowChangeEventHandler axl;
+            private T_CD_WAREHOUSERowChangeEventHandler rowDeletingHandler;
 
-            private T_CD_WAREHOUSERowChangeEventHandler axm;
+            private T_CD_WAREHOUSERowChangeEventHandler rowDeletedHandler;
 
             public event T_CD_WAREHOUSERowChangeEventHandler T_CD_WAREHOUSERowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axj += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axj -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_CD_WAREHOUSERowChangeEventHandler T_CD_WAREHOUSERowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axk += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axk -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_CD_WAREHOUSERowChangeEventHandler T_CD_WAREHOUSERowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axl += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axl -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_CD_WAREHOUSERowChangeEventHandler T_CD_WAREHOUSERowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axm += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axm -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -2902,32 +2902,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.axo != null)) {
-                    this.axo(this, new T_SA_PATNBUINFORowChangeEvent(((T_SA_PATNBUINFORow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_SA_PATNBUINFORowChangeEvent(((T_SA_PATNBUINFORow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.axn != null)) {
-                    this.axn(this, new T_SA_PATNBUINFORowChangeEvent(((T_SA_PATNBUINFORow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_SA_PATNBUINFORowChangeEvent(((T_SA_PATNBUINFORow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.axq != null)) {
-                    this.axq(this, new T_SA_PATNBUINFORowChangeEvent(((T_SA_PATNBUINFORow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_SA_PATNBUINFORowChangeEvent(((T_SA_PATNBUINFORow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.axp != null)) {
-                    this.axp(this, new T_SA_PATNBUINFORowChangeEvent(((T_SA_PATNBUINFORow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_SA_PATNBUINFORowChangeEvent(((T_SA_PATNBUINFORow)(e.Row)), e.Action));
                 }
             }
 
@@ -3260,13 +3260,13 @@ namespace dramenix.client.cm.dataschema {
                 }
             }
 
-            private PATNBU_SEARCHRowChangeEventHandler axv;
+            private PATNBU_SEARCHRowChangeEventHandler rowChangingHandler;
 
-            private PATNBU_SEARCHRowChangeEventHandler axw;
+            private PATNBU_SEARCHRowChangeEventHandler rowChangedHandler;
 
-            private PATNBU_SEARCHRowChangeEventHandler axx;
+            private PATNBU_SEARCHRowChangeEventHandler rowDeletingHandler;
 
-            private PATNBU_SEARCHRowChangeEventHandler axy;
+            private PATNBU_SEARCHRowChangeEventHandler rowDeletedHandler;
         }
     }
 }

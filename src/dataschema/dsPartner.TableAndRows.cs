@@ -63,44 +63,44 @@ namespace dramenix.client.cm.dataschema {
             public event PATNBU_SEARCHRowChangeEventHandler PATNBU_SEARCHRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axv += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axv -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event PATNBU_SEARCHRowChangeEventHandler PATNBU_SEARCHRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axw += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axw -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event PATNBU_SEARCHRowChangeEventHandler PATNBU_SEARCHRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axx += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axx -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event PATNBU_SEARCHRowChangeEventHandler PATNBU_SEARCHRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axy += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axy -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -215,8 +215,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.axw != null)) {
-                    this.axw(this, new PATNBU_SEARCHRowChangeEvent(((PATNBU_SEARCHRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new PATNBU_SEARCHRowChangeEvent(((PATNBU_SEARCHRow)(e.Row)), e.Action));
                 }
             }
             
@@ -227,8 +227,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.axv != null)) {
-                    this.axv(this, new PATNBU_SEARCHRowChangeEvent(((PATNBU_SEARCHRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new PATNBU_SEARCHRowChangeEvent(((PATNBU_SEARCHRow)(e.Row)), e.Action));
                 }
             }
             
@@ -239,8 +239,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.axy != null)) {
-                    this.axy(this, new PATNBU_SEARCHRowChangeEvent(((PATNBU_SEARCHRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new PATNBU_SEARCHRowChangeEvent(((PATNBU_SEARCHRow)(e.Row)), e.Action));
                 }
             }
             
@@ -250,8 +250,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.axx != null)) {
-                    this.axx(this, new PATNBU_SEARCHRowChangeEvent(((PATNBU_SEARCHRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new PATNBU_SEARCHRowChangeEvent(((PATNBU_SEARCHRow)(e.Row)), e.Action));
                 }
             }
             

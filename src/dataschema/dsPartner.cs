@@ -92,8 +92,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.axk != null)) {
-                    this.axk(this, new T_CD_WAREHOUSERowChangeEvent(((T_CD_WAREHOUSERow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_CD_WAREHOUSERowChangeEvent(((T_CD_WAREHOUSERow)(e.Row)), e.Action));
                 }
             }
             
@@ -103,8 +103,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.axj != null)) {
-                    this.axj(this, new T_CD_WAREHOUSERowChangeEvent(((T_CD_WAREHOUSERow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_CD_WAREHOUSERowChangeEvent(((T_CD_WAREHOUSERow)(e.Row)), e.Action));
                 }
             }
             
@@ -115,8 +115,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.axm != null)) {
-                    this.axm(this, new T_CD_WAREHOUSERowChangeEvent(((T_CD_WAREHOUSERow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_CD_WAREHOUSERowChangeEvent(((T_CD_WAREHOUSERow)(e.Row)), e.Action));
                 }
             }
             
@@ -126,8 +126,8 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.axl != null)) {
-                    this.axl(this, new T_CD_WAREHOUSERowChangeEvent(((T_CD_WAREHOUSERow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_CD_WAREHOUSERowChangeEvent(((T_CD_WAREHOUSERow)(e.Row)), e.Action));
                 }
             }
             
@@ -320,13 +320,13 @@ namespace dramenix.client.cm.dataschema {
             
             private DataColumn columnBADGE_DESC;
             
-            private T_SA_PATNBUINFORowChangeEventHandler axn;
+            private T_SA_PATNBUINFORowChangeEventHandler rowChangingHandler;
             
-            private T_SA_PATNBUINFORowChangeEventHandler axo;
+            private T_SA_PATNBUINFORowChangeEventHandler rowChangedHandler;
             
-            private T_SA_PATNBUINFORowChangeEventHandler axp;
+            private T_SA_PATNBUINFORowChangeEventHandler rowDeletingHandler;
             
-            private T_SA_PATNBUINFORowChangeEventHandler axq;
+            private T_SA_PATNBUINFORowChangeEventHandler rowDeletedHandler;
             
             /// <summary>
             /// BeginInit and EndInit bracket InitClass, so that columns and constraints are added
@@ -685,44 +685,44 @@ namespace dramenix.client.cm.dataschema {
             public event T_SA_PATNBUINFORowChangeEventHandler T_SA_PATNBUINFORowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axn = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Combine(this.axn, value)));
+                    this.rowChangingHandler = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axn = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Remove(this.axn, value)));
+                    this.rowChangingHandler = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
             public event T_SA_PATNBUINFORowChangeEventHandler T_SA_PATNBUINFORowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axo = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Combine(this.axo, value)));
+                    this.rowChangedHandler = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axo = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Remove(this.axo, value)));
+                    this.rowChangedHandler = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
             public event T_SA_PATNBUINFORowChangeEventHandler T_SA_PATNBUINFORowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axp = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Combine(this.axp, value)));
+                    this.rowDeletingHandler = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axp = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Remove(this.axp, value)));
+                    this.rowDeletingHandler = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
             public event T_SA_PATNBUINFORowChangeEventHandler T_SA_PATNBUINFORowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.axq = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Combine(this.axq, value)));
+                    this.rowDeletedHandler = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.axq = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Remove(this.axq, value)));
+                    this.rowDeletedHandler = ((T_SA_PATNBUINFORowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             

@@ -124,44 +124,44 @@ namespace dramenix.client.cm.dataschema {
             public event ADJUSTRowChangeEventHandler ADJUSTRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aji = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Combine(this.aji, value)));
+                    this.rowChangingHandler = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aji = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Remove(this.aji, value)));
+                    this.rowChangingHandler = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
             public event ADJUSTRowChangeEventHandler ADJUSTRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ajj = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Combine(this.ajj, value)));
+                    this.rowChangedHandler = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ajj = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Remove(this.ajj, value)));
+                    this.rowChangedHandler = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
             public event ADJUSTRowChangeEventHandler ADJUSTRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ajk = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Combine(this.ajk, value)));
+                    this.rowDeletingHandler = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ajk = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Remove(this.ajk, value)));
+                    this.rowDeletingHandler = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
             public event ADJUSTRowChangeEventHandler ADJUSTRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ajl = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Combine(this.ajl, value)));
+                    this.rowDeletedHandler = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ajl = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Remove(this.ajl, value)));
+                    this.rowDeletedHandler = ((ADJUSTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             
@@ -259,32 +259,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ajj != null)) {
-                    this.ajj(this, new ADJUSTRowChangeEvent(((ADJUSTRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new ADJUSTRowChangeEvent(((ADJUSTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aji != null)) {
-                    this.aji(this, new ADJUSTRowChangeEvent(((ADJUSTRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new ADJUSTRowChangeEvent(((ADJUSTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ajl != null)) {
-                    this.ajl(this, new ADJUSTRowChangeEvent(((ADJUSTRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new ADJUSTRowChangeEvent(((ADJUSTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ajk != null)) {
-                    this.ajk(this, new ADJUSTRowChangeEvent(((ADJUSTRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new ADJUSTRowChangeEvent(((ADJUSTRow)(e.Row)), e.Action));
                 }
             }
             

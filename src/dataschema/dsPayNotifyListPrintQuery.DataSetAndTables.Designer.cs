@@ -384,13 +384,13 @@ namespace dramenix.client.cm.dataschema {
         
         public partial class T_CM_VERIFYACCTDataTable {
             
-            private T_CM_VERIFYACCTRowChangeEventHandler aio;
+            private T_CM_VERIFYACCTRowChangeEventHandler rowChangingHandler;
             
-            private T_CM_VERIFYACCTRowChangeEventHandler aip;
+            private T_CM_VERIFYACCTRowChangeEventHandler rowChangedHandler;
             
-            private T_CM_VERIFYACCTRowChangeEventHandler aiq;
+            private T_CM_VERIFYACCTRowChangeEventHandler rowDeletingHandler;
             
-            private T_CM_VERIFYACCTRowChangeEventHandler air;
+            private T_CM_VERIFYACCTRowChangeEventHandler rowDeletedHandler;
             
             private global::System.Data.DataColumn columnVERIFYACCTDTL_ID;
             
@@ -2926,13 +2926,13 @@ namespace dramenix.client.cm.dataschema {
         
         public partial class ADJUSTDataTable {
             
-            private ADJUSTRowChangeEventHandler aji;
+            private ADJUSTRowChangeEventHandler rowChangingHandler;
             
-            private ADJUSTRowChangeEventHandler ajj;
+            private ADJUSTRowChangeEventHandler rowChangedHandler;
             
-            private ADJUSTRowChangeEventHandler ajk;
+            private ADJUSTRowChangeEventHandler rowDeletingHandler;
             
-            private ADJUSTRowChangeEventHandler ajl;
+            private ADJUSTRowChangeEventHandler rowDeletedHandler;
             
             private global::System.Data.DataColumn columnSUBJECT_CD;
             

@@ -186,32 +186,32 @@ namespace dramenix.client.cm.dataschema {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aip != null)) {
-                    this.aip(this, new T_CM_VERIFYACCTRowChangeEvent(((dsPayNotifyListPrintQuery.T_CM_VERIFYACCTRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_CM_VERIFYACCTRowChangeEvent(((dsPayNotifyListPrintQuery.T_CM_VERIFYACCTRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aio != null)) {
-                    this.aio(this, new T_CM_VERIFYACCTRowChangeEvent(((dsPayNotifyListPrintQuery.T_CM_VERIFYACCTRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_CM_VERIFYACCTRowChangeEvent(((dsPayNotifyListPrintQuery.T_CM_VERIFYACCTRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.air != null)) {
-                    this.air(this, new T_CM_VERIFYACCTRowChangeEvent(((dsPayNotifyListPrintQuery.T_CM_VERIFYACCTRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_CM_VERIFYACCTRowChangeEvent(((dsPayNotifyListPrintQuery.T_CM_VERIFYACCTRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aiq != null)) {
-                    this.aiq(this, new T_CM_VERIFYACCTRowChangeEvent(((dsPayNotifyListPrintQuery.T_CM_VERIFYACCTRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_CM_VERIFYACCTRowChangeEvent(((dsPayNotifyListPrintQuery.T_CM_VERIFYACCTRow)(e.Row)), e.Action));
                 }
             }
             

@@ -239,13 +239,13 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_VERIFYACCTRowChangeEventHandler T_CM_VERIFYACCTRowChanging {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aio = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.aio, value)));
+                    this.rowChangingHandler = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Delegate.Remove returns the list unchanged when the handler was never added,
                     // so unsubscribing twice is harmless.
-                    this.aio = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.aio, value)));
+                    this.rowChangingHandler = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
@@ -256,11 +256,11 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_VERIFYACCTRowChangeEventHandler T_CM_VERIFYACCTRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aip = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.aip, value)));
+                    this.rowChangedHandler = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aip = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.aip, value)));
+                    this.rowChangedHandler = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
@@ -271,11 +271,11 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_VERIFYACCTRowChangeEventHandler T_CM_VERIFYACCTRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aiq = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.aiq, value)));
+                    this.rowDeletingHandler = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aiq = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.aiq, value)));
+                    this.rowDeletingHandler = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
@@ -286,11 +286,11 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_VERIFYACCTRowChangeEventHandler T_CM_VERIFYACCTRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.air = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.air, value)));
+                    this.rowDeletedHandler = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.air = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.air, value)));
+                    this.rowDeletedHandler = ((T_CM_VERIFYACCTRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             

@@ -5601,55 +5601,55 @@ namespace dramenix.client.cm.dataschema {
                 }
             }
 
-            private CONTRACTSEARCHRowChangeEventHandler ck;
+            private CONTRACTSEARCHRowChangeEventHandler rowChangingHandler;
 
-            private CONTRACTSEARCHRowChangeEventHandler cl;
+            private CONTRACTSEARCHRowChangeEventHandler rowChangedHandler;
 
-            private CONTRACTSEARCHRowChangeEventHandler cn;
+            private CONTRACTSEARCHRowChangeEventHandler rowDeletingHandler;
 
-            private CONTRACTSEARCHRowChangeEventHandler co;
+            private CONTRACTSEARCHRowChangeEventHandler rowDeletedHandler;
 
             public event CONTRACTSEARCHRowChangeEventHandler CONTRACTSEARCHRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ck += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ck -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event CONTRACTSEARCHRowChangeEventHandler CONTRACTSEARCHRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cl += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cl -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event CONTRACTSEARCHRowChangeEventHandler CONTRACTSEARCHRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cn += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cn -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event CONTRACTSEARCHRowChangeEventHandler CONTRACTSEARCHRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.co += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.co -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -6663,13 +6663,13 @@ namespace dramenix.client.cm.dataschema {
                 }
             }
 
-            private USACANDASEARCHRowChangeEventHandler ev;
+            private USACANDASEARCHRowChangeEventHandler rowChangingHandler;
 
-            private USACANDASEARCHRowChangeEventHandler ew;
+            private USACANDASEARCHRowChangeEventHandler rowChangedHandler;
 
-            private USACANDASEARCHRowChangeEventHandler ex;
+            private USACANDASEARCHRowChangeEventHandler rowDeletingHandler;
 
-            private USACANDASEARCHRowChangeEventHandler ey;
+            private USACANDASEARCHRowChangeEventHandler rowDeletedHandler;
         }
         
         public partial class USACANDASEARCHRow : global::System.Data.DataRow {
@@ -7162,32 +7162,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dq != null)) {
-                    this.dq(this, new CONTRACTFCL_CONDITIONRowChangeEvent(((CONTRACTFCL_CONDITIONRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new CONTRACTFCL_CONDITIONRowChangeEvent(((CONTRACTFCL_CONDITIONRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dp != null)) {
-                    this.dp(this, new CONTRACTFCL_CONDITIONRowChangeEvent(((CONTRACTFCL_CONDITIONRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new CONTRACTFCL_CONDITIONRowChangeEvent(((CONTRACTFCL_CONDITIONRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dv != null)) {
-                    this.dv(this, new CONTRACTFCL_CONDITIONRowChangeEvent(((CONTRACTFCL_CONDITIONRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new CONTRACTFCL_CONDITIONRowChangeEvent(((CONTRACTFCL_CONDITIONRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.du != null)) {
-                    this.du(this, new CONTRACTFCL_CONDITIONRowChangeEvent(((CONTRACTFCL_CONDITIONRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new CONTRACTFCL_CONDITIONRowChangeEvent(((CONTRACTFCL_CONDITIONRow)(e.Row)), e.Action));
                 }
             }
 
@@ -7591,55 +7591,55 @@ namespace dramenix.client.cm.dataschema {
                 }
             }
 
-            private CONTRACTFCL_OFTFEERowChangeEventHandler dk;
+            private CONTRACTFCL_OFTFEERowChangeEventHandler rowChangingHandler;
 
-            private CONTRACTFCL_OFTFEERowChangeEventHandler dl;
+            private CONTRACTFCL_OFTFEERowChangeEventHandler rowChangedHandler;
 
-            private CONTRACTFCL_OFTFEERowChangeEventHandler dm;
+            private CONTRACTFCL_OFTFEERowChangeEventHandler rowDeletingHandler;
 
-            private CONTRACTFCL_OFTFEERowChangeEventHandler dn;
+            private CONTRACTFCL_OFTFEERowChangeEventHandler rowDeletedHandler;
 
             public event CONTRACTFCL_OFTFEERowChangeEventHandler CONTRACTFCL_OFTFEERowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dk += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dk -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event CONTRACTFCL_OFTFEERowChangeEventHandler CONTRACTFCL_OFTFEERowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dl += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dl -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event CONTRACTFCL_OFTFEERowChangeEventHandler CONTRACTFCL_OFTFEERowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dm += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dm -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event CONTRACTFCL_OFTFEERowChangeEventHandler CONTRACTFCL_OFTFEERowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dn += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dn -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

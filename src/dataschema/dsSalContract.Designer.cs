@@ -136,32 +136,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dl != null)) {
-                    this.dl(this, new CONTRACTFCL_OFTFEERowChangeEvent(((CONTRACTFCL_OFTFEERow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new CONTRACTFCL_OFTFEERowChangeEvent(((CONTRACTFCL_OFTFEERow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dk != null)) {
-                    this.dk(this, new CONTRACTFCL_OFTFEERowChangeEvent(((CONTRACTFCL_OFTFEERow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new CONTRACTFCL_OFTFEERowChangeEvent(((CONTRACTFCL_OFTFEERow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dn != null)) {
-                    this.dn(this, new CONTRACTFCL_OFTFEERowChangeEvent(((CONTRACTFCL_OFTFEERow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new CONTRACTFCL_OFTFEERowChangeEvent(((CONTRACTFCL_OFTFEERow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dm != null)) {
-                    this.dm(this, new CONTRACTFCL_OFTFEERowChangeEvent(((CONTRACTFCL_OFTFEERow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new CONTRACTFCL_OFTFEERowChangeEvent(((CONTRACTFCL_OFTFEERow)(e.Row)), e.Action));
                 }
             }
             
@@ -276,10 +276,10 @@ namespace dramenix.client.cm.dataschema {
 
             private global::System.Data.DataColumn columnCONSIGNEE_NM;
 
-            private CONTRACTFCL_CONDITIONRowChangeEventHandler dp;
-            private CONTRACTFCL_CONDITIONRowChangeEventHandler dq;
-            private CONTRACTFCL_CONDITIONRowChangeEventHandler du;
-            private CONTRACTFCL_CONDITIONRowChangeEventHandler dv;
+            private CONTRACTFCL_CONDITIONRowChangeEventHandler rowChangingHandler;
+            private CONTRACTFCL_CONDITIONRowChangeEventHandler rowChangedHandler;
+            private CONTRACTFCL_CONDITIONRowChangeEventHandler rowDeletingHandler;
+            private CONTRACTFCL_CONDITIONRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CONTRACTFCL_CONDITIONDataTable() {
@@ -462,44 +462,44 @@ namespace dramenix.client.cm.dataschema {
             public event CONTRACTFCL_CONDITIONRowChangeEventHandler CONTRACTFCL_CONDITIONRowChanging {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    dp = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Combine(dp, value)));
+                    rowChangingHandler = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Combine(rowChangingHandler, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    dp = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Remove(dp, value)));
+                    rowChangingHandler = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Remove(rowChangingHandler, value)));
                 }
             }
             
             public event CONTRACTFCL_CONDITIONRowChangeEventHandler CONTRACTFCL_CONDITIONRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    dq = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Combine(dq, value)));
+                    rowChangedHandler = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Combine(rowChangedHandler, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    dq = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Remove(dq, value)));
+                    rowChangedHandler = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Remove(rowChangedHandler, value)));
                 }
             }
             
             public event CONTRACTFCL_CONDITIONRowChangeEventHandler CONTRACTFCL_CONDITIONRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    du = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Combine(du, value)));
+                    rowDeletingHandler = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Combine(rowDeletingHandler, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    du = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Remove(du, value)));
+                    rowDeletingHandler = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Remove(rowDeletingHandler, value)));
                 }
             }
             
             public event CONTRACTFCL_CONDITIONRowChangeEventHandler CONTRACTFCL_CONDITIONRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    dv = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Combine(dv, value)));
+                    rowDeletedHandler = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Combine(rowDeletedHandler, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    dv = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Remove(dv, value)));
+                    rowDeletedHandler = ((CONTRACTFCL_CONDITIONRowChangeEventHandler)(global::System.Delegate.Remove(rowDeletedHandler, value)));
                 }
             }
             

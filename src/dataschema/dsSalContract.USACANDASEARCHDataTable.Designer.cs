@@ -14,11 +14,11 @@ namespace dramenix.client.cm.dataschema {
             public event USACANDASEARCHRowChangeEventHandler USACANDASEARCHRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ev += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ev -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
@@ -26,11 +26,11 @@ namespace dramenix.client.cm.dataschema {
             public event USACANDASEARCHRowChangeEventHandler USACANDASEARCHRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ew += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ew -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
@@ -38,11 +38,11 @@ namespace dramenix.client.cm.dataschema {
             public event USACANDASEARCHRowChangeEventHandler USACANDASEARCHRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ex += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ex -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
@@ -50,11 +50,11 @@ namespace dramenix.client.cm.dataschema {
             public event USACANDASEARCHRowChangeEventHandler USACANDASEARCHRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ey += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ey -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

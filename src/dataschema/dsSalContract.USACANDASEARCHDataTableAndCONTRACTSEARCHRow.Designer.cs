@@ -242,32 +242,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ew != null)) {
-                    this.ew(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ev != null)) {
-                    this.ev(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ey != null)) {
-                    this.ey(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ex != null)) {
-                    this.ex(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new USACANDASEARCHRowChangeEvent(((USACANDASEARCHRow)(e.Row)), e.Action));
                 }
             }
             

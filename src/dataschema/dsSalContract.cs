@@ -214,32 +214,32 @@ namespace dramenix.client.cm.dataschema {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cl != null)) {
-                    this.cl(this, new CONTRACTSEARCHRowChangeEvent(((CONTRACTSEARCHRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new CONTRACTSEARCHRowChangeEvent(((CONTRACTSEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ck != null)) {
-                    this.ck(this, new CONTRACTSEARCHRowChangeEvent(((CONTRACTSEARCHRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new CONTRACTSEARCHRowChangeEvent(((CONTRACTSEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.co != null)) {
-                    this.co(this, new CONTRACTSEARCHRowChangeEvent(((CONTRACTSEARCHRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new CONTRACTSEARCHRowChangeEvent(((CONTRACTSEARCHRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cn != null)) {
-                    this.cn(this, new CONTRACTSEARCHRowChangeEvent(((CONTRACTSEARCHRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new CONTRACTSEARCHRowChangeEvent(((CONTRACTSEARCHRow)(e.Row)), e.Action));
                 }
             }
 

@@ -2513,13 +2513,13 @@ namespace dramenix.client.cm.dataschema {
             
             private global::System.Data.DataColumn columnCOST_SAP;
             
-            private T_CM_VERIFYACCTRowChangeEventHandler of;
+            private T_CM_VERIFYACCTRowChangeEventHandler rowChangingHandler;
             
-            private T_CM_VERIFYACCTRowChangeEventHandler og;
+            private T_CM_VERIFYACCTRowChangeEventHandler rowChangedHandler;
             
-            private T_CM_VERIFYACCTRowChangeEventHandler oh;
+            private T_CM_VERIFYACCTRowChangeEventHandler rowDeletingHandler;
             
-            private T_CM_VERIFYACCTRowChangeEventHandler oi;
+            private T_CM_VERIFYACCTRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_CM_VERIFYACCTDataTable() {

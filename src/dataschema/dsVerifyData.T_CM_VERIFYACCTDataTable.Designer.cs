@@ -477,44 +477,44 @@ namespace dramenix.client.cm.dataschema {
             public event T_CM_VERIFYACCTRowChangeEventHandler T_CM_VERIFYACCTRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.of += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.of -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_CM_VERIFYACCTRowChangeEventHandler T_CM_VERIFYACCTRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.og += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.og -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_CM_VERIFYACCTRowChangeEventHandler T_CM_VERIFYACCTRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oh += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oh -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event T_CM_VERIFYACCTRowChangeEventHandler T_CM_VERIFYACCTRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oi += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oi -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
