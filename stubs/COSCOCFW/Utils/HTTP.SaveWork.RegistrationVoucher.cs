@@ -1,5 +1,5 @@
 // Stand-in for the application server's voucher of a receipt or payment registration (part of COSCOCFW's
-// ServiceHandler stand-in, called by the WORK vouch of HTTP.SaveWork.wo.cs): numbered as the other voucher works
+// ServiceHandler stand-in, called by the WORK vouch of HTTP.SaveWork.WriteOff.cs): numbered as the other voucher works
 // number theirs (NewVoucherNo on T_CM_VOUCHER), with its lines in T_CM_VOUCHER: the registration's bank subject for
 // the amount received or paid (debit on a receipt, credit on a payment) and each of its write-off lines' subject for
 // the amount written off, on the line's side (DCMARK "1" credit, else debit); amounts in the local currency at the

@@ -10,7 +10,7 @@
 //              (UPD_OPER_CD/_NM, UPD_DATE); then all is saved
 //   unregister the registrations sent are removed
 //   writeoff   each posting, offset, adjustment and temporary receipt sent with an amount becomes a new write-off
-//              line of the registration (HTTP.SaveWork.i24.cs; with the registration's BANKACCTDTL_ID, BATCH_NO and
+//              line of the registration (HTTP.SaveWork.WriteOffLines.cs; with the registration's BANKACCTDTL_ID, BATCH_NO and
 //              COLLECT_TYP, the canceller and date); write-off lines sent (T_CM_VERIFYACCT) are changed (their AMOUNT
 //              is the amount written off), or removed when deleted; then the
 //              parameter CLOSEPAYMENT "Y" closes the registration and AUTOVOUCHER "Y" makes its voucher
@@ -18,7 +18,7 @@
 //   close      the registrations sent are closed (CLOSE_TAG "Y"); with AUTOVOUCHER "Y" they get their voucher
 //   open       the registrations sent are opened (CLOSE_TAG "N")
 //   vouch      the registrations sent get their voucher: IF_VOUCHER "Y" and the VOUCHER_NO of a new voucher made
-//              from the registration and its write-off lines (HTTP.SaveWork.i31.cs)
+//              from the registration and its write-off lines (HTTP.SaveWork.RegistrationVoucher.cs)
 // The registration is the one the input's T_CM_BANKACCT rows or the parameter BANKACCTDTL_ID names.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for the application server's making of write-off lines (part of COSCOCFW's ServiceHandler stand-in; the
-// writeoff work of HTTP.SaveWork.wo.cs takes them): each row the write-off screens send becomes a line of the
+// writeoff work of HTTP.SaveWork.WriteOff.cs takes them): each row the write-off screens send becomes a line of the
 // registration, with its source (CANCEL_RESOURCE) and side (DCMARK, "0" debit, "1" credit):
 //   PREACCOUNT             the postings written off: "2", on the registration's own side (a receipt credits the
 //                          receivable, "1"; a payment debits the payable, "0")

@@ -18,8 +18,8 @@
 //   putbill, putbillout, auditbatch, releasebatch  the bill-release notes: audit and release tags with checker,
 //            releaser and time, sign-out, and the batch audit / release of what the list picks (HTTP.SaveWork.fd.cs)
 //   register, unregister, writeoff, unverify, close, open, vouch  receipt and payment registration and write-off
-//            (HTTP.SaveWork.wo.cs)
-//   the other kinds are described where they are done: HTTP.SaveWork.hx2.cs, .us2.cs, .rm.cs, .yhtspzgl.cs, .i23-26.cs and .i25.cs
+//            (HTTP.SaveWork.WriteOff.cs)
+//   the other kinds are described where they are done: HTTP.SaveWork.hx.cs, .CustomInvoices.cs, .rm.cs, .yhtspzgl.cs, .AuditsAndStats.cs and .HandcraftInvoices.cs
 using System;
 using System.Data;
 using System.Linq;
