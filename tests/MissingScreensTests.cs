@@ -11,7 +11,7 @@ using Form = COSCOCFW.Windows.Controls.Form;
 
 namespace dramenix.tests
 {
-    /// <summary>The screens cw, fm and en jobs open that no class held before: voucher lines of a reversal, the
+    /// <summary>The detail screens cw, fm and en jobs open: voucher lines of a reversal, the
     /// audit summary, the contract list, the returned fee-correction requests, and the claim information of a
     /// claim request and its view.</summary>
     [Collection("host")]

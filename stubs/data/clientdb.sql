@@ -93,5 +93,5 @@ INSERT INTO EDI_TYPE VALUES ('BOOKING', '订舱', '0');
 -- sap08: a voyage of the SAP posting sample orders
 INSERT INTO T_CD_VESSEL_VOYAGE VALUES ('XHFL', 'XIN HAI FENG', '106W', '2026-12-06');
 
--- hx2: the second unit of the OU related-fee samples
+-- hx: the second unit of the OU related-fee samples
 INSERT INTO T_SM_ORGANIZE VALUES ('OU02', '宁波分公司营业部', '000100010002', '宁波市北仑区明州路1号', '330206000654321', '91330206MA2A000002');

@@ -1,5 +1,5 @@
-// Stand-in for the application server's own part of the receipt and payment registration and write-off saves (wo:
-// hx, u8 and sap08 send them alike; part of COSCOCFW's ServiceHandler stand-in), named by the WORK of the request's
+// Stand-in for the application server's own part of the receipt and payment registration and write-off saves (hx,
+// u8 and sap08 send them alike; part of COSCOCFW's ServiceHandler stand-in), named by the WORK of the request's
 // ACTION_TABLES row (TABLE_NAME T_CM_BANKACCT, the registrations, found by BANKACCTDTL_ID; the write-off lines are
 // T_CM_VERIFYACCT, found by VERIFYACCTDTL_ID). The registrations worked on are the answer, as the same action's
 // "query" answers them (their balances computed from the write-off lines there, not stored):

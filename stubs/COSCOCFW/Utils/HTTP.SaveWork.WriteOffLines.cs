@@ -8,7 +8,7 @@
 //   TEMP_BANKACCT          temporary receipts and payments taken in: "5", on the side sent; TEMP_BANKACCTDTL_ID names
 //                          the temporary one
 // A line's AMOUNT and CANCEL_AMOUNT are the amount written off (an adjustment's AMOUNT), its EXCHANGE_RATE the row's,
-// else the registration's. The balances the lines move are computed from them by the store's rules ("i24" in
+// else the registration's. The balances the lines move are computed from them by the store's rules ("write-off lines" in
 // store.xml): a posting's by PREACCOUNT_ID, a temporary receipt's by TEMP_BANKACCTDTL_ID, and the registration's with
 // a line on its own side taken off and a line on the other side put back.
 using System;
