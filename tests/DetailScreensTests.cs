@@ -15,7 +15,7 @@ namespace dramenix.tests
     /// audit summary, the contract list, the returned fee-correction requests, and the claim information of a
     /// claim request and its view.</summary>
     [Collection("host")]
-    public class MissingScreensTests
+    public class DetailScreensTests
     {
         [Fact]
         public void Reversal_voucher_detail_shows_the_lines_of_the_current_voucher()
