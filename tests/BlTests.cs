@@ -73,11 +73,11 @@ namespace dramenix.tests
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-10");
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
-                DataSet result = F<DataSet>(form, "dsClientReckoning3");
+                DataSet result = Field<DataSet>(form, "dsClientReckoning3");
                 // the detail lines end at the sailing end date: XIN HAI FENG sails on 2026-11-20; the totals are theirs
                 Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU6261100004", "COSU7004", "FMBL0004" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
                 Assert.Equal(3, result.Tables["TO"].Rows.Count);
-                Assert.EndsWith("CNY(900.00),USD(3000.00)", F<Control>(form, "labTotal").Text);
+                Assert.EndsWith("CNY(900.00),USD(3000.00)", Field<Control>(form, "labTotal").Text);
                 // the write-off state and the posting flag are its receivable lines': 600 of 1000 written off shows "*",
                 // and 已登帐 lists the bills whose receivables are all posted
                 Assert.Equal("*", Row(result.Tables["QUERYRESULT"], "BL_NO", "COSU6261100001")["CANCEL_STS"]);
@@ -90,12 +90,12 @@ namespace dramenix.tests
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-15", "2026-11-25");
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new[] { "COSU6261100003", "FMBL0001", "FMBL0002", "FMBL0008", "FMBL0011", "FMBL0012", "FMBL0012", "FMBL0013" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
-                Assert.EndsWith("CNY(300.00),USD(6300.00)", F<Control>(form, "labTotal").Text);
+                Assert.EndsWith("CNY(300.00),USD(6300.00)", Field<Control>(form, "labTotal").Text);
                 // the bill lines are the stored fee lines of any range, as the detail's are
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-12-01", "2026-12-31");
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new[] { "COSU6261200101", "COSU6261200102", "COSU6261200103", "FDBL0001", "FDBL0001", "FDBL0002", "FDBL0003", "FDBL0004", "FMBL0003" }, SortedColumn(result.Tables["QUERYRESULT"], "BL_NO"));
-                Assert.EndsWith("CNY(1700.00),USD(3400.00)", F<Control>(form, "labTotal").Text);
+                Assert.EndsWith("CNY(1700.00),USD(3400.00)", Field<Control>(form, "labTotal").Text);
                 // of the fd bills, only FDBL0002's receivable is posted
                 Put<System.Windows.Forms.ComboBox>(form, "cmbFEE_ACCOUNT_TAG", c => c.SelectedIndex = 2);
                 ClickAndPaint(form, "bntQuery");
@@ -110,7 +110,7 @@ namespace dramenix.tests
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(14, result.Tables["QUERYRESULT"].Rows.Count);
                 Assert.Equal(5, result.Tables["TO"].Rows.Count);
-                Assert.EndsWith("CNY(1200.00),USD(9700.00)", F<Control>(form, "labTotal").Text);
+                Assert.EndsWith("CNY(1200.00),USD(9700.00)", Field<Control>(form, "labTotal").Text);
 
                 DataSet printed = Preview(() => ClickAndPaint(form, "bntPrint"));
                 Assert.Equal(new[] { "C0001", "C0002", "C001" }, SortedColumn(printed.Tables["TO"], "PATN_CD"));
@@ -137,8 +137,8 @@ namespace dramenix.tests
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-11-01", "2026-11-10");
                 ClickAndPaint(form, "bntQuery");
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
-                Assert.Equal(new[] { "海运费", "码头操作费", "" }, new[] { 13, 14, 15 }.Select(i => F<DataGridColumnStyle>(form, "dataGridTextBoxColumn" + i).HeaderText));
-                DataSet shown = F<DataSet>(form, "dsClientReckoningDetail1");
+                Assert.Equal(new[] { "海运费", "码头操作费", "" }, new[] { 13, 14, 15 }.Select(i => Field<DataGridColumnStyle>(form, "dataGridTextBoxColumn" + i).HeaderText));
+                DataSet shown = Field<DataSet>(form, "dsClientReckoningDetail1");
                 // the currency picks the fee lines, not the orders (the FM orders hold none)
                 Assert.Equal(new[] { "COSU6261100001", "COSU6261100002", "COSU7004", "FMBL0004" }, SortedColumn(shown.Tables["T_CO_ORDER"], "BL_NO"));
                 Assert.Equal("*", Row(shown.Tables["T_CO_ORDER"], "BL_NO", "COSU6261100001")["CANCEL_STS"]);
@@ -163,7 +163,7 @@ namespace dramenix.tests
                 Assert.True(fees.IsDisposed);
                 Assert.Equal("OF,THC,DOC", parameter["PARM_VALUE"]);
                 ClickAndPaint(form, "bntQuery");
-                Assert.Equal("文件费", F<DataGridColumnStyle>(form, "dataGridTextBoxColumn15").HeaderText);
+                Assert.Equal("文件费", Field<DataGridColumnStyle>(form, "dataGridTextBoxColumn15").HeaderText);
 
                 // the lines are made from the fee lines as the totals are: each party's lines add up to its total
                 Dates(form, "SAILING_DT_BENGIN", "SAILING_DT_END", "2026-12-01", "2026-12-31");
@@ -188,21 +188,21 @@ namespace dramenix.tests
             {
                 Vessel(form, "lkpVoyage", "COSCO PRIDE", "012E");
                 ClickAndPaint(form, "btnQuery");
-                DataTable lines = F<DataSet>(form, "dsFreightList1").Tables["T_CO_FEEDTL"];
+                DataTable lines = Field<DataSet>(form, "dsFreightList1").Tables["T_CO_FEEDTL"];
                 // in their stored order, as a page of them is cut from it
                 Assert.Equal(new[] { "70011", "70012", "70021", "70041", "70042" }, Column(lines, "FEEDETAIL_ID"));
                 Assert.Equal("*2", lines.Rows.Cast<DataRow>().Single(r => r["FEEDETAIL_ID"].ToString() == "70011")["VERIFYRECORDCOUNT"]);
-                Assert.Contains("USD 收 1500.00", F<Control>(form, "lblSum").Text);
+                Assert.Contains("USD 收 1500.00", Field<Control>(form, "lblSum").Text);
 
                 Select(form, "dgrDetail", "FEEDETAIL_ID", "70011");
                 COSCOCFW.Windows.Controls.Form writeOffs = Opened(() => ClickAndPaint(form, "btnCancelState"));
                 Assert.Equal(new string[0], HostFixture.Messages.ToArray());
-                Assert.Equal(2, F<DataSet>(writeOffs, "dsCancelState1").Tables["T_CM_VERIFYACCT"].Rows.Count);
-                Assert.Equal("合计： 币制 USD 金额 1000.00 核销金额 600.00", F<Control>(writeOffs, "lblSum").Text);
+                Assert.Equal(2, Field<DataSet>(writeOffs, "dsCancelState1").Tables["T_CM_VERIFYACCT"].Rows.Count);
+                Assert.Equal("合计： 币制 USD 金额 1000.00 核销金额 600.00", Field<Control>(writeOffs, "lblSum").Text);
                 writeOffs.Close();
 
                 COSCOCFW.Windows.Controls.Form sums = Opened(() => ClickAndPaint(form, "btnSum"));
-                DataTable perCustomer = F<DataSet>(sums, "dsSum").Tables["FEE_TOTAL_BY_COLLECTER"];
+                DataTable perCustomer = Field<DataSet>(sums, "dsSum").Tables["FEE_TOTAL_BY_COLLECTER"];
                 // the flag names; a flag repeated within a currency is left blank
                 // the sums of the lines of COSCO PRIDE 012E, with the write-offs of their pre-accounts
                 Assert.Equal(new[] { "付", "收", "收" }, SortedColumn(perCustomer, "RP_FLAG"));
@@ -226,7 +226,7 @@ namespace dramenix.tests
                 Dates(posting, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-01", "2026-12-10");
                 Put(posting, "cmbCurrency", "USD");
                 ClickAndPaint(posting, "btnQuery");
-                Row(F<DataSet>(posting, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO", "FM0003")["IsSelected"] = true;
+                Row(Field<DataSet>(posting, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO", "FM0003")["IsSelected"] = true;
                 ClickAndPaint(posting, "btnAccount");
                 posting.Close();
                 COSCOCFW.Windows.Controls.Form register = Open("cm.hx.frmGatheringRegister");
@@ -247,25 +247,25 @@ namespace dramenix.tests
                 Click(register, "btnNew");
                 Put(register, "txtBatchNo", Stored("T_CM_BANKACCT", "DESCRIPTION = '收上海货主FMBL0003运费'").Single()["BATCH_NO"].ToString());
                 ClickAndPaint(register, "btnQuery");
-                F<DataSet>(register, "dsBankAcct1").Tables["T_CM_BANKACCT"].Rows[0]["IsSelected"] = true;
+                Field<DataSet>(register, "dsBankAcct1").Tables["T_CM_BANKACCT"].Rows[0]["IsSelected"] = true;
                 COSCOCFW.Windows.Controls.Form verify = Opened(() => ClickAndPaint(register, "btnVerify"));
                 Enter(verify, "txtBlNo", "FMBL0003");
                 ClickAndPaint(verify, "btnQuery");
-                F<DataSet>(verify, "dsVerifyData1").Tables["PREACCOUNT"].Rows[0]["IsSelected"] = true;
-                F<DataSet>(verify, "dsVerifyData1").Tables["PREACCOUNT"].Rows[0]["CANCEL_AMOUNT"] = 100m;
+                Field<DataSet>(verify, "dsVerifyData1").Tables["PREACCOUNT"].Rows[0]["IsSelected"] = true;
+                Field<DataSet>(verify, "dsVerifyData1").Tables["PREACCOUNT"].Rows[0]["CANCEL_AMOUNT"] = 100m;
                 Answering(DialogResult.No, () => ClickAndPaint(verify, "btnSave"));
                 verify.Close();
                 register.Close();
                 COSCOCFW.Windows.Controls.Form payments = Open("cm.fd.frmPaymentCommunication");
                 Enter(payments, "txtBL_NO", "FMBL0003");
                 ClickAndPaint(payments, "bntQuery");
-                DataRow paid = F<DataSet>(payments, "dsPaymentCommunication1").Tables["QUERYRESULT"].Rows.Cast<DataRow>().Single();
+                DataRow paid = Field<DataSet>(payments, "dsPaymentCommunication1").Tables["QUERYRESULT"].Rows.Cast<DataRow>().Single();
                 Assert.Equal("300:100", Convert.ToDecimal(paid["AMOUNT"]).ToString("0") + ":" + Convert.ToDecimal(paid["GATHERING_AMOUNT"]).ToString("0"));
                 payments.Close();
                 // the totals come by currency, receivable before payable, as the label joins them
                 Vessel(form, "lkpVoyage", "中远晨星", "099W");
                 ClickAndPaint(form, "btnQuery");
-                Assert.EndsWith("CNY 收 900.00 付 4150.00;USD 收 2550.00", F<Control>(form, "lblSum").Text);
+                Assert.EndsWith("CNY 收 900.00 付 4150.00;USD 收 2550.00", Field<Control>(form, "lblSum").Text);
                 Vessel(form, "lkpVoyage", "COSCO ASIA", "101E");
                 Put(form, "cmbCancelStatus", "N");
                 ClickAndPaint(form, "btnQuery");
@@ -284,7 +284,7 @@ namespace dramenix.tests
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-10-15", "2026-11-30");
                 Put(form, "cmbCurrency", "USD");
                 ClickAndPaint(form, "btnQuery");
-                DataTable orders = F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"];
+                DataTable orders = Field<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"];
                 Assert.Contains("BL26110002", SortedColumn(orders, "ORDER_NO"));
                 // an FM order holds no currency: its USD fee line picks it
                 Assert.Contains("FM0001", SortedColumn(orders, "ORDER_NO"));
@@ -292,7 +292,7 @@ namespace dramenix.tests
 
                 Row(orders, "ORDER_NO", "BL26110002")["IsSelected"] = true;
                 COSCOCFW.Windows.Controls.Form fees = Opened(() => ClickAndPaint(form, "btnFeeData"));
-                Assert.Equal(new[] { "70021" }, SortedColumn(F<DataSet>(fees, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
+                Assert.Equal(new[] { "70021" }, SortedColumn(Field<DataSet>(fees, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
                 fees.Close();
 
                 Row(orders, "ORDER_NO", "FM0011")["IsSelected"] = true;
@@ -311,11 +311,11 @@ namespace dramenix.tests
                 Assert.DoesNotContain("BL26110002", SortedColumn(orders, "ORDER_NO"));
                 Assert.DoesNotContain("FM0011", SortedColumn(orders, "ORDER_NO"));
 
-                F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
+                Field<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
                 // each voyage once, COSCO FORTUNE 001E of two unposted USD orders too
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-12-05", "2026-12-06");
                 ClickAndPaint(form, "btnQuery");
-                DataTable voyages = F<DataSet>(form, "dsVesselVoyageList1").Tables["T_CO_ORDER"];
+                DataTable voyages = Field<DataSet>(form, "dsVesselVoyageList1").Tables["T_CO_ORDER"];
                 string[] listed = voyages.Rows.Cast<DataRow>().Select(r => r["VESSEL_NM"] + "/" + r["VOYAGE"]).ToArray();
                 Assert.Contains("COSCO FORTUNE/001E", listed);
                 Assert.Equal(listed.Distinct(), listed);
@@ -339,15 +339,15 @@ namespace dramenix.tests
             {
                 Vessel(form, "lkpVoyage", "COSCO PRIDE", "012E");
                 ClickAndPaint(form, "btnQuery");
-                DataTable bills = F<DataSet>(form, "dsVesselAccountComp1").Tables["T_CO_FEEDTL"];
+                DataTable bills = Field<DataSet>(form, "dsVesselAccountComp1").Tables["T_CO_FEEDTL"];
                 Assert.Equal(new[] { "COSU6261100001", "COSU6261100001", "COSU6261100002", "COSU6261100004", "COSU6261100004" }, SortedColumn(bills, "BL_NO"));
-                string sum = F<Control>(form, "lblSum").Text;
+                string sum = Field<Control>(form, "lblSum").Text;
                 Assert.Contains("收 CNY 主费用 0.00 附加费 900.00 佣金/箱扣 0.00 小计 900.00;USD 主费用 1500.00", sum);
                 Assert.Contains("付 CNY 主费用 0.00 附加费 800.00 佣金/箱扣 0.00 小计 800.00 利润 0.00;", sum);
 
                 Row(bills, "BL_NO", "COSU6261100002")["IsSelected"] = true;
                 COSCOCFW.Windows.Controls.Form detail = Opened(() => ClickAndPaint(form, "btnDetail"));
-                Assert.Equal(new[] { "70021" }, SortedColumn(F<DataSet>(detail, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
+                Assert.Equal(new[] { "70021" }, SortedColumn(Field<DataSet>(detail, "dsFreightList1").Tables["T_CO_FEEDTL"], "FEEDETAIL_ID"));
                 detail.Close();
             }
             finally { form.Close(); }
@@ -365,7 +365,7 @@ namespace dramenix.tests
             COSCOCFW.Windows.Controls.Form form = Host.Open(null, "cm.bl.PreAccountErrorInfo", answer, ActionMode.Update);
             try
             {
-                Assert.Equal("费用未稽核", F<DataSet>(form, "dsPreAccountErrorInfo1").Tables["ERROR_INFO"].Rows[0]["ERROR"]);
+                Assert.Equal("费用未稽核", Field<DataSet>(form, "dsPreAccountErrorInfo1").Tables["ERROR_INFO"].Rows[0]["ERROR"]);
                 DataRow exported = Preview(() => ClickAndPaint(form, "btnExport")).Tables["ERROR_INFO"].Rows[0];
                 Assert.Equal(new object[] { "集装箱出口", "FREIGHT" }, new[] { exported["BIZ_TYPE"], exported["FEETYPE_CD"] });
             }
@@ -381,7 +381,7 @@ namespace dramenix.tests
             orders.T_CO_ORDER.AddT_CO_ORDERRow(order);
             HostFixture.Messages.Clear();
             COSCOCFW.Windows.Controls.Form form = Host.Open(null, "cm.bl.PreAccountsView", new object[] { orders, "N" }, ActionMode.Normal);
-            DataRow shown = F<DataSet>(form, "dsPreAccount1").Tables["T_CM_PREACCOUNT"].Rows.Cast<DataRow>().Single();
+            DataRow shown = Field<DataSet>(form, "dsPreAccount1").Tables["T_CM_PREACCOUNT"].Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "DZ2611-0012", "收", 1000m }, new[] { shown["BATCH_NO"], shown["COLLECT_TAG"], shown["AMOUNT"] });
             ClickAndPaint(form, "btnConfirm");
             Assert.True(form.IsDisposed);
@@ -473,12 +473,12 @@ namespace dramenix.tests
                 Assert.Equal("CM02811:三个月", LastMessage(() => ClickAndPaint(form, "btnQuery")));
 
                 Dates(form, "dtSailingDate_Begin", "dtSailingDate_End", "2026-10-15", "2026-11-30");
-                System.Windows.Forms.ComboBox accountTag = F<System.Windows.Forms.ComboBox>(form, "cmbAccountTag");
+                System.Windows.Forms.ComboBox accountTag = Field<System.Windows.Forms.ComboBox>(form, "cmbAccountTag");
                 accountTag.SelectedIndex = 0;
                 Leave(accountTag);
                 ClickAndPaint(form, "btnQuery");
                 Assert.Equal("PB00006", LastMessage(() => ClickAndPaint(form, "btnAccount")));
-                Row(F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO", "BL26110004")["IsSelected"] = true;
+                Row(Field<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO", "BL26110004")["IsSelected"] = true;
                 Assert.Equal("CM02502", LastMessage(() => ClickAndPaint(form, "btnAccount")));
 
                 COSCOCFW.Windows.Controls.Form advanced = Opened(() => ClickAndPaint(form, "btnAdvQuery"));
@@ -489,7 +489,7 @@ namespace dramenix.tests
                 Dates(advanced, "dtSailingDate_Begin", "dtSailingDate_End", "2026-11-01", "2026-11-30");
                 ClickAndPaint(advanced, "btnQuery");
                 Assert.True(advanced.IsDisposed);
-                Assert.Equal(new[] { "BL26110001" }, SortedColumn(F<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO"));
+                Assert.Equal(new[] { "BL26110001" }, SortedColumn(Field<DataSet>(form, "dsFreightList1").Tables["T_CO_ORDER"], "ORDER_NO"));
             }
             finally { form.Close(); }
         }

@@ -228,7 +228,7 @@ namespace dramenix.tests
                 int index = rows.Rows.IndexOf(rows.Select("OUTER_FEE_CD = 'WT05'")[0]);
                 list.BindingContext[rows.DataSet, "T_CD_CODE_MAPPING"].Position = index;
                 dialog = Opened(() => Click(list, "btnEdit"));
-                Assert.Equal("WT05", F<Control>(dialog, "txtOutPatCode").Text);
+                Assert.Equal("WT05", Field<Control>(dialog, "txtOutPatCode").Text);
                 Put(dialog, "txtOutPatNm", "空箱委托业务");
                 Click(dialog, "btnSave");
                 dialog.Close();
@@ -264,7 +264,7 @@ namespace dramenix.tests
                 DataTable rows = Table(form, "dsInsideBusinessNumberManage1", "DT_VOUCHER_OCEANORDER");
                 Assert.Equal(new object[] { "900001" }, rows.Rows.Cast<DataRow>().Select(r => r["ORDER_ID"]));
 
-                F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1")[0, 0] = "SH26B";
+                Field<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1")[0, 0] = "SH26B";
                 Click(form, "bntSave");
                 Assert.Contains("PB00001", HostFixture.Messages);
                 Assert.Equal("SH26B000000000000000000", Stored("DT_VOUCHER_OCEANORDER", "ORDER_ID = '900001'")[0]["INNERDELNO"]);
@@ -381,7 +381,7 @@ namespace dramenix.tests
             {
                 Put(form, "txtVOUCHER_NO", "2611-0002");
                 Click(form, "bntQuery");
-                F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1")[0, 0] = "SH-26";
+                Field<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1")[0, 0] = "SH-26";
                 closer.Start();
                 Click(form, "bntSave");
                 Assert.Equal("提示", shown);

@@ -47,7 +47,7 @@ namespace dramenix.tests
         /// <summary>Chooses an entry of the screen's output menu.</summary>
         static void Output(Form form, string entry)
         {
-            F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == entry).PerformClick();
+            Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == entry).PerformClick();
         }
 
         static Form VoucherManage(string voucherNo)
@@ -155,7 +155,7 @@ namespace dramenix.tests
                     DataTable lines = Table(editor, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
                     Assert.Equal(new[] { "1001", "224101" }, Column(lines, "SUBJECT_CD"));
                     // edited lines are loaded unchanged (the edit mode arguments all arrive)
-                    Assert.False(F<DataSet>(editor, "dsMakeCreateVoucherList1").HasChanges());
+                    Assert.False(Field<DataSet>(editor, "dsMakeCreateVoucherList1").HasChanges());
                     // this screen asks a customer on the cash line too
                     lines.Rows[0]["PAYER_CD"] = "C0001";
                     foreach (DataRow line in lines.Rows) line["AMOUNT"] = 600m;
@@ -251,9 +251,9 @@ namespace dramenix.tests
                 DataTable lines = Table(form, "dsMakeCreateVoucherList1", "T_CM_VOUCHER");
 
                 Click(form, "btnLast");
-                Assert.Equal(F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text, vouchers.Rows[vouchers.Rows.Count - 1]["VOUCHER_NO"]);
+                Assert.Equal(Field<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text, vouchers.Rows[vouchers.Rows.Count - 1]["VOUCHER_NO"]);
                 Click(form, "btnFirst");
-                Assert.Equal(vouchers.Rows[0]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                Assert.Equal(vouchers.Rows[0]["VOUCHER_NO"], Field<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
                 Assert.NotEmpty(lines.Rows);
 
                 Click(form, "btnLast");
@@ -265,15 +265,15 @@ namespace dramenix.tests
                 Click(form, "bntQuery");
                 Assert.Equal(new[] { "2612000001" }, Column(vouchers, "VOUCHER_NO"));
                 Assert.Equal(new[] { "122101", "1122" }, Column(lines, "SUBJECT_CD"));
-                Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                Assert.Equal("2612000001", Field<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
                 // the grid had scrolled to the last voucher of the longer list
                 Click(form, "btnFirst");
-                Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                Assert.Equal("2612000001", Field<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
                 // a longer list again: the browse buttons follow it
                 HostFixture.OnNextShown(dialog => Click(dialog, "bntOK"));
                 Click(form, "bntQuery");
                 Click(form, "btnLast");
-                Assert.Equal(vouchers.Rows[vouchers.Rows.Count - 1]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                Assert.Equal(vouchers.Rows[vouchers.Rows.Count - 1]["VOUCHER_NO"], Field<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
             }
             finally { form.Close(); }
         }
@@ -292,7 +292,7 @@ namespace dramenix.tests
                     Click(dialog, "bntOK");
                 });
                 Click(form, "bntQuery");
-                Assert.All(new[] { "btnFirst", "btnPrevious", "btnNext", "btnLast" }, b => Assert.False(F<System.Windows.Forms.Button>(form, b).Enabled));
+                Assert.All(new[] { "btnFirst", "btnPrevious", "btnNext", "btnLast" }, b => Assert.False(Field<System.Windows.Forms.Button>(form, b).Enabled));
                 Click(form, "bntNewAdd");
                 Click(form, "bntadd");
                 Click(form, "bntadd");
@@ -304,12 +304,12 @@ namespace dramenix.tests
                 Assert.Equal("PB00001", LastMessage(() => Click(form, "bntSave")));
                 DataRow[] saved = Stored("T_CM_VOUCHER", "DESCRIPTION = '上海远代代垫运杂费'");
                 Assert.Equal(new[] { "0/275", "275/0" }, saved.Select(r => Convert.ToDecimal(r["DEBIT_AMT"]).ToString("0") + "/" + Convert.ToDecimal(r["CREDIT_AMT"]).ToString("0")).OrderBy(a => a).ToArray());
-                Assert.All(saved, r => Assert.Equal(new object[] { F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text, "0", "系统管理员" }, new[] { r["VOUCHER_NO"], r["VOUCHER_TYPE"], r["MAKER"] }));
+                Assert.All(saved, r => Assert.Equal(new object[] { Field<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text, "0", "系统管理员" }, new[] { r["VOUCHER_NO"], r["VOUCHER_TYPE"], r["MAKER"] }));
                 // the list stands on the new voucher: 上张 reaches the one before it, 末张 brings it back
                 Click(form, "btnPrevious");
-                Assert.Equal("2612000001", F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                Assert.Equal("2612000001", Field<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
                 Click(form, "btnLast");
-                Assert.Equal(saved[0]["VOUCHER_NO"], F<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
+                Assert.Equal(saved[0]["VOUCHER_NO"], Field<System.Windows.Forms.TextBox>(form, "txtVOUCHER_NO").Text);
                 // the CNY voucher edited: its totals follow its amounts, unbalanced it is refused, balanced saved
                 int debit = lines.Rows.IndexOf(lines.Select("CHECK = 'Y'").Single());
                 ClickCell(form, "dgrDEBIT_AMT", "dgrDEBIT_AMT_MouseDown", debit, 7);
@@ -420,7 +420,7 @@ namespace dramenix.tests
                     Assert.Equal(new[] { "CM02010", "CM02014" }, HostFixture.Messages);
                     // the package's log shows its own entry, by the user, with the packaged voucher
                     Assert.Equal(new[] { "ADMIN" }, Column(Table(log, "dsEDI", "EDI_OPERATION_LOG"), "OPERATOR_CD"));
-                    Assert.Equal(new[] { "2611000002" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(log, "dataGrid1").DataSource, "VOUCHER_NO"));
+                    Assert.Equal(new[] { "2611000002" }, Column((DataTable)Field<COSCOCFW.Windows.Controls.DataGrid>(log, "dataGrid1").DataSource, "VOUCHER_NO"));
                 }
                 finally { log.Close(); }
 
@@ -484,8 +484,8 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "1", "2" }, Column(log, "OPERATION_LOG_ID"));
                 form.BindingContext[log].Position = 1;
                 GridRows(form, "grd").Position = 1;
-                Assert.Equal(new[] { "2611000002" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1").DataSource, "VOUCHER_NO"));
-                Assert.Equal(new[] { "currency" }, Column((DataTable)F<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid2").DataSource, "MESSAGE_FIELD_NAME"));
+                Assert.Equal(new[] { "2611000002" }, Column((DataTable)Field<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid1").DataSource, "VOUCHER_NO"));
+                Assert.Equal(new[] { "currency" }, Column((DataTable)Field<COSCOCFW.Windows.Controls.DataGrid>(form, "dataGrid2").DataSource, "MESSAGE_FIELD_NAME"));
 
                 // the entries whose packaged vouchers fall in the voucher number range
                 Put(form, "txtVOUCHERNO_FROM", "2611000001");
@@ -553,7 +553,7 @@ namespace dramenix.tests
                 DataTable balances = Table(form, "dsBalanceSheet1", "CUSTBALANCE_MAIN");
                 // the balances at the end of November of the vouchers of 1122 in CNY, opening balances included
                 Assert.Equal(8000m, Convert.ToDecimal(balances.Select("PATN_ALIAS = 'NBWL'")[0]["AMOUNT"]));
-                Assert.EndsWith(balances.Rows.Cast<DataRow>().Sum(r => (decimal)r["AMOUNT"]).ToString("0.00"), F<System.Windows.Forms.Label>(form, "lblTotal").Text);
+                Assert.EndsWith(balances.Rows.Cast<DataRow>().Sum(r => (decimal)r["AMOUNT"]).ToString("0.00"), Field<System.Windows.Forms.Label>(form, "lblTotal").Text);
 
                 DataSet printed = Preview(() => Click(form, "bntPrint"));
                 Assert.Equal(balances.Rows.Count, printed.Tables["CUSTBALANCE_MAIN"].Rows.Count);
@@ -606,7 +606,7 @@ namespace dramenix.tests
                     Click(help, "bntOK");
                 });
                 Click(form, "button");
-                Assert.Equal("1122", F<System.Windows.Forms.TextBox>(form, "txtSubject_cd").Text);
+                Assert.Equal("1122", Field<System.Windows.Forms.TextBox>(form, "txtSubject_cd").Text);
 
                 Put(form, "txt_WorkTime", "2026-11");
                 HostFixture.Messages.Clear();

@@ -71,7 +71,7 @@ namespace dramenix.tests
                 Put(form, "dtSailingDate_Begin", DBNull.Value);
                 Enter(form, "txtBlNo", "FMBL0011");
                 Click(form, "btnQuery");
-                foreach (DataRow r in F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER.Rows) r["IsSelected"] = true;
+                foreach (DataRow r in Field<dsFreightList>(form, "dsFreightList1").T_CO_ORDER.Rows) r["IsSelected"] = true;
                 string[] contracts = null;
                 HostFixture.OnNextShown(detail =>
                 {
@@ -97,12 +97,12 @@ namespace dramenix.tests
                 Put(form, "dtbSAILING_DT_BEGIN", DBNull.Value);
                 Enter(form, "txtBL_NO", "FMBL0013");
                 Click(form, "bntQuery");
-                foreach (DataRow r in F<dsChargeCorrect>(form, "dsChargeCorrect1").T_CO_ORDER.Rows) r["IsSelected"] = true;
+                foreach (DataRow r in Field<dsChargeCorrect>(form, "dsChargeCorrect1").T_CO_ORDER.Rows) r["IsSelected"] = true;
                 Form list = Opened(() => form.GetType().GetMethod("Cause", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
                 try
                 {
                     Assert.IsType<dramenix.client.cm.fm.frmChargeCorrectList>(list);
-                    DataTable fees = F<dsChargeCorrectList>(list, "dsChargeCorrectList1").T_CO_FEEDTL;
+                    DataTable fees = Field<dsChargeCorrectList>(list, "dsChargeCorrectList1").T_CO_FEEDTL;
                     Assert.Equal(new[] { "91131" }, Column(fees, "FEEDETAIL_ID"));
                     Assert.Equal("运费单价有误", fees.Rows[0]["RETURN_DESC"]);
                 }
@@ -116,7 +116,7 @@ namespace dramenix.tests
             Form form = Open("cm.en.frmClientCompensateApplication");
             Enter(form, "txtORDER_NO", orderNo);
             Click(form, "bntQuery");
-            foreach (DataRow r in F<dsClientCompensateApplication>(form, "dsClientCompensateApplication1").T_CO_ORDER.Rows) r["ISELECT"] = true;
+            foreach (DataRow r in Field<dsClientCompensateApplication>(form, "dsClientCompensateApplication1").T_CO_ORDER.Rows) r["ISELECT"] = true;
             return form;
         }
 

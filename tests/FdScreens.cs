@@ -14,7 +14,7 @@ namespace dramenix.tests
         /// <summary>Clicks a cell of the row whose column holds the value (the screens tick on mouse-up there).</summary>
         public static void ClickCell(object form, string grid, string column, string value, int cellColumn)
         {
-            COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
+            COSCOCFW.Windows.Controls.DataGrid g = Field<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
             Application.DoEvents();
             CurrencyManager rows = GridRows(form, grid);
             int row = Enumerable.Range(0, rows.Count).First(i => ((DataRowView)rows.List[i])[column].ToString() == value);
@@ -27,7 +27,7 @@ namespace dramenix.tests
         /// <summary>Clicks a check box as a user does: it toggles, then its mouse-up handlers run.</summary>
         public static void ClickCheckBox(object form, string name)
         {
-            CheckBox box = F<CheckBox>(form, name);
+            CheckBox box = Field<CheckBox>(form, name);
             box.Checked = !box.Checked;
             typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0) });
         }

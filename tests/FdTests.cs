@@ -24,7 +24,7 @@ namespace dramenix.tests
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "003E");
                 Click(form, "bntquery");
                 Assert.Empty(HostFixture.Messages);
-                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                DataTable orders = Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
                 Assert.Equal(new[] { "FD0007", "FD0008" }, Column(orders, "ORDER_NO"));
                 ClickCell(form, "dgrQUERYRESULT", "ORDER_NO", "FD0007", 6);
                 Click(form, "bntSave");
@@ -52,7 +52,7 @@ namespace dramenix.tests
                     Click(advanced, "btnQuery");
                 });
                 Click(form, "btnAdvance");
-                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                DataTable orders = Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
                 Assert.Equal(new[] { "FD0008" }, Column(orders, "ORDER_NO"));
                 HostFixture.OnNextShown(all =>
                 {
@@ -79,14 +79,14 @@ namespace dramenix.tests
             {
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
                 Click(form, "btnQuery");
-                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                DataTable orders = Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
                 Row(orders, "ORDER_NO", "FD0001")["ISSELECT"] = true;
                 Row(orders, "ORDER_NO", "FD0002")["ISSELECT"] = true;
                 Form table = Opened(() => Click(form, "btnCheck"));
                 Assert.Empty(HostFixture.Messages);
-                dsCheckDischargingOutcome shown = F<dsCheckDischargingOutcome>(table, "dsCheckDischargingOutcome2");
+                dsCheckDischargingOutcome shown = Field<dsCheckDischargingOutcome>(table, "dsCheckDischargingOutcome2");
                 Assert.Equal(new[] { "98001", "98002", "98003" }, SortedColumn(shown.T_CO_FEEDTL, "FEEDETAIL_ID"));
-                Assert.Equal("1(USD)1000.00，2(CNY)1000.00", F<COSCOCFW.Windows.Controls.Label>(table, "lbltotal").Text);
+                Assert.Equal("1(USD)1000.00，2(CNY)1000.00", Field<COSCOCFW.Windows.Controls.Label>(table, "lbltotal").Text);
                 Click(table, "bntSave");
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
                 table.Close();
@@ -110,7 +110,7 @@ namespace dramenix.tests
                 Form advanced = Opened(() => Click(form, "btnAdvance"));
                 Enter(advanced, "lbxBL_NO", "FDBL0004");
                 Click(advanced, "btnQuery");
-                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                DataTable orders = Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
                 Assert.Equal(new[] { "FD0004" }, Column(orders, "ORDER_NO"));
                 Row(orders, "ORDER_NO", "FD0004")["ISSELECT"] = true;
                 DataSet list = Preview(() => Click(form, "btnOutPut"));
@@ -124,7 +124,7 @@ namespace dramenix.tests
                 Assert.Equal("N", Stored("T_CM_PUTBILLNOTE", "ORDER_ID = '8003'").Select(n => n["PUTBILL_CHECK_TAG"]).DefaultIfEmpty("N").Single());
 
                 Form locks = Opened(() => Click(form, "bntClient"));
-                Assert.True(F<Button>(locks, "bntSave").Visible);
+                Assert.True(Field<Button>(locks, "bntSave").Visible);
                 locks.Close();
             }
             finally { form.Close(); }
@@ -136,16 +136,16 @@ namespace dramenix.tests
             Form form = OpenAnsweringOk("cm.fd.frmCorpsSpecialDischarging");
             try
             {
-                F<COSCOCFW.Windows.Controls.TabControl>(form, "tabControl1").SelectedTabPageIndex = 1;
+                Field<COSCOCFW.Windows.Controls.TabControl>(form, "tabControl1").SelectedTabPageIndex = 1;
                 Form advanced = Opened(() => Click(form, "btnAdvance"));
                 Assert.IsType<dramenix.client.cm.fd.frmCorpsSpecialDischargingAdvance>(advanced);
                 Enter(advanced, "lbxBL_NO", "COSU6261100004");
                 Click(advanced, "btnQuery");
-                DataTable slips = F<dsCheckDischarging>(form, "dsCheckDischarging1").QUERYRESULT;
+                DataTable slips = Field<dsCheckDischarging>(form, "dsCheckDischarging1").QUERYRESULT;
                 Assert.Equal(new[] { "BL26110004" }, Column(slips, "ORDER_NO"));
                 slips.Rows[0]["ISSELECT"] = true;
                 Form table = Opened(() => Click(form, "btnCheck"));
-                Assert.Equal("2(CNY)900.00", F<COSCOCFW.Windows.Controls.Label>(table, "lbltotal").Text);
+                Assert.Equal("2(CNY)900.00", Field<COSCOCFW.Windows.Controls.Label>(table, "lbltotal").Text);
                 Enter(table, "txtPutBillDesc", "集团特批");
                 Click(table, "bntSave");
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
@@ -166,11 +166,11 @@ namespace dramenix.tests
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
                 Put(form, "cmbPUTBILL", DBNull.Value);
                 Click(form, "btnQuery");
-                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                DataTable orders = Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
                 Assert.Equal(new[] { "FD0005", "FD0006" }, Column(orders, "ORDER_NO"));
                 foreach (DataRow order in orders.Rows) order["ISSELECT"] = true;
                 Form table = Opened(() => Click(form, "btnCheck"));
-                DataTable shown = F<dsCheckDischargingOutcome>(table, "dsCheckDischargingOutcome1").T_CO_ORDER;
+                DataTable shown = Field<dsCheckDischargingOutcome>(table, "dsCheckDischargingOutcome1").T_CO_ORDER;
                 Assert.Equal(new[] { "False", "False" }, Column(shown, "ISELECT"));
                 table.Close();
             }
@@ -186,7 +186,7 @@ namespace dramenix.tests
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "001E");
                 Put(form, "cmbPUTBILL", DBNull.Value);
                 Click(form, "btnQuery");
-                DataTable orders = F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
+                DataTable orders = Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
                 Row(orders, "ORDER_NO", "FD0001")["ISSELECT"] = true;
                 Row(orders, "ORDER_NO", "FD0004")["ISSELECT"] = true;
                 Click(form, "btnCheck");
@@ -203,13 +203,13 @@ namespace dramenix.tests
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO HOPE", "111E");
                 Put(form, "cmbPUTBILL", DBNull.Value);
                 Click(form, "btnQuery");
-                Assert.Equal(new[] { "上海货主", "上海货主", "上海货主" }, Column(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "CONSIGNER"));
+                Assert.Equal(new[] { "上海货主", "上海货主", "上海货主" }, Column(Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "CONSIGNER"));
                 // a batch that leaves orders out keeps their list in the window: the next query is not held to it
-                Row(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "ORDER_NO", "FM0012")["ISSELECT"] = true;
+                Row(Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "ORDER_NO", "FM0012")["ISSELECT"] = true;
                 Click(form, "btnAutoCheck");
                 Put(form, "cmbPUTBILL", "Y");
                 Click(form, "btnQuery");
-                Assert.Equal(new[] { "FM0012" }, Column(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "ORDER_NO"));
+                Assert.Equal(new[] { "FM0012" }, Column(Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT, "ORDER_NO"));
             }
             finally { form.Close(); }
         }
@@ -222,7 +222,7 @@ namespace dramenix.tests
             {
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
                 Click(form, "bntquery");
-                DataTable orders = F<dsDischarging>(form, "dsDischarging1").QUERYRESULT;
+                DataTable orders = Field<dsDischarging>(form, "dsDischarging1").QUERYRESULT;
                 Assert.Equal(new[] { "FD0005", "FD0006" }, Column(orders, "ORDER_NO"));
                 Row(orders, "ORDER_NO", "FD0005")["PUTBILL_MODE"] = "1";
                 Click(form, "bntSave");
@@ -253,7 +253,7 @@ namespace dramenix.tests
                 Form advanced = Opened(() => Click(form, "btnAdvance"));
                 Enter(advanced, "txtCUSTOM_CANCELNO", "HX0009");
                 Click(advanced, "btnQuery");
-                DataTable orders = F<dsDischarging>(form, "dsDischarging1").QUERYRESULT;
+                DataTable orders = Field<dsDischarging>(form, "dsDischarging1").QUERYRESULT;
                 Assert.Equal(new[] { "FD0009" }, Column(orders, "ORDER_NO"));
 
                 Row(orders, "ORDER_NO", "FD0009")["COLOR"] = true;
@@ -264,8 +264,8 @@ namespace dramenix.tests
                 Assert.Empty(orders.Rows);
 
                 Form locks = Opened(() => Click(form, "bntClient"));
-                Assert.False(F<Button>(locks, "bntSave").Visible);
-                Assert.Contains("C0002", Column(F<dsClientLockedTable>(locks, "dsClientLockedTable1").T_CM_PUTBILLLOCKED, "PATN_CD"));
+                Assert.False(Field<Button>(locks, "bntSave").Visible);
+                Assert.Contains("C0002", Column(Field<dsClientLockedTable>(locks, "dsClientLockedTable1").T_CM_PUTBILLLOCKED, "PATN_CD"));
                 locks.Close();
             }
             finally { form.Close(); }
@@ -279,14 +279,14 @@ namespace dramenix.tests
             {
                 Click(form, "bntQuery");
                 Assert.Empty(HostFixture.Messages);
-                DataTable locks = F<dsClientLockedTable>(form, "dsClientLockedTable1").T_CM_PUTBILLLOCKED;
+                DataTable locks = Field<dsClientLockedTable>(form, "dsClientLockedTable1").T_CM_PUTBILLLOCKED;
                 Assert.Equal(new[] { "C0002", "C0003", "C0004" }, Column(locks, "PATN_CD"));
                 Click(form, "bntNew");
                 DataRow added = Row(locks, "PUTBILLLOCKED_ID", "-1");
                 DataSet chosen = new DataSet();
                 chosen.Tables.Add().Columns.AddRange(new[] { new DataColumn("PATN_CD"), new DataColumn("PATN_NMF"), new DataColumn("PATNLC_NMF") });
                 chosen.Tables[0].Rows.Add("C0001", "上海远洋船务代理有限公司", "SHYYHD");
-                F<COSCOCFW.Windows.Controls.DataGridLookupColumn>(form, "dataGridTextBoxColumn1").LookupBox.Select(chosen);
+                Field<COSCOCFW.Windows.Controls.DataGridLookupColumn>(form, "dataGridTextBoxColumn1").LookupBox.Select(chosen);
                 added["PATN_CD"] = "C0001";
                 Click(form, "bntSave");
                 Assert.Equal("PB00001", HostFixture.Messages.Last());
@@ -295,7 +295,7 @@ namespace dramenix.tests
                 Form release = OpenAnsweringOk("cm.fd.frmDischarging");
                 Vessel(release, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
                 Click(release, "bntquery");
-                Assert.Equal("Y", Row(F<dsDischarging>(release, "dsDischarging1").QUERYRESULT, "ORDER_NO", "FD0006")["LOCKED_TAG"]);
+                Assert.Equal("Y", Row(Field<dsDischarging>(release, "dsDischarging1").QUERYRESULT, "ORDER_NO", "FD0006")["LOCKED_TAG"]);
                 release.Close();
 
                 DataRow saved = Row(locks, "PATN_CD", "C0001");
@@ -324,7 +324,7 @@ namespace dramenix.tests
             {
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
                 Click(form, "bntQuery");
-                DataTable bills = F<dsQueryBLCommunication>(form, "dsQueryBLCommunication1").QUERYRESULT;
+                DataTable bills = Field<dsQueryBLCommunication>(form, "dsQueryBLCommunication1").QUERYRESULT;
                 Assert.Equal(new[] { "FDBL0005", "FDBL0006" }, Column(bills, "BL_NO"));
                 Assert.Equal(new[] { "HX0005", "HX0006" }, Column(bills, "CANCELBILL_NO"));
                 Enter(form, "txtBL_NO", "NOSUCHBL");
@@ -342,7 +342,7 @@ namespace dramenix.tests
             {
                 Enter(form, "txtBL_NO", "FDBL0001");
                 Click(form, "bntQuery");
-                DataTable payments = F<dsPaymentCommunication>(form, "dsPaymentCommunication1").QUERYRESULT;
+                DataTable payments = Field<dsPaymentCommunication>(form, "dsPaymentCommunication1").QUERYRESULT;
                 Assert.Equal(new[] { "CNY:800:0", "USD:1000:0" }, payments.Rows.Cast<DataRow>().Select(r => r["CURRENCY_CD"] + ":" + r["AMOUNT"] + ":" + r["GATHERING_AMOUNT"]).OrderBy(r => r));
                 Enter(form, "txtBL_NO", "FDBL0002");
                 Click(form, "bntQuery");
@@ -368,7 +368,7 @@ namespace dramenix.tests
                 Put(form, "dtOrderDate_End", new DateTime(2026, 12, 1));
                 Click(form, "bntquery");
                 Assert.Equal(new[] { "CM00001" }, HostFixture.Messages);
-                Assert.Empty(F<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT.Rows);
+                Assert.Empty(Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT.Rows);
             }
             finally { form.Close(); }
         }
@@ -387,7 +387,7 @@ namespace dramenix.tests
                 Vessel(form, "vesselVoyageLookUpBox1", "COSCO FORTUNE", "002W");
                 Click(form, "bntquery");
                 Click(form, "bntSave");
-                Row(F<dsDischarging>(form, "dsDischarging1").QUERYRESULT, "ORDER_NO", "FD0006")["COLOR"] = true;
+                Row(Field<dsDischarging>(form, "dsDischarging1").QUERYRESULT, "ORDER_NO", "FD0006")["COLOR"] = true;
                 Click(form, "bntSave");
                 Assert.Equal(new[] { "CM00001", "PB00006", "CM01008" }, HostFixture.Messages);
             }
@@ -401,7 +401,7 @@ namespace dramenix.tests
             try
             {
                 Click(form, "bntQuery");
-                DataTable locks = F<dsClientLockedTable>(form, "dsClientLockedTable1").T_CM_PUTBILLLOCKED;
+                DataTable locks = Field<dsClientLockedTable>(form, "dsClientLockedTable1").T_CM_PUTBILLLOCKED;
                 foreach (DataRow old in locks.Rows) old["IS_SELECT"] = false;
                 Click(form, "bntNew");
                 Click(form, "bntSave");

@@ -36,14 +36,14 @@ namespace dramenix.tests
                 Put(form, "dtSailingDate_Begin", DBNull.Value);
                 Vessel(form, "lkpVoyage", "COSCO ASIA");
                 Click(form, "btnQuery");
-                DataTable orders = F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER;
+                DataTable orders = Field<dsFreightList>(form, "dsFreightList1").T_CO_ORDER;
                 Assert.Contains("FM0001", orders.Rows.Cast<DataRow>().Select(r => r["ORDER_NO"].ToString()));
                 Rows(orders, "ORDER_NO", "FM0001").Single()["IsSelected"] = true;
                 dsFreightList shown = null;
                 string[] fees = null;
                 HostFixture.OnNextShown(detail =>
                 {
-                    shown = F<dsFreightList>(detail, "dsFreightList1");
+                    shown = Field<dsFreightList>(detail, "dsFreightList1");
                     fees = shown.T_CO_FEEDTL.Rows.Cast<DataRow>().Select(r => r["FEEDETAIL_ID"].ToString()).OrderBy(i => i).ToArray();
                     Click(detail, "btnPass");
                     detail.Close();
@@ -74,13 +74,13 @@ namespace dramenix.tests
                 Put(form, "dtSailingDate_Begin", DBNull.Value);
                 Enter(form, "txtBlNo", "FMBL0002");
                 Click(form, "btnQuery");
-                DataTable orders = F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER;
+                DataTable orders = Field<dsFreightList>(form, "dsFreightList1").T_CO_ORDER;
                 Assert.Single(orders.Rows);
                 Tick(orders);
                 dsFreightList shown = null;
                 HostFixture.OnNextShown(detail =>
                 {
-                    shown = F<dsFreightList>(detail, "dsFreightList1").Copy() as dsFreightList;
+                    shown = Field<dsFreightList>(detail, "dsFreightList1").Copy() as dsFreightList;
                     HostFixture.OnNextShown(cause =>
                     {
                         Enter(cause, "txtCause", "运费单价有误");
@@ -114,7 +114,7 @@ namespace dramenix.tests
                 Put(form, "dtSailingDate_End", new DateTime(2025, 12, 31));
                 Click(form, "btnQuery");
                 Assert.Equal("CM00001", HostFixture.Messages.Last());
-                Assert.Empty(F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER.Rows);
+                Assert.Empty(Field<dsFreightList>(form, "dsFreightList1").T_CO_ORDER.Rows);
             }
             finally { form.Close(); }
         }
@@ -127,12 +127,12 @@ namespace dramenix.tests
             {
                 Vessel(form, "lkpVoyage", "COSCO EUROPE");
                 Click(form, "btnQuery");
-                dsFreightList list = F<dsFreightList>(form, "dsFreightList1");
+                dsFreightList list = Field<dsFreightList>(form, "dsFreightList1");
                 Assert.Equal(2, list.T_CO_ORDER.Rows.Count);
 
                 Rows(list.T_CO_ORDER, "ORDER_NO", "FM0004").Single()["IsSelected"] = true;
                 DataTable fees = null;
-                HostFixture.OnNextShown(detail => { fees = F<dsFreightList>(detail, "dsFreightList1").T_CO_FEEDTL; detail.Close(); });
+                HostFixture.OnNextShown(detail => { fees = Field<dsFreightList>(detail, "dsFreightList1").T_CO_FEEDTL; detail.Close(); });
                 Click(form, "btnFreightDetail");
                 Assert.Equal("91041", fees.Rows.Cast<DataRow>().Single()["FEEDETAIL_ID"]);
 
@@ -191,7 +191,7 @@ namespace dramenix.tests
             {
                 Vessel(form, "lkpVoyage", "COSCO AFRICA");
                 Click(form, "btnQuery");
-                dsFreightList list = F<dsFreightList>(form, "dsFreightList1");
+                dsFreightList list = Field<dsFreightList>(form, "dsFreightList1");
                 Assert.Equal(2, list.T_CO_ORDER.Rows.Count);
 
                 Form advanced = Opened(() => Click(form, "btnAdvanceQuery"));
@@ -225,7 +225,7 @@ namespace dramenix.tests
                 Click(form, "btnQuery");
                 Click(form, "btnSubmit");
                 Assert.Equal("PB00006", HostFixture.Messages.Last());
-                Tick(F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER);
+                Tick(Field<dsFreightList>(form, "dsFreightList1").T_CO_ORDER);
                 HostFixture.OnNextShown(cause =>
                 {
                     Click(cause, "btnOk");
@@ -233,7 +233,7 @@ namespace dramenix.tests
                     cause.Close();
                 });
                 Click(form, "btnSubmit");
-                Assert.Equal("N", F<dsFreightList>(form, "dsFreightList1").T_CO_ORDER.Rows[0]["AUDIT_PASS"]);
+                Assert.Equal("N", Field<dsFreightList>(form, "dsFreightList1").T_CO_ORDER.Rows[0]["AUDIT_PASS"]);
             }
             finally { form.Close(); }
         }
@@ -247,14 +247,14 @@ namespace dramenix.tests
                 Put(form, "dtbSAILING_DT_BEGIN", DBNull.Value);
                 Enter(form, "txtBL_NO", "FMBL0008");
                 Click(form, "bntQuery");
-                DataTable orders = F<dsChargeCorrect>(form, "dsChargeCorrect1").T_CO_ORDER;
+                DataTable orders = Field<dsChargeCorrect>(form, "dsChargeCorrect1").T_CO_ORDER;
                 Assert.Equal("FM0008", orders.Rows.Cast<DataRow>().Single()["ORDER_NO"]);
                 Tick(orders);
                 DataTable fees = null;
                 HostFixture.OnNextShown(review =>
                 {
-                    dsChargeCorrectList requests = F<dsChargeCorrectList>(review, "dsChargeCorrectList1");
-                    fees = F<dsChargeCorrectList>(review, "dsChargeCorrectList2").T_CO_FEEDTL;
+                    dsChargeCorrectList requests = Field<dsChargeCorrectList>(review, "dsChargeCorrectList1");
+                    fees = Field<dsChargeCorrectList>(review, "dsChargeCorrectList2").T_CO_FEEDTL;
                     Click(review, "btnPass");
                     Assert.Equal("Y", requests.T_CO_ORDER.Rows[0]["CHECK"]);
                     review.Close();
@@ -306,12 +306,12 @@ namespace dramenix.tests
                 Enter(form, "txtBlNo", "FMBL0001");
                 Put<ComboBox>(form, "cmbCurrency", c => c.SelectedValue = "CNY");
                 Click(form, "btnQuery");
-                DataTable system = F<dsImportCarrierFeeList>(form, "dsImportFee").T_CO_IMPORTFEE;
+                DataTable system = Field<dsImportCarrierFeeList>(form, "dsImportFee").T_CO_IMPORTFEE;
                 Assert.Equal("THC", system.Rows.Cast<DataRow>().Single()["FEE_CD"]);
-                Assert.Equal("USD: 0 CNY: 800", F<COSCOCFW.Windows.Controls.Label>(form, "labelFeelist").Text);
+                Assert.Equal("USD: 0 CNY: 800", Field<COSCOCFW.Windows.Controls.Label>(form, "labelFeelist").Text);
 
                 // the carrier's sheet, which the screen reads through Jet (absent here)
-                F<dsImportCarrierFeeList>(form, "dsFeeList").T_CO_IMPORTFEE.Rows.Add(null, null, null, "FMBL0001", "CNY", null, 800m);
+                Field<dsImportCarrierFeeList>(form, "dsFeeList").T_CO_IMPORTFEE.Rows.Add(null, null, null, "FMBL0001", "CNY", null, 800m);
                 Click(form, "btnCompare");
                 Assert.Equal("CM00040", HostFixture.Messages.Last());
                 DataSet preview = Preview(() => Click(form, "btnExport"));

@@ -111,7 +111,7 @@ namespace dramenix.tests
                     Click(prepay, "button_Query");
                     DataTable lines = Table(prepay, "dsCancel", "T_CM_PREACCOUNT");
                     // the container total is computed from the lines
-                    Assert.Equal("2", F<System.Windows.Forms.Label>(prepay, "lblbox").Text);
+                    Assert.Equal("2", Field<System.Windows.Forms.Label>(prepay, "lblbox").Text);
                     DataRow line = Row(lines, "PREACCOUNT_ID", "321");
                     line["SELECT_ID"] = true;
                     // more than the batch's 1500 is refused and nothing is checked
@@ -136,7 +136,7 @@ namespace dramenix.tests
             {
                 Click(form, "btnQuery");
                 Assert.Contains("FT2611-0001", Column(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO"));
-                DataRow notice = Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "PAY_NOTIFY_NO", "FT2611-0001");
+                DataRow notice = Row(Field<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "PAY_NOTIFY_NO", "FT2611-0001");
                 notice["SELECT"] = true;
                 HostFixture.OnNextShown(editor =>
                 {
@@ -172,7 +172,7 @@ namespace dramenix.tests
 
                 Put(form, "cmbPRINT_TAG", "N");
                 Click(form, "btnQuery");
-                Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "BATCH_NO", "FK2611-0004")["SELECT"] = true;
+                Row(Field<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pagedDataTable1").CacheTable, "BATCH_NO", "FK2611-0004")["SELECT"] = true;
                 Click(form, "bntNewV");
                 notice = Stored("T_CM_PAYNOTIFY", "BATCH_NO = 'FK2611-0004'").Single();
                 Assert.Equal("Y", notice["IF_VOUCHER"]);
@@ -189,7 +189,7 @@ namespace dramenix.tests
                 Click(form, "btnQuery");
                 Row(Table(form, "dsPayNotifyList1", "T_CM_PAYNOTIFY"), "PAY_NOTIFY_NO", "FT2611-0003")["SELECT"] = true;
                 HostFixture.Messages.Clear();
-                DataSet shown = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "付款通知书明细清单_费用名称").PerformClick());
+                DataSet shown = Preview(() => Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "付款通知书明细清单_费用名称").PerformClick());
                 Assert.Empty(HostFixture.Messages);
                 DataRow fee = shown.Tables["T_CM_VERIFYACCT"].Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "THC", 500m }, new[] { fee["FEE_CD"], Convert.ToDecimal(fee["AMOUNT"]) });
@@ -204,7 +204,7 @@ namespace dramenix.tests
             {
                 Put(form, "txtCURRENCY_CD", "USD");
                 Click(form, "bntQuery");
-                DataTable cache = F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable;
+                DataTable cache = Field<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable;
                 Assert.Equal(new[] { "502" }, Column(cache, "PAYNOTIFY_ID"));
                 Assert.Equal(new[] { "FT2611-0002" }, Column(cache, "PAY_NOTIFY_NO"));
                 cache.Rows[0]["ISELECT"] = true;
@@ -222,7 +222,7 @@ namespace dramenix.tests
             {
                 Put(form, "txtCURRENCY_CD", "CNY");
                 Click(form, "bntQuery");
-                Row(F<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable, "PAYNOTIFY_ID", "503")["ISELECT"] = true;
+                Row(Field<COSCOCFW.Windows.Controls.PagedDataTable>(form, "pdtParent").CacheTable, "PAYNOTIFY_ID", "503")["ISELECT"] = true;
                 Form cause = OpenedAndPainted(() => Click(form, "btnBack"));
                 Click(cause, "bntSave");
                 Assert.Equal(new[] { "CM00903" }, HostFixture.Messages);
@@ -403,7 +403,7 @@ namespace dramenix.tests
                 Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 30));
                 Put(form, "dateTimeBoxEnd", new DateTime(2026, 11, 1));
                 Click(form, "bnt_Find");
-                Assert.Equal(new[] { "CM00014:" + F<Label>(form, "label3").Text, "CM00014:" + F<Label>(form, "label5").Text, "BMCE020", "CM00001" }, HostFixture.Messages);
+                Assert.Equal(new[] { "CM00014:" + Field<Label>(form, "label3").Text, "CM00014:" + Field<Label>(form, "label5").Text, "BMCE020", "CM00001" }, HostFixture.Messages);
 
                 HostFixture.Messages.Clear();
                 Put(form, "dateTimeBoxBegin", new DateTime(2026, 11, 1));
@@ -439,7 +439,7 @@ namespace dramenix.tests
                 // a double-click on a matched row shows the fee lines of both units
                 GridRows(form, "dataGrid1").Position = 0;
                 Form detail = Opened(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(F<Control>(form, "dataGrid1"), new object[] { EventArgs.Empty }));
+                    .Invoke(Field<Control>(form, "dataGrid1"), new object[] { EventArgs.Empty }));
                 DataTable fees = Table(detail, "dsOuCancel1", "T_CO_FEEDTL");
                 Assert.Equal(new[] { "0", "1" }, SortedColumn(fees, "COLLECT_TAG"));
                 Assert.All(fees.Rows.Cast<DataRow>(), f => Assert.Equal(new object[] { "AGF", 500m }, new[] { f["FEE_CD"], f["BIZ_AMT"] }));
@@ -491,7 +491,7 @@ namespace dramenix.tests
             {
                 Vessel(form, "lkpVoyage", "COSCO HOPE", "021W");
                 ClickAndPaint(form, "btnQuery");
-                DataTable prebank = F<DataSet>(form, "dsSum").Tables["PREBANK_TOTAL_BY_COLLECTER"];
+                DataTable prebank = Field<DataSet>(form, "dsSum").Tables["PREBANK_TOTAL_BY_COLLECTER"];
                 Assert.Equal(new[] { "CNY" }, Column(prebank, "CURRENCY_CD"));
                 Assert.Equal(400m, prebank.Rows[0]["TOTAL"]);
             }
@@ -516,7 +516,7 @@ namespace dramenix.tests
                 DataRow thc = unmatched.Rows.Cast<DataRow>().Single(r => r["DES_OU"].ToString() == "OU02");
                 Assert.Equal(new object[] { "THC", 700m }, new[] { thc["ORI_FEE_CD"], thc["DES_AMOUNT"] });
                 // the output of the unmatched lines: a heading row with the conditions, then the lines
-                DataTable printed = Preview(() => F<ToolStripMenuItem>(form, "ToolStripMenuItem2").PerformClick()).Tables[0];
+                DataTable printed = Preview(() => Field<ToolStripMenuItem>(form, "ToolStripMenuItem2").PerformClick()).Tables[0];
                 Assert.Equal(new[] { "COSU8002", "COSU8002", "COSU8003" }, printed.Rows.Cast<DataRow>().Skip(1).Select(r => r["BL_NO"].ToString()).OrderBy(b => b).ToArray());
             }
             finally { form.Close(); }
@@ -531,14 +531,14 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "CM00636" }, HostFixture.Messages);
 
                 Put(form, "lkpCarrier_cd", "CSCL");
-                var voyage = F<dramenix.client.common.controls.VesselVoyageLookUpBox>(form, "vesselVoyageLookUpBox1");
+                var voyage = Field<dramenix.client.common.controls.VesselVoyageLookUpBox>(form, "vesselVoyageLookUpBox1");
                 voyage.VesselCd = "CSPR";
                 voyage.VESSELtext = "COSCO PRIDE";
                 voyage.Voyage = "012E";
                 Put(form, "dtVoyageDate_Begin", new DateTime(2026, 11, 1));
                 HostFixture.Messages.Clear();
                 Click(form, "btnQuery");
-                DataTable fees = F<DataSet>(form, "dsFeeList").Tables["QueryResult"];
+                DataTable fees = Field<DataSet>(form, "dsFeeList").Tables["QueryResult"];
                 Assert.Equal(new[] { "CMM", "OF" }, SortedColumn(fees, "FEE_CD"));
                 Assert.Equal(60m, Convert.ToDecimal(Row(fees, "FEE_CD", "CMM")["COMMISION"]));
             }

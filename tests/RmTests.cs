@@ -220,7 +220,7 @@ namespace dramenix.tests
                     Enter(remark, "txtRemark", "请于月底前付款");
                     Click(remark, "btnOk");
                 });
-                F<ContextMenu>(form, "cMenu_Update").MenuItems[2].PerformClick();
+                Field<ContextMenu>(form, "cMenu_Update").MenuItems[2].PerformClick();
                 Assert.Equal("请于月底前付款", Row(list, "INVOICE_NO", ticked)["REMARK"]);
                 Assert.Equal("请于月底前付款", Stored("T_CM_INVOICE", "INVOICE_NO = '" + ticked + "'").Single()["REMARK"]);
             }
@@ -238,7 +238,7 @@ namespace dramenix.tests
                 DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
                 foreach (string no in new[] { "BI2611003", "BI2611005", "BI2611003", "BI2611002" }) RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", no);
                 Assert.Equal(new[] { "BI2611002", "BI2611005" }, list.Select("ISSELECT = true", "INVOICE_NO").Select(r => r["INVOICE_NO"].ToString()));
-                Assert.Equal("CM00006", LastMessage(() => F<ContextMenu>(form, "cMenu_Update").MenuItems[2].PerformClick()));
+                Assert.Equal("CM00006", LastMessage(() => Field<ContextMenu>(form, "cMenu_Update").MenuItems[2].PerformClick()));
                 Enter(form, "txtBL_NO", "BL9206");
                 ClickAndPaint(form, "btnQuery");
                 Assert.Empty(list.Select("ISSELECT = true"));
@@ -369,7 +369,7 @@ namespace dramenix.tests
                 Enter(detail, "txtFeeCD", "HF02");
                 Enter(detail, "textBox2", "单证费");
                 Enter(detail, "textBox1", "DOCUMENT FEES");
-                DataTable fees = F<DataSet>(detail, "dsFeeList").Tables[0];
+                DataTable fees = Field<DataSet>(detail, "dsFeeList").Tables[0];
                 Row(fees, "FEE_CD", "DOC")["IsSelected"] = true;
                 Click(detail, "btnSelect");
                 Click(detail, "btnSave");
@@ -599,7 +599,7 @@ namespace dramenix.tests
                 Enter(form, "txtBL_NO", "BL9206");
                 Click(form, "btnQuery");
                 foreach (DataRow r in Table(form, "dsInvoice1", "T_CM_INVOICE").Rows) r["ISSELECT"] = true;
-                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "生成银行进帐单").PerformClick();
+                Field<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "生成银行进帐单").PerformClick();
                 Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
                 DataRow slip = Stored("T_CM_INVOICE_BILL", "BL_NO = 'BL9206'").Single();
                 Assert.Equal(750m, System.Convert.ToDecimal(slip["AMOUNT"]));
@@ -618,7 +618,7 @@ namespace dramenix.tests
                 Enter(form, "txtBL_NO", "BL9202");
                 Click(form, "btnQuery");
                 Table(form, "dsInvoice1", "T_CM_INVOICE").Rows[0]["ISSELECT"] = true;
-                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "生成银行进帐单").PerformClick();
+                Field<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "生成银行进帐单").PerformClick();
                 Assert.Equal(new[] { "CM01040" }, HostFixture.Messages);
                 Assert.Empty(Stored("T_CM_INVOICE_BILL", "BL_NO = 'BL9202'"));
             }
@@ -637,10 +637,10 @@ namespace dramenix.tests
                 list.Rows[0]["ISSELECT"] = true;
                 RmScreens.OnNextDialog<dramenix.client.cm.rm.frmInvoiceBankType>(dialog =>
                 {
-                    F<ComboBox>(dialog, "cmbBankType").SelectedValue = "1";
+                    Field<ComboBox>(dialog, "cmbBankType").SelectedValue = "1";
                     Click(dialog, "btnOK");
                 });
-                F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "标记资金形式").PerformClick();
+                Field<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "标记资金形式").PerformClick();
                 Assert.Equal("1", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611008'").Single()["FUND_TYPE"]);
                 Assert.Equal("1", list.Rows[0]["FUND_TYPE"]);
             }
@@ -665,7 +665,7 @@ namespace dramenix.tests
                         Click(revenue, "btnConfirm");
                         revenue.Close();
                     });
-                    F<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "修改税务发票号").PerformClick();
+                    Field<ContextMenu>(form, "cMenu_Update").MenuItems.Cast<MenuItem>().Single(m => m.Text == "修改税务发票号").PerformClick();
                 }
                 Assert.Contains(HostFixture.Messages, m => m.StartsWith("18001001"));
                 Assert.Equal("18001060", Stored("T_CM_INVOICE", "INVOICE_NO = 'BI2611009'").Single()["TAX_INVOICE_NO"]);
@@ -704,7 +704,7 @@ namespace dramenix.tests
                 Enter(detail, "txtFeeCD", "HF03");
                 Enter(detail, "textBox2", "运费及代理费");
                 Enter(detail, "textBox1", "FREIGHT AND AGENCY");
-                DataTable fees = F<DataSet>(detail, "dsFeeList").Tables[0];
+                DataTable fees = Field<DataSet>(detail, "dsFeeList").Tables[0];
                 Row(fees, "FEE_CD", "OF")["IsSelected"] = true;
                 Row(fees, "FEE_CD", "AGF")["IsSelected"] = true;
                 Click(detail, "btnSelect");
@@ -725,7 +725,7 @@ namespace dramenix.tests
                 Enter(form, "txtBL_NO", "BL9210");
                 Click(form, "btnQuery");
                 DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
-                MenuItem[] outputs = F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().ToArray();
+                MenuItem[] outputs = Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().ToArray();
                 list.Rows[0]["ISSELECT"] = true;
                 DataSet invoice = Preview(() => outputs.Single(m => m.Text == "发票_明细").PerformClick());
                 Assert.Equal(1200m, invoice.Tables["T_CM_INVOICEDTL"].Rows.Cast<DataRow>().Sum(l => (decimal)l["AMOUNT"]));
@@ -787,10 +787,10 @@ namespace dramenix.tests
                     Put(count, "dtbINVOICE_DT_BEGIN", new System.DateTime(2026, 11, 3));
                     Put(count, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
                     Click(count, "btnQuery");
-                    counted = F<DataTable>(count, "dtCount").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).OrderBy(r => r).ToArray();
+                    counted = Field<DataTable>(count, "dtCount").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).OrderBy(r => r).ToArray();
                     count.Close();
                 });
-                F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票统计").PerformClick();
+                Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票统计").PerformClick();
                 Assert.Empty(HostFixture.Messages);
                 Assert.Equal(new[] { "CNY 0 1 1200.00", "CNY 1 1 80.00", "USD 0 1 350.00" }, counted);
             }
@@ -848,9 +848,9 @@ namespace dramenix.tests
                 Put(form, "dtbINVOICE_DT_END", new System.DateTime(2026, 11, 5));
                 ClickAndPaint(form, "btnQuery");
                 // all ticked in the header are counted; ticks made by clicking stay until clicked again: two invoices are refused
-                F<COSCOCFW.Windows.Controls.DataGridCheckAllBoolColumn>(form, "dgcISSELECT").ChkSelectAll.Checked = true;
+                Field<COSCOCFW.Windows.Controls.DataGridCheckAllBoolColumn>(form, "dgcISSELECT").ChkSelectAll.Checked = true;
                 Assert.Equal(3, Table(form, "dsInvoice1", "T_CM_INVOICE").Select("ISSELECT = true").Length);
-                F<COSCOCFW.Windows.Controls.DataGridCheckAllBoolColumn>(form, "dgcISSELECT").ChkSelectAll.Checked = false;
+                Field<COSCOCFW.Windows.Controls.DataGridCheckAllBoolColumn>(form, "dgcISSELECT").ChkSelectAll.Checked = false;
                 foreach (string no in new[] { "HI2611003", "HI2611002", "HI2611003", "HI2611003" }) RmScreens.Tick(form, "dgrT_CM_INVOICE", "INVOICE_NO", no);
                 Assert.Equal(2, GridRows(form, "dgrT_CM_INVOICE").List.Cast<DataRowView>().Count(r => true.Equals(r["ISSELECT"])));
                 Click(form, "bntUpate");
@@ -885,7 +885,7 @@ namespace dramenix.tests
                 Click(form, "btnQuery");
                 DataTable list = Table(form, "dsInvoice1", "T_CM_INVOICE");
                 foreach (string no in new[] { "HI2611001", "HI2611003" }) Row(list, "INVOICE_NO", no)["ISSELECT"] = true;
-                DataSet attachment = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票附件").PerformClick());
+                DataSet attachment = Preview(() => Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票附件").PerformClick());
                 Assert.Empty(HostFixture.Messages);
                 Assert.Equal(new[] { "18001001", "HI2611003" }, SortedColumn(attachment.Tables["T_CM_INVOICE"], "TAX_INVOICE_NO"));
             }
@@ -929,7 +929,7 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "BAF COSU6261109940 2 150", "OF COSU6261109940 2 750" }, lines.Rows.Cast<DataRow>().Select(l => l["FEE_CD"] + " " + l["BL_NO"] + " " + System.Convert.ToDecimal(l["QUANTITY"]) + " " + System.Convert.ToDecimal(l["UNIT_PRICE"])).OrderBy(l => l));
                 // printed (its tax number asked first), it comes with its lines
                 HostFixture.OnNextShown(tax => { Enter(tax, "txtInvoiceno", "18001088"); Click(tax, "btnConfirm"); });
-                DataSet printed = Preview(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票").PerformClick());
+                DataSet printed = Preview(() => Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "发票").PerformClick());
                 Assert.Equal(new[] { "BAF", "OF" }, SortedColumn(printed.Tables["T_CM_INVOICEDTL"], "FEE_CD"));
             }
             finally { form.Close(); }

@@ -360,7 +360,7 @@ namespace dramenix.tests
                 bool settleShown = false;
                 HostFixture.OnNextShown(verify =>
                 {
-                    settleShown = F<Control>(verify, "cmbIfSettle").Visible;
+                    settleShown = Field<Control>(verify, "cmbIfSettle").Visible;
                     verify.Close();
                 });
                 ClickAndPaint(register, "btnVerifyComm");
@@ -435,7 +435,7 @@ namespace dramenix.tests
                 Assert.Equal("CM02502", LastMessage(() => ClickAndPaint(form, "btnAccount")));
                 Put(form, "cmbAccountTag", "N");
 
-                F<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
+                Field<COSCOCFW.Windows.Controls.TabControl>(form, "tabList").SelectedTabPageIndex = 1;
                 ClickAndPaint(form, "btnQuery");
                 DataTable voyages = Table(form, "dsVesselVoyageList1", "T_CO_ORDER");
                 string[] listed = voyages.Rows.Cast<DataRow>().Select(r => r["VESSEL_NM"] + "/" + r["VOYAGE"]).ToArray();

@@ -77,14 +77,14 @@ namespace dramenix.tests
         }
 
         /// <summary>A screen's control or value held in a field of the given name.</summary>
-        public static T F<T>(object form, string name)
+        public static T Field<T>(object form, string name)
         {
             return HostFixture.Field<T>(form, name);
         }
 
         public static void Click(object form, string button)
         {
-            F<System.Windows.Forms.Button>(form, button).PerformClick();
+            Field<System.Windows.Forms.Button>(form, button).PerformClick();
         }
 
         /// <summary>Clicks a button; then, as between a user's actions, the screen is laid out and painted.</summary>
@@ -104,7 +104,7 @@ namespace dramenix.tests
         /// <summary>Sets a box as a user would, leaving it so its bindings take the value.</summary>
         public static void Put<T>(object form, string name, Action<T> set) where T : Control
         {
-            T box = F<T>(form, name);
+            T box = Field<T>(form, name);
             set(box);
             Leave(box);
         }
@@ -141,14 +141,14 @@ namespace dramenix.tests
         /// <summary>The rows a grid of the screen shows, as the screen's binding context holds them.</summary>
         public static CurrencyManager GridRows(object form, string grid)
         {
-            COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
+            COSCOCFW.Windows.Controls.DataGrid g = Field<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
             return (CurrencyManager)((Control)form).BindingContext[g.DataSource, g.DataMember];
         }
 
         /// <summary>A table of a data set the screen holds in a field.</summary>
         public static DataTable Table(object form, string dataSet, string table)
         {
-            return F<DataSet>(form, dataSet).Tables[table];
+            return Field<DataSet>(form, dataSet).Tables[table];
         }
 
         /// <summary>A column's values, as strings, in the order of the rows (deleted rows left out).</summary>
@@ -184,7 +184,7 @@ namespace dramenix.tests
         /// <summary>Clicks a cell of a grid as the screen's mouse handler receives it.</summary>
         public static void ClickCell(COSCOCFW.Windows.Controls.Form form, string grid, string handler, int row, int column)
         {
-            COSCOCFW.Windows.Controls.DataGrid g = F<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
+            COSCOCFW.Windows.Controls.DataGrid g = Field<COSCOCFW.Windows.Controls.DataGrid>(form, grid);
             GridRows(form, grid).Position = row;
             System.Drawing.Rectangle cell = g.GetCellBounds(row, column);
             MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);

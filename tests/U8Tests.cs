@@ -418,8 +418,8 @@ namespace dramenix.tests
                         DataTable lines = Table(editor, "dsFreightList1", "T_CO_FEEDTL");
                         fees = Column(lines, "FEEDETAIL_ID");
                         foreach (DataRow line in lines.Rows) Tick(line, "IsSelected");
-                        F<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
-                        F<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
+                        Field<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
+                        Field<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
                         Click(editor, "btnCreate");
                     }
                     finally { editor.Close(); }
@@ -481,12 +481,12 @@ namespace dramenix.tests
                         Click(editor, "btnQuery");
                         DataTable lines = Table(editor, "dsFreightList1", "T_CO_FEEDTL");
                         foreach (string fee in new[] { "91111", "91112" }) Tick(Row(lines, "FEEDETAIL_ID", fee), "IsSelected");
-                        F<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
-                        F<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
+                        Field<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
+                        Field<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
                         Click(editor, "btnCreate");
                         Row(lines, "FEEDETAIL_ID", "91112")["IsSelected"] = false;
-                        F<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
-                        F<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
+                        Field<ComboBox>(editor, "cmbBANK").SelectedIndex = 0;
+                        Field<ComboBox>(editor, "cmbBANK_ACCOUNT").SelectedIndex = 0;
                         Click(editor, "btnCreate");
                     }
                     finally { editor.Close(); }
@@ -538,8 +538,8 @@ namespace dramenix.tests
                 try
                 {
                     Assert.Equal(new[] { "COSU7005" }, Column(Table(modify, "dsVerifyAcct1", "T_CM_VERIFYACCT"), "BL_NO"));
-                    Assert.False(F<Button>(modify, "btnSave").Enabled);
-                    Assert.False(F<Button>(modify, "btnDelete").Enabled);
+                    Assert.False(Field<Button>(modify, "btnSave").Enabled);
+                    Assert.False(Field<Button>(modify, "btnDelete").Enabled);
                 }
                 finally { modify.Close(); }
             }

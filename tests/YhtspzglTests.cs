@@ -26,7 +26,7 @@ namespace dramenix.tests
 
         static DataTable List(Form form)
         {
-            return F<dsBankCertificate>(form, "dsBankCertificate1").T_CM_BANKCOLLECTION;
+            return Field<dsBankCertificate>(form, "dsBankCertificate1").T_CM_BANKCOLLECTION;
         }
 
         /// <summary>Ticks the vouchers of the given numbers, and only them.</summary>
@@ -71,7 +71,7 @@ namespace dramenix.tests
                 Put(form, "dtCreateData_End", new DateTime(2026, 11, 1));
                 Click(form, "btnQuery");
                 Assert.Empty(List(form).Rows);
-                Form add = Opened(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "自动托收单").PerformClick());
+                Form add = Opened(() => Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "自动托收单").PerformClick());
                 try
                 {
                     Put(add, "dtbSAILING_DT_BEGIN", new DateTime(2026, 12, 1));
@@ -95,7 +95,7 @@ namespace dramenix.tests
             Form form = Vouchers();
             try
             {
-                Form add = OpenedAndPainted(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "自动托收单").PerformClick());
+                Form add = OpenedAndPainted(() => Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "自动托收单").PerformClick());
                 try
                 {
                     Assert.IsType<dramenix.client.cm.yhtspzgl.frmCommCertiAdd>(add);
@@ -126,7 +126,7 @@ namespace dramenix.tests
             Form form = Vouchers();
             try
             {
-                Form hand = OpenedAndPainted(() => F<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "手工托收单").PerformClick());
+                Form hand = OpenedAndPainted(() => Field<ContextMenu>(form, "cMenu").MenuItems.Cast<MenuItem>().Single(m => m.Text == "手工托收单").PerformClick());
                 try
                 {
                     DataTable voucher = Table(hand, "dsBankCertificateData", "T_CM_BANKCOLLECTION");
@@ -170,7 +170,7 @@ namespace dramenix.tests
                     Assert.IsType<dramenix.client.cm.yhtspzgl.frmCommCertiEdit>(auto);
                     Assert.Equal("TS2611001", Table(auto, "dsBankCertificateData", "T_CM_BANKCOLLECTION").Rows[0]["COLLECTION_CD"]);
                     Assert.Equal(new[] { "INV2611301" }, Column(Table(auto, "dsBankCertificateData", "T_CM_BANKCOLLECTIONDTL"), "INVOICE_NO"));
-                    Assert.True(F<COSCOCFW.Windows.Controls.Button>(auto, "btnSave").Enabled);
+                    Assert.True(Field<COSCOCFW.Windows.Controls.Button>(auto, "btnSave").Enabled);
                     Enter(auto, "txtreason", "金额有误");
                     HostFixture.Messages.Clear();
                     Screens.Answering(DialogResult.Cancel, () => auto.Close());
@@ -188,7 +188,7 @@ namespace dramenix.tests
                 {
                     Assert.IsType<dramenix.client.cm.yhtspzgl.frmHandCommCertiEdit>(hand);
                     Assert.Equal("TS2611004", Table(hand, "dsBankCertificateData", "T_CM_BANKCOLLECTION").Rows[0]["COLLECTION_CD"]);
-                    Assert.Equal(new[] { "招商银行上海分行", "121908765410001" }, new[] { F<Control>(hand, "Collecter_bank_nm").Text, F<Control>(hand, "TXTCOLLERTER_BANK_NO").Text });
+                    Assert.Equal(new[] { "招商银行上海分行", "121908765410001" }, new[] { Field<Control>(hand, "Collecter_bank_nm").Text, Field<Control>(hand, "TXTCOLLERTER_BANK_NO").Text });
                 }
                 finally { hand.Close(); }
             }
@@ -273,7 +273,7 @@ namespace dramenix.tests
                 Form dialog = Opened(() => Click(form, "btnOverdraft"));
                 try
                 {
-                    Assert.Equal("12500", F<Control>(dialog, "txtOverdraft_AMT").Text);
+                    Assert.Equal("12500", Field<Control>(dialog, "txtOverdraft_AMT").Text);
                     HostFixture.Messages.Clear();
                     Enter(dialog, "txtOverdraft_AMT", "13000");
                     Click(dialog, "btnConfirm");
