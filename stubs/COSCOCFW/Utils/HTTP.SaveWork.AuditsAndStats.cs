@@ -75,7 +75,7 @@ namespace COSCOCFW.Utils.HTTP
                     foreach (DataRow r in Store.Tables["T_CO_FEEDTL"].Rows.Cast<DataRow>().Where(r => Id(r["FEEDETAIL_ID"]) == Id(sent["FEEDETAIL_ID"])))
                         foreach (string c in new[] { "BIZ_PRICE", "BIZ_AMT" }) Put(r, c, sent[c]);
             Persist();
-            BcAnswer(result, Store.Tables["T_CO_ORDER"], orders);
+            AnswerRows(result, Store.Tables["T_CO_ORDER"], orders);
         }
 
         static void Correct(DataRow work, DataSet input, HTTPRequestParameter param)

@@ -89,7 +89,7 @@ namespace COSCOCFW.Utils.HTTP
                     }
                     TagByLines(orders, "FEE_ACCOUNT_TAG");
                     Persist();
-                    BcAnswer(result, Store.Tables[table], orders);
+                    AnswerRows(result, Store.Tables[table], orders);
                     break;
                 case "printed":
                     Printed(input.Tables[table], Text(work, "KEYS"), result);
@@ -322,7 +322,7 @@ namespace COSCOCFW.Utils.HTTP
                 if (sent.Columns.Contains("UPD_DATE")) Put(r, "UPD_DATE", DateTime.Now);
             }
             Persist();
-            BcAnswer(result, stored, rows);
+            AnswerRows(result, stored, rows);
         }
 
         /// <summary>A fee line's posting, one per line, in the write-off screens' postings (PREACCOUNT) and the client's

@@ -40,92 +40,92 @@ namespace COSCOCFW.Utils.HTTP
             switch (Text(work, "WORK"))
             {
                 case "collect":
-                    answer.AddRange(BcCollect(vouchers, lines, input.Tables["T_CM_INVOICE"], Convert.ToString(param?["CREATEMODE"]) == "1",
+                    answer.AddRange(CollectVouchers(vouchers, lines, input.Tables["T_CM_INVOICE"], Convert.ToString(param?["CREATEMODE"]) == "1",
                         Convert.ToString(param?["IGNOREALL"]) == "Y", Text(work, "CONFIRM")));
                     break;
                 case "collecthand":
-                    foreach (DataRow row in BcLive(sent))
+                    foreach (DataRow row in LiveRows(sent))
                     {
-                        DataRow added = BcNewVoucher(vouchers);
-                        BcCopy(row, added, "COLLECTION_ID", "COLLECTION_CD", "CREATE_DATA", "RECORD_DT", "RECORDER_CD", "RECORDER_NM", "OPER_BU_CD", "OPER_OU_CD");
+                        DataRow added = NewCollectionVoucher(vouchers);
+                        CopyExcept(row, added, "COLLECTION_ID", "COLLECTION_CD", "CREATE_DATA", "RECORD_DT", "RECORDER_CD", "RECORDER_NM", "OPER_BU_CD", "OPER_OU_CD");
                         Put(added, "COLLECTION_TYPE", "2");
                         answer.Add(added);
                     }
                     break;
                 case "collectedit":
-                    foreach (DataRow row in BcLive(sent))
+                    foreach (DataRow row in LiveRows(sent))
                     {
-                        DataRow stored = BcVoucher(vouchers, row["COLLECTION_ID"]);
-                        BcCopy(row, stored, "COLLECTION_ID", "COLLECTION_CD");
-                        BcChanged(stored);
+                        DataRow stored = CollectionVoucher(vouchers, row["COLLECTION_ID"]);
+                        CopyExcept(row, stored, "COLLECTION_ID", "COLLECTION_CD");
+                        StampChange(stored);
                         answer.Add(stored);
                     }
                     break;
                 case "collectvoid":
-                    foreach (DataRow row in BcLive(sent))
+                    foreach (DataRow row in LiveRows(sent))
                     {
-                        DataRow stored = BcVoucher(vouchers, row["COLLECTION_ID"]);
+                        DataRow stored = CollectionVoucher(vouchers, row["COLLECTION_ID"]);
                         Put(stored, "COLLECTION_STS", "3");
                         Put(stored, "CANCEL_DATA", DateTime.Today.ToString("yyyy-MM-dd"));
-                        BcChanged(stored);
+                        StampChange(stored);
                         answer.Add(stored);
                     }
                     break;
                 case "overdraft":
-                    foreach (DataRow row in BcLive(sent))
+                    foreach (DataRow row in LiveRows(sent))
                     {
-                        DataRow stored = BcVoucher(vouchers, row["COLLECTION_ID"]);
+                        DataRow stored = CollectionVoucher(vouchers, row["COLLECTION_ID"]);
                         Put(stored, "OVERDRAFT_AMT", row["OVERDRAFT_AMT"]);
                         Put(stored, "OWE_DAY", row["OWE_DAY"]);
                         Put(stored, "IS_OVERDRAFT", "Y");
-                        BcChanged(stored);
+                        StampChange(stored);
                         answer.Add(stored);
                     }
                     break;
                 case "setbank":
                     foreach (string id in Convert.ToString(param?["COLLECTION_ID"]).Split(','))
                     {
-                        DataRow stored = BcVoucher(vouchers, id.Trim());
+                        DataRow stored = CollectionVoucher(vouchers, id.Trim());
                         Put(stored, "CHARGING_UNIT_BANK_NO", param["CHARGING_UNIT_BANK_NO"]);
                         Put(stored, "CHARGING_UNIT_BANK_NM", param["CHARGING_UNIT_BANK_NM"]);
-                        BcChanged(stored);
+                        StampChange(stored);
                         answer.Add(stored);
                     }
                     break;
                 case "collectprint":
-                    foreach (DataRow row in BcLive(sent))
+                    foreach (DataRow row in LiveRows(sent))
                     {
-                        DataRow stored = BcVoucher(vouchers, row["COLLECTION_ID"]);
+                        DataRow stored = CollectionVoucher(vouchers, row["COLLECTION_ID"]);
                         Put(stored, "COLLECTION_STS", "2");
-                        Put(stored, "PRINT_CNT", (ToInt(BcField(stored, "PRINT_CNT")) + 1).ToString());
+                        Put(stored, "PRINT_CNT", (ToInt(FieldOrNull(stored, "PRINT_CNT")) + 1).ToString());
                         Put(stored, "PRINT_DT", DateTime.Today.ToString("yyyy-MM-dd"));
                         Put(stored, "PRINT_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
                         Put(stored, "PRINT_NM", User());
                         answer.Add(stored);
                     }
                     if (lines != null)
-                        BcAnswer(result, lines, lines.Rows.Cast<DataRow>().Where(l => answer.Any(v => BcSame(v["COLLECTION_ID"], l["COLLECTION_ID"]))));
+                        AnswerRows(result, lines, lines.Rows.Cast<DataRow>().Where(l => answer.Any(v => SameText(v["COLLECTION_ID"], l["COLLECTION_ID"]))));
                     break;
                 default:
                     throw new InvalidOperationException("no save work " + Text(work, "WORK"));
             }
             Persist();
-            BcAnswer(result, vouchers, answer);
+            AnswerRows(result, vouchers, answer);
         }
 
         /// <summary>The vouchers made from the invoices; none when one is on a voucher that is not void and the user
         /// has not yet confirmed.</summary>
-        static IEnumerable<DataRow> BcCollect(DataTable vouchers, DataTable lines, DataTable invoices, bool merge, bool ignore, string confirm)
+        static IEnumerable<DataRow> CollectVouchers(DataTable vouchers, DataTable lines, DataTable invoices, bool merge, bool ignore, string confirm)
         {
-            DataRow[] sent = BcLive(invoices).ToArray();
-            if (!ignore && lines != null && sent.Any(i => lines.Rows.Cast<DataRow>().Any(l => BcSame(l["INVOICE_ID"], i["INVOICE_ID"])
-                    && Convert.ToString(BcField(BcVoucher(vouchers, l["COLLECTION_ID"]), "COLLECTION_STS")) != "3")))
+            DataRow[] sent = LiveRows(invoices).ToArray();
+            if (!ignore && lines != null && sent.Any(i => lines.Rows.Cast<DataRow>().Any(l => SameText(l["INVOICE_ID"], i["INVOICE_ID"])
+                    && Convert.ToString(FieldOrNull(CollectionVoucher(vouchers, l["COLLECTION_ID"]), "COLLECTION_STS")) != "3")))
                 throw new ConfirmAnswer(confirm);
             List<DataRow> made = new List<DataRow>();
             foreach (IGrouping<string, DataRow> group in sent.GroupBy(i => merge ? i["PAYER_CD"] + "\t" + i["CURRENCY_CD"] : i["INVOICE_ID"].ToString()))
             {
                 DataRow first = group.First();
-                DataRow voucher = BcNewVoucher(vouchers);
+                DataRow voucher = NewCollectionVoucher(vouchers);
                 decimal amount = group.Sum(i => i["AMOUNT"] == DBNull.Value ? 0m : Convert.ToDecimal(i["AMOUNT"]));
                 Put(voucher, "COLLECTION_TYPE", "1");
                 Put(voucher, "COLLECTION_STS", "1");
@@ -152,29 +152,29 @@ namespace COSCOCFW.Utils.HTTP
             return made;
         }
 
-        static IEnumerable<DataRow> BcLive(DataTable table)
+        static IEnumerable<DataRow> LiveRows(DataTable table)
         {
             return table == null ? new DataRow[0] : table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
         }
 
-        static bool BcSame(object a, object b)
+        static bool SameText(object a, object b)
         {
             return Convert.ToString(a).Trim() == Convert.ToString(b).Trim();
         }
 
-        static object BcField(DataRow row, string column)
+        static object FieldOrNull(DataRow row, string column)
         {
             return row != null && row.Table.Columns.Contains(column) ? row[column] : DBNull.Value;
         }
 
-        static DataRow BcVoucher(DataTable vouchers, object id)
+        static DataRow CollectionVoucher(DataTable vouchers, object id)
         {
-            DataRow stored = vouchers.Rows.Cast<DataRow>().FirstOrDefault(v => BcSame(v["COLLECTION_ID"], id));
+            DataRow stored = vouchers.Rows.Cast<DataRow>().FirstOrDefault(v => SameText(v["COLLECTION_ID"], id));
             if (stored == null) throw new InvalidOperationException("no voucher " + id);
             return stored;
         }
 
-        static void BcCopy(DataRow from, DataRow to, params string[] keep)
+        static void CopyExcept(DataRow from, DataRow to, params string[] keep)
         {
             foreach (DataColumn col in from.Table.Columns)
                 if (!keep.Contains(col.ColumnName) && to.Table.Columns.Contains(col.ColumnName))
@@ -184,7 +184,7 @@ namespace COSCOCFW.Utils.HTTP
                 }
         }
 
-        static DataRow BcNewVoucher(DataTable vouchers)
+        static DataRow NewCollectionVoucher(DataTable vouchers)
         {
             DataRow voucher = vouchers.NewRow();
             vouchers.Rows.Add(voucher);
@@ -202,7 +202,7 @@ namespace COSCOCFW.Utils.HTTP
             return voucher;
         }
 
-        static void BcChanged(DataRow voucher)
+        static void StampChange(DataRow voucher)
         {
             Put(voucher, "UPD_OPER_CD", DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD);
             Put(voucher, "UPD_OPER_NM", User());
@@ -211,7 +211,7 @@ namespace COSCOCFW.Utils.HTTP
 
         /// <summary>The rows as the answer's table of the store table's name (taken from the store when the
         /// answer has no such table).</summary>
-        static void BcAnswer(DataSet result, DataTable table, IEnumerable<DataRow> rows)
+        static void AnswerRows(DataSet result, DataTable table, IEnumerable<DataRow> rows)
         {
             DataTable answer = result.Tables[table.TableName];
             if (answer == null) { answer = table.Clone(); result.Tables.Add(answer); }
