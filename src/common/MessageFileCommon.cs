@@ -105,8 +105,8 @@ namespace dramenix.client.cm.common
 
                 // The returned fragment opens the root element and leaves it open; the closing tag
                 // is written further down.
-                string vri = ParseDataRow(dr, StrTbNm, StrProperties);
-                xwriter.WriteRaw(vri);
+                string rootElement = ParseDataRow(dr, StrTbNm, StrProperties);
+                xwriter.WriteRaw(rootElement);
 
                 // Children are matched on the voucher key field, so the interface table must also
                 // hold that column.
@@ -146,12 +146,12 @@ namespace dramenix.client.cm.common
                 // Single quotes are doubled so a key value holding a quote still forms a valid
                 // Select filter, e.g. O'Neil becomes 'O''Neil'.
                 DataRow[] dr = getMainTableCount(dsDt, StrTabnm, StrId + " = '" + drow[StrId].ToString().Replace("'", "''") + "'");
-                string vri = gethashTableString(StrTabnm, MessageFileConstant.HashTableType.TableProperties);
-                string vrb = string.Empty;
+                string layout = gethashTableString(StrTabnm, MessageFileConstant.HashTableType.TableProperties);
+                string rowElement = string.Empty;
                 foreach (DataRow dtRow in dr)
                 {
-                    vrb = ParseDataRow(dtRow, StrTabnm, vri);
-                    xwriter.WriteRaw(vrb.ToString());
+                    rowElement = ParseDataRow(dtRow, StrTabnm, layout);
+                    xwriter.WriteRaw(rowElement.ToString());
                     // The key passed down is this table's link column, not the one it was itself
                     // matched on.
                     string intnm = gethashTableString(StrTabnm, MessageFileConstant.HashTableType.MainChildId);
@@ -180,18 +180,18 @@ namespace dramenix.client.cm.common
         /// <returns>排序字符串</returns>
         static private string ParseDataRow(DataRow dr, string StrTbNm, string StrProperties)
         {
-            StringBuilder vrf = new StringBuilder();
+            StringBuilder element = new StringBuilder();
             // Any value other than "H", including "V" or an empty string, gives the element
             // layout.
             if (StrProperties == MessageFileConstant.Horizontal)
             {
-                vrf.Append(ConstructionMessageH(dr, StrTbNm));
+                element.Append(ConstructionMessageH(dr, StrTbNm));
             }
             else
             {
-                vrf.Append(ConstructionMessageV(dr, StrTbNm));
+                element.Append(ConstructionMessageV(dr, StrTbNm));
             }
-            return vrf.ToString();
+            return element.ToString();
         }
         /// <summary>
         /// xml中字段横排
@@ -201,13 +201,13 @@ namespace dramenix.client.cm.common
         /// <returns>返回字符串</returns>
         static private string ConstructionMessageH(DataRow drRow, string StrTableNm)
         {
-            StringBuilder vro = new StringBuilder();
+            StringBuilder element = new StringBuilder();
             // The hidden-field list is checked with a substring match, so a column whose name is
             // part of a listed name is also skipped.
             string strNoShow = gethashTableString(StrTableNm, MessageFileConstant.HashTableType.FiledCoulmn);
             int file_Level = 1;
-            vro.Append("\n");
-            vro.Append("<" + StrTableNm + TAB(file_Level));
+            element.Append("\n");
+            element.Append("<" + StrTableNm + TAB(file_Level));
             foreach (DataColumn dataColumn in drRow.Table.Columns)
             {
                 //排序不需要显示FieldName
@@ -221,12 +221,12 @@ namespace dramenix.client.cm.common
                 {
                     // Values are escaped for XML, but column names are written as they are and
                     // must already be valid XML names.
-                    vro.Append(TAB(file_Level) + dataColumn.ColumnName + "= \"" + System.Security.SecurityElement.Escape(drRow[dataColumn].ToString()) + "\"");
+                    element.Append(TAB(file_Level) + dataColumn.ColumnName + "= \"" + System.Security.SecurityElement.Escape(drRow[dataColumn].ToString()) + "\"");
                 }
             }
 
-            vro.Append(">");
-            return vro.ToString();
+            element.Append(">");
+            return element.ToString();
         }
         /// <summary>
         /// xml中字段竖排
@@ -236,13 +236,13 @@ namespace dramenix.client.cm.common
         /// <returns>返回字符串</returns>
         static private string ConstructionMessageV(DataRow drRow, string StrTableNm)
         {
-            StringBuilder vrp = new StringBuilder();
+            StringBuilder element = new StringBuilder();
             string strNoShow = gethashTableString(StrTableNm, MessageFileConstant.HashTableType.FiledCoulmn);
-            vrp.Append("\n");
+            element.Append("\n");
             // The element is left open here; getTableContent or WriteDsToStream closes it after
             // the children.
-            vrp.Append("<" + StrTableNm + ">");
-            vrp.Append("\n");
+            element.Append("<" + StrTableNm + ">");
+            element.Append("\n");
             foreach (DataColumn dataColumn in drRow.Table.Columns)
             {
                 //排序不需要显示FieldName
@@ -252,16 +252,16 @@ namespace dramenix.client.cm.common
                 }
                 if (drRow[dataColumn].ToString() != string.Empty)
                 {
-                    vrp.Append("<" + dataColumn.ColumnName + ">" + System.Security.SecurityElement.Escape(drRow[dataColumn].ToString()) + "</" + dataColumn.ColumnName + ">");
+                    element.Append("<" + dataColumn.ColumnName + ">" + System.Security.SecurityElement.Escape(drRow[dataColumn].ToString()) + "</" + dataColumn.ColumnName + ">");
                     // No newline goes after the last column; if that column is empty or hidden,
                     // the newline from the previous field stays.
                     if (dataColumn.ColumnName.ToString() != drRow.Table.Columns[drRow.Table.Columns.Count - 1].ToString())
                     {
-                        vrp.Append("\n");
+                        element.Append("\n");
                     }
                 }
             }
-            return vrp.ToString();
+            return element.ToString();
         }
 
 

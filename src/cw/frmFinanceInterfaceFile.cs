@@ -976,8 +976,8 @@ namespace dramenix.client.cm.cw
         {
             //通过给Grid的指定行指定的列加辨别Flag(主要是对一单多证时，后面打印过的该列存在值得凭证做灰色字体显示)
             //更改行背景颜色
-            string aaa = this.dataGrid1[e.Row, 11].ToString();
-            if (aaa != string.Empty)
+            string backVoucherNo = this.dataGrid1[e.Row, 11].ToString();
+            if (backVoucherNo != string.Empty)
             {
                 e.ForeColor = Color.Sienna;
             }

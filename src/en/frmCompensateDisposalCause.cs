@@ -819,28 +819,28 @@ namespace dramenix.client.cm.en
             if (dsCompensateDisposalList1.T_CM_COMPENSATION[0].ATTACHMENT != string.Empty)
             {
                 saveFileDialog1.FileName = dsCompensateDisposalList1.T_CM_COMPENSATION[0]["FILE_OLD_NM"].ToString();
-            int aaa = saveFileDialog1.FileName.Length;
-            // LastIndexOf returns -1 when the name has no dot, and then ccc becomes the whole
-            // name. For "REPORT.PDF", bbb is 6 and ccc is "PDF".
-            int bbb = saveFileDialog1.FileName.LastIndexOf(".",aaa-1);
-            string ccc = "";
-            for (int m = bbb + 1; m < saveFileDialog1.FileName.Length; m++)
+            int nameLength = saveFileDialog1.FileName.Length;
+            // LastIndexOf returns -1 when the name has no dot, and then extension becomes the whole
+            // name. For "REPORT.PDF", dotIndex is 6 and extension is "PDF".
+            int dotIndex = saveFileDialog1.FileName.LastIndexOf(".",nameLength-1);
+            string extension = "";
+            for (int m = dotIndex + 1; m < saveFileDialog1.FileName.Length; m++)
             {
-                ccc = ccc + saveFileDialog1.FileName[m];
+                extension = extension + saveFileDialog1.FileName[m];
             }
             
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    string ressa = saveFileDialog1.FileName;
+                    string savePath = saveFileDialog1.FileName;
                     
                     // If the user changes the suggested name, the original extension is appended.
-                    // For "A" with ccc "PDF", the file is saved as "A.PDF". A name typed with its
+                    // For "A" with extension "PDF", the file is saved as "A.PDF". A name typed with its
                     // own extension still gets another one.
-                    if (!System.IO.Path.GetFileName(ressa).Equals(dsCompensateDisposalList1.T_CM_COMPENSATION[0].FILE_OLD_NM))
+                    if (!System.IO.Path.GetFileName(savePath).Equals(dsCompensateDisposalList1.T_CM_COMPENSATION[0].FILE_OLD_NM))
                     {
-                        ressa = ressa +"."+ ccc;
+                        savePath = savePath +"."+ extension;
                     }
-                    Utility.SaveDecodingToFile(dsCompensateDisposalList1.T_CM_COMPENSATION[0].ATTACHMENT, ressa);
+                    Utility.SaveDecodingToFile(dsCompensateDisposalList1.T_CM_COMPENSATION[0].ATTACHMENT, savePath);
                     DramenixApplication.ShowMessage("CM01305");
                 }
             }
@@ -852,14 +852,14 @@ namespace dramenix.client.cm.en
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 txtTake.Text = openFileDialog1.FileName;
-                int aaa = txtTake.Text.Length;
-                // The file name is the text after the last backslash. For "C:\\DOCS\\A.TXT", bbb
-                // is 7 and ccc is "A.TXT".
-                int bbb = txtTake.Text.LastIndexOf("\\", aaa-1);
-                string ccc="";
-                for (int m = bbb + 1; m < txtTake.Text.Length; m++) {
+                int pathLength = txtTake.Text.Length;
+                // The file name is the text after the last backslash. For "C:\\DOCS\\A.TXT", slashIndex
+                // is 7 and fileName is "A.TXT".
+                int slashIndex = txtTake.Text.LastIndexOf("\\", pathLength-1);
+                string fileName="";
+                for (int m = slashIndex + 1; m < txtTake.Text.Length; m++) {
                     
-                     ccc= ccc+txtTake.Text[m];
+                     fileName= fileName+txtTake.Text[m];
                 }
                 System.IO.FileStream file = System.IO.File.OpenRead(txtTake.Text);
                 long fileLength = file.Length;
@@ -876,8 +876,8 @@ namespace dramenix.client.cm.en
                 
                 // The name is stored only after the size check, so an oversized file leaves both
                 // the name and ATTACHMENT at their earlier values.
-                dsCompensateDisposalList1.T_CM_COMPENSATION[0].FILE_OLD_NM = ccc;
-                txtFILE_OLD_NM.Text = ccc;
+                dsCompensateDisposalList1.T_CM_COMPENSATION[0].FILE_OLD_NM = fileName;
+                txtFILE_OLD_NM.Text = fileName;
                 dsCompensateDisposalList1.T_CM_COMPENSATION[0].ATTACHMENT = Utility.EncodingFromFile(txtTake.Text);
             }
         }

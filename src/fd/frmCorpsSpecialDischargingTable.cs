@@ -311,12 +311,12 @@ namespace dramenix.client.cm.fd
                             // and then locked on screen.
                             dsCheckDischargingOutcome3.Merge(newds);
 							DramenixApplication.ShowMessage("PB00001");
-							foreach(dsCheckDischargingOutcome.T_CO_ORDERRow rowaaa in dsCheckDischargingOutcome1.T_CO_ORDER.Rows)
+							foreach(dsCheckDischargingOutcome.T_CO_ORDERRow orderRow in dsCheckDischargingOutcome1.T_CO_ORDER.Rows)
 							{
-								if(rowaaa.ISELECT)
+								if(orderRow.ISELECT)
 								{
-									rowaaa["COLOR"]="Y";
-									rowaaa["ISELECT"]=false;
+									orderRow["COLOR"]="Y";
+									orderRow["ISELECT"]=false;
 								}
 							}
 							break;

@@ -781,12 +781,12 @@ namespace dramenix.client.cm.hx
 			// Column 5 is the notice-status bool column, which maps "Y" to true. Rows that already
 			// have a notice are drawn in Sienna, and the rest keep the default colour.
 			bool status = Convert.ToBoolean(dataGrid1[e.Row,5]);
-			string aaa="";
+			string noticeTag="";
 			if(Convert.ToBoolean(status))
-				aaa="Y";
+				noticeTag="Y";
 			else
-				aaa="N";
-			switch(aaa)
+				noticeTag="N";
+			switch(noticeTag)
 			{
 				case "Y":
 					e.ForeColor = System.Drawing.Color.Sienna;

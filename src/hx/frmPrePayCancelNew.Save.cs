@@ -287,21 +287,21 @@ namespace dramenix.client.cm.hx
                 // break the Select.
                 string strWhere = string.Format("PREACCOUNT_ID = '{0}'",cObj.ToString().Trim());
                 DataRow[] drs = dsCancel.T_CM_PREACCOUNT.Select(strWhere);
-                foreach (DataRow ddd in drs)
+                foreach (DataRow preaccountRow in drs)
                 {
-                    if (ddd["AMOUNT"] != DBNull.Value
-                        && ddd["AMOUNT"].ToString() != string.Empty)
+                    if (preaccountRow["AMOUNT"] != DBNull.Value
+                        && preaccountRow["AMOUNT"].ToString() != string.Empty)
                     {
-                        iAMOUNT_SUM += Convert.ToDecimal(ddd["AMOUNT"]);
+                        iAMOUNT_SUM += Convert.ToDecimal(preaccountRow["AMOUNT"]);
                     }
-                    if (ddd["AMOUNT2"] != DBNull.Value
-                        && ddd["AMOUNT2"].ToString() != string.Empty)
+                    if (preaccountRow["AMOUNT2"] != DBNull.Value
+                        && preaccountRow["AMOUNT2"].ToString() != string.Empty)
                     {
-                        iAMOUNT2_SUM += Convert.ToDecimal(ddd["AMOUNT2"]);
+                        iAMOUNT2_SUM += Convert.ToDecimal(preaccountRow["AMOUNT2"]);
                     }
-                    if (ddd["SELECT_ID"] != DBNull.Value
-                        && ddd["SELECT_ID"].ToString() != string.Empty
-                        && Convert.ToBoolean(ddd["SELECT_ID"]))
+                    if (preaccountRow["SELECT_ID"] != DBNull.Value
+                        && preaccountRow["SELECT_ID"].ToString() != string.Empty
+                        && Convert.ToBoolean(preaccountRow["SELECT_ID"]))
                     {
                         bSELECT_ID = true;
                     }

@@ -352,9 +352,9 @@ namespace dramenix.client.cm.u8
             // The reply command is the action received in Execute plus "Return", for example
             // "dramenix.client.cm.u8.frmU8InvoiceExchangeRateReturn". If Execute has not run,
             // Str_Action is empty and the command is just "Return".
-            string ccc = Str_Action + "Return";
+            string returnAction = Str_Action + "Return";
 
-            SendCommand(ccc, new object[] { dsInvoiceExchangeRate1 }, ActionMode.FormAction);
+            SendCommand(returnAction, new object[] { dsInvoiceExchangeRate1 }, ActionMode.FormAction);
         }
 
         private void End_Edit(DataSet ds)
