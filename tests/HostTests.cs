@@ -65,7 +65,7 @@ namespace dramenix.tests
         {
             LookupBox box = new LookupBox { Action = "cm.common.SubjectCodeHelp", LookupTextColumnName = "SUBJECT_CD", LookupValueColumnName = "SUBJECT_CD", Argument = new ArrayList { "cm.x", "1" } };
             DataSet chosen = null;
-            box.DRowSelected += (s, e) => chosen = (DataSet)e.Data;
+            box.DRowSelected += (s, e) => chosen = e.Data;
             string first = null;
             HostFixture.OnNextShown(form =>
             {
