@@ -151,7 +151,7 @@ namespace dramenix.client.cm.common
                 foreach (DataRow dtRow in dr)
                 {
                     rowElement = ParseDataRow(dtRow, StrTabnm, layout);
-                    xwriter.WriteRaw(rowElement.ToString());
+                    xwriter.WriteRaw(rowElement);
                     // The key passed down is this table's link column, not the one it was itself
                     // matched on.
                     string intnm = gethashTableString(StrTabnm, MessageFileConstant.HashTableType.MainChildId);

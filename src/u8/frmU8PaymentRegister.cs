@@ -2648,7 +2648,7 @@ namespace dramenix.client.cm.u8
             string USER_CD = DramenixApplication.AppInstance.SessionContext.UserInfo.USER_CD.ToString().Trim();
             foreach (dsBankAcct.T_CM_BANKACCTRow row in dsSelected.T_CM_BANKACCT.Rows)
             {
-                if (USER_CD.ToString() != row["UPD_OPER_CD"].ToString().Trim())
+                if (USER_CD != row["UPD_OPER_CD"].ToString().Trim())
                 {
                     DramenixApplication.ShowMessage("CM01924");
                     return false;
