@@ -433,7 +433,7 @@ namespace dramenix.client.cm.hx
 		{
 			for (int i = 0; i < dsCreateVoucher1.T_CM_BANKACCT.Rows.Count; i++)
 			{
-				if(dsCreateVoucher1.T_CM_BANKACCT[i]["IF_VOUCHER"].ToString()!="Y")
+				if(dsCreateVoucher1.T_CM_BANKACCT[i]["IF_VOUCHER"].ToString()!=VOUCHER_FLAG)
 					dsCreateVoucher1.T_CM_BANKACCT[i].IsSelected = true;
 			}
 		}

@@ -1155,7 +1155,7 @@ namespace dramenix.client.cm.rm
 		{
 			for(int i = 0; i < dsFreightList1.T_CO_FEEDTL.Rows.Count; i++)
 			{
-				if(this.dsFreightList1.T_CO_FEEDTL[i]["INVOICEMADE"].ToString() != "1")
+				if(this.dsFreightList1.T_CO_FEEDTL[i]["INVOICEMADE"].ToString() != CREATED)
 					this.dsFreightList1.T_CO_FEEDTL[i].IsSelected = true;
 			}
 		}
