@@ -106,7 +106,7 @@ namespace dramenix.tests
             t.Columns.Add("NOTE_NM", typeof(string));
             t.Rows.Add(-1m, "first note");
             HTTPRequestResult saved = ServiceHandler.Request(save, new HttpRequestHeader { ActionId = "cm.test", Operation = "save" }, save);
-            Assert.Equal("00", saved.Code);
+            Assert.Equal(HttpReturnCode.Success, saved.Code);
             Assert.True((decimal)t.Rows[0]["NOTE_ID"] > 0);
             DataSet map = new DataSet();
             DataTable m = map.Tables.Add("ACTION_TABLES");
@@ -114,14 +114,14 @@ namespace dramenix.tests
             m.Columns.Add("OPERATION");
             m.Columns.Add("TABLE_NAME");
             m.Rows.Add("cm.test", "query", "T_CM_TESTNOTE");
-            Assert.Equal("00", ServiceHandler.Request(map, new HttpRequestHeader { ActionId = "cm.test", Operation = "save" }, map).Code);
+            Assert.Equal(HttpReturnCode.Success, ServiceHandler.Request(map, new HttpRequestHeader { ActionId = "cm.test", Operation = "save" }, map).Code);
 
             DataSet condition = new DataSet();
             condition.Tables.Add("QUERYCON").Columns.Add("NOTE_NM");
             condition.Tables[0].Rows.Add("first%");
             condition.AcceptChanges();
             DataSet found = new DataSet();
-            Assert.Equal("00", CommonCode.HttpRequest("cm.test", "cm.test.slt", condition, found, "T_CM_TESTNOTE", 300, null, "query", new HTTPRequestParameter(), null));
+            Assert.Equal(HttpReturnCode.Success, CommonCode.HttpRequest("cm.test", "cm.test.slt", condition, found, "T_CM_TESTNOTE", 300, null, "query", new HTTPRequestParameter(), null));
             Assert.Equal("first note", found.Tables["T_CM_TESTNOTE"].Rows[0]["NOTE_NM"]);
 
             condition.Tables[0].Rows[0]["NOTE_NM"] = "nothing";

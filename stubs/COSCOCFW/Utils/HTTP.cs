@@ -96,7 +96,7 @@ namespace COSCOCFW.Utils.HTTP
                     Save(result, input);
                 else
                     Query(result, header, input, param);
-                return new HTTPRequestResult { Code = "00" };
+                return new HTTPRequestResult { Code = HttpReturnCode.Success };
             }
             catch (ConfirmAnswer ask)
             {
@@ -104,7 +104,7 @@ namespace COSCOCFW.Utils.HTTP
             }
             catch (Exception ex)
             {
-                return new HTTPRequestResult { Code = "40", Error_Message = ex.Message };
+                return new HTTPRequestResult { Code = HttpReturnCode.Error, Error_Message = ex.Message };
             }
         }
 

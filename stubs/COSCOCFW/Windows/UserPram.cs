@@ -54,7 +54,7 @@ namespace COSCOCFW.Windows
                 }
             }
             HTTPRequestResult result = ServiceHandler.Request(save, new HttpRequestHeader { ActionId = "SM.SysParm", Operation = "save" }, save);
-            if (result.Code != "00")
+            if (result.Code != HttpReturnCode.Success)
             {
                 DramenixApplication.ShowCustError(result.Error_Message);
                 return false;
