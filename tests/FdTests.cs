@@ -312,6 +312,23 @@ namespace dramenix.tests
                 Click(form, "bntQuery");
                 Assert.Contains("C0001", Column(locks, "PATN_CD"));
                 Assert.Empty(locks.Select("IS_SELECT = true"));
+
+                // only ticked rows are sent: an unticked new lock and an unticked edit stay on screen, pending
+                Click(form, "bntNew");
+                Click(form, "bntNew");
+                foreach (string[] pick in new[] { new[] { "-2", "C0007" }, new[] { "-3", "C0008" } })
+                {
+                    chosen.Tables[0].Rows[0].ItemArray = new object[] { pick[1], "客户" + pick[1], pick[1] };
+                    Field<COSCOCFW.Windows.Controls.DataGridLookupColumn>(form, "dataGridTextBoxColumn1").LookupBox.Select(chosen);
+                    Row(locks, "PUTBILLLOCKED_ID", pick[0])["PATN_CD"] = pick[1];
+                }
+                Row(locks, "PATN_CD", "C0008")["IS_SELECT"] = false;
+                Row(locks, "PATN_CD", "C0002")["LOCKED_DT"] = new DateTime(2026, 12, 2);
+                Click(form, "bntSave");
+                Assert.Single(Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0007'"));
+                Assert.Empty(Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0008'"));
+                Assert.Equal(DataRowState.Added, Row(locks, "PATN_CD", "C0008").RowState);
+                Assert.Equal(DataRowState.Modified, Row(locks, "PATN_CD", "C0002").RowState);
             }
             finally { form.Close(); }
         }

@@ -608,13 +608,13 @@ namespace dramenix.client.cm.fd
                         dsClientLockedTable ds = new dsClientLockedTable();
                         ds.Merge(this.dsClientLockedTable1);
                         this.dsClientLockedTable1.Clear();
-                        // Added rows are dropped here and Deleted rows are skipped. Saved new rows
-                        // come back through dsResult with the service's values and are merged
+                        // Sent Added rows are dropped here and Deleted rows are skipped. Saved new
+                        // rows come back through dsResult with the service's values and are merged
                         // below. Without this step the negative-ID copies would sit beside the
-                        // returned ones.
+                        // returned ones. Unticked new rows were not sent and stay as they are.
                         foreach (dsClientLockedTable.T_CM_PUTBILLLOCKEDRow row in ds.T_CM_PUTBILLLOCKED.Rows)
                         {
-                            if( row.RowState == DataRowState.Unchanged ||  row.RowState == DataRowState.Modified )
+                            if( row.RowState == DataRowState.Unchanged ||  row.RowState == DataRowState.Modified || (row.RowState == DataRowState.Added && !row.IS_SELECT) )
                             {
                                 this.dsClientLockedTable1.Merge(new DataRow[] { row });
                             }
@@ -632,9 +632,9 @@ namespace dramenix.client.cm.fd
 				}
 
                 // Merge runs before AcceptChanges so the rows the service returned end up
-                // Unchanged along with the rest.
+                // Unchanged along with the rest of the sent rows. Unticked edits stay pending.
                 this.dsClientLockedTable1.Merge(dsResult);						
-				this.dsClientLockedTable1.AcceptChanges();
+				foreach (DataRow sent in this.dsClientLockedTable1.T_CM_PUTBILLLOCKED.Select("IS_SELECT = true")) sent.AcceptChanges();
 				DramenixApplication.ShowMessage("PB00001");
 			}
 			catch (Exception ex)
