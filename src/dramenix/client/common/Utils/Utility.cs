@@ -8,11 +8,11 @@ namespace dramenix.client.common.Utils
 	/// <summary>Helpers for the SQL the help screens build on the client database.</summary>
 	public partial class Utility
 	{
-		/// <summary>The value of a system parameter for a unit, or "" when it is not set.</summary>
+		/// <summary>The value of a system parameter for a unit, or null when it is not set (the callers' defaults).</summary>
 		public static string GetParmValue(string strBuCode, string strParmName)
 		{
 			DataSet ds = COSCOCFW.Windows.UserPram.GetParmDataSet(COSCOCFW.Windows.UserPram.Paramscrp.SYSTEM, strBuCode, strParmName);
-			return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["PARM_VALUE"].ToString() : "";
+			return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["PARM_VALUE"].ToString() : null;
 		}
 
 		/// <summary>One page of a query (page pageNum of pageSize rows) into dsResult, which is returned;
