@@ -517,6 +517,26 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Ticked_fees_of_one_currency_on_two_bills_of_lading_make_an_invoice_for_each_bill()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView");
+            try
+            {
+                Vessel(form, "lkpVoyage", "中远晨星", "101E");
+                Click(form, "btnQuery");
+                foreach (DataRow fee in Table(form, "dsFreightList1", "T_CO_FEEDTL").Rows) fee["IsSelected"] = true;
+                Click(form, "btnInvoice");
+                foreach (string[] bill in new[] { new[] { "COSU6261109950", "600" }, new[] { "COSU6261109951", "450" } })
+                {
+                    DataRow invoice = Stored("T_CM_INVOICE", "BL_NO = '" + bill[0] + "'").Single();
+                    Assert.Equal(decimal.Parse(bill[1]), System.Convert.ToDecimal(invoice["AMOUNT"]));
+                    Assert.Equal(decimal.Parse(bill[1]), System.Convert.ToDecimal(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + invoice["INVOICE_ID"] + "'").Single()["AMOUNT"]));
+                }
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void A_customised_invoice_previewed_from_a_ticked_fee_is_saved_from_its_view()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmView"), view = null;

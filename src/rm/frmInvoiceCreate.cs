@@ -1310,14 +1310,15 @@ namespace dramenix.client.cm.rm
 					dr = dvGroup[i];
                     // A new invoice header starts when a compared key differs from the previous
                     // header's row. The voyage and payer keys count only when their boxes are
-                    // checked. With currency checked, only a currency change counts here, so a
-                    // bill of lading change alone does not start a new header. With currency
-                    // unchecked, UNITE_BL "N" starts a header on each bill of lading change, "Y"
-                    // never does, and any other value starts one on every row.
+                    // checked. With currency checked, a currency change counts here. UNITE_BL "N"
+                    // starts a header on each bill of lading change, whatever the currency box.
+                    // With currency unchecked, "Y" never starts one on the bill of lading, and
+                    // any other value starts one on every row.
                     if ((this.chkVoyage.Checked && (prevVessel_Cd != dr["VESSEL_CD"].ToString() || prevVoyage != dr["VOYAGE"].ToString())) ||
                         (this.chkCollecter.Checked && prevCollecter_Cd != dr["COLLECTER_CD"].ToString()) ||
                         ((this.chkCurrency.Checked == false || prevCurrency_Cd != dr["CURRENCY_CD"].ToString()) &&
-                         (this.chkCurrency.Checked || ((strRule1 != "N" || prevBl_No != dr["BL_NO"].ToString()) && strRule1 != "Y"))))
+                         (this.chkCurrency.Checked || ((strRule1 != "N" || prevBl_No != dr["BL_NO"].ToString()) && strRule1 != "Y"))) ||
+                        (strRule1 == "N" && prevBl_No != dr["BL_NO"].ToString()))
 					{
 						
 						prevVessel_Cd = dr["VESSEL_CD"].ToString();
