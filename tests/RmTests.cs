@@ -397,9 +397,12 @@ namespace dramenix.tests
                 added["INVOICE_RATE"] = 0.048m;
                 added["START_DT"] = new System.DateTime(2026, 12, 1);
                 added["END_DT"] = new System.DateTime(2026, 12, 31);
+                Row(rates, "CURRENCY_CD", "HKD")["END_DT"] = new System.DateTime(2027, 6, 30);
                 Click(form, "btnSave");
                 Assert.Equal(0.048m, System.Convert.ToDecimal(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'JPY'").Single()["INVOICE_RATE"]));
                 Assert.Equal(new[] { "PB00001" }, HostFixture.Messages);
+                Assert.Equal(new System.DateTime(2027, 6, 30), System.Convert.ToDateTime(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'HKD'").Single()["END_DT"]));
+                Assert.False(rates.DataSet.HasChanges());
             }
             finally { form.Close(); }
         }
@@ -419,6 +422,14 @@ namespace dramenix.tests
                 Click(form, "btnSave");
                 Assert.Equal(new[] { "CM00031", "CM03102" }, HostFixture.Messages.Select(m => m.Split(':')[0]));
                 Assert.Empty(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'GBP'"));
+                // a rate without an end date is no wrong order of dates
+                DataRow added = rates.Rows[rates.Rows.Count - 1];
+                added["INVOICE_RATE"] = 9.1m;
+                added["CURRENCY_CD_END"] = "CNY";
+                added["START_DT"] = new System.DateTime(2026, 12, 1);
+                Click(form, "btnSave");
+                Assert.Equal("PB00001", HostFixture.Messages.Last());
+                Assert.Single(Stored("T_CM_INVOICERATE", "CURRENCY_CD = 'GBP'"));
             }
             finally { form.Close(); }
         }

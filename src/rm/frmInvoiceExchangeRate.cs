@@ -629,7 +629,7 @@ namespace  dramenix.client.cm.rm
 					}
 
 					//起始日期必须小于结束日期
-					if(Convert.ToDateTime(row["START_DT"]) > Convert.ToDateTime(row["END_DT"]))
+					if(row["START_DT"]!=System.DBNull.Value && row["END_DT"]!=System.DBNull.Value && Convert.ToDateTime(row["START_DT"]) > Convert.ToDateTime(row["END_DT"]))
 					{
 						rtn = false;
                         string sMessageCode = "CM03104";
@@ -727,10 +727,9 @@ namespace  dramenix.client.cm.rm
 				{
 					//数据操作成功 
 					case "00":
-						// Pending changes are accepted before the returned IDs are copied in; on
+						// Pending changes are accepted once the returned IDs are copied in; on
 						// any other result code they stay pending, so the same edits are sent
 						// again on the next save.
-						this.dsInvoiceExchangeRate1.AcceptChanges();
 
 						//为了返回新规的项目ID到界面，需要把返回结果集里面的新ID赋给之前那个DateSet中的新增行。
 						foreach(dramenix.client.cm.dataschema.dsInvoiceExchangeRate.T_CM_INVOICERATERow row in ds.T_CM_INVOICERATE.Rows)
@@ -748,12 +747,10 @@ namespace  dramenix.client.cm.rm
 							}			
 							if(drs.Length > 0)
 							{
-								// Copying the whole ItemArray after AcceptChanges leaves the row
-								// Modified again, so later GetChanges calls include these rows as
-								// well.
 								drs[0].ItemArray = row.ItemArray;
 							}
 						}
+						this.dsInvoiceExchangeRate1.AcceptChanges();
 						
 						DramenixApplication.ShowMessage("PB00001");
 						break;
