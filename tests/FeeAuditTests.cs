@@ -234,6 +234,13 @@ namespace dramenix.tests
                 });
                 Click(form, "btnSubmit");
                 Assert.Equal("N", Field<dsFreightList>(form, "dsFreightList1").T_CO_ORDER.Rows[0]["AUDIT_PASS"]);
+                // a query refused for its dates leaves the conditions the pages are fetched with
+                Enter(form, "txtBlNo", "FMBL0007");
+                Put(form, "dtSailingDate_Begin", new DateTime(2026, 11, 5));
+                Put(form, "dtSailingDate_End", new DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                Assert.Equal("CM00001", HostFixture.Messages.Last());
+                Assert.Equal("FMBL0006", Field<dsFreightQuery>(form, "dsQuery").QUERYCON[0]["BL_NO"]);
             }
             finally { form.Close(); }
         }

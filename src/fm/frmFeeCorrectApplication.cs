@@ -726,14 +726,14 @@ namespace dramenix.client.cm.fm
 			// Pending edits in the bound controls are committed first. Without this, a value still
 			// being typed would not reach QUERYCON before the copy.
 			EndCurrentEdit();
-			// Conditions are copied into dsQuery, which GetData sends for every page. Later edits
-			// on screen then have no effect until Query is pressed again.
-			dsQuery.Clear();
-			dsQuery.Merge(dsFreightQuery1);
 
-			// If the dates are invalid, the current results and paging stay as they were.
+			// If the dates are invalid, the current results, conditions and paging stay as they were.
 			if(ValidateQuery())
 			{
+				// Conditions are copied into dsQuery, which GetData sends for every page. Later edits
+				// on screen then have no effect until Query is pressed again.
+				dsQuery.Clear();
+				dsQuery.Merge(dsFreightQuery1);
 				dsFreightList1.Clear();
 				// The pager's cache is cleared so that rows, and ticks, from the previous query do
 				// not mix into the new one.
