@@ -316,6 +316,13 @@ namespace dramenix.tests
                 Assert.Equal(new[] { "OF", "THC" }, SortedColumn(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "FEE_CD"));
                 // the OF fee is on invoice INV2611001: it cannot be ticked for a receipt
                 Assert.Equal("1", Row(Table(form, "dsFreightList1", "T_CO_FEEDTL"), "FEE_CD", "OF")["ACCOUNTMADE"]);
+                // a query refused for its dates leaves the conditions the pages are fetched with
+                Enter(form, "txtBlNo", "COSU6261100002");
+                Put(form, "dtSailingDate_Begin", new System.DateTime(2026, 11, 5));
+                Put(form, "dtSailingDate_End", new System.DateTime(2026, 11, 1));
+                Click(form, "btnQuery");
+                Assert.Equal("CM00001", HostFixture.Messages.Last());
+                Assert.Equal("COSU6261100001", Table(form, "dsQuery", "QUERYCON").Rows[0]["BL_NO"]);
             }
             finally { form.Close(); }
         }

@@ -745,10 +745,10 @@ namespace dramenix.client.cm.rm
         private void btnQuery_Click(object sender, System.EventArgs e)
         {
             this.EndCurrentQueryEdit();
-            dsQuery.Clear();
-            dsQuery.Merge(dsFreightQuery1);
             if (ValidateQuery())
             {
+                dsQuery.Clear();
+                dsQuery.Merge(dsFreightQuery1);
                 this.pdtPage.ClearData();
                 this.pdtPage.MoveToFirstPage();
             }
