@@ -158,6 +158,32 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Group_special_release_shows_no_outstanding_total_when_the_ticked_orders_have_no_fee_lines()
+        {
+            Form form = OpenAnsweringOk("cm.fd.frmCorpsSpecialDischarging");
+            try
+            {
+                Field<COSCOCFW.Windows.Controls.TabControl>(form, "tabControl1").SelectedTabPageIndex = 1;
+                Form advanced = Opened(() => Click(form, "btnAdvance"));
+                Vessel(advanced, "vesselVoyageLookUpBox1", "COSCO PRIDE", "012E");
+                Put(advanced, "cmbPUTBILL_STATE", DBNull.Value);
+                Click(advanced, "btnQuery");
+                foreach (DataRow slip in Field<dsCheckDischarging>(form, "dsCheckDischarging1").QUERYRESULT.Rows) slip["ISSELECT"] = true;
+                Form table = Opened(() => Click(form, "btnCheck"));
+                Assert.Equal("2(USD)900.00，2(CNY)900.00", Field<COSCOCFW.Windows.Controls.Label>(table, "lbltotal").Text);
+                // BL26110002 is left ticked alone, as if it owed nothing
+                dsCheckDischargingOutcome shown = Field<dsCheckDischargingOutcome>(table, "dsCheckDischargingOutcome1");
+                foreach (DataRow fee in shown.T_CO_FEEDTL.Select("ORDER_ID = '7002'")) fee.Delete();
+                shown.T_CO_ORDER.Select("ORDER_ID = '7001'")[0]["ISELECT"] = false;
+                GridRows(table, "dataGrid2").Position = 2;
+                ClickCell(table, "dataGrid2", "ORDER_NO", "BL26110004", 1);
+                Assert.Equal("", Field<COSCOCFW.Windows.Controls.Label>(table, "lbltotal").Text);
+                table.Close();
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Release_audit_with_fee_check_offers_no_tick_for_any_order_already_passed()
         {
             Form form = OpenAnsweringOk("cm.fd.frmSpecialDischarging");

@@ -395,8 +395,8 @@ namespace dramenix.client.cm.fd
             ArrayList FEE = new ArrayList();
             ArrayList Countagag = new ArrayList();
             DataRow[] Row_agag = dsCheckDischargingOutcome1.T_CO_ORDER.Select("ISELECT = true");
-            // With nothing ticked the label is blanked. If orders are ticked but have no fee
-            // lines, the label keeps its previous text.
+            // With nothing ticked the label is blanked, and so it is when the ticked orders have
+            // no fee lines.
             if (Row_agag.Length == 0)
             {
                 lbltotal.Text = "";
@@ -461,9 +461,9 @@ namespace dramenix.client.cm.fd
                     Total = Total + Convert.ToInt32(Countagag[i]).ToString() + "(" + Convert.ToString(CTRY[i]) + ")" + Convert.ToDecimal(FEE[i]).ToString("0.00");
                     this.AOUNMT = this.AOUNMT + Convert.ToDecimal(FEE[i]);
                 }
-                lbltotal.Text = Total;
 
             }
+            lbltotal.Text = Total;
 
         }
         #endregion
