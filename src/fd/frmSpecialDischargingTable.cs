@@ -1240,8 +1240,8 @@ namespace dramenix.client.cm.fd
             ArrayList AMT = new ArrayList();
             ArrayList RECORD = new ArrayList();
             DataRow[] drsOrder = dsCheckDischargingOutcome1.T_CO_ORDER.Select("ISELECT = true");
-            // Clears the label only when no order is ticked. When orders are ticked but have no
-            // fee lines, the previous text stays.
+            // Clears the label when no order is ticked, and when the ticked orders have no fee
+            // lines.
             if (drsOrder.Length == 0)
             {
                 this.lbltotal.Text = "";
@@ -1299,8 +1299,8 @@ namespace dramenix.client.cm.fd
                     AOUNMT += Convert.ToDecimal(AMT[i]);
                 }
 
-                this.lbltotal.Text = strContext;
             }
+            this.lbltotal.Text = strContext;
         }
         #region 根据数据字典对“结算方式”和“信用等级”初始化加载
         /// <summary>
