@@ -49,11 +49,13 @@ namespace dramenix.tests
                 HostFixture.OnNextShown(advanced =>
                 {
                     Enter(advanced, "lbxBL_NO", "FDBL0008");
+                    Put(advanced, "cmbBL_TYPE", "N");
                     Click(advanced, "btnQuery");
                 });
                 Click(form, "btnAdvance");
                 DataTable orders = Field<dsCheckDischarging>(form, "dsCheckDischarging2").QUERYRESULT;
                 Assert.Equal(new[] { "FD0008" }, Column(orders, "ORDER_NO"));
+                Assert.Equal("N", Field<dsFreightQuery>(form, "dsFreightQuery2").QUERYCON[0]["PRINT_STATE"]);
                 HostFixture.OnNextShown(all =>
                 {
                     ClickCheckBox(all, "checkBox2");

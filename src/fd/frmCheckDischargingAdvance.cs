@@ -71,6 +71,7 @@ namespace dramenix.client.cm.fd
             BIZ_TYPE();
             CANCELBILL_NO();
             PUTBILL_STATE();
+            PRINT_STATE();
             // One empty QUERYCON row is added so every bound control has a row to write into;
             // ExecuteQuery reads it as Rows[0].
             dsFreightQuery.QUERYCONRow row = this.dsFreightQuery2.QUERYCON.NewQUERYCONRow();
@@ -97,6 +98,12 @@ namespace dramenix.client.cm.fd
             this.cmbPUTBILL_STATE.DisplayMember = "Name";
             this.cmbPUTBILL_STATE.ValueMember = "Code";
             this.cmbPUTBILL_STATE.DataSource = dramenix.client.cm.common.CommonCode.BindCargoSource();
+        }
+        private void PRINT_STATE()
+        {
+            this.cmbBL_TYPE.DisplayMember = "Name";
+            this.cmbBL_TYPE.ValueMember = "Code";
+            this.cmbBL_TYPE.DataSource = dramenix.client.cm.common.CommonCode.Tag_Print();
         }
         private void ORDER_TYPE()
         {
