@@ -262,6 +262,8 @@ namespace dramenix.tests
                 {
                     dsChargeCorrectList requests = Field<dsChargeCorrectList>(review, "dsChargeCorrectList1");
                     fees = Field<dsChargeCorrectList>(review, "dsChargeCorrectList2").T_CO_FEEDTL;
+                    // approve and reject are tied to the rights of those steps
+                    Assert.Equal(new[] { "cm.fm.ckfcgapp.aprv", "cm.fm.ckfcgapp.cgrjt" }, new[] { "btnPass", "btnBack" }.Select(b => review.RightTagProperty.GetRightTag(Field<Control>(review, b))));
                     Click(review, "btnPass");
                     Assert.Equal("Y", requests.T_CO_ORDER.Rows[0]["CHECK"]);
                     review.Close();

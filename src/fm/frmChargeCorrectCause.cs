@@ -62,6 +62,7 @@ namespace dramenix.client.cm.fm
 			//
 			InitializeComponent();
             DataCombox();
+            InitFuncCode();
             // The view bound to dataGrid1 at construction (fee details of dsChargeCorrectList1)
             // refuses new and deleted rows, so the grid cannot add or remove fee lines.
             System.Windows.Forms.CurrencyManager cm = (System.Windows.Forms.CurrencyManager)this.BindingContext[this.dataGrid1.DataSource, this.dataGrid1.DataMember];
