@@ -98,6 +98,7 @@ namespace dramenix.client.cm.cw
 			// Windows 窗体设计器支持所必需的
 			//
 			InitializeComponent();			
+			InitFuncCode();
 			CurrencyManager cm = (CurrencyManager)this.BindingContext[dgrDEBIT_AMT.DataSource, dgrDEBIT_AMT.DataMember];
 			DataView dv = (DataView)cm.List;
 			dv.AllowNew=false;

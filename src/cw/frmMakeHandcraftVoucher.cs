@@ -109,6 +109,7 @@ namespace dramenix.client.cm.cw
 			// Windows Form 设计器支持所必需的
 			//
 			InitializeComponent();
+			InitFuncCode();
 			
 			// Blocks the grid's own new-row line, so lines are only added through the add button.
 			System.Windows.Forms.CurrencyManager dgCurrencyManager =(System.Windows.Forms.CurrencyManager)this.BindingContext[dgrDEBIT_AMT.DataSource,dgrDEBIT_AMT.DataMember];

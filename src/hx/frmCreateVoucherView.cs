@@ -75,6 +75,7 @@ namespace dramenix.client.cm.hx
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			InitFuncCode();
 			InitDataGirdColumns();
 
 		

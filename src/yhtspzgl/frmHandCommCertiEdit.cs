@@ -94,6 +94,7 @@ namespace dramenix.client.cm.yhtspzgl
 			// Windows 窗体设计器支持所必需的
 			//
 			InitializeComponent();
+            InitFuncCode();
             BindCurrencyList();
             AddBlank();
             BindControl();
