@@ -1117,6 +1117,7 @@ namespace dramenix.client.cm.yhtspzgl
         private void EndCurrentEdit()
         {
             //解决binding数据不刷新问题
+            this.BindingContext[dsBankCertificateQuery, "QUERYCON"].EndCurrentEdit();
             this.BindingContext[dsBankCertificateQuery.T_CM_BANKCOLLECTION].EndCurrentEdit();
             this.BindingContext[dsBankCertificateQuery.T_CM_BANKCOLLECTIONDTL].EndCurrentEdit();
         }
