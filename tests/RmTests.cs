@@ -301,6 +301,17 @@ namespace dramenix.tests
                 Assert.Equal("拼箱运费", receipt["REMARK"]);
                 // the saved receipt stays on screen with its lines
                 Assert.Equal(Stored("T_CM_INVOICEDTL", "INVOICE_ID = '" + receipt["INVOICE_ID"] + "'").Length, shown);
+                // the advanced query's sales department leaves the payer it is asked with
+                HostFixture.OnNextShown(advanced =>
+                {
+                    Put(advanced, "lpbPAYER", "C0001");
+                    Put(advanced, "lkbTAX_INVOICE_NO", "BU01");
+                    Click(advanced, "btnQuery");
+                    advanced.Close();
+                });
+                Click(form, "btnAdvance");
+                DataRow asked = Table(form, "dsQuery", "QUERYCON").Rows[0];
+                Assert.Equal(new object[] { "C0001", "BU01" }, new[] { asked["PAYER_CD"], asked["OPER_OU_CD"] });
             }
             finally { form.Close(); }
         }

@@ -1151,7 +1151,8 @@ namespace dramenix.client.cm.rm
             this.cclkbCURRENCY_CD.DataBindings.Add(new Binding("SelectedValue", this.dsReceiptManageQuery1, "QUERYCON.CURRENCY_CD", true));
             this.cmbBIZ_TYPE.DataBindings.Add(new Binding("SelectedValue", this.dsReceiptManageQuery1, "QUERYCON.BIZ_TYPE", true));
             this.cmbORDER_TYPE.DataBindings.Add(new Binding("SelectedValue", this.dsReceiptManageQuery1, "QUERYCON.ORDER_TYPE", true));
-            this.lkbTAX_INVOICE_NO.DataBindings.Add(new Binding("Value", this.dsReceiptManageQuery1, "QUERYCON.PAYER_CD", true));
+            // The sales department box writes OPER_OU_CD, as the department boxes of the statement screens do.
+            this.lkbTAX_INVOICE_NO.DataBindings.Add(new Binding("Value", this.dsReceiptManageQuery1, "QUERYCON.OPER_OU_CD", true));
 
             this.lkbBUS_OPER.DataBindings.Add(new Binding("Value", this.dsReceiptManageQuery1, "QUERYCON.BUS_OPER", true));
             // These boxes bind Text rather than Value, so the typed or displayed string is stored
