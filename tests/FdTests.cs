@@ -357,6 +357,19 @@ namespace dramenix.tests
                 Assert.Empty(Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0008'"));
                 Assert.Equal(DataRowState.Added, Row(locks, "PATN_CD", "C0008").RowState);
                 Assert.Equal(DataRowState.Modified, Row(locks, "PATN_CD", "C0002").RowState);
+
+                // a release stopped by a lock still to come leaves the locks before it as saved; one that goes
+                // through accepts only what it sent, so the unticked new lock stays pending
+                Row(locks, "PATN_CD", "C0007")["LOCKED_DT"] = DateTime.Now.AddDays(1);
+                Row(locks, "PATN_CD", "C0002")["IS_SELECT"] = true;
+                Answering(DialogResult.Yes, () => Click(form, "bntEdit"));
+                Assert.Equal("CM01004", HostFixture.Messages.Last());
+                Assert.Equal(new object[] { "Y", DataRowState.Unchanged }, new object[] { Row(locks, "PATN_CD", "C0002")["LOCKED_TAG"], Row(locks, "PATN_CD", "C0002").RowState });
+                Row(locks, "PATN_CD", "C0002")["IS_SELECT"] = false;
+                Row(locks, "PATN_CD", "C0007")["LOCKED_DT"] = DateTime.Now.AddDays(-1);
+                Answering(DialogResult.Yes, () => Click(form, "bntEdit"));
+                Assert.Equal("N", Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0007'").Single()["LOCKED_TAG"]);
+                Assert.Equal(DataRowState.Added, Row(locks, "PATN_CD", "C0008").RowState);
             }
             finally { form.Close(); }
         }
@@ -455,6 +468,23 @@ namespace dramenix.tests
                 Row(locks, "PATN_CD", "C0004")["IS_SELECT"] = true;
                 Click(form, "bntEdit");
                 Assert.Equal(new[] { "CM01016", "CM01015", "CM01014" }, HostFixture.Messages);
+                // two unsaved new locks ticked side by side are both dropped
+                Row(locks, "PATN_CD", "C0004")["IS_SELECT"] = false;
+                Click(form, "bntNew");
+                Click(form, "bntNew");
+                Answering(DialogResult.Yes, () => Click(form, "bntDelect"));
+                Assert.Equal(new[] { "-1" }, Column(locks, "PUTBILLLOCKED_ID").Where(id => id.StartsWith("-")));
+                // a lock typed in without the client lookup is saved and released
+                Click(form, "bntNew");
+                DataRow typed = locks.Rows[locks.Rows.Count - 1];
+                typed["PATN_CD"] = "C0009";
+                typed["PATN_NMF"] = "客户C0009";
+                Click(form, "bntSave");
+                HostFixture.Messages.Clear();
+                Answering(DialogResult.Yes, () => Click(form, "bntEdit"));
+                Assert.Equal(new[] { "CM01804", "PB00001" }, HostFixture.Messages);
+                Assert.Equal(new object[] { "N", DataRowState.Unchanged }, new object[] { Row(locks, "PATN_CD", "C0009")["LOCKED_TAG"], Row(locks, "PATN_CD", "C0009").RowState });
+                Assert.Equal("N", Stored("T_CM_PUTBILLLOCKED", "PATN_CD = 'C0009'").Single()["LOCKED_TAG"]);
             }
             finally { form.Close(); }
         }

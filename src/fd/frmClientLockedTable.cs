@@ -200,7 +200,7 @@ namespace dramenix.client.cm.fd
 						if ( j < 0)
 						{
 							this.dsClientLockedTable1.T_CM_PUTBILLLOCKED[i].Delete();
-
+							i--;
 						}
 					}
 				}
@@ -322,9 +322,9 @@ namespace dramenix.client.cm.fd
 			if (DataSetHasChanged(dsClientLockedTable1))
 			{
 				tmp = DramenixApplication.ShowMessage("CM01804", MessageBoxButtons.YesNo);
-				if (tmp == DialogResult.Yes)
+				if (tmp == DialogResult.Yes && !SAVEXML())
 				{
-					SAVEXML();
+					return;
 				}
 				if (tmp == DialogResult.No)
 				{
@@ -352,12 +352,12 @@ namespace dramenix.client.cm.fd
 							if(rc.PUTBILLLOCKED_OLD_ID == IDOLD)
 							{
 								// A lock time later than now, for example LOCKED_DT 10:05 against
-								// a current time of 10:00, stops the whole release. Rows stamped
-								// before that point in this loop keep their new UNLOCK_DT and "N"
-								// tag in the live table.
+								// a current time of 10:00, stops the whole release, and rows
+								// stamped before it go back to their saved values.
 								if( rc.LOCKED_DT > dtReal)
 								{
 									DramenixApplication.ShowMessage("CM01004");
+									foreach (DataRow sent in dsClientLockedTable1.T_CM_PUTBILLLOCKED.Select("IS_SELECT = true")) sent.RejectChanges();
 									return;
 								}
 								else
@@ -381,6 +381,7 @@ namespace dramenix.client.cm.fd
 							if( rc.LOCKED_DT > dtReal)
 							{
 								DramenixApplication.ShowMessage("CM01004");
+								foreach (DataRow sent in dsClientLockedTable1.T_CM_PUTBILLLOCKED.Select("IS_SELECT = true")) sent.RejectChanges();
 								return;
 							}
 							else
@@ -442,8 +443,9 @@ namespace dramenix.client.cm.fd
 						DramenixApplication.ShowCustError(rst.Message);
 						return;
 				}
-				// This runs only on code "00". On error codes the stamped rows stay Modified.
-				this.dsClientLockedTable1.AcceptChanges();
+				// This runs only on code "00". On error codes the stamped rows stay Modified, and
+				// unticked edits stay pending.
+				foreach (DataRow sent in this.dsClientLockedTable1.T_CM_PUTBILLLOCKED.Select("IS_SELECT = true")) sent.AcceptChanges();
 				
 			}
 			catch (Exception ex)
@@ -463,8 +465,8 @@ namespace dramenix.client.cm.fd
 		private void T_CM_PUTBILLLOCKED_ColumnChanging(Object sender, DataColumnChangeEventArgs e)
 		{
 			// The name columns are filled from the first row the lookup returned. If the lookup
-			// returned nothing, the names are left as they were.
-			if(e.Column.ColumnName == "PATN_CD" &&
+			// returned nothing, or was not used yet, the names are left as they were.
+			if(e.Column.ColumnName == "PATN_CD" && dataGridTextBoxColumn1.LookupBox.LookupReturnDataSet != null &&
                 dataGridTextBoxColumn1.LookupBox.LookupReturnDataSet.Tables[0].Rows.Count != 0)
 			{
                 e.Row[frmClientLockedTable.columnNM] = dataGridTextBoxColumn1.LookupBox.LookupReturnDataSet.Tables[0].Rows[0][frmClientLockedTable.columnNM].ToString();
@@ -581,7 +583,7 @@ namespace dramenix.client.cm.fd
 		/// <summary>
 		/// 保存
 		/// </summary>
-		private void SAVEXML()
+		private bool SAVEXML()
 		{
 			dsClientLockedTable dsResult = new dsClientLockedTable();
 
@@ -624,11 +626,11 @@ namespace dramenix.client.cm.fd
 
 					case "40":
 						DramenixApplication.ShowCustError(rst.Error_Message);
-						return;
+						return false;
 
 					default:
 						DramenixApplication.ShowCustError(rst.Message);
-						return;
+						return false;
 				}
 
                 // Merge runs before AcceptChanges so the rows the service returned end up
@@ -636,11 +638,13 @@ namespace dramenix.client.cm.fd
                 this.dsClientLockedTable1.Merge(dsResult);						
 				foreach (DataRow sent in this.dsClientLockedTable1.T_CM_PUTBILLLOCKED.Select("IS_SELECT = true")) sent.AcceptChanges();
 				DramenixApplication.ShowMessage("PB00001");
+				return true;
 			}
 			catch (Exception ex)
 			{
 				DramenixApplication.ShowCustError(ex.Message);
 			}
+			return false;
 		}
 
 

@@ -4,6 +4,8 @@
 //   voucher  a manual voucher save: each line's amount is booked on its side (CHECK); lines without a number get one new VOUCHER_NO (yyMM of VOUCHER_DT and the first
 //            sequence of that month the store does not hold), MAKER the session user's Chinese name, OPR_TIMES 0;
 //            lines of a stored voucher keep its OPR_TIMES (the times it was packaged); then the lines are saved and answered
+//   savenew  a save answered with the new rows alone, with their ids (fd's client locks: the screen keeps its own
+//            copies of the edited rows)
 //   times    whether a voucher may be changed: a "parameter" table with times "Y" when the stored OPR_TIMES is 0
 //            (never packaged), else "N", and the stored OPR_TIMES
 //   reverse  for each voucher sent, a reversing voucher (its lines with debit and credit swapped) under a new
@@ -51,6 +53,11 @@ namespace COSCOCFW.Utils.HTTP
                     NumberVoucher(input.Tables[table]);
                     Save(result, input);
                     ReadBack(result.Tables[table]);
+                    break;
+                case "savenew":
+                    DataRow[] fresh = input.Tables[table].Select("", "", DataViewRowState.Added);
+                    Save(null, input);
+                    result.Merge(fresh);
                     break;
                 case "voucherdelete":
                     DeleteVouchers(input.Tables[table]);
