@@ -1095,8 +1095,12 @@ namespace dramenix.client.cm.fd
                                     // and unticked. This relies on every order imported into
                                     // dsCheckDischargingOutcome3 having a matching ORDER_ID in
                                     // dsCheckDischargingOutcome1; drs2[0] throws if none is found.
+                                    // Its fee lines leave the fee table, so the next save does
+                                    // not send them again.
                                     drs2[0].ItemArray = dr.ItemArray;
+                                    foreach (DataRow fee in this.dsCheckDischargingOutcome2.T_CO_FEEDTL.Select("ORDER_ID = '" + dr.ORDER_ID + "'")) this.dsCheckDischargingOutcome2.T_CO_FEEDTL.Rows.Remove(fee);
                                 }
+                                Total();
                                 this.SendCommand(DataSouce, new object[1] { dschecked });
                                 }
                                 else
@@ -1156,7 +1160,9 @@ namespace dramenix.client.cm.fd
                             {
                                 DataRow[] drs2 = dsCheckDischargingOutcome1.T_CO_ORDER.Select("ORDER_ID = '" + dr.ORDER_ID + "'");
                                 drs2[0].ItemArray = dr.ItemArray;
+                                foreach (DataRow fee in this.dsCheckDischargingOutcome2.T_CO_FEEDTL.Select("ORDER_ID = '" + dr.ORDER_ID + "'")) this.dsCheckDischargingOutcome2.T_CO_FEEDTL.Rows.Remove(fee);
                             }
+                            Total();
                             this.SendCommand(DataSouce, new object[1] { ds });
                         }
                         else
