@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using COSCOCFW.Utils.HTTP;
 using COSCOCFW.Windows;
@@ -210,8 +211,15 @@ namespace dramenix.tests
             Form list = Host.Open(null, "cm.cw.frmNCCodeCompare", null, ActionMode.Normal);
             try
             {
+                // the type chosen anew after an inner code was picked sends no inner code
+                MethodInfo commit = typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance);
+                Put(list, "cmbType", "N1");
+                commit.Invoke(Field<ComboBox>(list, "cmbType"), new object[] { EventArgs.Empty });
+                Put(list, "cmbIntCd", "ADMIN");
                 Put(list, "cmbType", "N2");
+                commit.Invoke(Field<ComboBox>(list, "cmbType"), new object[] { EventArgs.Empty });
                 Click(list, "btnQuery");
+                Assert.Equal(DBNull.Value, Field<DataSet>(list, "dsQuery").Tables["T_CD_CODE_MAPPING"].Rows[0]["INNER_FEE_CD"]);
                 DataTable rows = Table(list, "dsPartner", "T_CD_CODE_MAPPING");
                 Assert.Equal(new object[] { "BT10" }, rows.Rows.Cast<DataRow>().Select(r => r["OUTER_FEE_CD"]));
 

@@ -1022,7 +1022,7 @@ namespace dramenix.client.cm.cw
 			{
 				currentRow = (dsQuery.T_CD_CODE_MAPPING.Rows[0] as dsNcCompare.T_CD_CODE_MAPPINGRow);
 				if(currentRow["INNER_FEE_CD"]!= System.DBNull.Value)
-					currentRow.INNER_FEE_CD=System.DBNull.Value.ToString();
+					currentRow["INNER_FEE_CD"]=System.DBNull.Value;
 			}
 
 			 
