@@ -168,6 +168,14 @@ namespace dramenix.tests
                     foreach (DataRow line in lines.Rows) line["AMOUNT"] = 650m;
                     Click(editor, "bntSave");
                     Assert.All(Stored("T_CM_VOUCHER", "VOUCHER_NO = '2612000002'"), r => Assert.Equal("650", Convert.ToDecimal(r["AMOUNT"]).ToString("0")));
+                    // a cell of the second line still being edited in the grid is saved too
+                    CurrencyManager grid = GridRows(editor, "dgrDEBIT_AMT");
+                    grid.Position = 1;
+                    DataRowView editing = (DataRowView)grid.Current;
+                    editing.BeginEdit();
+                    editing["DESCRIPTION"] = "改付暂收款";
+                    Click(editor, "bntSave");
+                    Assert.Equal("改付暂收款", Stored("T_CM_VOUCHER", "VOUCHER_NO = '2612000002' AND SUBJECT_CD = '224101'").Single()["DESCRIPTION"]);
                 }
                 finally { editor.Close(); }
 

@@ -973,8 +973,9 @@ namespace dramenix.client.cm.cw
 		private void bntSave_Click(object sender, System.EventArgs e)
 		{
 			
-			// Commit the pending cell edit first so that HasChanges sees it.
-			this.BindingContext[dsMakeCreateVoucherList1.T_CM_VOUCHER].EndCurrentEdit();
+			// Commit the pending cell edit first so that HasChanges sees it. The grid edits
+			// through dvDEBIT_AMT, so its manager is the one to end.
+			this.BindingContext[dgrDEBIT_AMT.DataSource].EndCurrentEdit();
 			//如果没有改变
             if (!dsMakeCreateVoucherList1.HasChanges())
 			{
