@@ -84,6 +84,16 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Subject_and_partner_checks_of_codes_the_client_database_lacks()
+        {
+            // a subject not held under the user's BU has no flags and is not refused; a partner not held has no group
+            Assert.Equal(new[] { "", "", "", "" }, new[] { dramenix.client.cm.common.CommonCode.Subject_SEIZOR("9999"), dramenix.client.cm.common.CommonCode.Subject_COST_SAP("9999"),
+                dramenix.client.cm.common.CommonCode.Subject_CONSIGNER("9999"), dramenix.client.cm.common.CommonCode.Subject_IFREVERT("9999") });
+            Assert.True(dramenix.client.cm.common.CommonCode.IsAccord_GroupOfSubjectAndPatner("9999", "C0001"));
+            Assert.False(dramenix.client.cm.common.CommonCode.IsAccord_GroupOfSubjectAndPatner("1122", "NOSUCH"));
+        }
+
+        [Fact]
         public void A_new_manual_voucher_takes_lines_from_ticked_temporary_receipts()
         {
             Form list = Open("cm.sap08.frmSAP08CreateHandcraftVoucherQuery");

@@ -2076,7 +2076,7 @@ namespace dramenix.client.cm.common
             bool flag = true;
             //解决关联模块调用时不能找到科目，导致程序不能继续执行的问题
             DataSet dsSubject = ClientDB.GetItemBySql("select IF_GROUP from T_CM_SUBJECT where SUBJECT_CD = '" + EscapeSql(SubjectCode) + "'");
-            if (dsSubject != null && dsSubject.Tables.Count > 0)
+            if (dsSubject != null && dsSubject.Tables.Count > 0 && dsSubject.Tables[0].Rows.Count > 0)
             {
                 string DsSubjectIF_GROUP = dsSubject.Tables[0].Rows[0]["IF_GROUP"].ToString();
                 string DsPATNS = "";
@@ -2084,7 +2084,7 @@ namespace dramenix.client.cm.common
                 if (DsSubjectIF_GROUP != CommonCode.IF_GROUP.IF_GROUP_NO)
                 {
                     DataSet dsPATN = ClientDB.GetItemBySql("select INNER_PATN from T_SA_PATNBAINFO where PATN_CD = '" + EscapeSql(CollecterCode) + "'");
-                    if (dsPATN != null && dsPATN.Tables.Count > 0)
+                    if (dsPATN != null && dsPATN.Tables.Count > 0 && dsPATN.Tables[0].Rows.Count > 0)
                     {
                         DsPATNS = dsPATN.Tables[0].Rows[0]["INNER_PATN"].ToString();//获取 合作伙伴集团标志
                     }
@@ -2859,7 +2859,7 @@ namespace dramenix.client.cm.common
         {
             DataSet ds = ClientDB.GetItemBySql("select IF_SEIZOR from T_CM_SUBJECT where SUBJECT_CD = '" + EscapeSql(SubjectCode) + "'"
                 + " and OPER_BU_CD = '" + COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD + "'");
-            if (ds != null && ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 // The first row's value is returned, and the lookup is scoped to the logged-in
                 // user's BU.
@@ -2876,7 +2876,7 @@ namespace dramenix.client.cm.common
         {
             DataSet ds = ClientDB.GetItemBySql("select IF_COST_SAP from T_CM_SUBJECT where SUBJECT_CD = '" + EscapeSql(SubjectCode) + "'"
                 + " and OPER_BU_CD = '" + COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD + "'");
-            if (ds != null && ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 return ds.Tables[0].Rows[0]["IF_COST_SAP"].ToString();
             }
@@ -2890,7 +2890,7 @@ namespace dramenix.client.cm.common
         {
             DataSet ds = ClientDB.GetItemBySql("select IF_CONSIGNER from T_CM_SUBJECT where SUBJECT_CD = '" + EscapeSql(SubjectCode) + "'"
                 + " and OPER_BU_CD = '" + COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD + "'");
-            if (ds != null && ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 return ds.Tables[0].Rows[0]["IF_CONSIGNER"].ToString();
             }
@@ -2904,7 +2904,7 @@ namespace dramenix.client.cm.common
         {
             DataSet ds = ClientDB.GetItemBySql("select IF_REVERT from T_CM_SUBJECT where SUBJECT_CD = '" + EscapeSql(SubjectCode) + "'"
                 + " and OPER_BU_CD = '" + COSCOCFW.Windows.DramenixApplication.AppInstance.SessionContext.UserInfo.BU_CD + "'");
-            if (ds != null && ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 return ds.Tables[0].Rows[0]["IF_REVERT"].ToString();
             }
@@ -3020,8 +3020,8 @@ namespace dramenix.client.cm.common
                     for (int page = 2; page < pageCount + 1; page++)
                     {
                         DataSet dsPage = HttpMulPageRequest(actionID, funcCode, dsRequest, page, pagePreNum, Option, HST);
-                        // A failed page comes back as null and is skipped, so the response can be
-                        // missing that page while the method still returns "00".
+                        // A failed page shows its error and comes back as null. It is skipped, so
+                        // the response can be missing that page while the method still returns "00".
                         if (dsPage != null && dsPage.Tables.Count > 0 && dsPage.Tables.IndexOf(dataTable) >= 0)
                         {
                             dsResponse.Merge(dsPage.Tables[dataTable]);
@@ -3076,8 +3076,9 @@ namespace dramenix.client.cm.common
                 COSCOCFW.Windows.DramenixApplication.ShowCustError("第" + pageNum.ToString() + "请求:" + result.Error_Message);
                 return null;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                COSCOCFW.Windows.DramenixApplication.ShowCustError("第" + pageNum.ToString() + "请求:" + ex.Message);
                 return null;
             }
         }
@@ -3394,7 +3395,7 @@ namespace dramenix.client.cm.common
             public const string CheckInvoice = "1";    //支票
             public const string RemitInvoice = "2";    //汇款
             public const string DeductionInvoice = "3";    //抵扣
-            public const string PreDebitInvoice = "3"; //预借
+            public const string PreDebitInvoice = "4"; //预借
         }
 
         public class Agree
