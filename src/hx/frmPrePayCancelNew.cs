@@ -284,9 +284,9 @@ namespace dramenix.client.cm.hx
 					}
 					if(!bExist)
 					{
-						// A new group takes the row's AMOUNT and PRE_CANCEL_BALANCE as they are. A
-						// missing AMOUNT2 starts the write-off at 0.
-						if (dr["AMOUNT2"] == System.DBNull.Value)
+						// A new group takes the row's AMOUNT and PRE_CANCEL_BALANCE as they are. An
+						// unselected row or a missing AMOUNT2 starts the write-off at 0.
+						if (dr["SELECT_ID"] == System.DBNull.Value || !dr.SELECT_ID || dr["AMOUNT2"] == System.DBNull.Value)
 							dt.Rows.Add(new object[] {dr["FEE_CD"],dr["AMOUNT"],dr["PRE_CANCEL_BALANCE"],new decimal(0.00)});
 						else
 							dt.Rows.Add(new object[] {dr["FEE_CD"],dr["AMOUNT"],dr["PRE_CANCEL_BALANCE"],dr["AMOUNT2"]});
