@@ -296,6 +296,9 @@ namespace dramenix.tests
                     payable.EndEdit();
                     Click(offset, "btnConfirm");
                     Form temp = OpenedAndPainted(() => Click(verify, "btnTempCollect"));
+                    // the receipt's currency, fixed in the picker, stays through a clear
+                    Click(temp, "btnClear");
+                    Assert.Equal("CNY", Table(temp, "dsBankAcctQuery1", "QUERYCON").Rows[0]["CURRENCY_CD"]);
                     Click(temp, "btnQuery");
                     Row(Table(temp, "dsVerifyData1", "TEMP_BANKACCT"), "BATCH_NO", "ZS2612-0099")["IsSelected"] = true;
                     Click(temp, "btnConfirm");

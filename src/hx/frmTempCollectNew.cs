@@ -565,9 +565,12 @@ namespace dramenix.client.cm.hx
         private void ClearQueryCon()
 		{
 			// The query table always keeps exactly one row, because the bindings point at
-			// QUERYCON's current row.
+			// QUERYCON's current row. A currency fixed by the caller (the box disabled) stays in
+			// the new row.
+			object objCurrency = this.cmbCurrency.Enabled ? System.DBNull.Value : this.dsBankAcctQuery1.QUERYCON[0]["CURRENCY_CD"];
 			this.dsBankAcctQuery1.QUERYCON.Clear();			
 			dsBankAcctQuery.QUERYCONRow dr1 = this.dsBankAcctQuery1.QUERYCON.NewQUERYCONRow();			
+			dr1["CURRENCY_CD"] = objCurrency;
 			this.dsBankAcctQuery1.QUERYCON.AddQUERYCONRow(dr1);			
 		}
         /// <summary>

@@ -295,9 +295,11 @@ namespace dramenix.client.cm.sap08
 
         private void ClearQueryCon()
         {
-
+            // A currency fixed by the caller (the box disabled) stays in the new row.
+            object objCurrency = this.cmbCurrency.Enabled ? System.DBNull.Value : dsBankAcctQuery1.QUERYCON[0]["CURRENCY_CD"];
             dsBankAcctQuery1.QUERYCON.Clear();
             dsBankAcctQuery.QUERYCONRow drCon = dsBankAcctQuery1.QUERYCON.NewQUERYCONRow();
+            drCon["CURRENCY_CD"] = objCurrency;
 
             // QUERYCON always holds exactly one row. The bindings and Execute use index 0.
             dsBankAcctQuery1.QUERYCON.AddQUERYCONRow(drCon);

@@ -805,8 +805,11 @@ namespace dramenix.client.cm.u8
 		private void ClearQueryCon()
 		{
 			// QUERYCON always holds exactly one row. The bindings and Execute use row 0 directly.
+			// A currency fixed by the caller (the box disabled) stays in the new row.
+			object objCurrency = this.cmbCurrency.Enabled ? System.DBNull.Value : dsBankAcctQuery1.QUERYCON[0]["CURRENCY_CD"];
 			dsBankAcctQuery1.QUERYCON.Clear();
 			dsBankAcctQuery.QUERYCONRow drQueryCon =  dsBankAcctQuery1.QUERYCON.NewQUERYCONRow();
+			drQueryCon["CURRENCY_CD"] = objCurrency;
 				dsBankAcctQuery1.QUERYCON.AddQUERYCONRow(drQueryCon);
 		}
 
