@@ -65,6 +65,12 @@ namespace dramenix.tests
                 DataRow stored = Stored("T_CM_INVOICE_BILL", "PAYER_ACCTNO = '3301 6666 0003'").Single();
                 Assert.Equal(new object[] { "1", "系统管理员" }, new[] { stored["BILL_MARK"], stored["PRINT_NM"] });
                 Assert.Equal("1", Row(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL"), "PAYER_ACCTNO", "3301 6666 0003")["BILL_MARK"]);
+                // opened again from the list, the printed slip asks before it is printed again
+                Row(Table(form, "dsInvoice1", "T_CM_INVOICE_BILL"), "PAYER_ACCTNO", "3301 6666 0003")["ISSELECT"] = true;
+                COSCOCFW.Windows.Controls.Form again = OpenedAndPainted(() => Click(form, "bntUpate"));
+                Answering(DialogResult.No, () => Click(again, "btnPrint"));
+                again.Close();
+                Assert.Equal("CM01032", HostFixture.Messages.Last());
             }
             finally { edit.Close(); form.Close(); }
         }

@@ -1386,11 +1386,11 @@ namespace dramenix.client.cm.rm
         private int SelectedRow()
         {
             int Bill_sts = 0;
-            // This requires an ISSELECT column, and a row with ISSELECT null is not selected. The
-            // result codes mean: 1 means BILL_MARK is "1", 2 means BILL_MARK is "2", 3 means a USD
-            // row is missing a bank or account, and 4 means every row passed. The method never
-            // returns 0, even when no row is selected.
-            DataRow[] RowInvoice = dsInvoice1.T_CM_INVOICE_BILL.Select("ISSELECT = true");
+            // The form's bill is checked whether or not its ISSELECT is set. The result codes
+            // mean: 1 means BILL_MARK is "1", 2 means BILL_MARK is "2", 3 means a USD row is
+            // missing a bank or account, and 4 means every row passed. The method never returns
+            // 0.
+            DataRow[] RowInvoice = dsInvoice1.T_CM_INVOICE_BILL.Select();
             for (int i = 0; i < RowInvoice.Length; i++)
             {
                 if (RowInvoice[i]["BILL_MARK"].ToString() == '1'.ToString())
