@@ -1018,6 +1018,30 @@ namespace dramenix.tests
         }
 
         [Fact]
+        public void Selected_fees_split_one_by_one_are_each_made_out_to_their_own_invoice()
+        {
+            COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmHandcraftInvoice");
+            try
+            {
+                FromSelectedFees(form, "COSU6261109960", select =>
+                {
+                    DataTable fees = Table(select, "dsFreightList1", "T_CO_FEEDTL");
+                    foreach (string id in new[] { "79960", "79961" })
+                    {
+                        foreach (DataRow fee in fees.Rows) fee["IsSelected"] = fee["FEEDETAIL_ID"].ToString() == id;
+                        Click(select, "btnSplit");
+                    }
+                    Click(select, "btnSave");
+                });
+                Assert.Empty(HostFixture.Messages);
+                string[] made = new[] { "79960", "79961" }.Select(id => Stored("T_CO_FEEDTL", "FEEDETAIL_ID = '" + id + "'").Single())
+                    .Select(f => f["MAKEOUT_AMT"].ToString().Split('.')[0] + " " + f["INVOICEMADE"]).ToArray();
+                Assert.Equal(new[] { "500 1", "200 1" }, made);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Select_all_leaves_the_fees_already_made_out_unticked()
         {
             COSCOCFW.Windows.Controls.Form form = OpenAnsweringOk("cm.rm.frmRMNEW");

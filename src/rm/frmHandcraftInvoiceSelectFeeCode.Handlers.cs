@@ -339,8 +339,10 @@ namespace dramenix.client.cm.rm
 				{
 					dsof.T_CO_FEEDTL.ImportRow(drst);
 				}
-				// Split mode sends a single fee detail id, with no trailing comma.
-				this.feedtlIDList = string.Empty;
+				// Split mode sends the fee detail id of each split invoice still on screen, as
+				// merge mode sends its ids ("id,id,").
+				if (operInvoiceType != 2)
+					this.feedtlIDList = string.Empty;
 				foreach (dsOrderFeeList.T_CO_FEEDTLRow row in dsof.T_CO_FEEDTL.Rows)
 				{
 					dsInvoiceCreate.T_CM_INVOICERow drInvoice = this.dsInvoiceCreate1.T_CM_INVOICE.NewT_CM_INVOICERow();
@@ -400,7 +402,7 @@ namespace dramenix.client.cm.rm
 					}
 					this.dsInvoiceCreate1.T_CM_INVOICE.Rows.Add(drInvoice);
 
-					feedtlIDList = row["FEEDETAIL_ID"].ToString();
+					feedtlIDList += row["FEEDETAIL_ID"].ToString() + ",";
 					dsInvoiceCreate.T_CM_INVOICEDTLRow INnewrow = this.dsInvoiceCreate1.T_CM_INVOICEDTL.NewT_CM_INVOICEDTLRow();
 					INnewrow["BL_NO"] = row["BL_NO"].ToString();
 					INnewrow["FEE_CD"] = row["FEE_CD"].ToString();
