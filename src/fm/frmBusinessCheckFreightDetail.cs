@@ -38,7 +38,7 @@ namespace dramenix.client.cm.fm
 
 		private const	int MainBlTag_ColumnNo = 3;
 		private const	int Special_ColumnNo = 9;
-		private const	int BizPrice_ColumnNo = 14;
+		private const	int BizPrice_ColumnNo = 15;
 		private const	int CollectTag_ColumnNo = 7;
 		private const	int IncomeTag_ColumnNo = 17;
 		private const	int FeeCloseTag_ColumnNo = 1;
@@ -2427,9 +2427,8 @@ namespace dramenix.client.cm.fm
 			// 
 			this.dataGridTableStyle2.MappingName = "T_CO_FEEDTL";
 			// Indexes used by SetBizPriceColumnEnable and dgrDetail_GetBrush follow this order: 1
-			// close, 2 audit, 7 collect, 14 UNIT_PRICE, 17 INCOME_TAG, 28 the repeated
-			// FEEDETAIL_ID. The constant BizPrice_ColumnNo is 14, while BIZ_PRICE sits at position
-			// 15 in this list.
+			// close, 2 audit, 7 collect, 13 UNIT_PRICE, 15 BIZ_PRICE (BizPrice_ColumnNo), 17
+			// INCOME_TAG, 28 the repeated FEEDETAIL_ID.
 			this.dataGridTableStyle2.GridColumnStyles.AddRange(new System.Windows.Forms.DataGridColumnStyle[] {
 																												   this.dgcDetail_Select,
 																												   this.dgcDetail_FeeCloseTag,
